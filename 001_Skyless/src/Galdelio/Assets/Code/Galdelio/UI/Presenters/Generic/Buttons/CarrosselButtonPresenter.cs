@@ -1,0 +1,52 @@
+using System;
+using UniRx;
+using UnityEngine;
+using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.Audio.Interfaces;
+using Galdelio.Assets.Code.Galdelio.Resources.Services;
+using Galdelio.Assets.Code.Galdelio.UI.BaseClasses;
+
+namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
+{
+    public class CarrosselButtonPresenter : Presenter, ICarrosselButtonPresenter
+    {
+        public ISFXService _sfxService;
+
+        public Button Button;
+
+        public AudioClip ClickSFX;
+
+        Button ICarrosselButtonPresenter.Button { get => Button; set => Button = value; }
+
+        public override string PrefabPath { get; }
+
+        /// <summary>
+        /// Reads Button on each access, so Button must be assigned before the owning screen
+        /// subscribes.
+        /// </summary>
+        IObservable<Unit> ICarrosselButtonPresenter.WhenClickButton => Button.OnClickAsObservable();
+
+        public void MarkSelected(bool mark)
+        {
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+        }
+
+        private void Start()
+        {
+            // Start runs once, on the first frame the component is enabled, so the sound hook
+            // exists only after that. A click stays silent when either the service or the clip is
+            // unassigned.
+            Button.OnClickAsObservable().Subscribe(_ =>
+            {
+                if (_sfxService != null && ClickSFX != null)
+                {
+                    _sfxService.PlaySFX(ClickSFX);
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.TitleScreen;
+using UnityEngine.UI;
+
+namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
+{
+    public interface IFooterButtonPresenter
+    {
+    }
+
+    public class FooterButtonPresenter : MenuButtonPresenter
+    {
+        /// <summary>
+        /// Only the prefab path differs here; all behaviour comes from MenuButtonPresenter.
+        /// </summary>
+        public override string PrefabPath { get => "UI/CommonPrefabs/FooterButton"; }
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+namespace Galdelio.Assets.Code.Unity.Extensions.UI;
+
+/// <summary>
+/// Only the offset values live here; the shown code never applies them.
+/// </summary>
+public class OffsetButton : UnityEngine.UI.Button
+{
+    // Fields
+
+    public Vector2 HighlightedOffset;
+
+    public Vector2 PressedOffset;
+
+    public Vector2 DisabledOffset;
+}

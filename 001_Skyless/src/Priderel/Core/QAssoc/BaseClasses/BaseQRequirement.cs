@@ -1,0 +1,25 @@
+using System;
+using Priderel.Core.Interfaces;
+using Priderel.Core.QAssoc;
+using UnityEngine;
+namespace Priderel.Core.QAssoc.BaseClasses
+{
+	[Serializable]
+	public class BaseQRequirement : BaseQAssoc
+	{
+		protected int? _minLevelForQualityPossessor;
+
+		protected int? _maxLevelForQualityPossessor;
+
+		/// <summary>
+		/// The new modifier hides the base class member of the same name rather than overriding it.
+		/// </summary>
+		public new virtual int? MinLevel { get; set; }
+
+		public new virtual int? MaxLevel { get; set; }
+
+		public new virtual string MinAdvanced { get; set; }
+
+		public new virtual string MaxAdvanced { get; set; }
+	}
+}

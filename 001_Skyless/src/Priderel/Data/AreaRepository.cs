@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Priderel.Core;
+using Priderel.Core.DataInterfaces;
+using Priderel.Data.BaseClasses;
+using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Utilities.Logging;
+using Skyless.Assets.Code.Skyless.Utilities.Serialization;
+
+namespace Priderel.Data
+{
+	public class AreaRepository : RepositoryWithNameGet<Area>
+	{
+		private readonly IDeserializationService _serializationService;
+
+		private readonly IQualityRepository _qualityRepository;
+
+		public AreaRepository(IDeserializationService serializationService, ILogger logger, IQualityRepository qualityRepository, IConfiguration configuration) : base(serializationService, logger, qualityRepository, configuration)
+		{
+			this._serializationService = serializationService;
+			this._qualityRepository = qualityRepository;
+		}
+
+		/// <summary>
+		/// Key under which this repository's areas are stored and served.
+		/// </summary>
+		public override string Slug
+		{
+			get
+			{
+				return "areas";
+			}
+		}
+
+		/// <summary>
+		/// Areas need no further linking after deserialization, so each is returned unchanged.
+		/// </summary>
+		protected override Area Hydrate(Area area)
+		{
+			return area;
+		}
+
+		protected override Func<string, IEnumerable<Area>> Deserializer
+		{
+			get
+			{
+				// The json string is captured by the lambda and read only once the returned
+				// sequence is iterated.
+				return (string json) => AreaRepository.EnumerateAreas(() => this._serializationService.DeserializeFromJson<AreasData>(json, null));
+			}
+		}
+
+		protected override Func<BinaryReader, IEnumerable<Area>> DeserializerFromResources
+		{
+			get
+			{
+				return (BinaryReader reader) => AreaRepository.EnumerateAreas(() => this._serializationService.DeserializeFromReader<AreasData>(reader, null));
+			}
+		}
+
+		/// <summary>
+		/// Hides the base method with new; calls through a base-typed reference bypass it.
+		/// </summary>
+		[Obsolete]
+		public new IList<Area> GetAllForMap()
+		{
+			return base.GetAllForMap();
+		}
+
+		/// <summary>
+		/// Deferred: load runs only when the result is first enumerated, so deserialization errors
+		/// surface then, not when Deserializer is called. Each new enumeration deserializes again
+		/// from the same json or reader.
+		/// </summary>
+		private static IEnumerable<Area> EnumerateAreas(Func<AreasData> load)
+		{
+			AreasData areasData = load();
+			foreach (Area area in areasData.areas)
+			{
+				yield return area;
+			}
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Priderel.Core;
+using Priderel.Data.BaseClasses;
+using Skyless.Assets.Code.Skyless.Utilities.Serialization;
+using Skyless.Assets.Code.Skyless.Utilities.Logging;
+
+namespace Priderel.Data
+{
+	public class QualityRepository : RepositoryWithNameGet<Quality>
+	{
+		public QualityRepository(IDeserializationService serializationService, ILogger logger) : base(logger)
+		{
+			this._serializationService = serializationService;
+		}
+
+		public override string Slug
+		{
+			get
+			{
+				return "Qualities";
+			}
+		}
+
+		protected override Func<string, IEnumerable<Quality>> Deserializer
+		{
+			get
+			{
+				return new Func<string, IEnumerable<Quality>>(contents => this._serializationService.Deserialize<Quality>(contents));
+			}
+		}
+
+		protected override Func<BinaryReader, IEnumerable<Quality>> DeserializerFromResources
+		{
+			get
+			{
+				return new Func<BinaryReader, IEnumerable<Quality>>(reader => this._serializationService.Deserialize<Quality>(reader));
+			}
+		}
+
+		protected override Quality Hydrate(Quality quality)
+		{
+			// Copies this quality's fields into the stored definition of the same name; the
+			// incoming instance itself is returned unchanged.
+			quality.CopyInto(base.Get(quality.Name));
+			return quality;
+		}
+
+		public IList<Quality> GetAllQualityContentEagerly()
+		{
+			return this.All();
+		}
+
+		/// <summary>
+		/// Filters through the base class by world.
+		/// </summary>
+		public IEnumerable<Quality> GetSlotQualities(World world)
+		{
+			return base.All(world);
+		}
+
+		public IList<Quality> GetSecondChanceQualitiesFor(Quality quality)
+		{
+			IList<Quality> result = null;
+			// Returns null, not an empty list, when the quality has no spending cost or the
+			// filtered query yields null; callers must check for null.
+			if (quality.CostToSpend != null)
+			{
+				// Matches second-chance qualities whose spending cost lists this quality's Id; a
+				// candidate with a null CostToSpend would throw here.
+				IEnumerable<Quality> enumerable = base.All((Quality q) => q.Urgency == QualityUrgency.SecondChance && q.CostToSpend.Quality.Any((Quality cost) => cost.Id == quality.Id));
+				if (enumerable != null)
+				{
+					result = enumerable.ToList<Quality>();
+				}
+			}
+			return result;
+		}
+
+		public IDeserializationService _serializationService;
+	}
+}

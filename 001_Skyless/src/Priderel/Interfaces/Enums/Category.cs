@@ -1,0 +1,93 @@
+namespace Priderel.Interfaces.Enums
+{
+	/// <summary>
+	/// Members are listed roughly by name, not value, and every number is explicit, so moving lines
+	/// changes nothing but editing a number does. No two members share a value.
+	/// </summary>
+	public enum Category
+	{
+		Academic = 16000,
+		Accomplishment = 5050,
+		Acquaintance = 5025,
+		Advantage = 160,
+		Affiliation = 13000,
+		Ambition = 7000,
+		Avatar = 39000,
+		BasicAbility = 1000,
+		Boots = 105,
+		Cartography = 17000,
+		Circumstance = 37000,
+		Clothing = 107,
+		Club = 12000,
+		Companion = 106,
+		ConstantCompanion = 11000,
+		Contacts = 6000,
+		Contraband = 18000,
+		Curiosity = 150,
+		Currency = 1,
+		Destiny = 60000,
+		Document = 170,
+		Dreams = 5002,
+		Elder = 19000,
+		Gloves = 104,
+		Goods = 200,
+		GreatGame = 70001,
+		Hat = 103,
+		HomeComfort = 15000,
+		Infernal = 20000,
+		Influence = 21000,
+		Intrigue = 5001,
+		Key = 45000,
+		Knowledge = 50000,
+		Legal = 29000,
+		Literature = 22000,
+		Lodgings = 22500,
+		Luminosity = 23000,
+		MajorLateral = 34000,
+		Menace = 5500,
+		MinorLateral = 36000,
+		Modfier = 70000,
+		Mysteries = 24000,
+		Nostalgia = 25000,
+		Objective = 40000,
+		Profession = 3000,
+		Progress = 5200,
+		Quest = 35000,
+		Quirk = 5004,
+		RagTrade = 26000,
+		Ratness = 27000,
+		Reputation = 5003,
+		Route = 8000,
+		Rubbery = 32000,
+		Rumour = 28000,
+		Sustenance = 70003,
+		Seasonal = 9000,
+		Ship = 10000,
+		SidebarAbility = 33000,
+		SpecificAbility = 2000,
+		Story = 5000,
+		Timer = 13999,
+		Transportation = 14000,
+		/// <summary>
+		/// Unspecified is 0, so a default-initialised Category reads as Unspecified.
+		/// </summary>
+		Unspecified = 0,
+		Venture = 5100,
+		Weapon = 101,
+		WildWords = 30000,
+		Wines = 31000,
+		/// <summary>
+		/// From here on, members follow value order rather than name order.
+		/// </summary>
+		Hidden = 6661,
+		Randomizer = 6662,
+		ZeeTreasures = 70002,
+		Bridge = 70004,
+		Plating = 70005,
+		Auxiliary = 70006,
+		SmallWeapon = 70007,
+		LargeWeapon = 70008,
+		Scout = 70009,
+		Engine = 70010
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Priderel.Core;
+using Priderel.Data.BaseClasses;
+using Skyless.Assets.Code.Skyless.Utilities.Logging;
+using Skyless.Assets.Code.Skyless.Utilities.Serialization;
+
+namespace Skyless.Assets.Code.Priderel.Data
+{
+    public class DomicileRepository : Repository<Domicile>
+    {
+        private readonly IDeserializationService _serializationService;
+
+        public DomicileRepository(ILogger logger, IDeserializationService serializationService) : base(logger, serializationService)
+        {
+            // Kept here because both deserializer lambdas below read it when they run.
+            _serializationService = serializationService;
+        }
+
+        public override string Slug => "domiciles";
+
+        /// <summary>
+        /// Returns each record as it is; every record returned by GetForWorld passes through here.
+        /// </summary>
+        protected override Domicile Hydrate(Domicile domicile)
+        {
+            return domicile;
+        }
+
+        protected override Func<string, IEnumerable<Domicile>> Deserializer =>
+            s => _serializationService.DeserializeFrom<List<Domicile>>(s);
+
+        /// <summary>
+        /// Binary resources are read through the same service, into the same list type as text
+        /// input.
+        /// </summary>
+        protected override Func<BinaryReader, IEnumerable<Domicile>> DeserializerFromResources =>
+            r => _serializationService.DeserializeFrom<List<Domicile>>(r);
+
+        public IEnumerable<Domicile> GetForWorld(World world)
+        {
+            // The result is lazy, so each enumeration reads the cache's items at that moment and
+            // runs Hydrate again on every record.
+            return remoteEntityCache.items.Select(Hydrate);
+        }
+    }
+}

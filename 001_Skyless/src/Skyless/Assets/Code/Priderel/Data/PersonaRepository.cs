@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Priderel.Core;
+using Priderel.Core.DataInterfaces;
+using Priderel.Core.QualityManager;
+using Skyless.Assets.Code.Skyless.Utilities.Logging;
+using Skyless.Assets.Code.Skyless.Utilities.Serialization;
+using JetBrains.Annotations;
+
+namespace Skyless.Assets.Code.Priderel.Data
+{
+    public class PersonaRepository : global::Priderel.Data.BaseClasses.Repository<Persona>
+    {
+        private readonly IDeserializationService _serializationService;
+        private readonly ISettingRepository _settingRepository;
+        private readonly IQualityRepository _qualityRepository;
+
+        public PersonaRepository(IDeserializationService serializationService, ILogger logger,
+            ISettingRepository settingRepository, IQualityRepository qualityRepository)
+            : base(serializationService, logger, settingRepository, qualityRepository)
+        {
+            // The same services go to the base class; these fields keep local references for the
+            // deserializer lambda.
+            _serializationService = serializationService;
+            _settingRepository = settingRepository;
+            _qualityRepository = qualityRepository;
+        }
+
+        /// <summary>
+        /// This key is passed to the deserialization service with each file name, so changing it
+        /// changes which content files are loaded as personas.
+        /// </summary>
+        public override string Slug => "persona";
+
+        #region Repository Override
+
+        /// <summary>
+        /// A function to convert NamedData instance into a type that is native to your game
+        /// </summary>
+        /// <param name="persona"></param>
+        /// <returns></returns>
+        protected override Persona Hydrate(Persona persona)
+        {
+            // Personas are stored as deserialized, so callers get the same instance the
+            // deserializer produced, not a copy.
+            return persona;
+        }
+
+        /// <summary>
+        /// Returns the Slug as a default of the deserializer (for backwards compatability)
+        /// You can over-ride this to take a BinaryReader instead, see the other overloard
+        /// and InterspecificEncounterRepository for an example that does thi
+        /// </summary>
+        protected override Func<string, IEnumerable<Persona>> Deserializer =>
+            fileName => _serializationService.Deserialize<Persona>(Slug, fileName);
+
+        protected override Func<BinaryReader, IEnumerable<Persona>> DeserializerFromResources => null;
+
+        public IList<Persona> GetByWorld(World world)
+        {
+            return base.GetAll();
+        }
+
+        #endregion Repository Override
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection.Emit;
+using UnityEngine;
+
+namespace Skyless.Assets.Code.Skyless.Data
+{
+	[Serializable]
+	public class AffiliationQualities
+	{
+		public int Affiliation;
+
+		public string AffiliationInheritenceQuote;
+
+		public string AffiliationVictoryGiftQuote;
+
+		/// <summary>
+		/// Ids of the qualities that belong to this affiliation.
+		/// </summary>
+		public List<int> Qualities;
+	}
+}

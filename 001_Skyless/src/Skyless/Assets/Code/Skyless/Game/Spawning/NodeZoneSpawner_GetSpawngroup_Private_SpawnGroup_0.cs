@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Priderel.Core;
+using Priderel.Core.Interfaces;
+using Skyless.Assets.Code.Skyless.AI;
+using Skyless.Assets.Code.Skyless.Domain.Interfaces;
+using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
+using Skyless.Assets.Code.Skyless.Game.PuzzleLib;
+using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Controllers.Services;
+using Skyless.Assets.Code.Skyless.HelperClasses;
+using Skyless.Assets.Code.Skyless.Procgen;
+using Skyless.Assets.Code.Skyless.RefVariables;
+using Skyless.Assets.Code.Skyless.Scripts;
+using Skyless.Assets.Code.Skyless.Utilities.Extensions;
+using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
+using UniRx;
+using UnityEngine;
+using Zenject;
+using Component = UnityEngine.Component;
+using Debug = UnityEngine.Debug;
+using Random = UnityEngine.Random;
+using Object = UnityEngine.Object;
+using Skyless.Assets.Code.Skyless.Domain.Entities;
+using Skyless.Assets.Code.Skyless.Procgen.Pathfinding.Interfaces.Services;
+using Skyless.Assets.Code.Skyless.View.Components.Spawner;
+using Skyless.Assets.Code.Skyless.Audio.Services.Enums;
+using Skyless.Assets.Code.Skyless.Audio.Services.Interfaces;
+using Skyless.Audio.Services;
+using Skyless.Extensions;
+using Skyless.Localisation.Services.Interfaces;
+using Skyless.View.Components.Character;
+
+namespace Skyless.Assets.Code.Skyless.Game.Spawning
+{
+    public partial class NodeZoneSpawner : MonoBehaviour
+    {
+        /// <summary>
+        /// Picks a group for the current scene. It draws by weight among non-dominant open groups,
+        /// or falls back to the lowest-weight open group.
+        /// </summary>
+        private NodeZoneSpawner.SpawnGroup GetSpawngroup()
+        {
+            // Dominant groups are excluded here, so they are never drawn at random.
+            List<NodeZoneSpawner.SpawnGroup> list = (from x in this.SpawnGroups
+                                                     where !x.Dominant && x.OpenFor(this.sceneBehaviour)
+                                                     select x).ToList<NodeZoneSpawner.SpawnGroup>();
+            // Example: two open non-dominant groups weighted 3 and 1 are drawn about 75% and 25%
+            // of the time.
+            if (!list.IsNullOrEmpty<NodeZoneSpawner.SpawnGroup>())
+            {
+                return this._randomUtility.WeightedRandomSelect(from n in list
+                                                                select new Weighted<NodeZoneSpawner.SpawnGroup>(n));
+            }
+            // Fallback: closed groups sort last at int.MaxValue, and the lowest Weighting wins.
+            // OrderBy is stable, so ties keep list order. If SpawnGroups is empty, First throws.
+            return this.SpawnGroups.OrderBy(delegate (NodeZoneSpawner.SpawnGroup x)
+            {
+                if (!x.OpenFor(this.sceneBehaviour))
+                {
+                    return int.MaxValue;
+                }
+                return x.Weighting;
+            }).First<NodeZoneSpawner.SpawnGroup>();
+        }
+    }
+}

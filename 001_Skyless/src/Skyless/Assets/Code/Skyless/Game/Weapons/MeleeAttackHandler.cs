@@ -1,0 +1,16 @@
+using Skyless.Assets.Code.Skyless.Game.Agents;
+using UnityEngine;
+
+namespace Skyless.Assets.Code.Skyless.Game.Weapons
+{
+    public class MeleeAttackHandler : MonoBehaviour
+    {
+        public AgentController AgentController;
+
+        private void OnTriggerEnter2D(Collider2D coll)
+        {
+            // Fires on every trigger entry, so each overlapping collider takes 5 damage.
+            AgentController.TakeDamage(coll.gameObject, 5);
+        }
+    }
+}

@@ -1,0 +1,202 @@
+using Priderel.Core;
+using Priderel.Core.Bazaar;
+using Priderel.Core.Stack;
+using System;
+using Zenject;
+using Pathfinding;
+using PolyAndCode.UI;
+using Rewired;
+using Priderel.Core.Live;
+using Assets.Scripts;
+using Priderel.Core.Appetite;
+using Priderel.Core.SkillRequirements;
+using Priderel.Core.Httputil;
+using Gateway;
+using System.Diagnostics;
+using Priderel.Core.Utils;
+using Priderel.Core.Httputil.serialize;
+using Priderel.Core.EventSetOperations;
+using Priderel.Core.IO;
+using Debug = UnityEngine.Debug;
+using Skyless.Assets.Code.Skyless.Api.Gateway;
+using Priderel.Core.Map;
+using Priderel.Core.Map.CircusRules;
+using Priderel.Core.Agge;
+using Priderel.Core.Map.CircusRules.Metric;
+using Priderel.Core.Map.TravelCalc;
+using Priderel.Core.Map.TravelCalc.Provider;
+using ExTween;
+using Assets.Scripts.Shared.Map.Travel;
+using Assets.Scripts.Managers;
+using Assets.Scripts.WorldTravel;
+using DG.Tweening;
+using Skyless.Assets.Scripts.Skyless.Api.Gateway;
+using Skyless.Assets.Scripts.Skyless.Api.Abstract;
+using Priderel.Core.Utils.GenericIO;
+using Priderel.Core.Rules;
+using Priderel.Core.Translator;
+using ScriptArguments = Priderel.Core.LocalisedString.ScriptArguments;
+using UnityEngine;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar;
+using Skyless.Assets.Scripts.Skyless.Api.TomateiroClasses;
+using Skyless.Assets.Scripts.Api.Abstract;
+using Skyless.Assets.Code.Skyless.UI.State;
+using Priderel.Io;
+using Network.DebugTool;
+using UnityEngine.UI;
+using System.Diagnostics.CodeAnalysis;
+using Skyless.Assets.Code.Skyless.UI.EventArgs;
+using Skyless.Assets.Code.Skyless.UI.Api;
+using Networking.RequestQueueing;
+using Priderel.Core.Api;
+using Knights.Tome;
+using Assets.Scripts.Tome;
+using Assets.Scripts.WorldMap;
+using Razm;
+using Skyless.Assets.Code.Skyless.Entities.Data;
+using Skyless.Assets.Code.Skyless.Entities;
+using Skyless.Assets.Code.Skyless.Entities.Views;
+using Priderel.Core.DeckBuilder;
+using Priderel.Core.Stepper.Vote;
+using Assets.Scripts.Skyless.Entities.Views;
+using Priderel.Core.DeckBuilder.DeckInventory;
+using Assets.Scripts.Manager;
+using Priderel.Core.Rules.MaintenanceEventsRule;
+using Priderel.Core.Stepper.WorldEvents;
+using Assets.Scripts.Manager.PoolManager;
+using Skyless.Assets.Code.Skyless.UI.Controllers;
+using Skyless.Assets.Code.Skyless.UI.Adapters;
+using Skyless.Assets.Code.Skyless.UI.Adapters.DataModels;
+using Skyless.Assets.Code.Skyless.UI.Background;
+using Skyless.Assets.Code.Skyless.Entities.Controllers;
+using Assets.Scripts.Manager.SubPools;
+using Assets.Scripts.WorldMap.Data;
+using Priderel.Core.Stepper;
+using Assets.Scripts.WorldTravel.Denizen.Behaviour;
+using Skyless.Assets.Code.Skyless.Entities.Behaviour.Chase;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine.Networking;
+
+namespace Skyless.Assets.Code.Skyless.UI.Controllers;
+
+/// <summary>
+/// Managed handle for a native bank controller; each method forwards to the native implementation
+/// through the IL2CPP runtime, and the wrapper holds only the pointer passed to its constructor.
+/// </summary>
+public class IBankController : Il2CppObjectBase
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Toggle_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RedrawBank_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessIndexSwitching_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RedrawBankIfOpen_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StoreBankIndexButton_Public_Abstract_Virtual_New_Void_GameObject_0;
+
+	[CallerCount(0)]
+	public unsafe void Toggle()
+	{
+		// Throws before any native work if this wrapper has no native object behind it.
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The method is resolved against the object's own class, so the call reaches whichever
+		// native class implements this controller rather than the abstract slot.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Toggle_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		// A non-zero exception pointer means the native side threw; it is rethrown here so the
+		// failure is not silently lost.
+		if (intPtr != IntPtr.Zero)
+		{
+			throw new Il2CppException(intPtr);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void RedrawBank()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RedrawBank_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		if (intPtr != IntPtr.Zero)
+		{
+			throw new Il2CppException(intPtr);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void ProcessIndexSwitching()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessIndexSwitching_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		if (intPtr != IntPtr.Zero)
+		{
+			throw new Il2CppException(intPtr);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void RedrawBankIfOpen()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RedrawBankIfOpen_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		if (intPtr != IntPtr.Zero)
+		{
+			throw new Il2CppException(intPtr);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void StoreBankIndexButton(GameObject bankButton)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// Native arguments are passed as an array of pointers; one slot holds the button.
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bankButton);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StoreBankIndexButton_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
+		{
+			throw new Il2CppException(intPtr);
+		}
+	}
+
+	/// <summary>
+	/// Runs once, before first use; every method pointer below depends on the class pointer found
+	/// here, so this lookup must come first.
+	/// </summary>
+	static IBankController()
+	{
+		Il2CppClassPointerStore<IBankController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Controllers", "IBankController");
+		// Each method is found by its metadata token, so these numbers must match the loaded game
+		// assembly exactly or the calls reach the wrong method or none.
+		NativeMethodInfoPtr_Toggle_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBankController>.NativeClassPtr, 100670261);
+		NativeMethodInfoPtr_RedrawBank_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBankController>.NativeClassPtr, 100670262);
+		NativeMethodInfoPtr_ProcessIndexSwitching_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBankController>.NativeClassPtr, 100670263);
+		NativeMethodInfoPtr_RedrawBankIfOpen_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBankController>.NativeClassPtr, 100670264);
+		NativeMethodInfoPtr_StoreBankIndexButton_Public_Abstract_Virtual_New_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IBankController>.NativeClassPtr, 100670265);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native instance is created here.
+	/// </summary>
+	public IBankController(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Kept for older callers; it returns the same type that Il2CppType.Of gives for this class.
+	/// </summary>
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IBankController>.NativeClassPtr));
+		}
+	}
+}

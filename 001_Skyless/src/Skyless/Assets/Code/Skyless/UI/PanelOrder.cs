@@ -1,0 +1,18 @@
+using UnityEngine;
+
+using Skyless.Assets.Code.General;
+
+namespace Skyless.Assets.Code.Skyless.UI
+{
+    /// <summary>
+    /// Members take the default values 0, 1, 2 in declaration order, so reordering them changes any
+    /// stored or compared value.
+    /// </summary>
+    public enum PanelOrder
+    {
+        MainPanel,
+        SidePanel,
+        AmbiencePanel
+    }
+
+}

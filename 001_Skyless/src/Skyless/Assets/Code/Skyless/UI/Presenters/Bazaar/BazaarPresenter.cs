@@ -1,0 +1,72 @@
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.Panels.Overworld.Panels.Bazaar;
+using Skyless.Assets.Code.Unity.Extensions.Common;
+using Skyless.Assets.Code.Unity.Extensions.UI;
+using TMPro;
+using UnityEngine;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar
+{
+public class BazaarPresenter : Presenter, IBazaarPresenter
+{
+	public IUIDirector _uiDirector;
+
+	public ChromelessScrollRect ScrollRect;
+
+	public TextMeshProUGUI CurrencyText;
+
+	public TextMeshProUGUI AvailableText;
+
+	public RectTransform Container;
+
+	public RectTransform DeclineContainer;
+
+	/// <summary>
+	/// These explicit interface members hand out the serialized fields directly, so callers see
+	/// whatever the inspector assigned, null included.
+	/// </summary>
+	ChromelessScrollRect IBazaarPresenter.ScrollRect
+	{
+		get
+		{
+			return ScrollRect;
+		}
+	}
+
+	RectTransform IBazaarPresenter.Container
+	{
+		get
+		{
+			return Container;
+		}
+	}
+
+	RectTransform IBazaarPresenter.DeclineContainer
+	{
+		get
+		{
+			return DeclineContainer;
+		}
+	}
+
+	/// <summary>
+	/// Loading the panel depends on this path resolving, so it must move together with the prefab.
+	/// </summary>
+	public override string PrefabPath
+	{
+		get
+		{
+			return "UI/Panels/Overworld/Panels/Bazaar/Creatures/BazaarPanel";
+		}
+	}
+
+	/// <summary>
+	/// SetText is an extension method defined outside this class, so the order in which it applies
+	/// title and description to the panel follows from that method, not from anything here.
+	/// </summary>
+	public void UpdateTitleAndDescription(string title, string description)
+	{
+		this.SetText(title, description);
+	}
+}
+}

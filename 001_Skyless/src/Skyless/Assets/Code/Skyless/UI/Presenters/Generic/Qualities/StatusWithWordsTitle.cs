@@ -1,0 +1,32 @@
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
+{
+    public partial class StatusWithWordsTitle : Presenter, IStatusWithWordsTitle
+    {
+        public Image Mask;
+        public Sprite SquareFrame;
+        /// <summary>
+        /// The new modifier hides a Button member inherited from Presenter; code holding this
+        /// object as Presenter reaches the base member, not this field.
+        /// </summary>
+        public new Button Button;
+        public Image Icon;
+        public GameObject LevelContainer;
+        public TextMeshProUGUI Level;
+        public TextMeshProUGUI QualityTitle;
+        public TextMeshProUGUI QualityText;
+
+        /// <summary>
+        /// Explicit implementation so interface callers read and write the same hidden field.
+        /// </summary>
+        Button IStatusWithWordsTitle.Button
+        {
+            get { return Button; }
+            set { Button = value; }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
+{
+	/// <summary>
+	/// Fields are plain references assigned in the Unity inspector.
+	/// </summary>
+	public class WrathNotificationPresenter : MonoBehaviour
+	{
+		public Transform PlayerTransform;
+
+		public Transform EnemyTransform;
+
+		public Animator Animator;
+
+		public float TargetPercent;
+	}
+}

@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using DG.Tweening;
+using Skyless.Assets.Code.Skyless.Game.Data.Shop;
+using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
+using Skyless.Assets.Code.Skyless.UI.Presenters.MainPanel;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
+{
+    public class ShipyardPresenter : PanelPresenter, IShipyardPresenter
+    {
+        /// <summary>
+        /// Explicit interface members expose the same serialized fields, so the controller reads
+        /// whatever the prefab assigns.
+        /// </summary>
+        Button IShipyardPresenter.CloseButton => CloseButton;
+        CanvasGroup IShipyardPresenter.ShipyardCanvasGroup => ShipyardCanvasGroup;
+        RectTransform IShipyardPresenter.ContentRoot => ContentRoot;
+        ControllerPrompts IShipyardPresenter.MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
+        ScrollRect IShipyardPresenter.ScrollRect => ScrollRect;
+
+        public CanvasGroup ShipyardCanvasGroup;
+
+        public Button CloseButton;
+        public TextMeshProUGUI Title;
+        public TextMeshProUGUI Description;
+        public TextMeshProUGUI CurrencyText;
+        public RectTransform ContentRoot;
+        public ControllerPrompts MainPanelControllerPromptsBar;
+
+        public RectTransform _panelRect;
+        public ScrollRect ScrollRect;
+        public float _shipAvailabilityHeight;
+        public IGameState _gameState;
+        public List<IShipAvailabilityPresenter> _itemButtons;
+        public static float LERP_TIME;
+        public int _currBtnIndex;
+        public float _verticalPosition;
+
+        public override string PrefabPath
+        {
+            get;
+        }
+
+        public void Initialize(Shop shop, int creditsRemaining)
+        {
+
+        }
+
+        public void UpdateCurrency(int creditsRemaining)
+        {
+        }
+
+        public override void Dispose()
+        {
+        }
+
+        public override bool HasSecondary { get; }
+
+        /// <summary>
+        /// Keeps the given list itself as the navigation list, not a copy. A null list changes
+        /// nothing. Any non-null list, even an empty one, moves the selection back to the first
+        /// entry.
+        /// </summary>
+        public void StorePanel(List<IShipAvailabilityPresenter> items)
+        {
+            if (items == null)
+            {
+                return;
+            }
+
+            _currBtnIndex = 0;
+
+            // An empty list leaves the previous entries and scroll position in place, so
+            // _currBtnIndex 0 may then point into the old list.
+            if (items.Count == 0)
+            {
+                return;
+            }
+
+            // Only a non-empty list replaces the entries, and only then is the scroll position
+            // reset to the top.
+            _itemButtons = items;
+
+            _verticalPosition = 0f;
+        }
+
+        private void Update()
+        {
+        }
+    }
+}

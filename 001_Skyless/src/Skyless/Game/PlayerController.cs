@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using DG.Tweening;
+using Priderel.Core;
+using Priderel.Core.DataInterfaces;
+using RewiredConsts;
+using Skyless.Assets.Code.Skyless.Assets.Animation;
+using Skyless.Assets.Code.Skyless.Assets.Animation.Controllers;
+using Skyless.Assets.Code.Skyless.EventLoggingService;
+using Skyless.GameLogic;
+using Skyless.Assets.Code.Skyless.Assets.Scripts.SimpleExtensions;
+using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.PlayerInput;
+using Skyless.Assets.Code.Skyless.Game.Quicksaving;
+using Skyless.Assets.Code.Skyless.GameLogic.Controller;
+using Skyless.Assets.Code.Skyless.UI.Controllers;
+using Skyless.Assets.Code.Skyless.UI.Events.Stats;
+using Skyless.Assets.Code.Skyless.UI.Interfaces;
+using Skyless.Assets.Code.Skyless.UI.Stats;
+using Skyless.Assets.Scripts.Orbit.Sprites;
+using Skyless.Assets.Scripts.SimpleExtensions;
+using Skyless.Code.Skyless.UI.Components.UIArtefacts;
+using Skyless.Core;
+using Skyless.Core.ApplicationManagement;
+using Skyless.Core.Cameras;
+using Skyless.Core.GameState;
+using Skyless.Core.Services;
+using Skyless.Game.CelestialBodies;
+using Skyless.Game.Services;
+using Skyless.Game.Tracking;
+using Skyless.UI.CentralInformationDisplay;
+using Sirenix.Serialization;
+using Sluggards.Code.Loaders;
+using Skyless.Assets.Code.Skyless.Game.ActiveElements;
+using Skyless.Game.Config;
+using Skyless.UI.Controllers;
+using Newtonsoft.Json;
+using UniRx;
+using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
+
+namespace Skyless.Game
+{
+    public partial class PlayerController : Actor
+    {
+        /// <summary>
+        /// Audio sources the game has paused, kept so the same ones can be resumed later.
+        /// </summary>
+        public List<AudioSource> _pausedAudioSources;
+
+        /// <summary>
+        /// Volume targets for the gain-charge and lose-charge sounds, which any fade or tween moves
+        /// toward.
+        /// </summary>
+        public float _targetVolumeFSMGainCharge;
+        public float _targetVolumeFSMLoseCharge;
+        /// <summary>
+        /// Cooldown for the overheating thrust sound, so it does not retrigger every frame while
+        /// the overheat lasts.
+        /// </summary>
+        public float _overheatThrustSFXCooldown;
+
+        /// <summary>
+        /// Subscriptions this component holds, kept so they can be disposed together when it is
+        /// torn down.
+        /// </summary>
+        public IList<IDisposable> _disposables;
+        /// <summary>
+        /// The interaction prompt subscription is held apart from the shared list, so it can be
+        /// released and replaced on its own.
+        /// </summary>
+        public IDisposable _interactionPromptDisposable;
+
+        /// <summary>
+        /// Game services this controller works with, each set from outside the class.
+        /// </summary>
+        public IAchievementService _achievementService;
+        public IAmbientColourService _ambientColourService;
+        public IAvailableDiscoveries _availableDiscoveries;
+        public ICharacterObservable _charOb;
+        public ICharacterService _characterService;
+        public ICharacterUpdateHandler _characterUpdateHandler;
+        public IConfiguration _config;
+        public IControllerService _controllerService;
+        public IDeedUnlockNotificationController _deedController;
+        public IEquipmentMessageController _equipmentMessageController;
+        public IEquipmentService _equipmentService;
+        public IEventRepository _eventRepository;
+        public IHUDController _hudController;
+        public IInstantiator _instantiator;
+        public IJettisonController _jettisonController;
+        public IOnScreenMessageService _onScreenMessageService;
+        public IPlayerInput _playerInput;
+        public IQualityRepository _qualityRepository;
+    }
+}

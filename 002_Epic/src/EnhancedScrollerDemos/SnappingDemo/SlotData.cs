@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace EnhancedScrollerDemos.SnappingDemo
+{
+    /// <summary>
+    /// This is a demo data class that contains information about a simple slot.
+    /// This contains information that will be used by the cell to display
+    /// that slot's information.
+    /// </summary>
+    public class SlotData
+    {
+        #region Data Members
+        /// <summary>
+        /// An image for the slot
+        /// </summary>
+        public Sprite sprite;
+        #endregion
+    }
+}

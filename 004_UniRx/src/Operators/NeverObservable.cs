@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace UniRx.Operators
+{
+    /// <summary>
+    /// Source that never calls OnNext, OnCompleted or OnError; the observer is never stored.
+    /// </summary>
+    public class NeverObservable<T> : OperatorObservableBase<T>
+    {
+        public NeverObservable() : base(false) { }
+
+        protected override IDisposable SubscribeCore(UniRx.IObserver<T> observer, IDisposable cancel)
+        {
+            // Nothing is held, so the returned handle has nothing to release.
+            return Disposable.Empty;
+        }
+    }
+}

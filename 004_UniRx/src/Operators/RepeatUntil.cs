@@ -1,0 +1,194 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UniRx.Operators
+{
+    public partial class RepeatUntilObservable<T> : OperatorObservableBase<T>
+    {
+        private readonly IEnumerable<IObservable<T>> sources;
+        private readonly IObservable<Unit> trigger;
+        private readonly GameObject lifeTimeChecker;
+
+        public RepeatUntilObservable(IEnumerable<IObservable<T>> sources, IObservable<Unit> trigger, GameObject lifeTimeChecker)
+        {
+            this.sources = sources;
+            this.trigger = trigger;
+            this.lifeTimeChecker = lifeTimeChecker;
+        }
+
+        protected override IDisposable SubscribeCore(IObserver<T> observer, IDisposable cancel)
+        {
+            return new RepeatUntil(this, observer, cancel).Run();
+        }
+
+        partial class RepeatUntil : OperatorObserverBase<T, T>
+        {
+            RepeatUntilObservable<T> parent;
+
+            readonly object gate = new object();
+            IEnumerator<IObservable<T>> e;
+            readonly SerialDisposable subscription = new SerialDisposable(); // resource for 'e'
+            readonly SingleAssignmentDisposable schedule = new SingleAssignmentDisposable(); // resource for cancel timing reschedule.
+
+            Action nextSelf; // for trampoline code
+            bool isStopped = false;
+            bool isDisposed = false;
+            bool isFirstSubscribe = true;
+            IDisposable stopper;
+
+            public RepeatUntil(RepeatUntilObservable<T> parent, IObserver<T> observer, IDisposable cancel) : base(observer, cancel)
+            {
+                this.parent = parent;
+            }
+
+            public IDisposable Run()
+            {
+                // break cycle and do dispose when 'trigger' event was raised.
+                stopper = parent.trigger.Subscribe(_ =>
+                {
+                    // The isStopped guard makes repeated trigger events dispose only once.
+                    if (!isStopped)
+                    {
+                        isStopped = true;
+                        Dispose();
+                    }
+                });
+                // If Dispose already ran while subscribing (the trigger fired synchronously), the
+                // stopper would otherwise stay subscribed.
+                if (isDisposed) stopper.Dispose();
+
+
+                // run loop(with GameObject lifeTime check on/off)
+                if (parent.lifeTimeChecker == null)
+                {
+                    RecursiveRun(() =>
+                    {
+                        lock (gate)
+                        {
+                            if (isFirstSubscribe)
+                            {
+                                isFirstSubscribe = false;
+                                if (e == null) e = parent.sources.GetEnumerator();
+                            }
+                            if (e == null) return;
+
+                            var current = default(IObservable<T>);
+                            if (e.MoveNext())
+                            {
+                                current = e.Current;
+                            }
+                            else
+                            {
+                                e = null;
+                            }
+
+                            // A null current means the enumerator ran out, or the sequence itself
+                            // yielded null; either way the operator completes.
+                            if (current == null)
+                            {
+                                isStopped = true;
+                                observer.OnCompleted();
+                                Dispose();
+                            }
+                            else
+                            {
+                                // Each finished source calls OnCompleted, which runs the next one;
+                                // SerialDisposable disposes the previous subscription when a new
+                                // one is assigned.
+                                subscription.Disposable = current.Subscribe(this); // never on cancellation so no require SafeSubscribe
+                            }
+                        }
+                    });
+                }
+                else
+                {
+                    // run after 'lifeTimeChecker' is active in a hierarchy
+                    isFirstSubscribe = false;
+                    // The enumerator is created eagerly here; only the first source waits for the
+                    // GameObject, and later sources run through RunNext as usual.
+                    e = parent.sources.GetEnumerator();
+                    // With no sources, an empty observable is subscribed, so its OnCompleted
+                    // reaches RunNext, which finds the enumerator exhausted and completes.
+                    var first = e.MoveNext() ? e.Current : Observable.Empty<T>();
+                    MainThreadDispatcher.StartCoroutine(SubscribeAfterEndOfFrame(schedule, first, this, parent.lifeTimeChecker));
+                }
+
+                // Disposing the result cancels the current source, the pending delayed first
+                // subscription, and the trigger subscription.
+                return StableCompositeDisposable.Create(subscription, schedule, stopper);
+            }
+
+            // reduce stacktrace
+            void RecursiveRun(Action self)
+            {
+                nextSelf = self; // store to field to avoid lambda alloc
+                // Once stopped, no further source is started, even if a completion arrives late.
+                if (isStopped) return;
+                nextSelf(); // run if not cancel
+            }
+
+            static IEnumerator SubscribeAfterEndOfFrame(SingleAssignmentDisposable d, IObservable<T> source, IObserver<T> observer, GameObject lifeTimeChecker)
+            {
+                // The check is made once per frame until the object is active in the hierarchy; an
+                // object that never activates keeps the coroutine running.
+                while (lifeTimeChecker.activeInHierarchy == false)
+                {
+                    yield return null;
+                }
+
+                // This assignment can happen only once, because SingleAssignmentDisposable allows
+                // a single set.
+                d.Disposable = source.Subscribe(observer);
+            }
+
+            public override void OnError(Exception error)
+            {
+                // Any error ends the whole chain; remaining sources are not subscribed.
+                isStopped = true;
+                observer.OnError(error);
+                Dispose();
+            }
+
+            public override void OnCompleted()
+            {
+                RecursiveRun(RunNext);
+            }
+
+            // attach to nextSelf
+            void RunNext()
+            {
+                var current = default(IObservable<T>);
+                // Only the enumerator step is locked; subscribing happens outside the lock, so a
+                // synchronous source re-entering OnCompleted does not run while holding the gate.
+                lock (gate)
+                {
+                    // A null enumerator means the sequence is already exhausted, so a late
+                    // completion is ignored.
+                    if (e == null) return;
+
+                    if (e.MoveNext())
+                    {
+                        current = e.Current;
+                    }
+                    else
+                    {
+                        e = null;
+                    }
+                }
+
+                if (current == null)
+                {
+                    isStopped = true;
+                    observer.OnCompleted();
+                    Dispose();
+                }
+                else
+                {
+                    subscription.Disposable = current.Subscribe(this); // recursive run
+                }
+            }
+        }
+    }
+}

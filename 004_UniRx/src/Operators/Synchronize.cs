@@ -1,0 +1,96 @@
+using System;
+namespace UniRx.Operators
+{
+	/// <summary>
+	/// Serializes notifications from the source through the shared gate, so calls into the
+	/// downstream observer never overlap even when the source reports from several threads.
+	/// </summary>
+	public class SynchronizeObservable<T> : OperatorObservableBase<T>
+	{
+		public IObservable<T> source
+		{
+			get;
+			set;
+		}
+		public object gate
+		{
+			get;
+			set;
+		}
+		public SynchronizeObservable(IObservable<T> source, object gate)
+		{
+			this.source = source;
+			this.gate = gate;
+		}
+		public IDisposable SubscribeCore(IObserver<T> observer, IDisposable cancel)
+		{
+			return source.Subscribe(new Synchronize(this, observer, cancel));
+		}
+		public class Synchronize : OperatorObserverBase<T, T>
+		{
+			public SynchronizeObservable<T> parent
+			{
+				get;
+				set;
+			}
+			public Synchronize(SynchronizeObservable<T> parent, IObserver<T> observer, IDisposable cancel) : base(observer, cancel)
+			{
+				this.parent = parent;
+			}
+			public void OnError(Exception error)
+			{
+				lock (parent.gate)
+				{
+					observer.OnError(error);
+					// Disposal happens inside the lock, so no other notification can slip in
+					// between the terminal call and teardown.
+					Dispose();
+				}
+			}
+			public void OnCompleted()
+			{
+				lock (parent.gate)
+				{
+					observer.OnCompleted();
+					Dispose();
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// Gives one receiver a single lock, so several threads can report errors and completion
+	/// without their calls overlapping.
+	/// </summary>
+	public class SynchronizedObserver<T> : object
+	{
+		public IObserver<T> observer
+		{
+			get;
+			set;
+		}
+		public object gate
+		{
+			get;
+			set;
+		}
+		public SynchronizedObserver(IObserver<T> observer, object gate)
+		{
+			this.observer = observer;
+			this.gate = gate;
+		}
+		public void OnError(Exception error)
+		{
+			lock (gate)
+			{
+				observer.OnError(error);
+			}
+		}
+		public void OnCompleted()
+		{
+			lock (gate)
+			{
+				observer.OnCompleted();
+			}
+		}
+	}
+}

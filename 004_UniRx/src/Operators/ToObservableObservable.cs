@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+namespace UniRx.Operators
+{
+    public partial class ToObservableObservable<T> : OperatorObservableBase<T>
+    {
+        public ToObservableObservable(global::System.Collections.Generic.IEnumerable<T> source, IScheduler scheduler)
+            : base(true)
+        {
+            this.source = source;
+            this.scheduler = scheduler;
+        }
+        public global::System.Collections.Generic.IEnumerable<T> source;
+        public IScheduler scheduler;
+
+        protected override global::System.IDisposable SubscribeCore(global::System.IObserver<T> observer, global::System.IDisposable cancel)
+        {
+            return new ToObservableObservable<T>.ToObservable(this, observer, cancel).Run();
+        }
+
+        public partial class ToObservable : OperatorObserverBase<T, T>
+        {
+            public ToObservable(ToObservableObservable<T> parent, global::System.IObserver<T> observer, global::System.IDisposable cancel) : base(observer, cancel)
+            {
+                this.parent = parent;
+            }
+            public ToObservableObservable<T> parent;
+
+            public sealed class RunClosure
+            {
+                public RunClosure()
+                {
+                }
+                internal void Step(global::System.Action self)
+                {
+                    // Checked before every MoveNext, so disposing the subscription stops the
+                    // enumeration at the next step rather than after the sequence is used up.
+                    bool isDisposed = this.flag.IsDisposed;
+                    if (!isDisposed)
+                    {
+                        global::System.Collections.Generic.IEnumerator<T> currentEnumerator = this.e;
+                        // An empty sequence goes straight to OnCompleted on the first step with no
+                        // OnNext.
+                        if (currentEnumerator.MoveNext())
+                        {
+                            T current = currentEnumerator.Current;
+                            this.owner.OnNext(current);
+                            // Recursive scheduling: self() asks the scheduler to run Step again,
+                            // so each item is pushed in its own step instead of one loop draining
+                            // the whole sequence.
+                            self();
+                        }
+                        else
+                        {
+                            this.owner.OnCompleted();
+                        }
+                    }
+                }
+                public SingleAssignmentDisposable flag;
+                public global::System.Collections.Generic.IEnumerator<T> e;
+                public ToObservableObservable<T>.ToObservable owner;
+            }
+            public global::System.IDisposable Run()
+            {
+                ToObservableObservable<T>.ToObservable.RunClosure closure = new ToObservableObservable<T>.ToObservable.RunClosure();
+                closure.owner = this;
+                closure.flag = new SingleAssignmentDisposable();
+                bool isUnityObject = this.parent.source.IsUnityObject<global::System.Collections.Generic.IEnumerable<T>>();
+                global::System.IDisposable result;
+                if (isUnityObject)
+                {
+                    // When the source counts as a Unity object, nothing is enumerated or scheduled
+                    // and the observer gets neither items nor completion.
+                    result = Disposable.Empty;
+                }
+                else
+                {
+                    closure.e = this.parent.source.GetEnumerator();
+                    // Step is only reached through the scheduler, so the enumerator is read on the
+                    // scheduler's thread and timing, not during Subscribe.
+                    closure.flag.Disposable = this.parent.scheduler.Schedule(new global::System.Action<global::System.Action>(closure.Step));
+                    // The returned handle is the flag, so disposing it both cancels the pending
+                    // step and makes Step see IsDisposed.
+                    result = closure.flag;
+                }
+                return result;
+            }
+            public override void OnError(Exception error)
+            {
+                try
+                {
+                    // Only the source itself is disposed here, and only when it implements
+                    // IDisposable; the enumerator taken in Run is left as it is.
+                    global::System.IDisposable disposable = this.parent.source as global::System.IDisposable;
+                    bool flag = disposable != null;
+                    if (flag)
+                    {
+                        disposable.Dispose();
+                    }
+                }
+                finally
+                {
+                    // In finally so the observer is still notified even if disposing the source
+                    // throws.
+                    base.OnError(error);
+                }
+            }
+            public override void OnCompleted()
+            {
+                try
+                {
+                    global::System.IDisposable disposable = this.parent.source as global::System.IDisposable;
+                    bool flag = disposable != null;
+                    if (flag)
+                    {
+                        disposable.Dispose();
+                    }
+                }
+                finally
+                {
+                    base.OnCompleted();
+                }
+            }
+        }
+    }
+}

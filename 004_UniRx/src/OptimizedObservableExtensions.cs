@@ -1,0 +1,63 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using static UnhollowerBaseLib.IL2CPP;
+
+namespace UniRx
+{
+    public static class OptimizedObservableExtensions
+    {
+        private static readonly nint NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0;
+
+        private static readonly nint NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0;
+
+        /// <summary>
+        /// Static generic native call with a null instance; the per-T method pointer comes from the
+        /// nested store class.
+        /// </summary>
+        [CachedScanResults(RefRangeStart = 485554, RefRangeEnd = 485557, XrefRangeStart = 485550, XrefRangeEnd = 485554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(3)]
+        public unsafe static bool IsRequiredSubscribeOnCurrentThread<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            nint* ptr = stackalloc nint[1]
+            {
+                Il2CppObjectBaseToPtr(source)
+            };
+            IntPtr exc = default(IntPtr);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            // The boolean comes back boxed and is read by unboxing; a native exception has already
+            // been raised above.
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+        }
+
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 485557, XrefRangeEnd = 485559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(0)]
+        public unsafe static bool IsRequiredSubscribeOnCurrentThread<T>(this Il2CppSystem.IObservable<T> source, IScheduler scheduler)
+        {
+            // Source comes before scheduler, matching the native parameter order.
+            nint* ptr = stackalloc nint[2]
+            {
+                Il2CppObjectBaseToPtr(source),
+                Il2CppObjectBaseToPtr(scheduler)
+            };
+            IntPtr exc = default(IntPtr);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+        }
+
+        /// <summary>
+        /// Per-T stores, since each closed generic needs its own native method handle.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0<T>
+        {
+            internal static nint Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0<T>
+        {
+            internal static nint Pointer;
+        }
+    }
+}

@@ -1,0 +1,359 @@
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using System;
+
+public sealed partial class AxisReader : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Each accessor below follows the same fixed order: check the wrapper, call the native method
+	/// with no arguments, rethrow any native error, then unbox the result. Keep that order in any
+	/// new accessor, because each step relies on the one before it.
+	/// </summary>
+	[CallerCount(5)]
+	[CachedScanResults(RefRangeStart = 353584, RefRangeEnd = 353589, XrefRangeStart = 353582, XrefRangeEnd = 353584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag01()
+	{
+		// This throws before any native call if the wrapper no longer points at a native object. A
+		// destroyed or unset reader therefore fails here, and the runtime never receives a null
+		// instance pointer.
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// This must start at zero. The runtime writes a native exception object here only on
+		// failure, so a leftover nonzero value would be rethrown as if the call had failed.
+		IntPtr exceptionPtr = default(IntPtr);
+		// The native method takes no parameters, so the argument array is null rather than an
+		// empty buffer. Adding a parameter would require a real array of pointers with one entry
+		// per argument, in declaration order.
+		IntPtr* argsPtr = null;
+		// The method-info pointer chosen here must match this accessor's return type. The Boolean
+		// or Single suffix in its name says which type the native side returns, and line 20 reads
+		// the result on that assumption.
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		// This must run before the unbox. When the native side throws, the result pointer is not a
+		// valid boxed value, and unboxing it would read invalid memory instead of raising the
+		// native error as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		// The runtime returns value types boxed, and unbox yields a pointer to the raw value
+		// inside the box. Reading it as bool assumes the native field is one byte wide; reading it
+		// with any other width would pick up neighbouring bytes.
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This follows the same sequence as ReadFlag01 but returns a 32-bit float scale instead of a
+	/// flag. The value is passed through unchanged, with no clamping or range check on this side.
+	/// </summary>
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353594, RefRangeEnd = 353597, XrefRangeStart = 353589, XrefRangeEnd = 353594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe float ReadScale01()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		// The Single suffix on this method-info pointer is what makes the float read on line 32
+		// valid. Pairing it with a Boolean method would misread the boxed value.
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadScale01_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		// The four bytes are reinterpreted directly, so NaN or infinity from the native side
+		// reaches the caller unchanged.
+		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353603, RefRangeEnd = 353606, XrefRangeStart = 353597, XrefRangeEnd = 353603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe float ReadScale02()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadScale02_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This method is public here, but the method-info pointer it uses is tagged Private. Callers
+	/// can therefore reach a value the native class does not expose publicly.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 353609, RefRangeEnd = 353610, XrefRangeStart = 353606, XrefRangeEnd = 353609, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag02()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		// This is the Private-tagged method info. The invoke call passes no visibility check on
+		// its own, so the native method runs as if called from inside its class.
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This makes the same native round trip as every flag reader, so calling several flags in one
+	/// frame costs one invoke each. Read each flag once and keep the value if it is used
+	/// repeatedly.
+	/// </summary>
+	[CallerCount(6)]
+	[CachedScanResults(RefRangeStart = 353610, RefRangeEnd = 353616, XrefRangeStart = 353610, XrefRangeEnd = 353610, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag03()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(6)]
+	[CachedScanResults(RefRangeStart = 353616, RefRangeEnd = 353622, XrefRangeStart = 353616, XrefRangeEnd = 353616, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag04()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(5)]
+	[CachedScanResults(RefRangeStart = 353622, RefRangeEnd = 353627, XrefRangeStart = 353622, XrefRangeEnd = 353622, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag05()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(4)]
+	[CachedScanResults(RefRangeStart = 353627, RefRangeEnd = 353631, XrefRangeStart = 353627, XrefRangeEnd = 353627, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag06()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(4)]
+	[CachedScanResults(RefRangeStart = 353633, RefRangeEnd = 353637, XrefRangeStart = 353631, XrefRangeEnd = 353633, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag07()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(4)]
+	[CachedScanResults(RefRangeStart = 353639, RefRangeEnd = 353643, XrefRangeStart = 353637, XrefRangeEnd = 353639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag08()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 353643, RefRangeEnd = 353644, XrefRangeStart = 353643, XrefRangeEnd = 353643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag09()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 353649, RefRangeEnd = 353650, XrefRangeStart = 353649, XrefRangeEnd = 353649, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag10()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// Each flag accessor is bound to its own method-info pointer. Copying a method body without
+	/// renaming that pointer would silently return a different flag.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 353657, RefRangeEnd = 353658, XrefRangeStart = 353655, XrefRangeEnd = 353657, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag11()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This keeps the same four-step order. An error raised natively surfaces to the caller as a
+	/// managed exception, never as a false result.
+	/// </summary>
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353703, RefRangeEnd = 353706, XrefRangeStart = 353702, XrefRangeEnd = 353703, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag12()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(2)]
+	[CachedScanResults(RefRangeStart = 353707, RefRangeEnd = 353709, XrefRangeStart = 353706, XrefRangeEnd = 353707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag13()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353710, RefRangeEnd = 353713, XrefRangeStart = 353709, XrefRangeEnd = 353710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag14()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353714, RefRangeEnd = 353717, XrefRangeStart = 353713, XrefRangeEnd = 353714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag15()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353718, RefRangeEnd = 353721, XrefRangeStart = 353717, XrefRangeEnd = 353718, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag16()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353722, RefRangeEnd = 353725, XrefRangeStart = 353721, XrefRangeEnd = 353722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag17()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353725, RefRangeEnd = 353728, XrefRangeStart = 353725, XrefRangeEnd = 353725, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag18()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// The result is read fresh on each call. Two consecutive calls can differ if the native state
+	/// changes between them.
+	/// </summary>
+	[CallerCount(5)]
+	[CachedScanResults(RefRangeStart = 353728, RefRangeEnd = 353733, XrefRangeStart = 353728, XrefRangeEnd = 353728, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag19()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This works like ReadScale01 and ReadScale02, and the same float width rule applies.
+	/// </summary>
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353735, RefRangeEnd = 353738, XrefRangeStart = 353733, XrefRangeEnd = 353735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe float ReadScale03()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadScale03_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// This works like the other scale readers. Nothing here orders or caches the reads, so every
+	/// call goes to the native side again.
+	/// </summary>
+	[CallerCount(3)]
+	[CachedScanResults(RefRangeStart = 353746, RefRangeEnd = 353749, XrefRangeStart = 353738, XrefRangeEnd = 353746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe float ReadScale04()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadScale04_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+
+	/// <summary>
+	/// Like ReadFlag02, this is public here but backed by a Private-tagged native method.
+	/// </summary>
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 353749, RefRangeEnd = 353750, XrefRangeStart = 353749, XrefRangeEnd = 353749, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe bool ReadFlag20()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exceptionPtr = default(IntPtr);
+		IntPtr* argsPtr = null;
+		// This is the Private-tagged method info. The unbox below still assumes a one-byte Boolean
+		// result.
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+	}
+}

@@ -1,0 +1,430 @@
+using IntPtr = System.IntPtr;
+
+using Il2CppSystem.Reflection;
+using UnhollowerBaseLib;
+using Object = Il2CppSystem.Object;
+
+namespace Rewired
+{
+		public sealed partial class Player : Object
+		{
+				public sealed partial class ControllerHelper : Object
+				{
+						public sealed partial class ConflictCheckingHelper : Utils.Classes.CodeHelper
+						{
+								public sealed partial class ConflictCheckingData<T> : Object where T : ControllerMap
+								{
+										/// <summary>
+										/// Each accessor below finds its native field as the
+										/// object's base address plus an offset that
+										/// il2cpp_field_get_offset looks up again on every access,
+										/// so nothing here depends on a hard-coded layout.
+										/// </summary>
+										public unsafe ControllerMapRef<T> ConflictEntries
+										{
+												get
+												{
+														// The offset goes through uint before ulong so it
+														// zero-extends when added to the byte pointer; for
+														// example, base 0x2000 plus offset 0x18 addresses
+														// 0x2018.
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEntries));
+														IntPtr intPtr2;
+														// An empty native slot is read as zero and becomes
+														// null below, so callers never receive a wrapper
+														// around a null pointer.
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														// A fresh wrapper is built on every read, so two
+														// reads of the same field give different managed
+														// objects; compare their Pointer values rather than
+														// the references.
+														ControllerMapRef<T> result = ((intPtr2 == IntPtr.Zero) ? null : new ControllerMapRef<T>(intPtr2));
+														return result;
+												}
+												set
+												{
+														// The owning object must be non-null, but the value
+														// goes through the nullable conversion, so assigning
+														// null clears the native slot.
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														// The store goes through the IL2CPP write barrier so
+														// the garbage collector sees the new reference; a
+														// raw pointer write could let the referenced object
+														// be collected while this field still points at it.
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEntries)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										public unsafe ControllerMapRef<T> ActionConflicts
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionConflicts));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														ControllerMapRef<T> result = ((intPtr2 == IntPtr.Zero) ? null : new ControllerMapRef<T>(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionConflicts)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										/// <summary>
+										/// Value-type fields are read and written in place with no
+										/// write barrier, because they hold no object reference for
+										/// the collector to track.
+										/// </summary>
+										public unsafe int ConflictCount
+										{
+												get
+												{
+														// Reads 4 bytes at the field offset, matching the
+														// native int width.
+														return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(SlotFieldInfoPtr));
+												}
+												set
+												{
+														*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(SlotFieldInfoPtr)) = value;
+												}
+										}
+
+										public unsafe ConflictCheckingHelper CheckingHelper
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckingHelper));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														ConflictCheckingHelper result = ((intPtr2 == IntPtr.Zero) ? null : new ConflictCheckingHelper(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckingHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										public unsafe bool IsReplacing
+										{
+												get
+												{
+														// A C# bool is one byte, the same width as the
+														// native field, so the direct read lines up.
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsSuppressedFieldInfoPtr));
+												}
+												set
+												{
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsSuppressedFieldInfoPtr)) = value;
+												}
+										}
+
+										public unsafe bool AllowSwap
+										{
+												get
+												{
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsResolvedFieldInfoPtr));
+												}
+												set
+												{
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsResolvedFieldInfoPtr)) = value;
+												}
+										}
+
+										public unsafe bool IsIgnored
+										{
+												get
+												{
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored));
+												}
+												set
+												{
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsIgnored)) = value;
+												}
+										}
+
+										public unsafe bool IsFinalized
+										{
+												get
+												{
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinalized));
+												}
+												set
+												{
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFinalized)) = value;
+												}
+										}
+
+										public unsafe Player OwnerPlayer
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														Player result = ((intPtr2 == IntPtr.Zero) ? null : new Player(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										public unsafe ControllerMap SourceMap
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														ControllerMap result = ((intPtr2 == IntPtr.Zero) ? null : new ControllerMap(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										public unsafe InputMapCategory MapCategory
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCategory));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														InputMapCategory result = ((intPtr2 == IntPtr.Zero) ? null : new InputMapCategory(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCategory)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										public unsafe int ConflictIndex
+										{
+												get
+												{
+														return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex));
+												}
+												set
+												{
+														*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictIndex)) = value;
+												}
+										}
+
+										public unsafe ControllerMap TargetMap
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														ControllerMap result = ((intPtr2 == IntPtr.Zero) ? null : new ControllerMap(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+
+										/// <summary>
+										/// The struct is copied out by value. Changing the returned
+										/// copy leaves the native field as it was, so assign the
+										/// whole value back through the setter.
+										/// </summary>
+										public unsafe ElementAssignmentConflictCheck CurrentCheck
+										{
+												get
+												{
+														// The raw struct bytes are copied with no write
+														// barrier, the same way the int and bool fields are
+														// handled.
+														return *(ElementAssignmentConflictCheck*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCheck));
+												}
+												set
+												{
+														*(ElementAssignmentConflictCheck*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCheck)) = value;
+												}
+										}
+
+										public unsafe ElementAssignmentConflictCheck PendingCheck
+										{
+												get
+												{
+														return *(ElementAssignmentConflictCheck*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck));
+												}
+												set
+												{
+														*(ElementAssignmentConflictCheck*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck)) = value;
+												}
+										}
+
+										/// <summary>
+										/// Like the check structs above, this is a by-value copy,
+										/// and the setter overwrites the native bytes directly.
+										/// </summary>
+										public unsafe ElementAssignmentConflictInfo SourceConflict
+										{
+												get
+												{
+														return *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceConflict));
+												}
+												set
+												{
+														*(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceConflict)) = value;
+												}
+										}
+
+										public unsafe ElementAssignmentConflictInfo TargetConflict
+										{
+												get
+												{
+														return *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetConflict));
+												}
+												set
+												{
+														*(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetConflict)) = value;
+												}
+										}
+
+										/// <summary>
+										/// The native enumerator is wrapped fresh on each read.
+										/// Advancing it moves the one shared native enumerator, not
+										/// a private copy.
+										/// </summary>
+										public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
+										{
+												get
+												{
+														IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
+														IntPtr intPtr2;
+														if (*(IntPtr*)(void*)intPtr == IntPtr.Zero)
+														{
+																intPtr2 = default(IntPtr);
+														}
+														else
+														{
+																intPtr2 = *(IntPtr*)(void*)intPtr;
+														}
+														Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result = ((intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2));
+														return result;
+												}
+												set
+												{
+														IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+												}
+										}
+								}
+
+								/// <summary>
+								/// This holds the native method pointer for one HasConflict
+								/// overload, closed over T. The static initializer runs once for
+								/// each distinct T, the first time Pointer is read.
+								/// </summary>
+								private sealed class MethodInfoStoreGeneric_HasConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0<T>
+								{
+										/// <summary>
+										/// First the open generic definition is turned into a
+										/// reflection object, then MakeGenericMethod closes it over
+										/// T's IL2CPP type, and finally the result is converted
+										/// back into a native method pointer. If any step throws,
+										/// the runtime reports a TypeInitializationException on
+										/// this and every later access for that T.
+										/// </summary>
+										internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0, Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+								}
+
+								/// <summary>
+								/// This uses the same resolution pattern for the HasConflict
+								/// overload that also takes an ActionElementMap, and it is cached
+								/// separately for each T.
+								/// </summary>
+								private sealed class MethodInfoStoreGeneric_HasConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ControllerMapRef_T_0<T>
+								{
+										internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ControllerMapRef_T_0, Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+								}
+
+								/// <summary>
+								/// This uses the same pattern for the HasConflict overload that
+								/// takes an ElementAssignmentConflictCheck, cached separately for
+								/// each T.
+								/// </summary>
+								private sealed class MethodInfoStoreGeneric_HasConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ControllerMapRef_T_0<T>
+								{
+										internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ControllerMapRef_T_0, Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+								}
+
+								/// <summary>
+								/// This uses the same pattern for GetConflicts, which returns an
+								/// enumerable of conflict infos rather than a bool, cached
+								/// separately for each T.
+								/// </summary>
+								private sealed class MethodInfoStoreGeneric_GetConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0<T>
+								{
+										internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0, Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+								}
+						}
+				}
+		}
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Collections;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+
+namespace Rewired {
+    public sealed partial class Player {
+        public sealed partial class ControllerHelper {
+            public sealed partial class ConflictCheckingHelper {
+                public sealed partial class ConflictInfoEnumerator5<T> : Il2CppSystem.Object where T : ControllerMap {
+                        /// <summary>
+                        /// Reads and writes the flag in place in the native object's memory, at the
+                        /// offset il2cpp_field_get_offset reports for the field handle. Native code
+                        /// holding the same object sees a set at once. The offset is looked up
+                        /// again on every access. Il2CppObjectBaseToPtrNotNull runs first, so a
+                        /// wrapper with no native object throws before any pointer arithmetic.
+                        /// </summary>
+                        public unsafe bool IsAssigning { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.FieldInfoPtr11)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.FieldInfoPtr11)) = value; }}
+            /// <summary>
+            /// Same in-place access as IsAssigning: a single bool-sized read or write at the field
+            /// offset, with no conversion.
+            /// </summary>
+            public unsafe bool IsRemoving { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.FieldInfoPtr12)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.FieldInfoPtr12)) = value; }}
+            /// <summary>
+            /// Writing this changes the stored flag directly and notifies nothing on the owning
+            /// object.
+            /// </summary>
+            public unsafe bool AllowConflicts { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa)) = value; }}
+            /// <summary>
+            /// Like the other flags, a read returns whatever native code last wrote, not a value
+            /// captured when the wrapper was made.
+            /// </summary>
+            public unsafe bool IsReplaceMode { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(bool*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB)) = value; }}
+            /// <summary>
+            /// A zero pointer in the field comes back as null. Otherwise every get builds a new
+            /// ControllerMapRef&lt;T&gt; wrapper, so two reads of the same native object are not
+            /// reference-equal; compare Pointer values instead. The setter stores through
+            /// il2cpp_gc_wbarrier_set_field so the garbage collector records the new reference,
+            /// which a plain pointer write would bypass. A null value is stored as a zero pointer,
+            /// and the getter reads that back as null.
+            /// </summary>
+            public unsafe ControllerMapRef<T> SourceMap { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw)))==IntPtr.Zero?null:new ControllerMapRef<T>(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
+            }
+            /// <summary>
+            /// Same null, new-wrapper and write-barrier rules as SourceMap.
+            /// </summary>
+            public unsafe ControllerMapRef<T> TargetMap { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa)))==IntPtr.Zero?null:new ControllerMapRef<T>(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
+            }
+            /// <summary>
+            /// Follows SourceMap's rules: null for a zero field, and a new InputMapCategory wrapper
+            /// on each read.
+            /// </summary>
+            public unsafe InputMapCategory Category { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_JnvxEHwcWfAxvMSQraLgDNYMgslS)))==IntPtr.Zero?null:new InputMapCategory(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_JnvxEHwcWfAxvMSQraLgDNYMgslS)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
+            }
+            /// <summary>
+            /// Plain int read and written at the field offset; neither side checks the range.
+            /// </summary>
+            public unsafe int ActionId { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(int*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_hNdUZCjBIdSWemczdpNlnVXbJef)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(int*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_hNdUZCjBIdSWemczdpNlnVXbJef)) = value; }}
+            /// <summary>
+            /// Typed as ControllerMap rather than T, so a caller that needs the specific map type
+            /// must convert it. Null and barrier rules match SourceMap.
+            /// </summary>
+            public unsafe ControllerMap Map2 { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz)))==IntPtr.Zero?null:new ControllerMap(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
+            }
+            /// <summary>
+            /// The struct is copied out of native memory on get and copied back whole on set.
+            /// Changing a member of the returned value leaves the native object untouched until the
+            /// changed copy is assigned back.
+            /// </summary>
+            public unsafe ElementAssignmentConflictInfo ConflictInfo { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(ElementAssignmentConflictInfo*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(ElementAssignmentConflictInfo*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH)) = value; }}
+            /// <summary>
+            /// Same copy semantics as ConflictInfo: read the struct, modify it, then assign the
+            /// whole struct.
+            /// </summary>
+            public unsafe ElementAssignmentConflictInfo PendingConflict { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); return *(ElementAssignmentConflictInfo*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_cDtcoVFMlZBilGyzHGbhofeLAJb)); }set{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); *(ElementAssignmentConflictInfo*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_cDtcoVFMlZBilGyzHGbhofeLAJb)) = value; }}
+            /// <summary>
+            /// Wraps the stored enumerator object and returns null when the field is zero.
+            /// Assigning replaces the stored reference through the write barrier, so this field no
+            /// longer refers to the previous sequence.
+            /// </summary>
+            public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Conflicts { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM)))==IntPtr.Zero?null:new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
+            }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+using Rewired.Data;
+using Rewired.Data.Mapping;
+using Rewired.Interfaces;
+using Rewired.Utils;
+using Rewired.Utils.Classes;
+using Rewired.Utils.Interfaces;
+using Rewired.Utils.Platforms.Mac;
+using Rewired.Platforms.Custom;
+using Rewired.Utils.Platforms.Windows;
+using Rewired.Internal;
+using Rewired.ComponentControls.Data;
+using Rewired.Config;
+using Rewired.Compatibility;
+using Rewired.Joysticks.Types;
+
+namespace Rewired {
+    public static partial class ReInput {
+        public sealed partial class ControllerHelper : CodeHelper {
+            /// <summary>
+            /// Shared through the type rather than an object; as a static reference it is null
+            /// until something assigns it.
+            /// </summary>
+            public static ControllerHelper instance;
+
+                /// <summary>
+                /// Both sub-helpers also start null until assigned.
+                /// </summary>
+                public PollingHelper polling;
+                public ConflictCheckingHelper conflictChecking;
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerRuntimeLib;
+
+namespace Rewired {
+    public abstract partial class ReInput : Il2CppSystem.Object {
+        public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
+            public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
+                /// <summary>
+                /// Runs once, before any member of this wrapper is first used, and fills every
+                /// native pointer the wrapper's members pass to the runtime. If any line here
+                /// throws, the runtime marks the type as failed, and every later access raises
+                /// TypeInitializationException.
+                /// </summary>
+                static PollingHelper() {
+                    // This must stay first: every lookup below reads the pointer stored here. The
+                    // nested class is found by name inside the outer class, so the outer class's
+                    // pointer must already be resolved and the string must match the native nested
+                    // type name exactly.
+                    Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
+                    // Runs the native class's static initializer before any native field or method
+                    // is used, so static state such as the instance field already holds its native
+                    // value when the getter is called.
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr);
+                    // The field is found by its native name, which is not the managed name
+                    // "Instance". Renaming the string breaks the link, while renaming the managed
+                    // member has no effect here.
+                    NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, "LLkiUfrDtbpkawADsPRSaMOEAeX");
+                    // Methods are found by metadata token, not by name. This keeps overloads apart
+                    // and ignores native naming. A 0x06 high byte marks a method definition token,
+                    // and the low part is its row. The rows here run unbroken from 0x26CB to
+                    // 0x271B: 0x271B - 0x26CB = 0x50 = 80, so 81 methods in declaration order. If
+                    // the native assembly is rebuilt, every token must be taken from it again,
+                    // since a shifted row silently binds a different method.
+                    NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026CB);
+                    // Kept so the wrapper can invoke the native constructor. The name records it
+                    // as private, void and taking no arguments.
+                    NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026CC);
+                    // Each name encodes access, return type and parameter types, and a trailing
+                    // counter keeps names with equal signatures apart. This block of five polls
+                    // every controller and returns a single ControllerPollingInfo for the first
+                    // active element, element down, button, button down or axis. The same five-way
+                    // order repeats in each block below.
+                    NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026CD);
+                    NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026CE);
+                    NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026CF);
+                    NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D0);
+                    NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D1);
+                    // Same five queries, limited to controllers of one ControllerType passed by
+                    // the caller.
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D2);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElementDown_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D3);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D4);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D5);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D6);
+                    // Same five queries for one controller, chosen by ControllerType plus an
+                    // Int32. Both arguments are passed through to the native method unchanged.
+                    NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D7);
+                    NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D8);
+                    NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026D9);
+                    NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DA);
+                    NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DB);
+                    // These return IEnumerable of ControllerPollingInfo with every active match
+                    // across all controllers, not just the first one. The result is a native
+                    // object, so enumerating it goes through the runtime.
+                    NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DC);
+                    NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DD);
+                    NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DE);
+                    NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026DF);
+                    NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E0);
+                    // Every match for one controller, picked by ControllerType and Int32. Unlike
+                    // the "first" queries, there is no variant limited to a controller type.
+                    NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E1);
+                    NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E2);
+                    NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E3);
+                    NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E4);
+                    NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E5);
+                    // Private helpers behind the public "first" queries, numbered 01 to 27. The
+                    // numbers are part of the native names and tokens, so they cannot be reordered
+                    // or renumbered on the managed side alone.
+                    NativeMethodInfoPtr_PollFirstInternal01_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E6);
+                    NativeMethodInfoPtr_PollFirstInternal02_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E7);
+                    NativeMethodInfoPtr_PollFirstInternal03_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E8);
+                    NativeMethodInfoPtr_PollFirstInternal04_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026E9);
+                    NativeMethodInfoPtr_PollFirstInternal05_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026EA);
+                    // Helpers 06 to 10 take one extra Int32; the other helpers in this run take no
+                    // arguments. This matches the five-way grouping of the public methods.
+                    NativeMethodInfoPtr_PollFirstInternal06_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026EB);
+                    NativeMethodInfoPtr_PollFirstInternal07_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026EC);
+                    NativeMethodInfoPtr_PollFirstInternal08_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026ED);
+                    NativeMethodInfoPtr_PollFirstInternal09_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026EE);
+                    NativeMethodInfoPtr_PollFirstInternal10_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026EF);
+                    // Helpers 11 to 22 take no arguments, like 01 to 05.
+                    NativeMethodInfoPtr_PollFirstInternal11_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F0);
+                    NativeMethodInfoPtr_PollFirstInternal12_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F1);
+                    NativeMethodInfoPtr_PollFirstInternal13_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F2);
+                    NativeMethodInfoPtr_PollFirstInternal14_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F3);
+                    NativeMethodInfoPtr_PollFirstInternal15_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F4);
+                    NativeMethodInfoPtr_PollFirstInternal16_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F5);
+                    NativeMethodInfoPtr_PollFirstInternal17_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F6);
+                    NativeMethodInfoPtr_PollFirstInternal18_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F7);
+                    NativeMethodInfoPtr_PollFirstInternal19_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F8);
+                    NativeMethodInfoPtr_PollFirstInternal20_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026F9);
+                    NativeMethodInfoPtr_PollFirstInternal21_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FA);
+                    NativeMethodInfoPtr_PollFirstInternal22_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FB);
+                    // Helpers 23 to 27 again take an Int32, mirroring 06 to 10.
+                    NativeMethodInfoPtr_PollFirstInternal23_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FC);
+                    NativeMethodInfoPtr_PollFirstInternal24_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FD);
+                    NativeMethodInfoPtr_PollFirstInternal25_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FE);
+                    NativeMethodInfoPtr_PollFirstInternal26_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x60026FF);
+                    NativeMethodInfoPtr_PollFirstInternal27_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002700);
+                    // Private helpers behind the public "all" queries, also numbered 01 to 27.
+                    // Their tokens follow straight on from the "first" helpers, and their
+                    // parameter pattern matches them one for one.
+                    NativeMethodInfoPtr_PollAllInternal01_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002701);
+                    NativeMethodInfoPtr_PollAllInternal02_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002702);
+                    NativeMethodInfoPtr_PollAllInternal03_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002703);
+                    NativeMethodInfoPtr_PollAllInternal04_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002704);
+                    NativeMethodInfoPtr_PollAllInternal05_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002705);
+                    // Helpers 06 to 10 take an Int32, as in the "first" run.
+                    NativeMethodInfoPtr_PollAllInternal06_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002706);
+                    NativeMethodInfoPtr_PollAllInternal07_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002707);
+                    NativeMethodInfoPtr_PollAllInternal08_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002708);
+                    NativeMethodInfoPtr_PollAllInternal09_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002709);
+                    NativeMethodInfoPtr_PollAllInternal10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270A);
+                    // Helpers 11 to 22 take no arguments.
+                    NativeMethodInfoPtr_PollAllInternal11_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270B);
+                    NativeMethodInfoPtr_PollAllInternal12_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270C);
+                    NativeMethodInfoPtr_PollAllInternal13_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270D);
+                    NativeMethodInfoPtr_PollAllInternal14_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270E);
+                    NativeMethodInfoPtr_PollAllInternal15_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600270F);
+                    NativeMethodInfoPtr_PollAllInternal16_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002710);
+                    NativeMethodInfoPtr_PollAllInternal17_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002711);
+                    NativeMethodInfoPtr_PollAllInternal18_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002712);
+                    NativeMethodInfoPtr_PollAllInternal19_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002713);
+                    NativeMethodInfoPtr_PollAllInternal20_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002714);
+                    NativeMethodInfoPtr_PollAllInternal21_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002715);
+                    NativeMethodInfoPtr_PollAllInternal22_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002716);
+                    // Helpers 23 to 27 take an Int32. This is the last token, 0x600271B, which
+                    // closes the unbroken run begun at 0x60026CB.
+                    NativeMethodInfoPtr_PollAllInternal23_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002717);
+                    NativeMethodInfoPtr_PollAllInternal24_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002718);
+                    NativeMethodInfoPtr_PollAllInternal25_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002719);
+                    NativeMethodInfoPtr_PollAllInternal26_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600271A);
+                    NativeMethodInfoPtr_PollAllInternal27_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600271B);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rewired
+{
+	public abstract partial class ReInput : Il2CppSystem.Object
+	{
+	}
+}

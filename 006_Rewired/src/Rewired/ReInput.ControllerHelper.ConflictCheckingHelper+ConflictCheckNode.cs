@@ -1,0 +1,110 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Rewired
+{
+	public abstract partial class ReInput : Il2CppSystem.Object
+	{
+
+		public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper
+		{
+			public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
+			{
+				public sealed partial class ConflictCheckNode : Il2CppSystem.Object
+				{
+				
+					/// <summary>
+					/// Reads and writes the int in place at the object's address plus the field
+					/// offset resolved at runtime. There is no native call here and no exception
+					/// check.
+					/// </summary>
+					public unsafe int ConflictCount
+					{
+						get
+						{
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz));
+							return *(int*)(void*)intPtr;
+						}
+						set
+						{
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz)) = value;
+						}
+					}
+
+	
+					public unsafe ElementAssignmentConflictInfo ConflictInfo
+					{
+						get
+						{
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp));
+							// The struct is copied out of native memory. Changing fields on the
+							// returned copy leaves the node untouched, so write it back through
+							// the setter.
+							return *(ElementAssignmentConflictInfo*)(void*)intPtr;
+						}
+						set
+						{
+							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp)) = value;
+						}
+					}
+
+		
+					public unsafe ReInput.ControllerHelper.ConflictCheckingHelper NextHelper
+					{
+						get
+						{
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu));
+							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							ReInput.ControllerHelper.ConflictCheckingHelper result;
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								// Each read builds a new managed wrapper around the same native
+								// object, so two reads are never reference-equal.
+								result = new ReInput.ControllerHelper.ConflictCheckingHelper(intPtr2);
+							}
+							return result;
+						}
+						set
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+							// Reference fields go through the GC write barrier instead of a plain
+							// store so the native collector sees the new reference. A null value
+							// is stored as a zero pointer, which the getter maps back to null.
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						}
+					}
+
+	
+					public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
+					{
+						get
+						{
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb));
+							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
+							}
+							return result;
+						}
+						set
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						}
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+public partial class ControllerHandle : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Wraps an existing native object at the given pointer. No native constructor runs, and the
+	/// pointer is taken as it is, so it has to refer to an instance of this class.
+	/// </summary>
+	public ControllerHandle(IntPtr pointer) : base(pointer) {}
+
+	/// <summary>
+	/// Builds a new Type object from the native class pointer on every access.
+	/// </summary>
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType { get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr)); } }
+
+	/// <summary>
+	/// Every reference-typed field follows the same pattern. The getter reads the stored object
+	/// pointer at the field's offset and returns null when it is zero. Otherwise it builds a new
+	/// managed wrapper on each call, so two reads of the same field are never reference-equal;
+	/// compare their Pointer values instead. The setter stores through
+	/// il2cpp_gc_wbarrier_set_field, not a raw write, so that the IL2CPP garbage collector sees the
+	/// new reference. Assigning null stores a zero pointer.
+	/// </summary>
+	public Il2CppSystem.Collections.Generic.List<ConfigItem> PrimaryItems { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_PrimaryItems)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfigItem>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_PrimaryItems)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	public Il2CppSystem.Collections.Generic.List<ConfigItem> SecondaryItems { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_SecondaryItems)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ConfigItem>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_SecondaryItems)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	public Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ConfigItem> ReadOnlyItems { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_ReadOnlyItems)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ConfigItem>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_ReadOnlyItems)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	public ProfileState CurrentProfile { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_CurrentProfile)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new ProfileState(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_CurrentProfile)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	public ControllerMapper InputMapper { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_InputMapper)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new ControllerMapper(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_InputMapper)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	public Rewired.Data.ConfigVars ConfigVariables { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_ConfigVariables)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Rewired.Data.ConfigVars(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_ConfigVariables)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	/// <summary>
+	/// Value-typed fields are written straight into the object's memory at the field offset, with
+	/// no write barrier. The field offset is looked up with il2cpp_field_get_offset on every get
+	/// and set, never cached here.
+	/// </summary>
+	public Rewired.Config.UpdateLoopSetting UpdateLoop { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_UpdateLoop)); return *(Rewired.Config.UpdateLoopSetting*) ptr; } } set { unsafe { *(Rewired.Config.UpdateLoopSetting*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_UpdateLoop)) = value; } } }
+	/// <summary>
+	/// Each flag is read and written in place at its field offset. Setting one only changes the
+	/// stored value and calls none of the game's own methods, so anything the game normally does
+	/// when this state changes does not happen.
+	/// </summary>
+	public bool IsEnabled { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsEnabled)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsEnabled)) = value; } } }
+	public bool IsActive { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsActive)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsActive)) = value; } } }
+	public bool IsConnected { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsConnected)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsConnected)) = value; } } }
+	public bool IsAttached { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsAttached)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsAttached)) = value; } } }
+	public bool IsInitialized { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsInitialized)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsInitialized)) = value; } } }
+	public bool IsPaused { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsPaused)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsPaused)) = value; } } }
+	public bool IsVisible { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsVisible)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsVisible)) = value; } } }
+	public bool IsDebugEnabled { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsDebugEnabled)); return *(bool*) ptr; } } set { unsafe { *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_IsDebugEnabled)) = value; } } }
+	public int RetryCount { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_RetryCount)); return *(int*) ptr; } } set { unsafe { *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_RetryCount)) = value; } } }
+	public Il2CppSystem.Object Owner { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Owner)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Object(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	/// <summary>
+	/// The getter returns a copy of the stored struct, so changing a member of the returned value
+	/// leaves the native object untouched. To change it, read it, modify the copy and assign the
+	/// whole value back.
+	/// </summary>
+	public SnapshotData Snapshot { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Snapshot)); return *(SnapshotData*) ptr; } } set { unsafe { *(SnapshotData*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Snapshot)) = value; } } }
+	public int Priority { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Priority)); return *(int*) ptr; } } set { unsafe { *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Priority)) = value; } } }
+	public EventDispatcher Dispatcher { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Dispatcher)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new EventDispatcher(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Dispatcher)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	/// <summary>
+	/// Handle and UserData are raw native pointers kept as plain values: no wrapper, no null
+	/// mapping and no write barrier. The garbage collector does not track what they point to.
+	/// </summary>
+	public IntPtr Handle { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Handle)); return *(IntPtr*) ptr; } } set { unsafe { *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_Handle)) = value; } } }
+	public IntPtr UserData { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_UserData)); return *(IntPtr*) ptr; } } set { unsafe { *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_UserData)) = value; } } }
+	public Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr> HandleWatcher { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_HandleWatcher)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_HandleWatcher)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+	/// <summary>
+	/// The setter swaps only which array the field refers to. Writes into the elements go through
+	/// the returned array wrapper and bypass this setter.
+	/// </summary>
+	public Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher> WatcherArray { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_WatcherArray)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_WatcherArray)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
+}
