@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 public sealed partial class AxisReader : Il2CppSystem.Object {
 public partial class InputWrappers : Il2CppSystem.Object {
 public partial class InputBehaviorProxy : Il2CppSystem.Object {

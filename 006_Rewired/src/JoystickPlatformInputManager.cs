@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 public unsafe partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 {

@@ -1,6 +1,5 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib.XrefScans;
 using System;
 using UnhollowerRuntimeLib;
 

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 public sealed partial class AxisReader : Il2CppSystem.Object {
 public partial class UpdateLoopController : Il2CppSystem.Object {
 private static readonly nint entriesFieldInfo;

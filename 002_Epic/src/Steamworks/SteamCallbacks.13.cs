@@ -6,11 +6,6 @@ using System.Security;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Field;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldAccess;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.PropertyAccess;
 
 namespace Steamworks
 {

@@ -6,7 +6,6 @@ namespace UniRx.Operators
     using UnhollowerBaseLib;
     using UnhollowerBaseLib.Attributes;
     using UnhollowerRuntimeLib;
-    using UnhollowerRuntimeLib.XrefScans;
 
     /// <summary>
     /// Managed wrapper over the native cast operator; each instance only holds a pointer to a

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace UniRx.Operators
 {

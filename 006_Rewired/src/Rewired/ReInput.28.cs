@@ -6,8 +6,6 @@ using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Delegate;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 
 namespace Rewired
 {

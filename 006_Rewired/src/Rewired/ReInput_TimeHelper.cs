@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Rewired;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;

@@ -22,7 +22,7 @@ namespace JetBrains.Annotations
         /// Requires a non-null justification. Like every Conditional marker here, it leaves no
         /// metadata unless JETBRAINS_ANNOTATIONS is defined.
         /// </summary>
-        public MustUseReturnValueAttribute([NotNull] string justification)
+        public MustUseReturnValueAttribute(string justification)
         {
             Justification = justification;
         }

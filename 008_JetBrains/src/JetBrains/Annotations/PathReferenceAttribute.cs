@@ -15,7 +15,7 @@ namespace JetBrains.Annotations
 
         public PathReferenceAttribute() { }
 
-        public PathReferenceAttribute([NotNull] string basePath)
+        public PathReferenceAttribute(string basePath)
         {
             BasePath = basePath;
         }

@@ -23,7 +23,7 @@ namespace JetBrains.Annotations
         /// <summary>
         /// The text is stored as given; the caller must not pass null.
         /// </summary>
-        public PublicAPIAttribute([NotNull] string comment)
+        public PublicAPIAttribute(string comment)
         {
             Comment = comment;
         }

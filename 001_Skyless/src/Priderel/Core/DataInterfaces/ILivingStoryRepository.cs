@@ -3,7 +3,6 @@ using Priderel.Core.Provider;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Priderel.Core.DataInterfaces
 {

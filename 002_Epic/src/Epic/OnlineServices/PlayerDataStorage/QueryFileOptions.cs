@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Attributes;
 
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Epic.OnlineServices.PlayerDataStorage
 {

@@ -4,7 +4,6 @@ using Epic.OnlineServices.Sessions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Epic.OnlineServices.Sessions
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Epic.OnlineServices;
 using Epic.OnlineServices.Connect;
 

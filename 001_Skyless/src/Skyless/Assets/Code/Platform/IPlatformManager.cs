@@ -4,7 +4,6 @@ using Rewired;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Skyless.Assets.Code.Platform
 {

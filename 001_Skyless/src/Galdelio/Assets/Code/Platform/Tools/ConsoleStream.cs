@@ -3,7 +3,6 @@ using Il2CppSystem.IO;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Galdelio.Assets.Code.Platform.Tools
 {

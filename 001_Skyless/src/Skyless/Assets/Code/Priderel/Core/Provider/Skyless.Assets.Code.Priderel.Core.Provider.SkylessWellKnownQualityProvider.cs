@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Priderel.Core.Provider

@@ -5,7 +5,6 @@ using Il2CppSkyless.Assets.Code.Priderel.Core.Providers.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;	
 using UnhollowerRuntimeLib;	
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Skyless.Assets.Code.Priderel.Core.Provider
 {

@@ -5,7 +5,6 @@ using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 

@@ -6,7 +6,6 @@ using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 

@@ -4,7 +4,6 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.UI;
 

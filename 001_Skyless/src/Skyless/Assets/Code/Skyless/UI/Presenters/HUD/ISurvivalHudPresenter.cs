@@ -3,7 +3,6 @@ using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD

@@ -3,7 +3,6 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold

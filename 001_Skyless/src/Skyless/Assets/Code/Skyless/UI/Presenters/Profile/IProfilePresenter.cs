@@ -4,7 +4,6 @@ using AOT;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Profile

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerBaseLib.Runtime;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.CurrentFacets {

@@ -1,0 +1,51 @@
+// The start: does the host's part and no more. It brings up the runtime stand-in, lets the parts
+// that are in the build bind to it (each wrapper's static constructor asks the runtime for its class,
+// fields and methods), sends the game's first calls and prints every call that reaches the host.
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace Start
+{
+    public static class Program
+    {
+        /// <summary>The parts in the build, one assembly each.</summary>
+        private static readonly Assembly[] Parts =
+        {
+            typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
+            typeof(Zenject.InjectAttribute).Assembly,
+        };
+
+        public static int Main(string[] args)
+        {
+            Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
+            int failed = 0;
+            foreach (var part in Parts) failed += Bind(part);
+            return failed == 0 ? 0 : 1;
+        }
+
+        /// <summary>Runs the static constructor of every wrapper class of a part; returns how many failed.</summary>
+        private static int Bind(Assembly part)
+        {
+            int bound = 0, failed = 0;
+            foreach (var type in part.GetTypes())
+            {
+                if (!typeof(Il2CppObjectBase).IsAssignableFrom(type) || type.ContainsGenericParameters) continue;
+                try
+                {
+                    RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                    bound++;
+                }
+                catch (TypeInitializationException e)
+                {
+                    failed++;
+                    Console.WriteLine("bind failed: " + type.FullName + ": " + e.InnerException?.Message);
+                }
+            }
+            Console.WriteLine(part.GetName().Name + ": " + bound + " classes bound" + (failed > 0 ? ", " + failed + " failed" : ""));
+            return failed;
+        }
+    }
+}

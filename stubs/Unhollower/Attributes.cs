@@ -1,0 +1,32 @@
+// Stand-ins of UnhollowerBaseLib's attributes that the generated wrappers carry; they hold what the
+// generator recorded and change nothing at run time.
+using System;
+
+namespace UnhollowerBaseLib.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class CallerCountAttribute : Attribute
+    {
+        public CallerCountAttribute() { }
+        public CallerCountAttribute(int count) { Count = count; }
+        public int Count;
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long MetadataInitTokenRva, MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
+        public readonly string ObfuscatedName;
+    }
+
+    /// <summary>Marks a member of an injected class that the runtime is not told about.</summary>
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class HideFromIl2CppAttribute : Attribute { }
+}

@@ -1,0 +1,34 @@
+// Stand-in of UnhollowerBaseLib's Il2CppClassPointerStore<T>: the native class of each wrapper type.
+// A wrapper's static constructor sets it; a type without one (a primitive, an enum, a plain struct or
+// class, a managed class injected into the runtime) gets the class named after it.
+using System;
+using System.Runtime.CompilerServices;
+using UnhollowerBaseLib.Runtime;
+
+namespace UnhollowerBaseLib
+{
+    public static class Il2CppClassPointerStore<T>
+    {
+        private static IntPtr nativeClassPtr;
+
+        static Il2CppClassPointerStore()
+        {
+            Type t = typeof(T);
+            if (!t.ContainsGenericParameters) RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+            // A wrapper whose static constructor is still running sets the pointer itself just after.
+            if (nativeClassPtr == IntPtr.Zero && !t.ContainsGenericParameters
+                && (!typeof(Il2CppObjectBase).IsAssignableFrom(t) || t.TypeInitializer == null))
+                nativeClassPtr = Il2CppRuntime.ClassNamedAfter(t);
+        }
+
+        public static IntPtr NativeClassPtr
+        {
+            get => nativeClassPtr;
+            set
+            {
+                nativeClassPtr = value;
+                Il2CppRuntime.BindManagedType(value, typeof(T));
+            }
+        }
+    }
+}
