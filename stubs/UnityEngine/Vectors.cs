@@ -1,0 +1,24 @@
+// Stand-ins of the engine's value types UnityEngine.Vector2, Vector3, Quaternion and Color: plain
+// structs laid out as the engine's, with the members that the parts call.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x, y;
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
+    }
+
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+    }
+
+    public struct Color
+    {
+        public float r, g, b, a;
+    }
+}
