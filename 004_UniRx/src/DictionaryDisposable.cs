@@ -6,7 +6,7 @@ namespace UniRx
     /// Each member forwards to the inner dictionary, so every rule on keys, duplicates and missing
     /// entries is that dictionary's rule.
     /// </summary>
-    public sealed class DictionaryDisposable<TKey, TValue> : Il2CppSystem.Object
+    public sealed class DictionaryDisposable<TKey, TValue> : Il2CppSystem.Object where TValue : Il2CppSystem.IDisposable
     {
         public bool isDisposed = false;
 
@@ -129,10 +129,21 @@ namespace UniRx
         }
 
         /// <summary>
-        /// Releases nothing, leaves isDisposed false and keeps every entry; Clear is the only call
-        /// here that empties the collection.
+        /// Disposes every value once and empties the collection; a second call does nothing.
         /// </summary>
         public void Dispose()
-        { }
+        {
+            lock (inner)
+            {
+                if (isDisposed) return;
+                isDisposed = true;
+
+                foreach (var item in inner)
+                {
+                    item.Value.Dispose();
+                }
+                inner.Clear();
+            }
+        }
     }
 }

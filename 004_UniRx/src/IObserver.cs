@@ -10,6 +10,17 @@ namespace UniRx
         private static readonly IntPtr NativeMethodInfoPtr_OnError_Public_Abstract_Virtual_New_TResult_Exception_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnCompleted_Public_Abstract_Virtual_New_TResult_0;
         [CallerCount(0)]
+        public unsafe TResult OnNext(TValue value)
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[(int)1];
+            *ptr = (IntPtr)IL2CPP.ValueTypeToPointer(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNext_Public_Abstract_Virtual_New_TResult_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<TResult>(intPtr, false, true);
+        }
+
+        [CallerCount(0)]
         public unsafe TResult OnError(Il2CppSystem.Exception exception)
         {
             // Throws if this wrapper no longer points at a native object, before any native call

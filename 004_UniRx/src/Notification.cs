@@ -7,36 +7,15 @@ using System.Collections.Concurrent;
 namespace UniRx
 {
     [Serializable]
-    public abstract class Notification<T> : IEquatable<Notification<T>>
+    public partial class Notification<T> : Il2CppSystem.Object, IEquatable<Notification<T>>
     {
         /// <summary>
         /// create instance
         /// </summary>
         protected internal Notification()
+            : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Notification<T>>.NativeClassPtr))
         {
         }
-
-        /// <summary>
-        /// get value. if OnError/OnCompleted then throw Exception
-        /// </summary>
-        public abstract T Value { get; }
-
-        /// <summary>
-        /// has value or not
-        /// </summary>
-        public abstract bool HasValue { get; }
-
-        /// <summary>
-        /// get exception OnError else null
-        /// </summary>
-        public abstract System.Exception Exception { get; }
-
-        /// <summary>
-        /// get type of notification
-        /// </summary>
-        public abstract NotificationKind Kind { get; }
-
-        public abstract bool Equals(Notification<T> other);
 
         public static bool operator ==(Notification<T> left, Notification<T> right)
         {
@@ -62,46 +41,14 @@ namespace UniRx
             }
         }
 
-        /// <summary>
-        /// notify
-        /// </summary>
-        /// <param name="observer"></param>
-        public abstract void Accept(IObserver<T> observer);
-
-        /// <summary>
-        /// notify
-        /// </summary>
-        /// <typeparam name="TResult"></typeparam>
-        /// <param name="observer"></param>
-        /// <returns></returns>
-        public abstract TResult Accept<TResult>(IObserver<T, TResult> observer);
-
-        /// <summary>
-        /// notify
-        /// </summary>
-        /// <param name="onNext"></param>
-        /// <param name="onError"></param>
-        /// <param name="onCompleted"></param>
-        public abstract void Accept(Action<T> onNext, Action<System.Exception> onError, Action onCompleted);
-
-        /// <summary>
-        /// notify
-        /// </summary>
-        /// <typeparam name="TResult"></typeparam>
-        /// <param name="onNext"></param>
-        /// <param name="onError"></param>
-        /// <param name="onCompleted"></param>
-        /// <returns></returns>
-        public abstract TResult Accept<TResult>(Func<T, TResult> onNext, Func<System.Exception, TResult> onError, Func<TResult> onCompleted);
-
-        public IObservable<T> ToObservable()
+        public Il2CppSystem.IObservable<T> ToObservable()
         {
             return ToObservable(Scheduler.CurrentThread);
         }
 
-        public IObservable<T> ToObservable(IScheduler scheduler)
+        public Il2CppSystem.IObservable<T> ToObservable(IScheduler scheduler)
         {
-            return Observable.Create<T>(observer => scheduler.Schedule(() => Accept(observer)));
+            return Observable.Create<T>((Func<Il2CppSystem.IObserver<T>, Il2CppSystem.IDisposable>)(observer => scheduler.Schedule((Action)(() => Accept(observer)))));
         }
 
         [Serializable]
@@ -115,7 +62,7 @@ namespace UniRx
                 }
             }
 
-            public override System.Exception Exception
+            public override Il2CppSystem.Exception Exception
             {
                 get
                 {
@@ -164,7 +111,7 @@ namespace UniRx
                 return string.Format("OnNext({0})", value.ToString());
             }
 
-            public override void Accept(IObserver<T> observer)
+            public override void Accept(Il2CppSystem.IObserver<T> observer)
             {
                 if (observer == null) throw new System.NullReferenceException();
 
@@ -178,7 +125,7 @@ namespace UniRx
                 return observer.OnNext(value);
             }
 
-            public override void Accept(Action<T> onNext, Action<System.Exception> onError, Action onCompleted)
+            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
             {
                 if (onNext == null) throw new System.NullReferenceException("onNext");
                 if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
@@ -186,7 +133,7 @@ namespace UniRx
                 onNext(value);
             }
 
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<System.Exception, TResult> onError, Func<TResult> onCompleted)
+            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
             {
                 if (onNext == null) throw new System.NullReferenceException("onNext");
                 if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
@@ -202,11 +149,11 @@ namespace UniRx
             {
                 get
                 {
-                    throw exception;
+                    throw new UnhollowerBaseLib.Il2CppException(exception.Pointer);
                 }
             }
 
-            public override System.Exception Exception
+            public override Il2CppSystem.Exception Exception
             {
                 get
                 {
@@ -231,9 +178,9 @@ namespace UniRx
                 }
             }
 
-            public System.Exception exception;
+            public Il2CppSystem.Exception exception;
 
-            public OnErrorNotification(System.Exception exception)
+            public OnErrorNotification(Il2CppSystem.Exception exception)
             {
                 this.exception = exception;
             }
@@ -253,7 +200,7 @@ namespace UniRx
                 return string.Format("OnError({0})", exception.ToString());
             }
 
-            public override void Accept(IObserver<T> observer)
+            public override void Accept(Il2CppSystem.IObserver<T> observer)
             {
                 if (observer == null) throw new System.NullReferenceException();
 
@@ -267,14 +214,14 @@ namespace UniRx
                 return observer.OnError(exception);
             }
 
-            public override void Accept(Action<T> onNext, Action<System.Exception> onError, Action onCompleted)
+            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
             {
                 if (onError == null) throw new System.NullReferenceException("onError");
 
                 onError(exception);
             }
 
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<System.Exception, TResult> onError, Func<TResult> onCompleted)
+            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
             {
                 if (onError == null) throw new System.NullReferenceException("onError");
 
@@ -292,7 +239,7 @@ namespace UniRx
                     throw new InvalidOperationException();
                 }
             }
-            public override System.Exception Exception
+            public override Il2CppSystem.Exception Exception
             {
                 get
                 {
@@ -335,7 +282,7 @@ namespace UniRx
                 return string.Format("OnCompleted");
             }
 
-            public override void Accept(IObserver<T> observer)
+            public override void Accept(Il2CppSystem.IObserver<T> observer)
             {
                 if (observer == null) throw new System.NullReferenceException();
 
@@ -349,14 +296,14 @@ namespace UniRx
                 return observer.OnCompleted();
             }
 
-            public override void Accept(Action<T> onNext, Action<System.Exception> onError, Action onCompleted)
+            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
             {
                 if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
 
                 onCompleted();
             }
 
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<System.Exception, TResult> onError, Func<TResult> onCompleted)
+            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
             {
                 if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
 

@@ -1,7 +1,5 @@
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
-using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
 using System;
 using UnhollowerBaseLib;

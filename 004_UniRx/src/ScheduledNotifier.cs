@@ -5,7 +5,7 @@ namespace UniRx
     /// <summary>
     /// Implements IProgress&lt;T&gt;, so values reported as progress go straight to subscribers.
     /// </summary>
-    public class ScheduledNotifier<T> : IObservable<T>, IProgress<T>
+    public class ScheduledNotifier<T> : IProgress<T>
     {
         public IScheduler scheduler;
 
@@ -28,26 +28,26 @@ namespace UniRx
             trigger.OnNext(value);
         }
 
-        public IDisposable Report(T value, TimeSpan dueTime)
+        public Il2CppSystem.IDisposable Report(T value, Il2CppSystem.TimeSpan dueTime)
         {
             // Disposing the returned handle before dueTime cancels this delivery.
-            return scheduler.Schedule(dueTime, () =>
+            return scheduler.Schedule(dueTime, (Action)(() =>
             {
                 trigger.OnNext(value);
-            });
+            }));
         }
 
-		public IDisposable Report(T value, DateTimeOffset dueTime)
+		public Il2CppSystem.IDisposable Report(T value, Il2CppSystem.DateTimeOffset dueTime)
 		{
-            return scheduler.Schedule(dueTime, () =>
+            return scheduler.Schedule(dueTime, (Action)(() =>
             {
                 trigger.OnNext(value);
-            });
+            }));
 		}
 
         Subject<T> trigger = new Subject<T>();
 
-        public IDisposable Subscribe(IObserver<T> observer)
+        public Il2CppSystem.IDisposable Subscribe(Il2CppSystem.IObserver<T> observer)
         {
             return trigger.Subscribe(observer);
         }

@@ -56,13 +56,13 @@ namespace UniRx
 			Unit.NativeFieldInfoPtr_default = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Unit>.NativeClassPtr, "default");
 			// Methods are found by metadata token, so these constants must match the game's UniRx
 			// build; a mismatch yields a wrong or missing method pointer.
-			Unit.NativeMethodInfoPtr_get_Default_Public_Static_get_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663939u);
-			Unit.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Unit_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663940u);
-			Unit.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Unit_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663941u);
-			Unit.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663942u);
-			Unit.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663943u);
-			Unit.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663944u);
-			Unit.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663945u);
+			Unit.NativeMethodInfoPtr_get_Default_Public_Static_get_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663939);
+			Unit.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Unit_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663940);
+			Unit.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Unit_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663941);
+			Unit.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663942);
+			Unit.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663943);
+			Unit.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663944);
+			Unit.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Unit>.NativeClassPtr, 100663945);
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

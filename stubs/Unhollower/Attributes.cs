@@ -26,6 +26,14 @@ namespace UnhollowerBaseLib.Attributes
         public readonly string ObfuscatedName;
     }
 
+    /// <summary>Names the native assembly that a wrapper class was generated from.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = false)]
+    public class Il2CppImportAttribute : Attribute
+    {
+        public Il2CppImportAttribute(string assembly) { Assembly = assembly; }
+        public readonly string Assembly;
+    }
+
     /// <summary>Marks a member of an injected class that the runtime is not told about.</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class HideFromIl2CppAttribute : Attribute { }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
@@ -33,7 +32,8 @@ namespace UniRx.InternalUtil
 			native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
 			// The action is passed by pointer; a null action reaches the native method as a null
 			// pointer.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wait_Public_Void_Action_0, il2CppMethodInfoPointer, (void**) native_params, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wait_Public_Void_Action_0, il2CppMethodInfoPointer, (void**) native_params, ref exc);
 
             // A native exception comes back through exc rather than unwinding, so it must be
             // rethrown here or the failure is silently lost.
@@ -47,7 +47,8 @@ namespace UniRx.InternalUtil
 			var ptr = IL2CPP.Il2CppObjectBaseToPtr(this);
 			// Dispose is resolved through the object's virtual table, so a native override is the
 			// one that runs.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), il2CppMethodInfoPointer, null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), il2CppMethodInfoPointer, null, ref exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -122,7 +123,8 @@ namespace UniRx.InternalUtil
 			// The base constructor has already allocated the native object; this runs its
 			// constructor on it.
 			var il2CppMethodInfoPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppMethodInfoPointer, null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppMethodInfoPointer, null, ref exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
@@ -20,7 +19,8 @@ namespace UniRx.InternalUtil
 		[CallerCount(12)]
 		public unsafe CancellableTaskCompletionSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellableTaskCompletionSource<T>>.NativeClassPtr)) {
 			var il2CppMethodInfoPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppMethodInfoPointer, null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, il2CppMethodInfoPointer, null, ref exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -35,7 +35,8 @@ namespace UniRx.InternalUtil
 			var ptr = IL2CPP.Il2CppObjectBaseToPtr(this);
 			// The interface method is private in native code and reached through the virtual
 			// table, which is why it is exposed here under its full interface name.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_UniRx_InternalUtil_ICancellableTaskCompletionSource_TrySetException_Private_Virtual_Final_New_Boolean_Exception_0), il2CppMethodInfoPointer, (void**) native_params, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_UniRx_InternalUtil_ICancellableTaskCompletionSource_TrySetException_Private_Virtual_Final_New_Boolean_Exception_0), il2CppMethodInfoPointer, (void**) native_params, ref exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it must be unboxed; true means this call
@@ -48,7 +49,8 @@ namespace UniRx.InternalUtil
 		{
 			var il2CppMethodInfoPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ptr = IL2CPP.Il2CppObjectBaseToPtr(this);
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_UniRx_InternalUtil_ICancellableTaskCompletionSource_TrySetCanceled_Private_Virtual_Final_New_Boolean_0), il2CppMethodInfoPointer, null, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_UniRx_InternalUtil_ICancellableTaskCompletionSource_TrySetCanceled_Private_Virtual_Final_New_Boolean_0), il2CppMethodInfoPointer, null, ref exc);
 
             Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-bool return as TrySetException.

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
@@ -22,7 +21,8 @@ namespace UniRx.InternalUtil
 			IntPtr* native_params = stackalloc IntPtr[1 + 1];
 			native_params[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
 			// Static native method, so the target instance is zero.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Throw_Public_Static_Void_Exception_0, IntPtr.Zero, (void**) native_params, out IntPtr exc);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Throw_Public_Static_Void_Exception_0, IntPtr.Zero, (void**) native_params, ref exc);
 
             // The native method throws by design; its exception arrives in exc and is rethrown
             // here as a managed exception.

@@ -21,7 +21,7 @@ namespace UniRx.Operators
             // must already be resolvable to a native class.
             Il2CppClassPointerStore<CombineLatestObserver<T>>.NativeClassPtr = (IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Operators", "CombineLatestObserver`1")))
                 .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })
-                )).TypeHandle.value);
+                ).TypeHandle.value));
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CombineLatestObserver<T>>.NativeClassPtr);
             NativeFieldInfoPtr_gate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CombineLatestObserver<T>>.NativeClassPtr, "gate");
             NativeFieldInfoPtr_parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CombineLatestObserver<T>>.NativeClassPtr, "parent");

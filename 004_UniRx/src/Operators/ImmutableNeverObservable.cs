@@ -4,14 +4,14 @@ using UnityEngine.UI;
 
 namespace UniRx.Operators
 {
-    public class ImmutableNeverObservable<T> : UniRx.IObservable<T>
+    public class ImmutableNeverObservable<T> : Il2CppSystem.IObservable<T>
     {
         /// <summary>
         /// Shared instance; it keeps no state, so every subscriber may reuse it.
         /// </summary>
         public static ImmutableNeverObservable<T> Instance = new ImmutableNeverObservable<T>();
 
-        public ImmutableNeverObservable() { }
+        public ImmutableNeverObservable() : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2CppSystem.IObservable<T>>.NativeClassPtr)) { }
 
         /// <summary>
         /// False, so subscribing never needs switching to the current thread.
@@ -21,7 +21,7 @@ namespace UniRx.Operators
             return false;
         }
 
-        public IDisposable Subscribe(UniRx.IObserver<T> observer)
+        public Il2CppSystem.IDisposable Subscribe(Il2CppSystem.IObserver<T> observer)
         {
             return Disposable.Empty;
         }

@@ -11,7 +11,7 @@ namespace UniRx.Operators
     {
         public NeverObservable() : base(false) { }
 
-        protected override IDisposable SubscribeCore(UniRx.IObserver<T> observer, IDisposable cancel)
+        public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
         {
             // Nothing is held, so the returned handle has nothing to release.
             return Disposable.Empty;

@@ -22,7 +22,7 @@ namespace UniRx.Operators
             // registered a class pointer.
             Il2CppClassPointerStore<NthCombineLatestObserverBase<T>>.NativeClassPtr = (IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Operators", "NthCombineLatestObserverBase`1")))
                 .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })
-                )).TypeHandle.value);
+                ).TypeHandle.value));
             // Runs the native static initializer before any field or method lookup, so static
             // state in the game code is ready before the first call through this wrapper.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NthCombineLatestObserverBase<T>>.NativeClassPtr);

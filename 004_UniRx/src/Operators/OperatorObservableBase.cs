@@ -179,6 +179,16 @@ namespace UniRx.Operators
         }
 
         [CallerCount(0)]
+        public unsafe OperatorObservableBase(bool isRequiredSubscribeOnCurrentThread) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OperatorObservableBase<T>>.NativeClassPtr))
+        {
+            System.IntPtr exc = IntPtr.Zero;
+            var ptr = stackalloc IntPtr[1];
+            *(IntPtr*)((IntPtr)ptr + 0 * sizeof(IntPtr)) = (IntPtr)(&isRequiredSubscribeOnCurrentThread);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
         public unsafe bool IsRequiredSubscribeOnCurrentThread()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -213,7 +223,7 @@ namespace UniRx.Operators
         }
 
         [CallerCount(0)]
-        public unsafe Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
+        public virtual unsafe Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = IntPtr.Zero;

@@ -43,7 +43,18 @@ namespace UniRx.Operators
         }
 
         [CallerCount(0)]
-        public unsafe void OnError(Il2CppSystem.Exception error)
+        public virtual unsafe void OnNext(TSource value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *intPtr = (IntPtr)IL2CPP.ValueTypeToPointer(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNext_Public_Abstract_Virtual_New_Void_TSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void OnError(Il2CppSystem.Exception error)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
@@ -56,7 +67,7 @@ namespace UniRx.Operators
         }
 
         [CallerCount(0)]
-        public unsafe void OnCompleted()
+        public virtual unsafe void OnCompleted()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

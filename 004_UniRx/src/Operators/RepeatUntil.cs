@@ -7,18 +7,19 @@ namespace UniRx.Operators
 {
     public partial class RepeatUntilObservable<T> : OperatorObservableBase<T>
     {
-        private readonly IEnumerable<IObservable<T>> sources;
-        private readonly IObservable<Unit> trigger;
+        private readonly IEnumerable<Il2CppSystem.IObservable<T>> sources;
+        private readonly Il2CppSystem.IObservable<Unit> trigger;
         private readonly GameObject lifeTimeChecker;
 
-        public RepeatUntilObservable(IEnumerable<IObservable<T>> sources, IObservable<Unit> trigger, GameObject lifeTimeChecker)
+        public RepeatUntilObservable(IEnumerable<Il2CppSystem.IObservable<T>> sources, Il2CppSystem.IObservable<Unit> trigger, GameObject lifeTimeChecker)
+            : base(true)
         {
             this.sources = sources;
             this.trigger = trigger;
             this.lifeTimeChecker = lifeTimeChecker;
         }
 
-        protected override IDisposable SubscribeCore(IObserver<T> observer, IDisposable cancel)
+        public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
         {
             return new RepeatUntil(this, observer, cancel).Run();
         }
@@ -28,7 +29,7 @@ namespace UniRx.Operators
             RepeatUntilObservable<T> parent;
 
             readonly object gate = new object();
-            IEnumerator<IObservable<T>> e;
+            IEnumerator<Il2CppSystem.IObservable<T>> e;
             readonly SerialDisposable subscription = new SerialDisposable(); // resource for 'e'
             readonly SingleAssignmentDisposable schedule = new SingleAssignmentDisposable(); // resource for cancel timing reschedule.
 
@@ -36,17 +37,17 @@ namespace UniRx.Operators
             bool isStopped = false;
             bool isDisposed = false;
             bool isFirstSubscribe = true;
-            IDisposable stopper;
+            Il2CppSystem.IDisposable stopper;
 
-            public RepeatUntil(RepeatUntilObservable<T> parent, IObserver<T> observer, IDisposable cancel) : base(observer, cancel)
+            public RepeatUntil(RepeatUntilObservable<T> parent, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel) : base(observer, cancel)
             {
                 this.parent = parent;
             }
 
-            public IDisposable Run()
+            public Il2CppSystem.IDisposable Run()
             {
                 // break cycle and do dispose when 'trigger' event was raised.
-                stopper = parent.trigger.Subscribe(_ =>
+                stopper = parent.trigger.Subscribe((Action<Unit>)(_ =>
                 {
                     // The isStopped guard makes repeated trigger events dispose only once.
                     if (!isStopped)
@@ -54,7 +55,7 @@ namespace UniRx.Operators
                         isStopped = true;
                         Dispose();
                     }
-                });
+                }));
                 // If Dispose already ran while subscribing (the trigger fired synchronously), the
                 // stopper would otherwise stay subscribed.
                 if (isDisposed) stopper.Dispose();
@@ -74,7 +75,7 @@ namespace UniRx.Operators
                             }
                             if (e == null) return;
 
-                            var current = default(IObservable<T>);
+                            var current = default(Il2CppSystem.IObservable<T>);
                             if (e.MoveNext())
                             {
                                 current = e.Current;
@@ -97,7 +98,7 @@ namespace UniRx.Operators
                                 // Each finished source calls OnCompleted, which runs the next one;
                                 // SerialDisposable disposes the previous subscription when a new
                                 // one is assigned.
-                                subscription.Disposable = current.Subscribe(this); // never on cancellation so no require SafeSubscribe
+                                subscription.Disposable = current.Subscribe(this.Cast<Il2CppSystem.IObserver<T>>()); // never on cancellation so no require SafeSubscribe
                             }
                         }
                     });
@@ -112,12 +113,12 @@ namespace UniRx.Operators
                     // With no sources, an empty observable is subscribed, so its OnCompleted
                     // reaches RunNext, which finds the enumerator exhausted and completes.
                     var first = e.MoveNext() ? e.Current : Observable.Empty<T>();
-                    MainThreadDispatcher.StartCoroutine(SubscribeAfterEndOfFrame(schedule, first, this, parent.lifeTimeChecker));
+                    MainThreadDispatcher.StartCoroutine(new Il2CppSystem.Collections.IEnumerator(SubscribeAfterEndOfFrame(schedule, first, this.Cast<Il2CppSystem.IObserver<T>>(), parent.lifeTimeChecker)));
                 }
 
                 // Disposing the result cancels the current source, the pending delayed first
                 // subscription, and the trigger subscription.
-                return StableCompositeDisposable.Create(subscription, schedule, stopper);
+                return StableCompositeDisposable.Create(subscription.Cast<Il2CppSystem.IDisposable>(), schedule.Cast<Il2CppSystem.IDisposable>(), stopper);
             }
 
             // reduce stacktrace
@@ -129,7 +130,7 @@ namespace UniRx.Operators
                 nextSelf(); // run if not cancel
             }
 
-            static IEnumerator SubscribeAfterEndOfFrame(SingleAssignmentDisposable d, IObservable<T> source, IObserver<T> observer, GameObject lifeTimeChecker)
+            static IEnumerator SubscribeAfterEndOfFrame(SingleAssignmentDisposable d, Il2CppSystem.IObservable<T> source, Il2CppSystem.IObserver<T> observer, GameObject lifeTimeChecker)
             {
                 // The check is made once per frame until the object is active in the hierarchy; an
                 // object that never activates keeps the coroutine running.
@@ -143,7 +144,7 @@ namespace UniRx.Operators
                 d.Disposable = source.Subscribe(observer);
             }
 
-            public override void OnError(Exception error)
+            public override void OnError(Il2CppSystem.Exception error)
             {
                 // Any error ends the whole chain; remaining sources are not subscribed.
                 isStopped = true;
@@ -159,7 +160,7 @@ namespace UniRx.Operators
             // attach to nextSelf
             void RunNext()
             {
-                var current = default(IObservable<T>);
+                var current = default(Il2CppSystem.IObservable<T>);
                 // Only the enumerator step is locked; subscribing happens outside the lock, so a
                 // synchronous source re-entering OnCompleted does not run while holding the gate.
                 lock (gate)
@@ -186,7 +187,7 @@ namespace UniRx.Operators
                 }
                 else
                 {
-                    subscription.Disposable = current.Subscribe(this); // recursive run
+                    subscription.Disposable = current.Subscribe(this.Cast<Il2CppSystem.IObserver<T>>()); // recursive run
                 }
             }
         }

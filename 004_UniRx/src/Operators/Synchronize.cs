@@ -7,7 +7,7 @@ namespace UniRx.Operators
 	/// </summary>
 	public class SynchronizeObservable<T> : OperatorObservableBase<T>
 	{
-		public IObservable<T> source
+		public Il2CppSystem.IObservable<T> source
 		{
 			get;
 			set;
@@ -17,14 +17,14 @@ namespace UniRx.Operators
 			get;
 			set;
 		}
-		public SynchronizeObservable(IObservable<T> source, object gate)
+		public SynchronizeObservable(Il2CppSystem.IObservable<T> source, object gate) : base(false)
 		{
 			this.source = source;
 			this.gate = gate;
 		}
-		public IDisposable SubscribeCore(IObserver<T> observer, IDisposable cancel)
+		public Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
 		{
-			return source.Subscribe(new Synchronize(this, observer, cancel));
+			return source.Subscribe(new Synchronize(this, observer, cancel).Cast<Il2CppSystem.IObserver<T>>());
 		}
 		public class Synchronize : OperatorObserverBase<T, T>
 		{
@@ -33,11 +33,11 @@ namespace UniRx.Operators
 				get;
 				set;
 			}
-			public Synchronize(SynchronizeObservable<T> parent, IObserver<T> observer, IDisposable cancel) : base(observer, cancel)
+			public Synchronize(SynchronizeObservable<T> parent, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel) : base(observer, cancel)
 			{
 				this.parent = parent;
 			}
-			public void OnError(Exception error)
+			public void OnError(Il2CppSystem.Exception error)
 			{
 				lock (parent.gate)
 				{

@@ -8,6 +8,8 @@ namespace UniRx.Operators
         public TimeSpan dueTime;
         public IScheduler scheduler;
 
+        public ThrottleFirstObservable(IntPtr pointer) : base(pointer) { }
+
         public partial class ThrottleFirst : OperatorObserverBase<T, T>
         {
             ThrottleFirstObservable<T> parent;
@@ -22,6 +24,8 @@ namespace UniRx.Operators
             /// </summary>
             bool open;
             SerialDisposable cancelable;
+
+            public ThrottleFirst(IntPtr pointer) : base(pointer) { }
         }
     }
 }

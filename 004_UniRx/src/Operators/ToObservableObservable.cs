@@ -13,14 +13,14 @@ namespace UniRx.Operators
         public global::System.Collections.Generic.IEnumerable<T> source;
         public IScheduler scheduler;
 
-        protected override global::System.IDisposable SubscribeCore(global::System.IObserver<T> observer, global::System.IDisposable cancel)
+        public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
         {
             return new ToObservableObservable<T>.ToObservable(this, observer, cancel).Run();
         }
 
         public partial class ToObservable : OperatorObserverBase<T, T>
         {
-            public ToObservable(ToObservableObservable<T> parent, global::System.IObserver<T> observer, global::System.IDisposable cancel) : base(observer, cancel)
+            public ToObservable(ToObservableObservable<T> parent, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel) : base(observer, cancel)
             {
                 this.parent = parent;
             }
@@ -31,7 +31,7 @@ namespace UniRx.Operators
                 public RunClosure()
                 {
                 }
-                internal void Step(global::System.Action self)
+                internal void Step(Il2CppSystem.Action self)
                 {
                     // Checked before every MoveNext, so disposing the subscription stops the
                     // enumeration at the next step rather than after the sequence is used up.
@@ -48,7 +48,7 @@ namespace UniRx.Operators
                             // Recursive scheduling: self() asks the scheduler to run Step again,
                             // so each item is pushed in its own step instead of one loop draining
                             // the whole sequence.
-                            self();
+                            self.Invoke();
                         }
                         else
                         {
@@ -60,13 +60,13 @@ namespace UniRx.Operators
                 public global::System.Collections.Generic.IEnumerator<T> e;
                 public ToObservableObservable<T>.ToObservable owner;
             }
-            public global::System.IDisposable Run()
+            public Il2CppSystem.IDisposable Run()
             {
                 ToObservableObservable<T>.ToObservable.RunClosure closure = new ToObservableObservable<T>.ToObservable.RunClosure();
                 closure.owner = this;
                 closure.flag = new SingleAssignmentDisposable();
-                bool isUnityObject = this.parent.source.IsUnityObject<global::System.Collections.Generic.IEnumerable<T>>();
-                global::System.IDisposable result;
+                bool isUnityObject = this.parent.source is UnityEngine.Object;
+                Il2CppSystem.IDisposable result;
                 if (isUnityObject)
                 {
                     // When the source counts as a Unity object, nothing is enumerated or scheduled
@@ -78,14 +78,14 @@ namespace UniRx.Operators
                     closure.e = this.parent.source.GetEnumerator();
                     // Step is only reached through the scheduler, so the enumerator is read on the
                     // scheduler's thread and timing, not during Subscribe.
-                    closure.flag.Disposable = this.parent.scheduler.Schedule(new global::System.Action<global::System.Action>(closure.Step));
+                    closure.flag.Disposable = this.parent.scheduler.Schedule((Il2CppSystem.Action<Il2CppSystem.Action>)new global::System.Action<Il2CppSystem.Action>(closure.Step));
                     // The returned handle is the flag, so disposing it both cancels the pending
                     // step and makes Step see IsDisposed.
-                    result = closure.flag;
+                    result = closure.flag.Cast<Il2CppSystem.IDisposable>();
                 }
                 return result;
             }
-            public override void OnError(Exception error)
+            public override void OnError(Il2CppSystem.Exception error)
             {
                 try
                 {

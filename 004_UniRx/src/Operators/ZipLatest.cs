@@ -72,7 +72,7 @@ namespace UniRx.Operators
         }
 
         [CallerCount(0)]
-        public unsafe T GetResult()
+        public virtual unsafe T GetResult()
         {
             // The first call only checks that the wrapper still points at a live native object and
             // throws if not, before any argument is built.
@@ -150,6 +150,19 @@ namespace UniRx.Operators
             : base(i)
         {
 
+        }
+
+        [CallerCount(0)]
+        public unsafe NthZipLatestObserverBase(int length, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NthZipLatestObserverBase<T>>.NativeClassPtr))
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* arguments = stackalloc IntPtr[3];
+            arguments[0] = (IntPtr)(&length);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(observer);
+            arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(cancel);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_IObserver_1_T_IDisposable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -308,6 +321,19 @@ namespace UniRx.Operators
             : base(i)
         {
 
+        }
+
+        [CallerCount(0)]
+        public unsafe ZipLatestObserver(Il2CppSystem.Object gate, UniRx.Operators.IZipLatestObservable parent, int index)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZipLatestObserver<T>>.NativeClassPtr))
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* arguments = stackalloc IntPtr[3];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(gate);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parent);
+            arguments[2] = (IntPtr)(&index);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IZipLatestObservable_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

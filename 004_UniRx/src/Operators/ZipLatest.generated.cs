@@ -9,15 +9,15 @@ namespace UniRx.Operators
     /// </summary>
     public class ZipLatestObservable<TR, T1, T2, T3> : OperatorObservableBase<TR>
     {
-        readonly global::System.IObservable<T1> source1;
-        readonly global::System.IObservable<T2> source2;
-        readonly global::System.IObservable<T3> source3;
+        readonly Il2CppSystem.IObservable<T1> source1;
+        readonly Il2CppSystem.IObservable<T2> source2;
+        readonly Il2CppSystem.IObservable<T3> source3;
         readonly global::UniRx.Operators.ZipLatestFunc<T1,T2,T3,TR> resultSelector;
 
         /// <summary>
         /// The base is given false, so subscription is not treated as requiring the current thread.
         /// </summary>
-        public ZipLatestObservable(global::System.IObservable<T1> source1, global::System.IObservable<T2> source2, global::System.IObservable<T3> source3, global::UniRx.Operators.ZipLatestFunc<T1,T2,T3,TR> resultSelector)
+        public ZipLatestObservable(Il2CppSystem.IObservable<T1> source1, Il2CppSystem.IObservable<T2> source2, Il2CppSystem.IObservable<T3> source3, global::UniRx.Operators.ZipLatestFunc<T1,T2,T3,TR> resultSelector)
             : base(false)
         {
             this.source1 = source1;
@@ -26,7 +26,7 @@ namespace UniRx.Operators
             this.resultSelector = resultSelector;
         }
 
-        protected override global::System.IDisposable SubscribeCore(global::System.IObserver<TR> observer, global::System.IDisposable cancel)
+        public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<TR> observer, Il2CppSystem.IDisposable cancel)
         {
             // The count 3 must equal the number of child observers created, with indexes 0 to 2.
             return new ZipLatest(3, this, observer, cancel).Run();
@@ -35,29 +35,29 @@ namespace UniRx.Operators
         public class ZipLatest : NthZipLatestObserverBase<TR>
         {
             readonly ZipLatestObservable<TR, T1, T2, T3> parent;
-            readonly object gate = new object();
+            readonly Il2CppSystem.Object gate = new Il2CppSystem.Object();
             readonly global::UniRx.Operators.ZipLatestObserver<T1> c1;
             readonly global::UniRx.Operators.ZipLatestObserver<T2> c2;
             readonly global::UniRx.Operators.ZipLatestObserver<T3> c3;
 
-            public ZipLatest(int length, ZipLatestObservable<TR, T1, T2, T3> parent, global::System.IObserver<TR> observer, global::System.IDisposable cancel)
+            public ZipLatest(int length, ZipLatestObservable<TR, T1, T2, T3> parent, Il2CppSystem.IObserver<TR> observer, Il2CppSystem.IDisposable cancel)
                 : base(length, observer, cancel)
             {
                 this.parent = parent;
                 // Each child reports to this observer by its index, so the indexes must stay
                 // distinct and within the length.
-                this.c1 = new ZipLatestObserver<T1>(this, 0);
-                this.c2 = new ZipLatestObserver<T2>(this, 1);
-                this.c3 = new ZipLatestObserver<T3>(this, 2);
+                this.c1 = new ZipLatestObserver<T1>(gate, this.Cast<IZipLatestObservable>(), 0);
+                this.c2 = new ZipLatestObserver<T2>(gate, this.Cast<IZipLatestObservable>(), 1);
+                this.c3 = new ZipLatestObserver<T3>(gate, this.Cast<IZipLatestObservable>(), 2);
             }
 
-            public global::System.IDisposable Run()
+            public Il2CppSystem.IDisposable Run()
             {
                 // Sources are subscribed in order 1, 2, 3; a source that emits synchronously does
                 // so before later sources are subscribed.
-                var s1 = parent.source1.Subscribe(c1);
-                var s2 = parent.source2.Subscribe(c2);
-                var s3 = parent.source3.Subscribe(c3);
+                var s1 = parent.source1.Subscribe(c1.Cast<Il2CppSystem.IObserver<T1>>());
+                var s2 = parent.source2.Subscribe(c2.Cast<Il2CppSystem.IObserver<T2>>());
+                var s3 = parent.source3.Subscribe(c3.Cast<Il2CppSystem.IObserver<T3>>());
                 return StableCompositeDisposable.Create(s1, s2, s3);
             }
 
@@ -65,10 +65,10 @@ namespace UniRx.Operators
             {
                 // Reads each child's Latest value, so the argument order must match
                 // resultSelector's parameters.
-                return parent.resultSelector(c1.Latest, c2.Latest, c3.Latest);
+                return parent.resultSelector.Invoke(c1.Value, c2.Value, c3.Value);
             }
 
-            public override void OnError(global::System.Exception error)
+            public override void OnError(Il2CppSystem.Exception error)
             {
                 // Errors and completion can arrive from any of the three sources, possibly on
                 // different threads; gate serializes them before they reach the base.

@@ -1,0 +1,9 @@
+namespace UniRx
+{
+    /// <summary>
+    /// How the count of a CountNotifier changed.
+    /// </summary>
+    public enum CountChangedStatus
+    {
+    }
+}

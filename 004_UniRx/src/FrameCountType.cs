@@ -1,0 +1,9 @@
+namespace UniRx
+{
+    /// <summary>
+    /// Which frames a frame-counting operator counts.
+    /// </summary>
+    public enum FrameCountType
+    {
+    }
+}
