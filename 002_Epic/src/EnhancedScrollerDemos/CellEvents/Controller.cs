@@ -5,7 +5,6 @@ using EnhancedScrollerDemos.CellEvents;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using EnhancedScrollerDemos.CellEvents;
 using EnhancedUI;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

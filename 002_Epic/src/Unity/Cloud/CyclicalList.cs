@@ -5,7 +5,6 @@ using Unity;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Unity.Cloud;
 using System.Reflection;

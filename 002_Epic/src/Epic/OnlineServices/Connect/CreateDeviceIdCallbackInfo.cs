@@ -4,7 +4,6 @@ using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
 using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.Logging;
 using Epic.OnlineServices.Presence;
 using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.UI;

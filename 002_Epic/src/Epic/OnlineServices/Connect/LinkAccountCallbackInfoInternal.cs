@@ -4,10 +4,7 @@ using Epic.OnlineServices;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
-using Epic.OnlineServices.IntegratedPlatform;
-using Epic.OnlineServices.KWS;
 using Epic.OnlineServices.Leaderboards;
-using Epic.OnlineServices.Logging;
 using Epic.OnlineServices.Mods;
 using Epic.OnlineServices.Platform;
 using Epic.OnlineServices.Presence;
@@ -15,7 +12,6 @@ using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.Stats;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
-using Epic.OnlineServices.CustomInvites;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 

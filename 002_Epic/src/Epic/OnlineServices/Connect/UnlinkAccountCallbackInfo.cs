@@ -46,7 +46,7 @@ namespace Epic.OnlineServices.Connect {
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
-        public unsafe Epic.OnlineServices.Connect.ProductUserId LocalUserId {
+        public unsafe Epic.OnlineServices.ProductUserId LocalUserId {
             [CallerCount(6)]
             get {
                 IntPtr exception = default;
@@ -54,7 +54,7 @@ namespace Epic.OnlineServices.Connect {
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Each call builds a fresh wrapper around the same native object, so reference
                 // equality between two reads does not hold.
-                return result == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(result);
+                return result == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(result);
             }
             [CallerCount(0)]
             set {
@@ -148,11 +148,11 @@ namespace Epic.OnlineServices.Connect {
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ClientData_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public unsafe Epic.OnlineServices.Connect.ProductUserId _LocalUserId_k__BackingField {
+        public unsafe Epic.OnlineServices.ProductUserId _LocalUserId_k__BackingField {
             get {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalUserId_k__BackingField);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
-                return pointer == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(pointer);
+                return pointer == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(pointer);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

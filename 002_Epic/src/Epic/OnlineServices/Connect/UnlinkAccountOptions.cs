@@ -9,13 +9,13 @@ namespace Epic.OnlineServices.Connect {
     /// product user id, and every access goes through the native runtime.
     /// </summary>
     public class UnlinkAccountOptions : Il2CppSystem.Object {
-        public unsafe Epic.OnlineServices.Connect.ProductUserId LocalUserId {
+        public unsafe Epic.OnlineServices.ProductUserId LocalUserId {
             [CallerCount(168)]
             get {
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(result);
+                return result == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(result);
             }
             [CallerCount(10)]
             set {
@@ -45,12 +45,12 @@ namespace Epic.OnlineServices.Connect {
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Epic.OnlineServices.Connect.UnlinkAccountOptions>.NativeClassPtr));
 
-        public unsafe Epic.OnlineServices.Connect.ProductUserId _LocalUserId_k__BackingField {
+        public unsafe Epic.OnlineServices.ProductUserId _LocalUserId_k__BackingField {
             get {
                 // Direct field access at the runtime offset, skipping the property accessors.
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalUserId_k__BackingField);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
-                return pointer == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(pointer);
+                return pointer == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(pointer);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -14,7 +14,6 @@ using Il2CppSystem;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
 using Void = Il2CppSystem.Void;
-using Il2CppSystem.Threading;
 
 namespace Epic.OnlineServices.Lobby
 {

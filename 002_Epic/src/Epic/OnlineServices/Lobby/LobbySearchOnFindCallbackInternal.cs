@@ -11,13 +11,10 @@ using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.UserInfo;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.Reports;
 using Epic.OnlineServices.Achievements;
 using Epic.OnlineServices.Leaderboards;
 using Epic.OnlineServices.P2P;
 using Epic.OnlineServices.Mods;
-using Epic.OnlineServices.RTC;
-using Epic.OnlineServices.RTCAdmin;
 using Epic.OnlineServices.Lobby;
 namespace Epic.OnlineServices.Lobby
 {

@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using Epic.OnlineServices;
-using Epic.OnlineServices.Internal;
 namespace Epic.OnlineServices.P2P
 {
     /// <summary>

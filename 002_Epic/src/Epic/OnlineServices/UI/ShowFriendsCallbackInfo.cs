@@ -9,18 +9,18 @@ public class ShowFriendsCallbackInfo : global::Il2CppSystem.Object
 	[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<ShowFriendsCallbackInfo>.NativeClassPtr));
 
-	public unsafe global::Epic.OnlineServices.UI.Result _ResultCode_k__BackingField
+	public unsafe global::Epic.OnlineServices.Result _ResultCode_k__BackingField
 	{
 		get
 		{
 			// ResultCode is a value type stored inline in the native object, so it is read and
 			// written in place at the field offset. No write barrier is needed because no
 			// reference is stored.
-			return *(global::Epic.OnlineServices.UI.Result*)((nint)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((nint)global::Epic.OnlineServices.UI.ShowFriendsCallbackInfo.NativeFieldInfoPtr__ResultCode_k__BackingField));
+			return *(global::Epic.OnlineServices.Result*)((nint)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((nint)global::Epic.OnlineServices.UI.ShowFriendsCallbackInfo.NativeFieldInfoPtr__ResultCode_k__BackingField));
 		}
 		set
 		{
-			*(global::Epic.OnlineServices.UI.Result*)((nint)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((nint)global::Epic.OnlineServices.UI.ShowFriendsCallbackInfo.NativeFieldInfoPtr__ResultCode_k__BackingField)) = value;
+			*(global::Epic.OnlineServices.Result*)((nint)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((nint)global::Epic.OnlineServices.UI.ShowFriendsCallbackInfo.NativeFieldInfoPtr__ResultCode_k__BackingField)) = value;
 		}
 	}
 
@@ -112,7 +112,7 @@ public class ShowFriendsCallbackInfo : global::Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe global::Epic.OnlineServices.UI.Result ResultCode
+	public unsafe global::Epic.OnlineServices.Result ResultCode
 	{
 		[global::UnhollowerBaseLib.Attributes.CallerCount(168)]
 		get
@@ -126,7 +126,7 @@ public class ShowFriendsCallbackInfo : global::Il2CppSystem.Object
 			// managed one instead of the code reading through an invalid return.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns the enum boxed, and the value is copied out of the box.
-			return *(global::Epic.OnlineServices.UI.Result*)(nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(returned);
+			return *(global::Epic.OnlineServices.Result*)(nint)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(returned);
 		}
 	}
 
@@ -202,14 +202,14 @@ public class ShowFriendsCallbackInfo : global::Il2CppSystem.Object
 
 	[global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42628, XrefRangeEnd = 42630, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[global::UnhollowerBaseLib.Attributes.CallerCount(0)]
-	public unsafe global::Il2CppSystem.Nullable<global::Epic.OnlineServices.UI.Result> GetResultCode()
+	public unsafe global::Il2CppSystem.Nullable<global::Epic.OnlineServices.Result> GetResultCode()
 	{
 		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint returned = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (nint)global::Epic.OnlineServices.UI.ShowFriendsCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned pointer is wrapped as-is in a Nullable wrapper, without unboxing here.
-		return new global::Il2CppSystem.Nullable<global::Epic.OnlineServices.UI.Result>(returned);
+		return new global::Il2CppSystem.Nullable<global::Epic.OnlineServices.Result>(returned);
 	}
 
 	[global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42630, XrefRangeEnd = 42638, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -1,0 +1,19 @@
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+namespace Epic.OnlineServices.Lobby
+{
+    /// <summary>
+    /// Native form of UpdateLobbyCallbackInfo that the runtime fills in and
+    /// hands to Set; only its class is bound here, the managed side never reads its fields.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct UpdateLobbyCallbackInfoInternal
+    {
+        static UpdateLobbyCallbackInfoInternal()
+        {
+            Il2CppClassPointerStore<UpdateLobbyCallbackInfoInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.Lobby", "UpdateLobbyCallbackInfoInternal");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpdateLobbyCallbackInfoInternal>.NativeClassPtr);
+        }
+    }
+}
