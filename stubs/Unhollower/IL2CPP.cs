@@ -18,6 +18,9 @@ namespace UnhollowerBaseLib
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppRuntime.GetMethodByToken(clazz, token);
 
+        /// <summary>The same lookup for callers that write the token as an unsigned literal.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Il2CppRuntime.GetMethodByToken(clazz, unchecked((int)token));
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Il2CppRuntime.GetMethodByName(clazz, methodName, argTypes.Length, returnTypeName + ":" + string.Join(",", argTypes));
 
@@ -57,6 +60,10 @@ namespace UnhollowerBaseLib
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             Il2CppRuntime.Invoke(method, obj, (IntPtr*)param, ref exc);
+
+        /// <summary>The same call for callers that pass the address of their exception slot.</summary>
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, IntPtr* exc) =>
+            Il2CppRuntime.Invoke(method, obj, (IntPtr*)param, ref *exc);
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => Il2CppRuntime.VirtualMethod(obj, method);
 

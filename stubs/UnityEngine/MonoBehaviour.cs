@@ -13,5 +13,23 @@ namespace UnityEngine
         }
 
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// Runs a coroutine of plain code. The stand-in has no frame clock, so it runs the routine
+        /// to its end at once, each wait it yields counted as already over; nested routines that it
+        /// yields run in their turn.
+        /// </summary>
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+        {
+            var running = new System.Collections.Generic.Stack<System.Collections.IEnumerator>();
+            running.Push(routine);
+            while (running.Count > 0)
+            {
+                var current = running.Peek();
+                if (!current.MoveNext()) running.Pop();
+                else if (current.Current is System.Collections.IEnumerator nested) running.Push(nested);
+            }
+            return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
+        }
     }
 }

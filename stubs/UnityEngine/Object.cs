@@ -7,11 +7,27 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+
         static Object()
         {
             Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+            NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The object's name.</summary>
+        public unsafe string name
+        {
+            set
+            {
+                void** args = stackalloc void*[1];
+                args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
     }
 }

@@ -62,6 +62,22 @@ namespace EnhancedUI
             }
         }
         private static IntPtr NativeMethodInfoPtr_get_Item_Public_get_T_Int32_0;
+        /// <summary>
+        /// The item at an index, read through the native getter.
+        /// </summary>
+        public unsafe T this[int i]
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** args = stackalloc void*[1];
+                args[0] = &i;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(SmallList<T>.NativeMethodInfoPtr_get_Item_Public_get_T_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
+            }
+        }
         private static IntPtr NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_T_0;
         private static IntPtr NativeMethodInfoPtr_ResizeArray_Private_Void_0;
         [CallerCount(0)]
@@ -112,6 +128,19 @@ namespace EnhancedUI
             return IL2CPP.PointerToValueGeneric<T>(ret, false, true);
         }
         private static IntPtr NativeMethodInfoPtr_Add_Public_Void_T_0;
+        /// <summary>
+        /// Appends an item at the end; the native list grows its array when it is full.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe void Add(T item)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            void** args = stackalloc void*[1];
+            args[0] = IL2CPP.ValueTypeToPointer(item);
+            IL2CPP.il2cpp_runtime_invoke(SmallList<T>.NativeMethodInfoPtr_Add_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         private static IntPtr NativeMethodInfoPtr_AddStart_Public_Void_T_0;
         private static IntPtr NativeMethodInfoPtr_Insert_Public_Void_T_Int32_0;
         private static IntPtr NativeMethodInfoPtr_RemoveStart_Public_T_0;

@@ -83,7 +83,7 @@ namespace Steamworks
 				// The native call returns a boxed Int32, so the value is read through the unboxed
 				// data pointer. This is only valid because the exception check above has already
 				// run; if the call threw, the returned pointer cannot be unboxed.
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				return *(int*)value2;
 			}
 
@@ -143,7 +143,7 @@ namespace Steamworks
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageAvailable_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				// Raised before unboxing, so a failed call never has its result read.
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Reads the Int32 payload out of the boxed return.
 				return *(int*)value2;
 			}
@@ -191,7 +191,7 @@ namespace Steamworks
 				// Same pattern: static invoke, exception slot checked, then unbox.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageFailed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Valid only after the exception check, since the boxed Int32 exists only on
 				// success.
 				return *(int*)value2;
@@ -239,7 +239,7 @@ namespace Steamworks
 				// Static invoke with no instance or arguments. Any failure lands in value.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientApprove_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// The boxed Int32 result is unboxed only after the exception check.
 				return *(int*)value2;
 			}
@@ -287,7 +287,7 @@ namespace Steamworks
 				// The exception slot is filled instead of unwinding if the native method throws.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientDeny_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Dereferences the unboxed Int32. This is safe to reach only after the check
 				// above.
 				return *(int*)value2;
@@ -334,7 +334,7 @@ namespace Steamworks
 				// Static native call. The result is boxed and any exception goes to value.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientKick_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Unboxed only after a successful call.
 				return *(int*)value2;
 			}
@@ -380,7 +380,7 @@ namespace Steamworks
 				// No instance is passed because the target method is static.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientAchievementStatus_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Reads the boxed Int32 once the exception check has passed.
 				return *(int*)value2;
 			}
@@ -426,7 +426,7 @@ namespace Steamworks
 				// Static invoke with the exception captured in value.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSPolicyResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				void* value2 = IL2CPP.il2cpp_object_unbox(intPtr);
+				void* value2 = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				// Unboxed only after RaiseExceptionIfNecessary returns normally.
 				return *(int*)value2;
 			}

@@ -2,7 +2,6 @@ using System;
 using EnhancedUI.EnhancedScroller;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnityEngine.Events;
 
 namespace EnhancedScrollerDemos.GridSelection
 {

@@ -27,6 +27,37 @@ namespace EnhancedScrollerDemos.Pagination
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
+        private static readonly IntPtr NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetHeight_Public_Void_Int32_0;
+        
+        /// <summary>
+        /// Tells the cell which data index it shows; the controller calls it on every cell it
+        /// hands the scroller.
+        /// </summary>
+        public unsafe void SetIndex(int index)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** ptr = stackalloc void*[1];
+            *ptr = &index;
+            IL2CPP.il2cpp_runtime_invoke(CellView.NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        /// <summary>
+        /// Sets the height of the cell's rect.
+        /// </summary>
+        public unsafe void SetHeight(int height)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** ptr = stackalloc void*[1];
+            *ptr = &height;
+            IL2CPP.il2cpp_runtime_invoke(CellView.NativeMethodInfoPtr_SetHeight_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
         [CachedScanResults(RefRangeStart = 53958, RefRangeEnd = 54086, XrefRangeStart = 53957, XrefRangeEnd = 53958, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(128)]
         public unsafe CellView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CellView>.NativeClassPtr))
@@ -45,6 +76,9 @@ namespace EnhancedScrollerDemos.Pagination
             CellView.NativeFieldInfoPtr_someTextText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CellView>.NativeClassPtr, "someTextText");
             CellView.NativeMethodInfoPtr_SetData_Public_Void_Data_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CellView>.NativeClassPtr, 100673728);
             CellView.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CellView>.NativeClassPtr, 100673729);
+            // The controller's index and height calls have no token here, so they are found by name.
+            CellView.NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CellView>.NativeClassPtr, false, "SetIndex", "System.Void", "System.Int32");
+            CellView.NativeMethodInfoPtr_SetHeight_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CellView>.NativeClassPtr, false, "SetHeight", "System.Void", "System.Int32");
         }
         
         public CellView(IntPtr a) : base(a)

@@ -10,8 +10,13 @@ namespace EnhancedScrollerDemos.Pagination
     /// <summary>
     /// Example of a paginated list data
     /// </summary>
-    public class Controller : MonoBehaviour, IEnhancedScrollerDelegate
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
+    public class Controller : MonoBehaviour
     {
+        public Controller(System.IntPtr pointer) : base(pointer) { }
+
+        public Controller() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Controller>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         /// <summary>
         /// Holds every loaded item in display order; the loading row has no entry here.
         /// </summary>
@@ -43,10 +48,10 @@ namespace EnhancedScrollerDemos.Pagination
         {
             //make sure the scroller's delegate is set
             //this can also be done in the inspector
-            scroller.Delegate = this;
+            scroller.Delegate = this.Cast<IEnhancedScrollerDelegate>();
 
             //listen for scrolling so the next page can be loaded
-            scroller.scrollerScrolled = ScrollerScrolled;
+            scroller.scrollerScrolled = (System.Action<EnhancedScroller, Vector2, float>)ScrollerScrolled;
 
             //load our first set of data
             LoadData(pageCount);
@@ -133,7 +138,7 @@ namespace EnhancedScrollerDemos.Pagination
             // end.
             if (dataIndex == _data.Count)
             {
-                var loadingCellView = scroller.GetCellView(loadingCellViewPrefab) as LoadingCellView;
+                var loadingCellView = scroller.GetCellView(loadingCellViewPrefab).TryCast<LoadingCellView>();
 
                 //setup implied
                 return loadingCellView;
@@ -141,7 +146,7 @@ namespace EnhancedScrollerDemos.Pagination
             else
             {
                 //get a cell view from the scroller
-                var cellView = scroller.GetCellView(cellViewPrefab) as CellView;
+                var cellView = scroller.GetCellView(cellViewPrefab).TryCast<CellView>();
 
                 //set the name of the game object to the index that was passed in so we can see the 
                 //recycling in action in the inspector

@@ -12,7 +12,12 @@ namespace EnhancedScrollerDemos.RemoteResourcesDemo
 		/// Serializers such as JsonUtility create the object through this parameterless
 		/// constructor, then fill the public fields, so keep it.
 		/// </summary>
-		public RemoteImage()
+		public RemoteImage() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<RemoteImage>())
+		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+		}
+
+		public RemoteImage(System.IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -29,7 +34,12 @@ namespace EnhancedScrollerDemos.RemoteResourcesDemo
 		/// </summary>
 		public float y;
 
-		public RemoteImageSize()
+		public RemoteImageSize() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<RemoteImageSize>())
+		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+		}
+
+		public RemoteImageSize(System.IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -49,7 +59,12 @@ namespace EnhancedScrollerDemos.JumpToDemo
 		{
 		}
 
-		public CellView()
+		public CellView() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CellView>())
+		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+		}
+
+		public CellView(System.IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -8,6 +8,10 @@ namespace EnhancedScrollerDemos.SnappingDemo
     /// </summary>
     public class SlotCellView : EnhancedUI.EnhancedScroller.EnhancedScrollerCellView
     {
+        public SlotCellView(System.IntPtr pointer) : base(pointer) { }
+
+        public SlotCellView() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SlotCellView>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         #region Public Properties
         /// <summary>
         /// The image of the slot

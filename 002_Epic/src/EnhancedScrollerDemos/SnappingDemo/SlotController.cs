@@ -9,8 +9,13 @@ namespace EnhancedScrollerDemos.SnappingDemo
     /// of the IEnhancedScrollerDelegate which is what supplies data to the scroller
     /// when it is needed.  The Inspector fields are also stored here.
     /// </summary>
-    public partial class SlotController : MonoBehaviour, IEnhancedScrollerDelegate
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
+    public partial class SlotController : MonoBehaviour
     {
+        public SlotController(System.IntPtr pointer) : base(pointer) { }
+
+        public SlotController() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SlotController>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         #region Inspector Settings
         /// <summary>
         /// A reference to the scroller on the object. This is set through the inspector
@@ -49,7 +54,7 @@ namespace EnhancedScrollerDemos.SnappingDemo
         {
             // tell our scroller that this script is the delegate that will
             // supply information for scroller as well as respond to the scroller's events.
-            this.scroller.Delegate = this;
+            this.scroller.Delegate = this.Cast<IEnhancedScrollerDelegate>();
         }
         #endregion
 

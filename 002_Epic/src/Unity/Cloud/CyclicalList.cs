@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Unity;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Unity.Cloud;
@@ -30,10 +29,10 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 
 		public unsafe T Current {
 			[CallerCount(0)]			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 15794, XrefRangeEnd = 15795, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]			get {
-				IntPtr exception;
+				IntPtr exception = default;
 				// Enumerator is a native value type, so the boxed object is unboxed and the call
 				// receives a pointer to the raw struct data, not the object header.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, out exception);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.PointerToValueGeneric<T>(num, false, true);
 			}
@@ -41,8 +40,8 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 
 		public unsafe Il2CppSystem.Object o {
 			[CallerCount(0)]			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 15795, XrefRangeEnd = 15797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]			get {
-				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, out exception);
+				IntPtr exception = default;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
 			}
@@ -51,15 +50,15 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		[CallerCount(11)]
 		[CachedScanResults(RefRangeStart = 15797, RefRangeEnd = 15808, XrefRangeStart = 15797, XrefRangeEnd = 15797, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Dispose() {
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, out exception);
+			IntPtr exception = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe bool MoveNext() {
-			IntPtr exception;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, out exception);
+			IntPtr exception = default;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Boolean results come back boxed; the value is read straight out of the unboxed
 			// payload.
@@ -68,8 +67,8 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 
 		[CallerCount(0)]
 		public unsafe void Reset() {
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, out exception);
+			IntPtr exception = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase)this).Pointer), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -183,7 +182,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 			IntPtr exception = default(IntPtr);
 			// Capacity is not virtual, so the stored method pointer is invoked directly with no
 			// virtual lookup.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Int results arrive boxed; the payload is unboxed and read as a 32-bit int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -197,7 +196,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 			IntPtr exception = default(IntPtr);
 			// Count implements an interface member, so the method is resolved through the object's
 			// vtable before invoking, to reach any override.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -209,7 +208,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		get {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -222,7 +221,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		IntPtr exception = default(IntPtr);
 		// Clear resets the native list; any exception raised natively is rethrown here as a
 		// managed exception.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -232,7 +231,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Returns the native enumerator as an interface wrapper; a zero result becomes null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<T>(intPtr) : null;
 	}
@@ -243,7 +242,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Non-generic counterpart of GetEnumerator, resolved through the vtable in the same way.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 	}
@@ -253,7 +252,7 @@ public class CyclicalList<T> : Il2CppSystem.Object {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		// Native method on the list; what it returns when the list is empty is decided natively.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextEviction_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextEviction_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Converts the returned pointer to T, which unboxes value types and wraps reference types.
 		return IL2CPP.PointerToValueGeneric<T>(num, false, true);

@@ -92,7 +92,7 @@ public class OnQueryDefinitionsCompleteCallbackInfo : global::Il2CppSystem.Objec
 			nint exc = default(nint);
 			// One pointer-sized slot holds the single argument; null value passes a zero pointer,
 			// which clears the native field.
-			void** ptr = (void**)stackalloc nint[1];
+			void** ptr = stackalloc void*[1];
 			*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// The private native setter is called directly and not through the virtual table.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Private_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
@@ -120,7 +120,7 @@ public class OnQueryDefinitionsCompleteCallbackInfo : global::Il2CppSystem.Objec
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc = default(nint);
-		void** ptr = (void**)stackalloc nint[1];
+		void** ptr = stackalloc void*[1];
 		*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)other));
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_OnQueryDefinitionsCompleteCallbackInfoInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,7 +132,7 @@ public class OnQueryDefinitionsCompleteCallbackInfo : global::Il2CppSystem.Objec
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc = default(nint);
-		void** ptr = (void**)stackalloc nint[1];
+		void** ptr = stackalloc void*[1];
 		*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)other);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

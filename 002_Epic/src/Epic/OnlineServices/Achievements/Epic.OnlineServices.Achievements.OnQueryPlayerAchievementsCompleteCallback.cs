@@ -26,7 +26,7 @@ public sealed class OnQueryPlayerAchievementsCompleteCallback : global::Il2CppSy
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc = default(nint);
 		// Invoke takes a single argument; a null data is passed on as a zero pointer.
-		void** ptr = (void**)stackalloc nint[1];
+		void** ptr = stackalloc void*[1];
 		*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
 		// Calling Invoke through the virtual table runs the native delegate's own invocation path,
 		// including every target in its invocation list.
@@ -41,7 +41,7 @@ public sealed class OnQueryPlayerAchievementsCompleteCallback : global::Il2CppSy
 		nint exc = default(nint);
 		// Three slots in declaration order, data, callback, state, as the native BeginInvoke
 		// expects; reordering them would mismatch the arguments.
-		void** ptr = (void**)stackalloc nint[3];
+		void** ptr = stackalloc void*[3];
 		*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
 		*(nint*)((nint)ptr + 1 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
 		*(nint*)((nint)ptr + 2 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
@@ -67,7 +67,7 @@ public sealed class OnQueryPlayerAchievementsCompleteCallback : global::Il2CppSy
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint exc = default(nint);
-		void** ptr = (void**)stackalloc nint[1];
+		void** ptr = stackalloc void*[1];
 		*(nint*)((nint)ptr + 0 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

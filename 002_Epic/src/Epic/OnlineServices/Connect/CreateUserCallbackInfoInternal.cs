@@ -9,6 +9,14 @@ namespace Epic.OnlineServices.Connect
     [StructLayout(LayoutKind.Explicit)]
     public partial struct CreateUserCallbackInfoInternal
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_ResultCode;
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_ClientData;
+        private static readonly System.IntPtr NativeFieldInfoPtr_m_LocalUserId;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientData_Public_get_Object_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientDataAddress_Public_Virtual_Final_New_get_IntPtr_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0;
+
         static CreateUserCallbackInfoInternal()
         {
             // Every field and method lookup below needs this class pointer, so it must be set

@@ -13,7 +13,6 @@ using UnhollowerRuntimeLib;
 using Il2CppSystem;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
-using Void = Il2CppSystem.Void;
 
 namespace Epic.OnlineServices.Lobby
 {

@@ -16,7 +16,7 @@ namespace Epic.OnlineServices.Lobby
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 // This converts a native exception into a managed throw. It must run before intPtr
                 // is used, because after a failure the return value is not a valid object.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ namespace Epic.OnlineServices.Lobby
                 // The method is looked up on the object's runtime class, so an override in a
                 // derived native class runs. The ResultCode and InviteId getters call their method
                 // directly instead.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_get_ClientData_Public_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppSystem.Object result;
@@ -63,7 +63,7 @@ namespace Epic.OnlineServices.Lobby
                 // the slot holds the object pointer itself, and a null value is passed as zero.
                 void** ptr = stackalloc void*[1];
                 *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_set_ClientData_Private_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_set_ClientData_Private_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -76,7 +76,7 @@ namespace Epic.OnlineServices.Lobby
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_get_InviteId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_get_InviteId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is a managed copy, so later changes to the native field are not
                 // reflected in it.
@@ -91,7 +91,7 @@ namespace Epic.OnlineServices.Lobby
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_set_InviteId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_set_InviteId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -103,7 +103,7 @@ namespace Epic.OnlineServices.Lobby
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_GetResultCode_Public_Virtual_Final_New_Nullable_1_Result_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is wrapped as a native Nullable and is not unboxed here.
             return new Il2CppSystem.Nullable<Result>(intPtr);
@@ -123,7 +123,7 @@ namespace Epic.OnlineServices.Lobby
             // code.
             void** ptr = stackalloc void*[1];
             *(IntPtr*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_RejectInviteCallbackInfoInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_RejectInviteCallbackInfoInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -138,7 +138,7 @@ namespace Epic.OnlineServices.Lobby
             IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RejectInviteCallbackInfo.NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -152,7 +152,7 @@ namespace Epic.OnlineServices.Lobby
         {
             IntPtr exc = default(IntPtr);
             void* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RejectInviteCallbackInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

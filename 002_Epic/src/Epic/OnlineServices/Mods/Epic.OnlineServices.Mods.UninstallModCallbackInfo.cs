@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Epic.OnlineServices.Mods;
 

@@ -8,6 +8,14 @@ namespace Epic.OnlineServices.PlayerDataStorage
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct DeleteCacheCallbackInfoInternal
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ResultCode;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ClientData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_LocalUserId;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientData_Public_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientDataAddress_Public_Virtual_Final_New_get_IntPtr_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0;
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

@@ -7,6 +7,16 @@ namespace Epic.OnlineServices.PlayerDataStorage
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct ReadFileCallbackInfoInternal
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ResultCode;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ClientData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_LocalUserId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_Filename;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientData_Public_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientDataAddress_Public_Virtual_Final_New_get_IntPtr_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Filename_Public_get_String_0;
+
 		/// <summary>
 		/// Runs once, before the type is first used, so every pointer below is set before any
 		/// member reads it.

@@ -1,7 +1,6 @@
 using System;
 using Epic.OnlineServices;
 using System.Runtime.InteropServices;
-using UnityEngine.Events;
 using UnhollowerBaseLib;
 
 namespace Epic.OnlineServices.Sessions

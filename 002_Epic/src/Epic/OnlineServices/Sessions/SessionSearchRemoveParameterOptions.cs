@@ -32,7 +32,7 @@ namespace Epic.OnlineServices.Sessions
 				IntPtr exc = default(IntPtr);
 				void** ptr = null;
 				// The getter takes no arguments, so a null argument array is passed.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 				// A native exception is rethrown here as a managed one, before the returned
 				// pointer is converted to a string.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ namespace Epic.OnlineServices.Sessions
 				// Holds one argument slot for the native string built from the managed value.
 				void** ptr = stackalloc void*[1];
 				ptr[(nint)0u] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Key_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -59,7 +59,7 @@ namespace Epic.OnlineServices.Sessions
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ComparisonOp_Public_get_ComparisonOp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ComparisonOp_Public_get_ComparisonOp_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns value types boxed, so the ComparisonOp is read through the
 				// pointer from il2cpp_object_unbox.
@@ -77,7 +77,7 @@ namespace Epic.OnlineServices.Sessions
 		{
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

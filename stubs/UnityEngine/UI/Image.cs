@@ -1,0 +1,33 @@
+// Stand-in of the engine's UnityEngine.UI.Image component (the Unity player is not rebuilt): a wrapper
+// over the runtime stand-in's object, with the members that the parts call.
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine.UI
+{
+    public class Image : UnityEngine.MonoBehaviour
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_set_sprite_Public_set_Void_Sprite_0;
+
+        static Image()
+        {
+            Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
+            NativeMethodInfoPtr_set_sprite_Public_set_Void_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "set_sprite", "System.Void", "UnityEngine.Sprite");
+        }
+
+        public Image(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The sprite the image shows.</summary>
+        public unsafe Sprite sprite
+        {
+            set
+            {
+                void** args = stackalloc void*[1];
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sprite_Public_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+    }
+}
