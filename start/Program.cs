@@ -14,6 +14,7 @@ namespace Start
         /// <summary>The parts in the build, one assembly each.</summary>
         private static readonly Assembly[] Parts =
         {
+            typeof(Epic.OnlineServices.ProductUserId).Assembly,
             typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
         };

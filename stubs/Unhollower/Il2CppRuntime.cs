@@ -266,6 +266,45 @@ namespace UnhollowerBaseLib.Runtime
             return target.Namespace == "System" && target.Name == "Object" && target.DeclaringClass == null;
         }
 
+        /// <summary>
+        /// Gives an injected class (a managed class deriving a wrapper) native methods for its own
+        /// instance methods, as the class injector does: a call that reaches one, as a virtual call
+        /// through a wrapper of its base or interface, runs the managed method on the managed object.
+        /// </summary>
+        public static void InjectManagedMethods(IntPtr klass, Type managed)
+        {
+            var c = Class(klass);
+            const BindingFlags own = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            foreach (var declared in managed.GetMethods(own))
+            {
+                if (declared.IsSpecialName || declared.ContainsGenericParameters) continue;
+                var target = declared;
+                var parameters = target.GetParameters();
+                MethodByKey(c, "managed|" + target.Name + "|" + parameters.Length, m =>
+                {
+                    m.Name = target.Name;
+                    m.ArgCount = parameters.Length;
+                    m.Body = (self, args) =>
+                    {
+                        object instance = (object)ManagedObject(self) ?? Wrap(managed, self);
+                        var values = new object[parameters.Length];
+                        for (int i = 0; i < values.Length; i++) values[i] = FromSlot(parameters[i].ParameterType, args[i]);
+                        object result;
+                        try
+                        {
+                            result = target.Invoke(instance, values);
+                        }
+                        catch (TargetInvocationException e) when (e.InnerException != null)
+                        {
+                            ExceptionDispatchRethrow(e.InnerException);
+                            throw;
+                        }
+                        return target.ReturnType == typeof(void) ? IntPtr.Zero : ToReturn(result);
+                    };
+                });
+            }
+        }
+
         public static void AddInterface(IntPtr klass, IntPtr iface)
         {
             lock (Gate)

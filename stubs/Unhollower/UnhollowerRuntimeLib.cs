@@ -24,7 +24,10 @@ namespace UnhollowerRuntimeLib
 
     public static class ClassInjector
     {
-        /// <summary>A new native object of the injected class of T, which the constructor then wraps.</summary>
+        /// <summary>
+        /// A new native object of the injected class of T, which the constructor then wraps; the class
+        /// gets T's interfaces and native methods that run T's own methods.
+        /// </summary>
         public static IntPtr DerivedConstructorPointer<T>()
         {
             IntPtr klass = Il2CppRuntime.ClassOf(typeof(T));
@@ -32,6 +35,7 @@ namespace UnhollowerRuntimeLib
             if (implements != null)
                 foreach (var iface in implements.Interfaces)
                     Il2CppRuntime.AddInterface(klass, Il2CppRuntime.ClassOf(iface));
+            Il2CppRuntime.InjectManagedMethods(klass, typeof(T));
             return IL2CPP.il2cpp_object_new(klass);
         }
 

@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using EnhancedUI;
+using EnhancedUI.EnhancedScroller;
+using Epic.OnlineServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 002 (Assembly-CSharp-firstpass): the online-services wrappers, Steamworks and GOG, the
+    /// scroller and its demos, Vectrosity; registered bodies play the native side.
+    /// </summary>
+    public unsafe class AssemblyCSharpFirstpassTests
+    {
+        /// <summary>The host's side of one test: native method bodies, registered until disposed.</summary>
+        private sealed class Host : IDisposable
+        {
+            private readonly List<IDisposable> bodies = new List<IDisposable>();
+            private readonly Dictionary<(IntPtr, string), IntPtr> fields = new Dictionary<(IntPtr, string), IntPtr>();
+
+            public Host On(Type wrapper, string method, Il2CppMethodBody body)
+            {
+                bodies.Add(Il2CppRuntime.RegisterMethod(wrapper, method, body));
+                return this;
+            }
+
+            public Host Returns(Type wrapper, string method, object value) =>
+                On(wrapper, method, (self, args) => Il2CppRuntime.Return(value));
+
+            /// <summary>Native reference properties: set_X keeps the object it is given, get_X hands it back.</summary>
+            public Host Stores(Type wrapper, params string[] properties)
+            {
+                foreach (var p in properties)
+                {
+                    On(wrapper, "set_" + p, (self, args) => { fields[(self, p)] = args[0]; return IntPtr.Zero; });
+                    On(wrapper, "get_" + p, (self, args) => fields.TryGetValue((self, p), out var v) ? v : IntPtr.Zero);
+                }
+                return this;
+            }
+
+            public void Dispose()
+            {
+                foreach (var b in bodies) b.Dispose();
+            }
+        }
+
+        private static T New<T>() where T : Il2CppObjectBase =>
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        /// <summary>What the host gets back when it calls a native method of a delegate or an object itself.</summary>
+        private static IntPtr HostCalls(Type wrapper, int token, IntPtr obj, params IntPtr[] slots)
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppRuntime.ClassOf(wrapper), token);
+            IntPtr exc = IntPtr.Zero;
+            fixed (IntPtr* args = slots)
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, method), obj, (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result;
+            }
+        }
+
+        [Fact]
+        public void SignInCreatesThePlatformAndHandsBackTheLoginsResultsAndIds()
+        {
+            UIntPtr asked = UIntPtr.Zero;
+            Epic.OnlineServices.Platform.AllocateMemoryFuncInternal allocate =
+                (Func<UIntPtr, UIntPtr, IntPtr>)((size, alignment) => { asked = size; return (IntPtr)0x4000; });
+            UIntPtr size = (UIntPtr)256, alignment = (UIntPtr)16;
+            var product = New<ProductUserId>();
+            var account = New<EpicAccountId>();
+            using var host = new Host()
+                .Returns(typeof(Epic.OnlineServices.Connect.LoginCallbackInfo), "get_ResultCode", (Result)7)
+                .Returns(typeof(Epic.OnlineServices.Connect.LoginCallbackInfo), "get_LocalUserId", product)
+                .Returns(typeof(Epic.OnlineServices.Auth.LoginStatusChangedCallbackInfo), "get_CurrentStatus", (LoginStatus)2)
+                .Returns(typeof(Epic.OnlineServices.Auth.LoginStatusChangedCallbackInfo), "get_LocalUserId", account)
+                .Stores(typeof(Epic.OnlineServices.Connect.LinkAccountOptions), "LocalUserId", "ContinuanceToken");
+
+            // The platform is created with the game's allocator: the host's calls run it.
+            IntPtr block = HostCalls(typeof(Epic.OnlineServices.Platform.AllocateMemoryFuncInternal), 100669355, allocate.Pointer, (IntPtr)(&size), (IntPtr)(&alignment));
+            var login = new Epic.OnlineServices.Connect.LoginCallbackInfo();
+            var status = new Epic.OnlineServices.Auth.LoginStatusChangedCallbackInfo();
+            var link = new Epic.OnlineServices.Connect.LinkAccountOptions { LocalUserId = product };
+
+            Assert.Equal((IntPtr)0x4000, block);
+            Assert.Equal((UIntPtr)256, asked);
+            Assert.Equal((Result)7, login.ResultCode);
+            Assert.Equal(product.Pointer, login.LocalUserId.Pointer);
+            Assert.Null(login.ContinuanceToken);
+            Assert.Equal((LoginStatus)2, status.CurrentStatus);
+            Assert.Equal(account.Pointer, status.LocalUserId.Pointer);
+            Assert.Equal(product.Pointer, link.LocalUserId.Pointer);
+            Assert.Null(link.ContinuanceToken);
+        }
+
+        [Fact]
+        public void AchievementStatAndLeaderboardQueriesReachTheHostAndTheirCallbacksGetItsData()
+        {
+            var user = New<ProductUserId>();
+            Epic.OnlineServices.Achievements.OnQueryPlayerAchievementsCompleteCallbackInfo achievements = null;
+            Epic.OnlineServices.Leaderboards.OnQueryLeaderboardRanksCompleteCallbackInfo ranks = null;
+            Epic.OnlineServices.Achievements.OnQueryPlayerAchievementsCompleteCallback onAchievements =
+                (Action<Epic.OnlineServices.Achievements.OnQueryPlayerAchievementsCompleteCallbackInfo>)(data => achievements = data);
+            Epic.OnlineServices.Leaderboards.OnQueryLeaderboardRanksCompleteCallback onRanks =
+                (Action<Epic.OnlineServices.Leaderboards.OnQueryLeaderboardRanksCompleteCallbackInfo>)(data => ranks = data);
+            using var host = new Host()
+                .Stores(typeof(Epic.OnlineServices.Achievements.QueryPlayerAchievementsOptions), "UserId")
+                .Stores(typeof(Epic.OnlineServices.Leaderboards.QueryLeaderboardRanksOptions), "LeaderboardId")
+                .Returns(typeof(Epic.OnlineServices.Achievements.OnQueryPlayerAchievementsCompleteCallbackInfo), "get_UserId", user)
+                .Returns(typeof(Epic.OnlineServices.Leaderboards.OnQueryLeaderboardRanksCompleteCallbackInfo), "get_ResultCode", (Result)13)
+                .Returns(typeof(Epic.OnlineServices.Stats.OnQueryStatsCompleteCallbackInfo), "get_TargetUserId", user);
+
+            var query = new Epic.OnlineServices.Achievements.QueryPlayerAchievementsOptions { UserId = user };
+            var board = new Epic.OnlineServices.Leaderboards.QueryLeaderboardRanksOptions { LeaderboardId = "fastest" };
+            onAchievements.Invoke(new Epic.OnlineServices.Achievements.OnQueryPlayerAchievementsCompleteCallbackInfo());
+            onRanks.Invoke(new Epic.OnlineServices.Leaderboards.OnQueryLeaderboardRanksCompleteCallbackInfo());
+            var stats = new Epic.OnlineServices.Stats.OnQueryStatsCompleteCallbackInfo();
+
+            Assert.Equal(user.Pointer, query.UserId.Pointer);
+            Assert.Equal("fastest", board.LeaderboardId);
+            Assert.Equal(user.Pointer, achievements.UserId.Pointer);
+            Assert.Equal((Result)13, ranks.ResultCode);
+            Assert.Equal(user.Pointer, stats.TargetUserId.Pointer);
+            Assert.Null(stats.LocalUserId);
+        }
+
+        [Fact]
+        public void LobbySessionAndPeerCallsCarryTheirIdsAndTheHostsCallbackData()
+        {
+            var me = New<ProductUserId>();
+            var peer = New<ProductUserId>();
+            var socket = New<Epic.OnlineServices.P2P.SocketId>();
+            Epic.OnlineServices.Lobby.CreateLobbyCallbackInfo created = null;
+            Epic.OnlineServices.Lobby.OnCreateLobbyCallback onCreated =
+                (Action<Epic.OnlineServices.Lobby.CreateLobbyCallbackInfo>)(data => created = data);
+            using var host = new Host()
+                .Returns(typeof(Epic.OnlineServices.Lobby.CreateLobbyCallbackInfo), "get_LobbyId", "lobby-1")
+                .Returns(typeof(Epic.OnlineServices.Lobby.JoinLobbyCallbackInfo), "get_LobbyId", "lobby-1")
+                .Returns(typeof(Epic.OnlineServices.Sessions.JoinSessionCallbackInfo), "get_ResultCode", (Result)9)
+                .Stores(typeof(Epic.OnlineServices.Sessions.SendInviteOptions), "SessionName", "TargetUserId")
+                .Stores(typeof(Epic.OnlineServices.P2P.AcceptConnectionOptions), "RemoteUserId", "SocketId")
+                .Returns(typeof(Epic.OnlineServices.P2P.OnRemoteConnectionClosedInfo), "get_Reason", (Epic.OnlineServices.P2P.ConnectionClosedReason)4)
+                .Returns(typeof(Epic.OnlineServices.P2P.OnRemoteConnectionClosedInfo), "get_SocketId", socket);
+
+            onCreated.Invoke(new Epic.OnlineServices.Lobby.CreateLobbyCallbackInfo());
+            var joined = new Epic.OnlineServices.Lobby.JoinLobbyCallbackInfo();
+            var session = new Epic.OnlineServices.Sessions.JoinSessionCallbackInfo();
+            var invite = new Epic.OnlineServices.Sessions.SendInviteOptions { SessionName = "match", TargetUserId = peer };
+            var accept = new Epic.OnlineServices.P2P.AcceptConnectionOptions { RemoteUserId = peer, SocketId = socket };
+            var closed = new Epic.OnlineServices.P2P.OnRemoteConnectionClosedInfo();
+
+            Assert.Equal("lobby-1", created.LobbyId);
+            Assert.Equal("lobby-1", joined.LobbyId);
+            Assert.Equal((Result)9, session.ResultCode);
+            Assert.Equal("match", invite.SessionName);
+            Assert.Equal(peer.Pointer, invite.TargetUserId.Pointer);
+            Assert.Equal(socket.Pointer, accept.SocketId.Pointer);
+            Assert.Equal((Epic.OnlineServices.P2P.ConnectionClosedReason)4, closed.Reason);
+            Assert.Equal(socket.Pointer, closed.SocketId.Pointer);
+            Assert.Null(closed.RemoteUserId);
+        }
+
+        [Fact]
+        public void StorageReadsAndWritesNameTheirFilesAndTheHostHandsBackTheData()
+        {
+            byte[] chunk = { 1, 2, 3 };
+            var data = new Il2CppStructArray<byte>(chunk);
+            Epic.OnlineServices.PlayerDataStorage.OnReadFileDataCallback onData = null;
+            using var host = new Host()
+                .Stores(typeof(Epic.OnlineServices.PlayerDataStorage.ReadFileOptions), "Filename", "ReadFileDataCallback")
+                .Returns(typeof(Epic.OnlineServices.PlayerDataStorage.ReadFileDataCallbackInfo), "get_DataChunk", data)
+                .Returns(typeof(Epic.OnlineServices.PlayerDataStorage.ReadFileDataCallbackInfo), "get_IsLastChunk", true)
+                .Returns(typeof(Epic.OnlineServices.PlayerDataStorage.WriteFileCallbackInfo), "get_Filename", "save.dat")
+                .Returns(typeof(Epic.OnlineServices.TitleStorage.ReadFileCallbackInfo), "get_Filename", "news.txt");
+            onData = new Epic.OnlineServices.PlayerDataStorage.OnReadFileDataCallback(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Epic.OnlineServices.PlayerDataStorage.OnReadFileDataCallback>.NativeClassPtr));
+
+            var read = new Epic.OnlineServices.PlayerDataStorage.ReadFileOptions { Filename = "save.dat", ReadFileDataCallback = onData };
+            var got = new Epic.OnlineServices.PlayerDataStorage.ReadFileDataCallbackInfo();
+            var written = new Epic.OnlineServices.PlayerDataStorage.WriteFileCallbackInfo();
+            var title = new Epic.OnlineServices.TitleStorage.ReadFileCallbackInfo();
+
+            Assert.Equal("save.dat", read.Filename);
+            Assert.Equal(onData.Pointer, read.ReadFileDataCallback.Pointer);
+            Assert.Null(read.FileTransferProgressCallback);
+            Assert.Equal(chunk, got.DataChunk.ToArray());
+            Assert.True(got.IsLastChunk);
+            Assert.Equal("save.dat", written.Filename);
+            Assert.Equal("news.txt", title.Filename);
+        }
+
+        [Fact]
+        public void OwnershipQueriesAnswerNotOwnedUnlessTheHostGrantsOwnership()
+        {
+            var account = New<EpicAccountId>();
+            using var host = new Host().Stores(typeof(Epic.OnlineServices.Ecom.QueryOwnershipOptions), "LocalUserId", "CatalogItemIds");
+            var query = new Epic.OnlineServices.Ecom.QueryOwnershipOptions { LocalUserId = account, CatalogItemIds = new[] { "game" } };
+
+            var unpaid = new Epic.OnlineServices.Ecom.QueryOwnershipTokenCallbackInfo();
+            var checkout = new Epic.OnlineServices.Ecom.CheckoutCallbackInfo();
+
+            Assert.Equal(new[] { "game" }, query.CatalogItemIds.ToArray());
+            Assert.Null(unpaid.OwnershipToken);
+            Assert.Null(unpaid.LocalUserId);
+            Assert.Null(checkout.TransactionId);
+            using (new Host().Returns(typeof(Epic.OnlineServices.Ecom.QueryOwnershipTokenCallbackInfo), "get_OwnershipToken", "token-1"))
+                Assert.Equal("token-1", new Epic.OnlineServices.Ecom.QueryOwnershipTokenCallbackInfo().OwnershipToken);
+        }
+
+        [Fact]
+        public void PresenceFriendsUserInfoAndModQueriesHandBackTheHostsAnswers()
+        {
+            var friend = New<EpicAccountId>();
+            var mod = New<Epic.OnlineServices.Mods.ModIdentifier>();
+            using var host = new Host()
+                .Stores(typeof(Epic.OnlineServices.Presence.DataRecord), "Key", "Value")
+                .Returns(typeof(Epic.OnlineServices.Presence.SetPresenceCallbackInfo), "get_ResultCode", (Result)1)
+                .Returns(typeof(Epic.OnlineServices.Friends.QueryFriendsCallbackInfo), "get_LocalUserId", friend)
+                .Returns(typeof(Epic.OnlineServices.UserInfo.QueryUserInfoByDisplayNameCallbackInfo), "get_DisplayName", "Captain")
+                .Returns(typeof(Epic.OnlineServices.UserInfo.QueryUserInfoByDisplayNameCallbackInfo), "get_TargetUserId", friend)
+                .Returns(typeof(Epic.OnlineServices.Mods.InstallModCallbackInfo), "get_Mod", mod)
+                .Returns(typeof(Epic.OnlineServices.Mods.EnumerateModsCallbackInfo), "get_Type", (Epic.OnlineServices.Mods.ModEnumerationType)1);
+
+            var record = new Epic.OnlineServices.Presence.DataRecord { Key = "zone", Value = "harbour" };
+
+            Assert.Equal("harbour", record.Value);
+            Assert.Equal((Result)1, new Epic.OnlineServices.Presence.SetPresenceCallbackInfo().ResultCode);
+            Assert.Equal(friend.Pointer, new Epic.OnlineServices.Friends.QueryFriendsCallbackInfo().LocalUserId.Pointer);
+            var user = new Epic.OnlineServices.UserInfo.QueryUserInfoByDisplayNameCallbackInfo();
+            Assert.Equal("Captain", user.DisplayName);
+            Assert.Equal(friend.Pointer, user.TargetUserId.Pointer);
+            Assert.Equal(mod.Pointer, new Epic.OnlineServices.Mods.InstallModCallbackInfo().Mod.Pointer);
+            Assert.Equal((Epic.OnlineServices.Mods.ModEnumerationType)1, new Epic.OnlineServices.Mods.EnumerateModsCallbackInfo().Type);
+        }
+
+        [Fact]
+        public void SteamCallbacksAndTheGalaxyManagerReachTheHostAndNothingSignsInByItself()
+        {
+            var manager = New<GogGalaxyManager>();
+            bool signedIn = false;
+            using var host = new Host()
+                .Returns(typeof(Steamworks.SteamCallbacks.ScreenshotRequested_t), "OnGetCallbackSizeBytes", 4)
+                .Returns(typeof(Steamworks.SteamCallbacks.UserAchievementIconFetched_t), "OnGetCallbackSizeBytes", 144)
+                .Returns(typeof(GogGalaxyManager), "get_Instance", manager)
+                .On(typeof(GogGalaxyManager), "SignIn", (self, args) => { signedIn = self == manager.Pointer; return IntPtr.Zero; });
+
+            Assert.Equal(4, Steamworks.SteamCallbacks.ScreenshotRequested_t.OnGetCallbackSizeBytes());
+            Assert.Equal(144, Steamworks.SteamCallbacks.UserAchievementIconFetched_t.OnGetCallbackSizeBytes());
+            Assert.Equal(manager.Pointer, GogGalaxyManager.Instance.Pointer);
+            Assert.False(GogGalaxyManager.IsInitialized());
+            Assert.False(manager.IsGogActive());
+            Assert.False(signedIn);
+            manager.SignIn();
+            Assert.True(signedIn);
+        }
+
+        [Fact]
+        public void TheScrollerLaysOutAndRecyclesThePaginationControllersCells()
+        {
+            var scroller = New<EnhancedScroller>();
+            var cellPrefab = New<EnhancedScrollerDemos.Pagination.CellView>();
+            var loadingPrefab = New<EnhancedScrollerDemos.Pagination.LoadingCellView>();
+            var items = new Dictionary<IntPtr, List<IntPtr>>();
+            var pool = new List<IntPtr>();
+            var shown = new List<(int index, float size, IntPtr view)>();
+            IEnhancedScrollerDelegate feed = null;
+            float position = 0;
+            using var host = new Host()
+                .On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "Add", (self, args) =>
+                {
+                    if (!items.TryGetValue(self, out var list)) items[self] = list = new List<IntPtr>();
+                    list.Add(args[0]);
+                    new SmallList<EnhancedScrollerDemos.Pagination.Data>(self).Count = list.Count;
+                    return IntPtr.Zero;
+                })
+                .On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "get_Item", (self, args) => items[self][*(int*)args[0]])
+                .On(typeof(EnhancedScroller), "set_Delegate", (self, args) => { feed = new IEnhancedScrollerDelegate(args[0]); return IntPtr.Zero; })
+                .On(typeof(EnhancedScroller), "get_ScrollPosition", (self, args) => Il2CppRuntime.Box(position))
+                .On(typeof(EnhancedScroller), "GetCellView", (self, args) =>
+                {
+                    // A recycled view of the prefab's class where one is free, else a new one.
+                    IntPtr klass = Il2CppRuntime.ClassOfObject(args[0]);
+                    int free = pool.FindIndex(v => Il2CppRuntime.ClassOfObject(v) == klass);
+                    if (free < 0) return IL2CPP.il2cpp_object_new(klass);
+                    IntPtr view = pool[free];
+                    pool.RemoveAt(free);
+                    return view;
+                })
+                .On(typeof(EnhancedScroller), "ReloadData", (self, args) =>
+                {
+                    pool.AddRange(shown.ConvertAll(c => c.view));
+                    shown.Clear();
+                    int count = feed.GetNumberOfCells(new EnhancedScroller(self));
+                    for (int i = 0; i < count; i++)
+                    {
+                        int index = i;
+                        float size = *(float*)IL2CPP.il2cpp_object_unbox(HostCalls(typeof(IEnhancedScrollerDelegate), 100673722, feed.Pointer, self, (IntPtr)(&index)));
+                        shown.Add((i, size, HostCalls(typeof(IEnhancedScrollerDelegate), 100673723, feed.Pointer, self, (IntPtr)(&index), (IntPtr)(&index))));
+                    }
+                    return IntPtr.Zero;
+                });
+            var controller = new EnhancedScrollerDemos.Pagination.Controller { scroller = scroller, cellViewPrefab = cellPrefab, loadingCellViewPrefab = loadingPrefab };
+            var start = typeof(EnhancedScrollerDemos.Pagination.Controller).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            start.Invoke(controller, null);
+            scroller.ReloadData();
+            var firstViews = shown.ConvertAll(c => c.view);
+            position = 0.96f;
+            var scrolled = default(UnityEngine.Vector2);
+            float at = position;
+            HostCalls(typeof(ScrollerScrolledDelegate), 100673600, scroller.scrollerScrolled.Pointer, scroller.Pointer, (IntPtr)(&scrolled), (IntPtr)(&at));
+
+            Assert.Equal(controller.Pointer, feed.Pointer);
+            Assert.Equal(21, shown.Count);
+            Assert.Equal(100f, shown[0].size);
+            Assert.Equal(50f, shown[20].size);
+            Assert.Equal(Il2CppRuntime.ClassOfObject(loadingPrefab.Pointer), Il2CppRuntime.ClassOfObject(shown[20].view));
+            Assert.Equal(2, controller.pageCount);
+            Assert.All(firstViews, v => Assert.Contains(v, shown.ConvertAll(c => c.view)));
+        }
+
+        [Fact]
+        public void VectrosityLinesGoToTheHostsLineManager()
+        {
+            var manager = New<Vectrosity.LineManager>();
+            var line = New<Vectrosity.VectorLine>();
+            var control = New<Vectrosity.VisibilityControlStatic>();
+            IntPtr removed = IntPtr.Zero;
+            using var host = new Host().On(typeof(Vectrosity.LineManager), "RemoveLine", (self, args) => { removed = args[0]; return IntPtr.Zero; });
+
+            control.m_vectorLine = line;
+            manager.RemoveLine(control.m_vectorLine);
+
+            Assert.Equal(line.Pointer, removed);
+            Assert.Equal(0, Vectrosity.LineManager.lineCount);
+            Assert.Null(control.m_objectNumber);
+        }
+    }
+}
