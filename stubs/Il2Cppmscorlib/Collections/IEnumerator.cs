@@ -1,5 +1,5 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IEnumerator: the wrapper of the native
-// System.Collections.IEnumerator; its members go through the runtime to the object's own methods. A
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IEnumerator: the wrapper of a native
+// enumerator (a coroutine's state machine) seen through the interface; its members go through the runtime to the object's own methods. A
 // managed enumerator (a C# iterator, such as a coroutine) converts to one: a native object whose
 // members run that enumerator.
 using System;
@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-    public class IEnumerator : Object
+    public class IEnumerator : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext;
         private static readonly IntPtr NativeMethodInfoPtr_get_Current;

@@ -10,6 +10,7 @@ namespace Il2CppSystem.Collections.Generic
 {
     public class Dictionary<TKey, TValue> : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetObjectData;
         private static readonly IntPtr NativeMethodInfoPtr_OnDeserialization;
         private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Tables = new();
@@ -24,13 +25,20 @@ namespace Il2CppSystem.Collections.Generic
             Il2CppRuntime.AddInterface(klass, Il2CppClassPointerStore<ICollection<KeyValuePair<TKey, TValue>>>.NativeClassPtr);
             Il2CppRuntime.AddInterface(klass, Il2CppClassPointerStore<IEnumerable<KeyValuePair<TKey, TValue>>>.NativeClassPtr);
             Il2CppRuntime.AddInterface(klass, Il2CppClassPointerStore<Collections.IEnumerable>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", 0);
             NativeMethodInfoPtr_GetObjectData = IL2CPP.il2cpp_class_get_method_from_name(klass, "GetObjectData", 2);
             NativeMethodInfoPtr_OnDeserialization = IL2CPP.il2cpp_class_get_method_from_name(klass, "OnDeserialization", 1);
         }
 
         public Dictionary(IntPtr pointer) : base(pointer) { }
 
-        public Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
+        /// <summary>A new empty native collection: allocates the object and runs its native constructor.</summary>
+        public unsafe Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr))
+        {
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         public Dictionary(IEqualityComparer<TKey> comparer) : this()
         {

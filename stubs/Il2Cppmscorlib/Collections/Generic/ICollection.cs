@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class ICollection<T> : Object
+    public class ICollection<T> : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_IsReadOnly;
         private static readonly IntPtr NativeMethodInfoPtr_Add;

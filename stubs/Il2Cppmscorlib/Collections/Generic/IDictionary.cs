@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IDictionary<TKey, TValue> : Object
+    public class IDictionary<TKey, TValue> : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Keys;
         private static readonly IntPtr NativeMethodInfoPtr_get_Values;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEqualityComparer<T> : Object
+    public class IEqualityComparer<T> : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Equals;
         private static readonly IntPtr NativeMethodInfoPtr_GetHashCode;

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public sealed class KeyValuePair<TKey, TValue> : ValueType
+    public class KeyValuePair<TKey, TValue> : ValueType
     {
         private static readonly IntPtr NativeFieldInfoPtr_key;
         private static readonly IntPtr NativeFieldInfoPtr_value;
