@@ -16,6 +16,7 @@ namespace Start
         {
             typeof(Epic.OnlineServices.ProductUserId).Assembly,
             typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
+            typeof(UniRx.Subject<>).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
         };
 

@@ -12,6 +12,30 @@ namespace UniRx
     /// </summary>
     public static class ObservableExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ObservableExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "IDisposable", "IObservable<T>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "IDisposable", "IObservable<T>", "Action<T>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "IDisposable", "IObservable<T>", "Action<T>", "Action<Exception>");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "IDisposable", "IObservable<T>", "Action<T>", "Action");
+            NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Subscribe", "IDisposable", "IObservable<T>", "Action<T>", "Action<Exception>", "Action");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "IDisposable", "IObservable<T>", "TState", "Action<T,TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "IDisposable", "IObservable<T>", "TState", "Action<T,TState>", "Action<Exception,TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "IDisposable", "IObservable<T>", "TState", "Action<T,TState>", "Action<TState>");
+            NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState", "IDisposable", "IObservable<T>", "TState", "Action<T,TState>", "Action<Exception,TState>", "Action<TState>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "IDisposable", "IObservable<T>", "TState1", "TState2", "Action<T,TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "IDisposable", "IObservable<T>", "TState1", "TState2", "Action<T,TState1,TState2>", "Action<Exception,TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "IDisposable", "IObservable<T>", "TState1", "TState2", "Action<T,TState1,TState2>", "Action<TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState2", "IDisposable", "IObservable<T>", "TState1", "TState2", "Action<T,TState1,TState2>", "Action<Exception,TState1,TState2>", "Action<TState1,TState2>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "IDisposable", "IObservable<T>", "TState1", "TState2", "TState3", "Action<T,TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "IDisposable", "IObservable<T>", "TState1", "TState2", "TState3", "Action<T,TState1,TState2,TState3>", "Action<Exception,TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "IDisposable", "IObservable<T>", "TState1", "TState2", "TState3", "Action<T,TState1,TState2,TState3>", "Action<TState1,TState2,TState3>");
+            NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SubscribeWithState3", "IDisposable", "IObservable<T>", "TState1", "TState2", "TState3", "Action<T,TState1,TState2,TState3>", "Action<Exception,TState1,TState2,TState3>", "Action<TState1,TState2,TState3>");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0;
@@ -197,27 +221,27 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_Action_1_Exception_Action_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         /// <summary>
@@ -226,22 +250,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0<T, TState>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0<T, TState>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0<T, TState>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_1_TState_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0<T, TState>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState_Public_Static_IDisposable_IObservable_1_T_TState_Action_2_T_TState_Action_2_Exception_TState_Action_1_TState_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState>.NativeClassPtr)) }))));
         }
         
         /// <summary>
@@ -250,22 +274,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_2_TState1_TState2_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0<T, TState1, TState2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState2_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_Action_3_T_TState1_TState2_Action_3_Exception_TState1_TState2_Action_2_TState1_TState2_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)) }))));
         }
         
         /// <summary>
@@ -274,22 +298,22 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState3>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState3>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState3>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0<T, TState1, TState2, TState3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TState3>.NativeClassPtr)) }))));
         }
     }
 }

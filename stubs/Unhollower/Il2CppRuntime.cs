@@ -628,6 +628,12 @@ namespace UnhollowerBaseLib.Runtime
             {
                 if (!Classes.TryGetValue(ClassOfObject(obj), out c)) return method;
             }
+            // A call through an interface on an object behind which a managed object of a class
+            // deriving the wrapper stands (ClassInjector.DerivedConstructorBody) reaches that
+            // object's own methods first, as the class injector's native methods would; a call
+            // through a class of the object's own chain (a base call) does not.
+            if (ManagedObject(obj) is Il2CppObjectBase kept && !IsAncestor(c, m.Owner))
+                c = ManagedClass(kept.GetType(), c);
             string name = null;
             for (; c != null && c != m.Owner; c = ParentOf(c))
             {
@@ -639,6 +645,47 @@ namespace UnhollowerBaseLib.Runtime
                 }
             }
             return method;
+        }
+
+        private static bool IsAncestor(ClassInfo c, ClassInfo owner)
+        {
+            for (; c != null; c = ParentOf(c))
+                if (c == owner || c.GenericDefinition == owner) return true;
+            return false;
+        }
+
+        private static readonly HashSet<Type> ManagedClasses = new HashSet<Type>();
+
+        /// <summary>
+        /// The class of a managed type that derives the wrapper of a native class, with native
+        /// methods that run its own methods and those of its managed bases down to that wrapper.
+        /// </summary>
+        private static ClassInfo ManagedClass(Type type, ClassInfo native)
+        {
+            if (type == native.Managed) return native;
+            for (Type t = type; t != null && t != native.Managed && typeof(Il2CppObjectBase).IsAssignableFrom(t); t = t.BaseType)
+            {
+                bool fresh;
+                lock (Gate) fresh = ManagedClasses.Add(t);
+                if (fresh) InjectManagedMethods(ManagedTypeClass(t).Ptr, t);
+            }
+            return ManagedTypeClass(type);
+        }
+
+        private static ClassInfo ManagedTypeClass(Type t)
+        {
+            lock (Gate)
+            {
+                if (ClassesByManaged.TryGetValue(t, out var known)) return known;
+            }
+            string ns = t.Namespace ?? "";
+            var c = GetClass(t.Assembly.GetName().Name + ".dll", ns, t.ToString().Substring(ns.Length).TrimStart('.'));
+            lock (Gate)
+            {
+                c.Managed ??= t;
+                ClassesByManaged[t] = c;
+            }
+            return c;
         }
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, ref IntPtr exc)

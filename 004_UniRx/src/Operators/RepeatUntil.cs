@@ -41,6 +41,7 @@ namespace UniRx.Operators
 
             public RepeatUntil(RepeatUntilObservable<T> parent, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel) : base(observer, cancel)
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
                 this.parent = parent;
             }
 

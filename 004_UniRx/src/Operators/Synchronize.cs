@@ -35,6 +35,7 @@ namespace UniRx.Operators
 			}
 			public Synchronize(SynchronizeObservable<T> parent, Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel) : base(observer, cancel)
 			{
+				UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 				this.parent = parent;
 			}
 			public void OnError(Il2CppSystem.Exception error)

@@ -43,6 +43,7 @@ namespace UniRx.Operators
             public ZipLatest(int length, ZipLatestObservable<TR, T1, T2, T3> parent, Il2CppSystem.IObserver<TR> observer, Il2CppSystem.IDisposable cancel)
                 : base(length, observer, cancel)
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
                 this.parent = parent;
                 // Each child reports to this observer by its index, so the indexes must stay
                 // distinct and within the length.
