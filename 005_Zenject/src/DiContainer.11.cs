@@ -1,7 +1,6 @@
 using System;
 using Il2CppSystem;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -172,10 +171,8 @@ namespace Zenject
         /// iterator; its properties give access to the captured contract and to the inner
         /// enumerator the iterator is walking.
         /// </summary>
-        [ObfuscatedName("Zenject.DiContainer/<GetDependencyContracts>d__96")]
-        public sealed class _GetDependencyContracts_d__96 : Object
+        public sealed partial class _GetDependencyContracts_d__96 : Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr___3__contract;
             public unsafe Type __3__contract
             {
                 get
@@ -200,7 +197,6 @@ namespace Zenject
                 }
             }
 
-            private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<InjectableInfo> __7__wrap1
             {
                 get

@@ -161,7 +161,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 			// A null argument is passed as a zero pointer rather than being rejected.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromFactory_b__5_0_Internal_Void_ConcreteBinderGeneric_1_IFactory_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromFactory_b__5_0_Internal_Void_ConcreteBinderGeneric_1_IFactory_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// The invoke call reports a native exception only through exc, so this check must come
 			// straight after the invoke and before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -274,7 +274,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResolveGetter_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromResolveGetter_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// The return value is tested against zero before wrapping, so a null native result
@@ -350,7 +350,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : new IProvider(intPtr2);
@@ -459,7 +459,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__0_Internal_TContract_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__0_Internal_TContract_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// TContract may be a value type or a reference type, so the raw result is converted
 			// through the generic helper rather than wrapped directly.
@@ -473,7 +473,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__1_Internal_TContract_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromComponentInHierarchy_b__1_Internal_TContract_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<TContract>(obj, false, true);
 		}
@@ -559,7 +559,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(bindInfo);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(factoryBindInfo);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -576,7 +576,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(method);
 		// The closed generic handle comes from a cached MethodInfoStoreGeneric pointer, not from
 		// the open handle stored on this class.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
@@ -590,7 +590,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(subIdentifier);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(method);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
@@ -604,7 +604,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(method);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromMethod_Public_ConditionCopyNonLazyBinder_Func_2_DiContainer_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromMethod_Public_ConditionCopyNonLazyBinder_Func_2_DiContainer_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
@@ -618,7 +618,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr exc = default(IntPtr);
 		// The native method takes no parameters, so a null argument block is passed.
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TSubFactory>.MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TSubFactory>.MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ArgConditionCopyNonLazyBinder(intPtr2);
@@ -630,7 +630,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_1_TContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new FactorySubContainerBinder<TContract>(intPtr2);
@@ -644,7 +644,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(subIdentifier);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_1_TContract_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromSubContainerResolve_Public_FactorySubContainerBinder_1_TContract_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new FactorySubContainerBinder<TContract>(intPtr2);

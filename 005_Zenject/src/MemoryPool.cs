@@ -39,7 +39,7 @@ public class MemoryPool<TValue> : MemoryPoolBase<TValue>
 		// A native exception is rethrown here, before the returned pointer is converted.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// unboxTypes lets a value-type TValue come back as a value rather than a boxed object.
-		return IL2CPP.PointerToValueGeneric<TValue>(intPtr3, returnNewString: false, unboxTypes: true);
+		return IL2CPP.PointerToValueGeneric<TValue>(intPtr3, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]
@@ -50,7 +50,7 @@ public class MemoryPool<TValue> : MemoryPoolBase<TValue>
 		IntPtr* intPtr2 = null;
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Zenject_IFactory_TValue__Create_Private_Virtual_Final_New_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.PointerToValueGeneric<TValue>(intPtr3, returnNewString: false, unboxTypes: true);
+		return IL2CPP.PointerToValueGeneric<TValue>(intPtr3, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	/// <summary>

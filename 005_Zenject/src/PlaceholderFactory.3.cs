@@ -43,15 +43,15 @@ namespace Zenject
 			{
 				unsafe
 				{
-					NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+					IntPtr exc = IntPtr.Zero;
 					void* ptr = null;
 					// The method is resolved virtually on the object's own native class, so an
 					// override in a derived native type is the one invoked. The null pointer
 					// stands for an empty argument list.
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					// Any exception thrown on the native side comes back in this struct and is
 					// rethrown here as a managed exception, after the call has already returned.
-					Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
 
@@ -59,10 +59,10 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 574563, XrefRangeEnd = 574567, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe bool MoveNext()
 			{
-				NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+				IntPtr exc = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-				Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the bool boxed, so it is unboxed and read as a bool. The
 				// pointer must be non-null, which holds as long as the native method returns
 				// normally.
@@ -74,10 +74,10 @@ namespace Zenject
 				[CallerCount(20)]
 				get
 				{
-					NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+					IntPtr exc = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-					Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A zero pointer maps to null. Otherwise a new wrapper is created on every
 					// read, so two reads can give wrapper objects that are not reference-equal
 					// even when they point at the same native object.
@@ -89,10 +89,10 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 574567, XrefRangeEnd = 574571, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
-				NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+				IntPtr exc = IntPtr.Zero;
 				void* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-				Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -104,10 +104,10 @@ namespace Zenject
 				[CallerCount(20)]
 				get
 				{
-					NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+					IntPtr exc = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-					Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
 				}
 			}
@@ -116,20 +116,20 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 574571, XrefRangeEnd = 574572, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type> System_Collections_Generic_IEnumerable_System_Type__GetEnumerator()
 			{
-				NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+				IntPtr exc = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-				Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>(intPtr);
 			}
 
 			[CallerCount(0)]
 			public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
-				NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+				IntPtr exc = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-				Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
 			}
 
@@ -247,12 +247,12 @@ namespace Zenject
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 574578, XrefRangeEnd = 574580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+				IntPtr exc = IntPtr.Zero;
 				void* ptr = null;
 				// Resolved virtually, so a derived native factory's parameter list is the one
 				// returned.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_get_IEnumerable_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-				Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_get_IEnumerable_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Returns null when the native getter returns null. Otherwise the sequence is
 				// lazy, and the native iterator runs only when it is enumerated.
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>(intPtr);
@@ -263,10 +263,10 @@ namespace Zenject
 		public unsafe PlaceholderFactory()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaceholderFactory<TValue, TParam1, TParam2, TParam3>>.NativeClassPtr))
 		{
-			NativeMethodInfoStruct nativeMethodInfoStruct = default(NativeMethodInfoStruct);
+			IntPtr exc = IntPtr.Zero;
 			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, (IntPtr)(&nativeMethodInfoStruct));
-			Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfoStruct.exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static PlaceholderFactory()

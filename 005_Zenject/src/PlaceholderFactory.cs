@@ -26,7 +26,7 @@ public class PlaceholderFactory<TValue> : PlaceholderFactoryBase<TValue>
 		// Value-type results come back boxed from the runtime invoke, which is why the boxed flag
 		// is passed; with no new instance requested, a reference-type result wraps the existing
 		// native object.
-		return IL2CPP.PointerToValueGeneric<TValue>(intPtr2, returnNewInstance: false, valueTypeWouldBeBoxed: true);
+		return IL2CPP.PointerToValueGeneric<TValue>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Type> ParamTypes

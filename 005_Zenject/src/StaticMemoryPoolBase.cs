@@ -5,7 +5,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using System.Runtime.CompilerServices;
 using Zenject.Internal;
-using Zenject.Memory;
 using UnhollowerBaseLib;
 using Il2CppSystem;
 using static Il2CppSystem.Type;
@@ -15,7 +14,7 @@ namespace Zenject
     /// <summary>
     /// TValue must be a reference type with a public parameterless constructor.
     /// </summary>
-    public class StaticMemoryPoolBase<TValue> : StaticMemoryPoolBaseBase<TValue> where TValue : class, new()
+    public partial class StaticMemoryPoolBase<TValue> : StaticMemoryPoolBaseBase<TValue> where TValue : class, new()
     {
         // Called automatically by Zenject
         public StaticMemoryPoolBase(Il2CppSystem.Action<TValue> onDespawnedMethod) : base(onDespawnedMethod)
@@ -25,7 +24,7 @@ namespace Zenject
         public TValue Alloc()
         {
             // Passes this pool's own TValue as the type argument to the base generic Alloc.
-            return base.Alloc<TValue>();
+            return base.Alloc();
         }
     }
 }

@@ -15,7 +15,8 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        // ulong: the generated files write these as int, uint, long and ulong constants.
+        public ulong RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
     }
 

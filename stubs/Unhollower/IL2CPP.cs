@@ -18,6 +18,9 @@ namespace UnhollowerBaseLib
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppRuntime.GetMethodByToken(clazz, token);
 
+        /// <summary>The same lookup for the generated files that write the token as an unsigned constant.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Il2CppRuntime.GetMethodByToken(clazz, unchecked((int)token));
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Il2CppRuntime.GetMethodByName(clazz, methodName, argTypes.Length, returnTypeName + ":" + string.Join(",", argTypes));
 

@@ -27,12 +27,12 @@ namespace Zenject.Internal
             }
         }
 
-        // signature: GetAllInstances(Zenject.Internal.IProvider arg1, Zenject.InjectContext arg2, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> arg3);
+        // signature: GetAllInstances(Zenject.IProvider arg1, Zenject.InjectContext arg2, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> arg3);
         private static readonly IntPtr NativeMethodInfoPtr_GetAllInstances_Public_Abstract_Virtual_New_Void_IProvider_InjectContext_List_1_Object_0;
 
-        // signature: GetAllInstances(Zenject.Internal.IProvider arg1, Zenject.InjectContext arg2, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> arg3);
+        // signature: GetAllInstances(Zenject.IProvider arg1, Zenject.InjectContext arg2, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> arg3);
         [CallerCount(0)]
-        public unsafe void GetAllInstances(Zenject.Internal.IProvider provider, Zenject.InjectContext context, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> buffer)
+        public unsafe void GetAllInstances(Zenject.IProvider provider, Zenject.InjectContext context, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> buffer)
         {
             // Fails on a null receiver before any argument is marshalled or native code runs.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

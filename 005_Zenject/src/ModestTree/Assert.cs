@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

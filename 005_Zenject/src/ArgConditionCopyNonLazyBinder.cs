@@ -1,0 +1,23 @@
+// Wrapper of the native Zenject.ArgConditionCopyNonLazyBinder, one of this part's classes that no file of the first commit held;
+// written in the style of the files beside it, with the members that the part's files call.
+using System;
+using UnhollowerBaseLib;
+
+namespace Zenject
+{
+    public class ArgConditionCopyNonLazyBinder : ConditionCopyNonLazyBinder
+    {
+        static ArgConditionCopyNonLazyBinder()
+        {
+            Il2CppClassPointerStore<ArgConditionCopyNonLazyBinder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "ArgConditionCopyNonLazyBinder");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArgConditionCopyNonLazyBinder>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its native constructor.
+        /// </summary>
+        public ArgConditionCopyNonLazyBinder(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

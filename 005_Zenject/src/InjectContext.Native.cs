@@ -1,0 +1,23 @@
+// Wrapper of the native Zenject.InjectContext, one of this part's classes that no file of the first commit held;
+// written in the style of the files beside it, with the members that the part's files call.
+using System;
+using UnhollowerBaseLib;
+
+namespace Zenject
+{
+    public class InjectContext : Il2CppSystem.Object
+    {
+        static InjectContext()
+        {
+            Il2CppClassPointerStore<InjectContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "InjectContext");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InjectContext>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its native constructor.
+        /// </summary>
+        public InjectContext(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Wrapper of the native Zenject.MonoKernel, one of this part's classes that no file of the first commit held;
+// written in the style of the files beside it, with the members that the part's files call.
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+namespace Zenject
+{
+    public class MonoKernel : MonoBehaviour
+    {
+        static MonoKernel()
+        {
+            Il2CppClassPointerStore<MonoKernel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "MonoKernel");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonoKernel>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running its native constructor.
+        /// </summary>
+        public MonoKernel(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
