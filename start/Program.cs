@@ -16,6 +16,7 @@ namespace Start
         {
             typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
+            typeof(Zenject.DiContainer).Assembly,
         };
 
         public static int Main(string[] args)
@@ -23,6 +24,7 @@ namespace Start
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
             foreach (var part in Parts) failed += Bind(part);
+            Scene.Run();
             return failed == 0 ? 0 : 1;
         }
 

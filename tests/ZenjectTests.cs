@@ -1,0 +1,155 @@
+using System;
+using Il2CppSystem.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerRuntimeLib;
+using Xunit;
+using Zenject;
+
+namespace Tests
+{
+    /// <summary>Part 005 (Zenject): the container, installers, factories, pools and kernels over the runtime stand-in.</summary>
+    public unsafe class ZenjectTests
+    {
+        private static T New<T>() where T : Il2CppObjectBase =>
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        /// <summary>Registers a body that records each call as "Wrapper.method on self" and returns `result`.</summary>
+        private static IDisposable Record(System.Collections.Generic.List<string> calls, Type wrapper, string method, IntPtr result = default) =>
+            Il2CppRuntime.RegisterMethod(wrapper, method, (self, args) =>
+            {
+                calls.Add(wrapper.Name + "." + method + " on " + self.ToString("x"));
+                return result;
+            });
+
+        [Fact]
+        public void ContainerBindResolveAndInstantiateReachTheHostWithTheirArguments()
+        {
+            var container = New<DiContainer>();
+            var contract = Il2CppType.Of<ITickable>();
+            var binder = New<ConcreteIdBinderNonGeneric>();
+            var tickable = New<ITickable>();
+            IntPtr boundTypes = IntPtr.Zero, resolved = IntPtr.Zero, instantiated = IntPtr.Zero;
+            using var bind = Il2CppRuntime.RegisterMethod(typeof(DiContainer), "Bind", (self, args) => { boundTypes = args[0]; return binder.Pointer; });
+            // Resolve(Type) gets the contract; the generic Resolve<T>() gets no arguments.
+            using var resolve = Il2CppRuntime.RegisterMethod(typeof(DiContainer), "Resolve", (self, args) => { if (args != null) resolved = args[0]; return tickable.Pointer; });
+            using var instantiate = Il2CppRuntime.RegisterMethod(typeof(DiContainer), "Instantiate", (self, args) => { if (args != null) instantiated = args[0]; return tickable.Pointer; });
+            var types = new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { contract });
+
+            Assert.Equal(binder.Pointer, container.Bind(types).Pointer);
+            Assert.Equal(types.Pointer, boundTypes);
+            Assert.Equal(tickable.Pointer, container.Resolve(contract).Pointer);
+            Assert.Equal(contract.Pointer, resolved);
+            Assert.Equal(tickable.Pointer, container.Instantiate(contract).Pointer);
+            Assert.Equal(contract.Pointer, instantiated);
+            Assert.Equal(tickable.Pointer, container.Resolve<ITickable>().Pointer);
+            Assert.IsType<ITickable>(container.Instantiate<ITickable>());
+        }
+
+        [Fact]
+        public void EachKindOfInstallerInstallsItsBindingsAndTheStaticInstallHandsOnTheContainer()
+        {
+            var calls = new System.Collections.Generic.List<string>();
+            var container = New<DiContainer>();
+            IntPtr installedInto = IntPtr.Zero;
+            using var installer = Record(calls, typeof(InstallerBase), "InstallBindings");
+            using var mono = Record(calls, typeof(MonoInstallerBase), "InstallBindings");
+            using var scriptable = Record(calls, typeof(ScriptableObjectInstallerBase), "InstallBindings");
+            using var managers = Record(calls, typeof(ZenjectManagersInstaller), "InstallBindings");
+            using var install = Il2CppRuntime.RegisterMethod(typeof(Installer<ZenjectManagersInstaller>), "Install", (self, args) => { installedInto = args[0]; return IntPtr.Zero; });
+            var plain = new Installer();
+            var monoInstaller = new MonoInstaller();
+            var scriptableInstaller = New<ScriptableObjectInstaller>();
+            var managersInstaller = New<ZenjectManagersInstaller>();
+
+            plain.InstallBindings();
+            monoInstaller.InstallBindings();
+            scriptableInstaller.InstallBindings();
+            managersInstaller.InstallBindings();
+            ZenjectManagersInstaller.Install(container);
+
+            Assert.Equal(new[]
+            {
+                "InstallerBase.InstallBindings on " + plain.Pointer.ToString("x"),
+                "MonoInstallerBase.InstallBindings on " + monoInstaller.Pointer.ToString("x"),
+                "ScriptableObjectInstallerBase.InstallBindings on " + scriptableInstaller.Pointer.ToString("x"),
+                "ZenjectManagersInstaller.InstallBindings on " + managersInstaller.Pointer.ToString("x"),
+            }, calls);
+            Assert.Equal(container.Pointer, installedInto);
+        }
+
+        [Fact]
+        public void FactoriesCreateWhatTheHostGives()
+        {
+            var made = New<ITickable>();
+            using var placeholder = Il2CppRuntime.RegisterMethod(typeof(PlaceholderFactory<ITickable>), "Create", (self, args) => made.Pointer);
+            using var iface = Il2CppRuntime.RegisterMethod(typeof(IFactory<ITickable>), "Create", (self, args) => made.Pointer);
+
+            Assert.Equal(made.Pointer, new Factory<ITickable>().Create().Pointer);
+            Assert.Equal(made.Pointer, New<IFactory<ITickable>>().Create().Pointer);
+        }
+
+        [Fact]
+        public void PoolsSpawnAndDespawnThroughTheHost()
+        {
+            var calls = new System.Collections.Generic.List<string>();
+            var item = New<ITickable>();
+            var list = new List<ITickable>();
+            var dictionary = new Dictionary<ITickable, ITickable>();
+            var set = new HashSet<ITickable>();
+            var array = new Il2CppReferenceArray<ITickable>(2);
+            var listPool = New<ListPool<ITickable>>();
+            using var spawn = Record(calls, typeof(MemoryPool<ITickable>), "Spawn", item.Pointer);
+            using var arraySpawn = Record(calls, typeof(ArrayPool<ITickable>), "Spawn", array.Pointer);
+            using var arrayDespawn = Record(calls, typeof(ArrayPool<ITickable>), "OnDespawned");
+            using var listInstance = Record(calls, typeof(ListPool<ITickable>), "get_Instance", listPool.Pointer);
+            using var listDespawn = Record(calls, typeof(ListPool<ITickable>), "OnDespawned");
+            using var dictionarySpawn = Record(calls, typeof(DictionaryPool<ITickable, ITickable>), "OnSpawned");
+            using var dictionaryDespawn = Record(calls, typeof(DictionaryPool<ITickable, ITickable>), "OnDespawned");
+            using var setDespawn = Record(calls, typeof(HashSetPool<ITickable>), "OnDespawned");
+            var pool = new PoolableMemoryPool<ITickable>();
+
+            Assert.Equal(item.Pointer, pool.Spawn().Pointer);
+            Assert.Equal(array.Pointer, New<ArrayPool<ITickable>>().Spawn().Pointer);
+            ArrayPool<ITickable>.OnDespawned(array);
+            ListPool<ITickable>.Instance.OnDespawned(list);
+            DictionaryPool<ITickable, ITickable>.OnSpawned(dictionary);
+            DictionaryPool<ITickable, ITickable>.OnDespawned(dictionary);
+            HashSetPool<ITickable>.OnDespawned(set);
+
+            Assert.Equal(new[] { "Spawn", "Spawn", "OnDespawned", "get_Instance", "OnDespawned", "OnSpawned", "OnDespawned", "OnDespawned" },
+                calls.ConvertAll(c => c.Split(' ')[0].Split('.')[1]));
+            Assert.EndsWith(listPool.Pointer.ToString("x"), calls[4]);
+        }
+
+        [Fact]
+        public void KernelsAndTickableUpdatersRunTheFrameMessages()
+        {
+            var calls = new System.Collections.Generic.List<string>();
+            var tickable = New<ITickable>();
+            IntPtr updated = IntPtr.Zero;
+            using var start = Record(calls, typeof(MonoKernel), "Start");
+            using var update = Record(calls, typeof(MonoKernel), "Update");
+            using var fixedUpdate = Record(calls, typeof(MonoKernel), "FixedUpdate");
+            using var lateUpdate = Record(calls, typeof(MonoKernel), "LateUpdate");
+            using var item = Il2CppRuntime.RegisterMethod(typeof(TickablesTaskUpdater), "UpdateItem", (self, args) => { updated = args[0]; return IntPtr.Zero; });
+            var scene = new SceneKernel();
+            var gameObject = new DefaultGameObjectKernel();
+
+            scene.Start();
+            scene.Update();
+            gameObject.FixedUpdate();
+            gameObject.LateUpdate();
+            new TickablesTaskUpdater().UpdateItem(tickable);
+
+            Assert.Equal(new[]
+            {
+                "MonoKernel.Start on " + scene.Pointer.ToString("x"),
+                "MonoKernel.Update on " + scene.Pointer.ToString("x"),
+                "MonoKernel.FixedUpdate on " + gameObject.Pointer.ToString("x"),
+                "MonoKernel.LateUpdate on " + gameObject.Pointer.ToString("x"),
+            }, calls);
+            Assert.Equal(tickable.Pointer, updated);
+        }
+    }
+}
