@@ -1,11 +1,10 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IEnumerator: the wrapper of a native
-// enumerator (a coroutine's state machine) seen through the interface.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IEnumerator: the wrapper of the native interface (a class, as the interop layer writes interfaces).
 using System;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Collections
 {
-    public class IEnumerator : Il2CppObjectBase
+    public class IEnumerator : Il2CppSystem.Object
     {
         static IEnumerator()
         {

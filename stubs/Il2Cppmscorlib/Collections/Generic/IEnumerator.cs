@@ -1,12 +1,11 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IEnumerator<T>: the wrapper of a
-// native enumerator seen through the interface IEnumerator`1.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IEnumerator<T>: the wrapper of the native interface (a class, as the interop layer writes interfaces).
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEnumerator<T> : Il2CppObjectBase
+    public class IEnumerator<T> : Il2CppSystem.Object
     {
         static IEnumerator()
         {
