@@ -61,6 +61,10 @@ namespace UnhollowerBaseLib
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             Il2CppRuntime.Invoke(method, obj, (IntPtr*)param, ref exc);
 
+        /// <summary>The same call for callers that pass the address of their exception slot.</summary>
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, IntPtr* exc) =>
+            Il2CppRuntime.Invoke(method, obj, (IntPtr*)param, ref *exc);
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => Il2CppRuntime.VirtualMethod(obj, method);
 
         public static void il2cpp_runtime_class_init(IntPtr klass) => Il2CppRuntime.Class(klass);
