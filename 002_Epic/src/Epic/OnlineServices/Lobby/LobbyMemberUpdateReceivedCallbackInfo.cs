@@ -13,8 +13,6 @@ using UnhollowerRuntimeLib;
 using Il2CppSystem;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
-using Void = Il2CppSystem.Void;
-using Il2CppSystem.Threading;
 
 namespace Epic.OnlineServices.Lobby
 {
