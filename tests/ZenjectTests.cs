@@ -47,6 +47,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AContainerFailureComesBackAsAnExceptionAndEmptyOrBoxedAnswersConvert()
+        {
+            var container = New<DiContainer>();
+            var contract = Il2CppType.Of<ITickable>();
+            using var resolve = Il2CppRuntime.RegisterMethod(typeof(DiContainer), "Resolve",
+                (self, args) => throw new InvalidOperationException("Unable to resolve 'ITickable'"));
+            using var hasBinding = Il2CppRuntime.RegisterMethod(typeof(DiContainer), "HasBinding", (self, args) => Il2CppRuntime.Box(true));
+
+            var e = Assert.Throws<Il2CppException>(() => container.Resolve(contract));
+
+            Assert.Contains("Unable to resolve 'ITickable'", e.Message);
+            Assert.Null(container.TryResolve(contract));
+            Assert.True(container.HasBinding(contract));
+        }
+
+        [Fact]
         public void EachKindOfInstallerInstallsItsBindingsAndTheStaticInstallHandsOnTheContainer()
         {
             var calls = new System.Collections.Generic.List<string>();

@@ -23,7 +23,7 @@ namespace Zenject
 
         public TValue Alloc()
         {
-            // Passes this pool's own TValue as the type argument to the base generic Alloc.
+            // The native Alloc of the base pool makes the item.
             return base.Alloc();
         }
     }
