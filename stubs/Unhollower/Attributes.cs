@@ -15,7 +15,7 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
     }
 

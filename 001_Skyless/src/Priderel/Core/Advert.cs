@@ -4,14 +4,12 @@ using Priderel.Core.QAssoc;
 using Priderel.Core.QAssoc.BaseClasses;
 using Newtonsoft.Json;
 using Priderel.Core.Interfaces;
-using Priderel.Core.ConnectedTypes;
 
-using Priderel.Utils;
 using System.Linq;
 
 namespace Priderel.Core
 {
-    public class Advert : Entity, IRequiresQualities
+    public class Advert : Entity
     {
         public virtual string Name { get; set; }
 
@@ -36,7 +34,6 @@ namespace Priderel.Core
 
         public virtual IList<AdvertQRequirement> QualitiesRequired { get; set; }
 
-        IEnumerable<BaseQRequirement> IRequiresQualities.QualitiesRequired => QualitiesRequired;
 
         public virtual void AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
         {

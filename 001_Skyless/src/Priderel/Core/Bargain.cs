@@ -3,12 +3,10 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.QAssoc.CharacterAssociations;
-using Priderel.Core.Util;
 
 namespace Priderel.Core
 {
-    public class Bargain : EntityWithName, IOffer, IRequiresQualities
+    public class Bargain : EntityWithName
     {
         public virtual World World { get; set; }
 
@@ -26,9 +24,8 @@ namespace Priderel.Core
 
         public virtual string Teaser { get; set; }
 
-        IEnumerable<BaseQRequirement> IRequiresQualities.QualitiesRequired => QualitiesRequired;
 
-        void IRequiresQualities.AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
+        public virtual void AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
         {
             // A requirement is added only when both bounds are given; if either is null the call
             // quietly does nothing.
@@ -36,7 +33,7 @@ namespace Priderel.Core
                 QualitiesRequired.Add(new BargainQRequirement(this, q, minLevel.Value, maxLevel.Value));
         }
 
-        void IRequiresQualities.RemoveQualityRequired(Quality q)
+        public virtual void RemoveQualityRequired(Quality q)
         {
             // Only the first requirement whose quality Id matches is removed; any duplicates stay.
             // If none match, the list is left unchanged.

@@ -1,6 +1,4 @@
-using Priderel.Core.Definition;
 using Priderel.Core.Interfaces;
-using Priderel.Core.Interfaces.Context;
 using Priderel.Core.Interfaces.Observer;
 using Priderel.Core.QAssoc;
 using Priderel.Interfaces.Enums;

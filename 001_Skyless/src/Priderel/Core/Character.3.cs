@@ -1,4 +1,3 @@
-using Skyless.Assets.Code.Skyless.Game.Combat;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using System;
 using UnhollowerBaseLib;

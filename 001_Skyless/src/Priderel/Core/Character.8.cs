@@ -1,6 +1,4 @@
 using System;
-using Priderel.PerfectList;
-using Il2CppSystem.Runtime.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Priderel.Core.Entities;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnityEngine.Events;
-using UnityEngine.Scripting;
 
 namespace Priderel.Core
 {

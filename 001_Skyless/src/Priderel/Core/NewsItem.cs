@@ -34,7 +34,7 @@ namespace Priderel.Core
 			}
 		}
 
-		public unsafe Interfaces.Enums.NewsTarget TargetPlatform
+		public unsafe global::Priderel.Interfaces.Enums.NewsTarget TargetPlatform
 		{
 			[CallerCount(6)]
 			get
@@ -47,7 +47,7 @@ namespace Priderel.Core
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// The enum comes back boxed like any value type. It is read at the width of
 				// NewsTarget, so that type's underlying size must match the native enum.
-				return *(Interfaces.Enums.NewsTarget*)(IntPtr)IL2CPP.il2cpp_object_unbox(numPtr);
+				return *(global::Priderel.Interfaces.Enums.NewsTarget*)(IntPtr)IL2CPP.il2cpp_object_unbox(numPtr);
 			}
 		}
 
@@ -347,17 +347,17 @@ namespace Priderel.Core
 			}
 		}
 
-		public unsafe Interfaces.Enums.NewsTarget _TargetPlatform_k__BackingField
+		public unsafe global::Priderel.Interfaces.Enums.NewsTarget _TargetPlatform_k__BackingField
 		{
 			get
 			{
 				var ptr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                   (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TargetPlatform_k__BackingField));
-				return *(Interfaces.Enums.NewsTarget*)(IntPtr)ptr;
+				return *(global::Priderel.Interfaces.Enums.NewsTarget*)(IntPtr)ptr;
 			}
 			set
 			{
-				*(Interfaces.Enums.NewsTarget*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+				*(global::Priderel.Interfaces.Enums.NewsTarget*)(IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                                        (int)IL2CPP.il2cpp_field_get_offset(
 					                                        NativeFieldInfoPtr__TargetPlatform_k__BackingField)) = value;
 			}

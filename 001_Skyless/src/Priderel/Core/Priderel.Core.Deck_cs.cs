@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Priderel.Core.UserData;
 using Priderel.Interfaces.Enums;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

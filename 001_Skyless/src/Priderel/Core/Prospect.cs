@@ -12,7 +12,7 @@ namespace Priderel.Core
     /// <summary>
     /// A trade offer that appears only to characters passing OpenFor.
     /// </summary>
-    public class Prospect : EntityWithName, IBestowsQualities, IRequiresQualities
+    public class Prospect : EntityWithName
     {
 
         public virtual World World { get; set; }
@@ -29,7 +29,7 @@ namespace Priderel.Core
         /// <summary>
         /// Returns false when no effect targets q; duplicates beyond the first stay in the list.
         /// </summary>
-        bool IBestowsQualities.RemoveQualityAffected(Quality q)
+        public virtual bool RemoveQualityAffected(Quality q)
         {
             foreach (var prospectQuality in QualitiesAffected)
             {
@@ -45,11 +45,6 @@ namespace Priderel.Core
             return false;
         }
 
-        IEnumerable<Priderel.Core.QAssoc.BaseClasses.BaseQEffect> IBestowsQualities.QualitiesAffected
-        {
-            get { return QualitiesAffected.Cast<BaseQEffect>(); }
-        }
-
         public virtual bool GetAffectsQuality(Quality q)
         {
             foreach (var prospectQEffect in QualitiesAffected)
@@ -63,7 +58,7 @@ namespace Priderel.Core
             return false;
         }
 
-        CoreResultInfo IBestowsQualities.BestowQualityEffects(IPossessesQualities ihq)
+        public virtual CoreResultInfo BestowQualityEffects(IPossessesQualities ihq)
         {
             var cri = new CoreResultInfo();
             foreach (var qea in QualitiesAffected)
@@ -73,13 +68,6 @@ namespace Priderel.Core
                 qea.OnFire(ihq, 1, cri);
             }
             return cri;
-        }
-
-        IEnumerable<Priderel.Core.QAssoc.BaseClasses.BaseQRequirement> IRequiresQualities.QualitiesRequired
-        {
-            // Exposed uncast because IEnumerable is covariant, unlike the effects list above,
-            // which needs Cast.
-            get { return QualitiesRequired; }
         }
 
         public virtual bool OpenFor(IPossessesQualities c)

@@ -6,7 +6,6 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
-using Priderel.Core.Extensions;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc;
 using Priderel.Data.BaseClasses;

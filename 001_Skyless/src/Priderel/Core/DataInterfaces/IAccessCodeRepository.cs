@@ -5,8 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using IntPtr = System.IntPtr;
 
 namespace Priderel.Core.DataInterfaces

@@ -1,5 +1,4 @@
 using System;
-using Priderel.Core.DataModel.Story.Model;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

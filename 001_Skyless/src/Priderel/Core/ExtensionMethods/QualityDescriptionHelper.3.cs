@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Core.ExtensionMethods;
-using Priderel.Core.Services;
 
 using UnityEngine;
 

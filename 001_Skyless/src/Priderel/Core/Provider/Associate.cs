@@ -199,7 +199,7 @@ namespace Priderel.Core.Provider
             }
         }
 
-        public unsafe Priderel.Core.Provider.Character Character
+        public unsafe Priderel.Core.Character Character
         {
             [CallerCount(20)]
             get

@@ -132,7 +132,7 @@ namespace Priderel.Core.Provider
 		/// which is different from a failed result.
 		/// </summary>
 		[CallerCount(0)]
-		public unsafe Result AddBlockForUser(User u, User userToBlock)
+		public unsafe global::Priderel.Core.Result.Result AddBlockForUser(User u, User userToBlock)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -143,11 +143,11 @@ namespace Priderel.Core.Provider
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(userToBlock);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IAssociatesService.NativeMethodInfoPtr_AddBlockForUser_Public_Abstract_Virtual_New_Result_User_User_0), base.Pointer, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 == IntPtr.Zero) ? null : new Result(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new global::Priderel.Core.Result.Result(intPtr2);
 		}
 
 		[CallerCount(0)]
-		public unsafe Result AddFriendForUser(User u, User userToFriend)
+		public unsafe global::Priderel.Core.Result.Result AddFriendForUser(User u, User userToFriend)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -158,7 +158,7 @@ namespace Priderel.Core.Provider
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(userToFriend);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IAssociatesService.NativeMethodInfoPtr_AddFriendForUser_Public_Abstract_Virtual_New_Result_User_User_0), base.Pointer, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 == IntPtr.Zero) ? null : new Result(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new global::Priderel.Core.Result.Result(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -198,7 +198,7 @@ namespace Priderel.Core.Provider
 		}
 
 		[CallerCount(0)]
-		public unsafe Result AddCharacterFriendForUser(User u, User userToFriend, string characterName)
+		public unsafe global::Priderel.Core.Result.Result AddCharacterFriendForUser(User u, User userToFriend, string characterName)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
@@ -212,7 +212,7 @@ namespace Priderel.Core.Provider
 			ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(characterName);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, IAssociatesService.NativeMethodInfoPtr_AddCharacterFriendForUser_Public_Abstract_Virtual_New_Result_User_User_String_0), base.Pointer, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 == IntPtr.Zero) ? null : new Result(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new global::Priderel.Core.Result.Result(intPtr2);
 		}
 
 		static IAssociatesService()

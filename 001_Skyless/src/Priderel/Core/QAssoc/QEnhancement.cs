@@ -1,6 +1,4 @@
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.Elements;
-using Priderel.Core.Simulation;
 
 namespace Priderel.Core.QAssoc
 {

@@ -1,10 +1,4 @@
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.Simulation;
-using Priderel.Core.Live;
-using SecretHistories.Enums;
-using SecretHistories.Spheres;
-using Priderel.Core.Elements;
-using Priderel.Reference;
 using Newtonsoft.Json;
 
 namespace Priderel.Core.QAssoc

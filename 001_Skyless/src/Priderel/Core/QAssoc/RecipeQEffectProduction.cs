@@ -1,10 +1,5 @@
-using Priderel.Core.Elements;
 using Priderel.Core.QAssoc.BaseClasses;
 using Newtonsoft.Json;
-using Priderel.Core.Simulation;
-using Priderel.Core.Live;
-using SecretHistories.Enums;
-using SecretHistories.Spheres;
 
 namespace Priderel.Core.QAssoc
 {

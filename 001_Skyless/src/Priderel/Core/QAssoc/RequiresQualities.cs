@@ -9,7 +9,7 @@ using UnityEngine;
 namespace Priderel.Core.QAssoc
 {
 	[Serializable]
-	public class RequiresQualities : IRequiresQualities
+	public class RequiresQualities
 	{
 		public RequiresQualities()
 		{
@@ -24,14 +24,6 @@ namespace Priderel.Core.QAssoc
 		}
 
 		public IList<BaseQRequirement> QualitiesRequired { get; set; }
-
-		IEnumerable<BaseQRequirement> IRequiresQualities.QualitiesRequired
-		{
-			get
-			{
-				return this.QualitiesRequired;
-			}
-		}
 
 		public void AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
 		{

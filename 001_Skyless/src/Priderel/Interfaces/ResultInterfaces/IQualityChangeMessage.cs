@@ -1,4 +1,5 @@
 using System;
+using Priderel.Interfaces.Enums;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,6 +1,5 @@
 using System.Linq;
 using Priderel.Core;
-using Isotope;
 using UnityEngine;
 
 namespace Priderel.Presentation.ExtensionMethods

@@ -7,14 +7,11 @@ using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
 using Priderel.Core.QAssoc;
 using Priderel.Core.ResultModel;
-using Priderel.Interfaces.ArgInterfaces;
 using Priderel.Interfaces.ResultInterfaces;
 using Priderel.Interfaces.PresentationInterfaces;
 using Priderel.Presentation.Entities;
 using Priderel.Presentation.Enums;
 using Zenject;
-using Priderel.Core.Arg;
-using Priderel.Presentation.Services;
 
 namespace Priderel.Presentation.Formatters
 {

@@ -1,7 +1,6 @@
 using System;
 using Priderel.Core;
 using UnityEngine;
-using Priderel.Simulation;
 
 namespace Priderel.Presentation.PresentationData
 {

@@ -1,8 +1,9 @@
 using Priderel.Presentation.Enums;
 using Priderel.Interfaces.Enums;
-using Priderel.Interfaces.Infrastructure;
-using Priderel.Player;
 using Priderel.Interfaces;
+using Priderel.Core;
+using Priderel.Core.QAssoc.BaseClasses;
+using Priderel.Presentation.Interfaces;
 
 namespace Priderel.Presentation.PresentationData
 {

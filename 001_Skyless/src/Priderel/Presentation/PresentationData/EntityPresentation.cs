@@ -1,5 +1,4 @@
 using System.Collections.Immutable;
-using Core.Utilities;
 using Priderel.Core;
 using UnityEngine;
 

@@ -17,7 +17,7 @@ namespace Priderel.Presentation.PresentationData
 
 		public Urgency Urgency { get; set; }
 
-		public EventType Category { get; set; }
+		public Priderel.Presentation.Enums.EventType Category { get; set; }
 
 		public bool CanGoBack { get; set; }
 
@@ -40,7 +40,7 @@ namespace Priderel.Presentation.PresentationData
 			Urgency = theEvent.Urgency;
 			// Converts by numeric value, so the core category enum and the presentation EventType
 			// must keep matching underlying values for each member.
-			Category = (EventType)(int)theEvent.Category;
+			Category = (Priderel.Presentation.Enums.EventType)(int)theEvent.Category;
 			CanGoBack = theEvent.CanGoBack;
 			QualityRequirements = theEvent.QualityRequirements.Select(x => new QRequirementPresentation(x)).ToList();
 			// Locked as soon as any one requirement is unmet; an event with no requirements is

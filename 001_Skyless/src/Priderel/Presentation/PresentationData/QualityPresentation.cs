@@ -1,14 +1,9 @@
 using Priderel.Interfaces.Enums;
 using System;
-using Priderel.Interfaces.StoryData;
 using Priderel.Presentation.Enums;
 using Priderel.Presentation.Interfaces;
 using Priderel.Core;
-using Priderel.Core.Branches;
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.QAssoc.BaseClasses.Enums;
-using Priderel.Presentation.QualityServices.QualityData;
-using Priderel.Presentation.Utilities;
 
 namespace Priderel.Presentation.PresentationData
 {

@@ -1,4 +1,3 @@
-using Priderel.Core.Adapters;
 using Priderel.Interfaces.PresentationInterfaces;
 
 namespace Priderel.Core.Result.DifficultyMessages

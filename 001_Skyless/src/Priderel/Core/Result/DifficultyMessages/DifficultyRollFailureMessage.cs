@@ -1,4 +1,3 @@
-using Priderel.Core.Adapters;
 
 namespace Priderel.Core.Result.DifficultyMessages
 {

@@ -1,5 +1,4 @@
 using System;
-using Priderel.Core.Adapters;
 using Object = System.Object;
 
 namespace Priderel.Core.Result.DifficultyMessages

@@ -1,6 +1,5 @@
 using System;
 using Priderel.Core.QAssoc.Interfaces;
-using Il2CppDummyDll;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

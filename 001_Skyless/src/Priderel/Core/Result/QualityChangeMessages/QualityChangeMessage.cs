@@ -1,4 +1,5 @@
 using System;
+using Priderel.Interfaces.Enums;
 using System.Runtime.CompilerServices;
 using Priderel.Core.QAssoc.BaseClasses;
 using Priderel.Core.QAssoc.Interfaces;

@@ -284,7 +284,7 @@ namespace Priderel.Presentation.PresentationData.ResultMessages
             }
         }
 
-        public unsafe Priderel.Presentation.Enums.QualityChangeType ChangeType
+        public unsafe Priderel.Presentation.PresentationData.ResultMessages.QualityChangeType ChangeType
         {
             [CallerCount(0)]
             get
@@ -294,7 +294,7 @@ namespace Priderel.Presentation.PresentationData.ResultMessages
                 System.IntPtr* args = null;
                 var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChangeType_Public_get_QualityChangeType_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                return *(Priderel.Presentation.Enums.QualityChangeType*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                return *(Priderel.Presentation.PresentationData.ResultMessages.QualityChangeType*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

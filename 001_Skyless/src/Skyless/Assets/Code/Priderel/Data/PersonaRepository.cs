@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
-using Priderel.Core.QualityManager;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 using JetBrains.Annotations;

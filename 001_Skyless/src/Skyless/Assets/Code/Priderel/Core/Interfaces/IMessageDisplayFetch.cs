@@ -2,7 +2,6 @@ using System;
 using Priderel.Interfaces.PresentationInterfaces;
 using Priderel.Interfaces.ResultInterfaces;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

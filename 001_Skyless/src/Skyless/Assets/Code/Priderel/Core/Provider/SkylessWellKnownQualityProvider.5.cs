@@ -1,7 +1,4 @@
 using System;
-using Il2CppPriderel.Core.Entities;
-using Il2CppPriderel.Core.Types;
-using Il2CppSkyless.Assets.Code.Priderel.Core.Providers.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;	
 using UnhollowerRuntimeLib;	

@@ -1,6 +1,5 @@
 using System;
 using Priderel.Core.DataInterfaces;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Priderel.Core.Provider

@@ -1,0 +1,22 @@
+// HelpPage: the wrapper of the native Priderel.Core.HelpPage, a page of in-game help that belongs to a world.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Priderel.Core
+{
+    public class HelpPage : EntityWithName
+    {
+
+        static HelpPage()
+        {
+            Il2CppClassPointerStore<HelpPage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "HelpPage");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HelpPage>.NativeClassPtr);
+        }
+
+        public HelpPage(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<HelpPage>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,22 @@
+// Quality: the wrapper of the native Priderel.Core.Quality, a quality that characters and other possessors hold at a level.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Priderel.Core
+{
+    public class Quality : EntityWithName
+    {
+
+        static Quality()
+        {
+            Il2CppClassPointerStore<Quality>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Quality");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Quality>.NativeClassPtr);
+        }
+
+        public Quality(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Quality>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,22 @@
+// User: the wrapper of the native Priderel.Core.User, the account that owns characters.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Priderel.Core
+{
+    public class User : EntityWithName
+    {
+
+        static User()
+        {
+            Il2CppClassPointerStore<User>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "User");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<User>.NativeClassPtr);
+        }
+
+        public User(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<User>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,9 @@
+namespace Priderel.Interfaces.Enums
+{
+    /// <summary>
+    /// The native Priderel.Interfaces.Enums.ForceCapped; only the members that the code names are listed.
+    /// </summary>
+    public enum ForceCapped
+    {
+    }
+}
