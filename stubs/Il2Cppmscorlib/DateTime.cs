@@ -1,12 +1,11 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.DateTime: a plain struct laid out as mscorlib's
-// System.DateTime (one 64-bit field of ticks and kind), read straight out of boxes and fields.
-using System.Runtime.InteropServices;
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.DateTime: the blittable native System.DateTime, whose one
+// field holds the ticks and the kind, as mscorlib lays it out.
+using System;
 
 namespace Il2CppSystem
 {
-    [StructLayout(LayoutKind.Sequential)]
     public struct DateTime
     {
-        private ulong dateData;
+        public ulong dateData;
     }
 }
