@@ -1,0 +1,16 @@
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IList: the wrapper of the native System.Collections.IList.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.Collections
+{
+    public class IList : Il2CppSystem.Object
+    {
+        static IList()
+        {
+            Il2CppClassPointerStore<IList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IList");
+        }
+
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+}
