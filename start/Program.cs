@@ -24,6 +24,8 @@ namespace Start
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
             foreach (var part in Parts) failed += Bind(part);
+            // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
+            new GogGalaxyManager().Awake();
             return failed == 0 ? 0 : 1;
         }
 
