@@ -256,69 +256,105 @@ namespace Tests
             Assert.True(signedIn);
         }
 
+        /// <summary>
+        /// The pagination demo on a host scroller: the host keeps the demo's list, lays out one cell
+        /// per count that the controller gives, asking it for each size and view, and recycles the
+        /// views of the last layout.
+        /// </summary>
+        private sealed class PaginationScene : IDisposable
+        {
+            public readonly EnhancedScroller Scroller = New<EnhancedScroller>();
+            public readonly EnhancedScrollerDemos.Pagination.LoadingCellView LoadingPrefab = New<EnhancedScrollerDemos.Pagination.LoadingCellView>();
+            public readonly List<(float size, IntPtr view)> Shown = new List<(float, IntPtr)>();
+            public readonly EnhancedScrollerDemos.Pagination.Controller Controller;
+            public IEnhancedScrollerDelegate Feed;
+            private readonly Dictionary<IntPtr, List<IntPtr>> items = new Dictionary<IntPtr, List<IntPtr>>();
+            private readonly List<IntPtr> pool = new List<IntPtr>();
+            private readonly Host host = new Host();
+            private float position;
+
+            public PaginationScene()
+            {
+                host.On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "Add", (self, args) =>
+                    {
+                        if (!items.TryGetValue(self, out var list)) items[self] = list = new List<IntPtr>();
+                        list.Add(args[0]);
+                        new SmallList<EnhancedScrollerDemos.Pagination.Data>(self).Count = list.Count;
+                        return IntPtr.Zero;
+                    })
+                    .On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "get_Item", (self, args) => items[self][*(int*)args[0]])
+                    .On(typeof(EnhancedScroller), "set_Delegate", (self, args) => { Feed = new IEnhancedScrollerDelegate(args[0]); return IntPtr.Zero; })
+                    .On(typeof(EnhancedScroller), "get_ScrollPosition", (self, args) => Il2CppRuntime.Box(position))
+                    .On(typeof(EnhancedScroller), "GetCellView", (self, args) =>
+                    {
+                        IntPtr klass = Il2CppRuntime.ClassOfObject(args[0]);
+                        int free = pool.FindIndex(v => Il2CppRuntime.ClassOfObject(v) == klass);
+                        if (free < 0) return IL2CPP.il2cpp_object_new(klass);
+                        IntPtr view = pool[free];
+                        pool.RemoveAt(free);
+                        return view;
+                    })
+                    .On(typeof(EnhancedScroller), "ReloadData", (self, args) =>
+                    {
+                        pool.AddRange(Shown.ConvertAll(c => c.view));
+                        Shown.Clear();
+                        int count = Feed.GetNumberOfCells(new EnhancedScroller(self));
+                        for (int i = 0; i < count; i++)
+                        {
+                            int index = i;
+                            IntPtr size = HostCalls(typeof(IEnhancedScrollerDelegate), 100673722, Feed.Pointer, self, (IntPtr)(&index));
+                            Shown.Add((*(float*)IL2CPP.il2cpp_object_unbox(size), HostCalls(typeof(IEnhancedScrollerDelegate), 100673723, Feed.Pointer, self, (IntPtr)(&index), (IntPtr)(&index))));
+                        }
+                        return IntPtr.Zero;
+                    });
+                Controller = new EnhancedScrollerDemos.Pagination.Controller
+                {
+                    scroller = Scroller,
+                    cellViewPrefab = New<EnhancedScrollerDemos.Pagination.CellView>(),
+                    loadingCellViewPrefab = LoadingPrefab,
+                };
+                typeof(EnhancedScrollerDemos.Pagination.Controller).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Controller, null);
+                Scroller.ReloadData();
+            }
+
+            /// <summary>The host scrolls to a relative position and tells the scroller's listener.</summary>
+            public void ScrollTo(float at)
+            {
+                position = at;
+                var value = default(UnityEngine.Vector2);
+                HostCalls(typeof(ScrollerScrolledDelegate), 100673600, Scroller.scrollerScrolled.Pointer, Scroller.Pointer, (IntPtr)(&value), (IntPtr)(&at));
+            }
+
+            public void Dispose() => host.Dispose();
+        }
+
         [Fact]
         public void TheScrollerLaysOutAndRecyclesThePaginationControllersCells()
         {
-            var scroller = New<EnhancedScroller>();
-            var cellPrefab = New<EnhancedScrollerDemos.Pagination.CellView>();
-            var loadingPrefab = New<EnhancedScrollerDemos.Pagination.LoadingCellView>();
-            var items = new Dictionary<IntPtr, List<IntPtr>>();
-            var pool = new List<IntPtr>();
-            var shown = new List<(int index, float size, IntPtr view)>();
-            IEnhancedScrollerDelegate feed = null;
-            float position = 0;
-            using var host = new Host()
-                .On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "Add", (self, args) =>
-                {
-                    if (!items.TryGetValue(self, out var list)) items[self] = list = new List<IntPtr>();
-                    list.Add(args[0]);
-                    new SmallList<EnhancedScrollerDemos.Pagination.Data>(self).Count = list.Count;
-                    return IntPtr.Zero;
-                })
-                .On(typeof(SmallList<EnhancedScrollerDemos.Pagination.Data>), "get_Item", (self, args) => items[self][*(int*)args[0]])
-                .On(typeof(EnhancedScroller), "set_Delegate", (self, args) => { feed = new IEnhancedScrollerDelegate(args[0]); return IntPtr.Zero; })
-                .On(typeof(EnhancedScroller), "get_ScrollPosition", (self, args) => Il2CppRuntime.Box(position))
-                .On(typeof(EnhancedScroller), "GetCellView", (self, args) =>
-                {
-                    // A recycled view of the prefab's class where one is free, else a new one.
-                    IntPtr klass = Il2CppRuntime.ClassOfObject(args[0]);
-                    int free = pool.FindIndex(v => Il2CppRuntime.ClassOfObject(v) == klass);
-                    if (free < 0) return IL2CPP.il2cpp_object_new(klass);
-                    IntPtr view = pool[free];
-                    pool.RemoveAt(free);
-                    return view;
-                })
-                .On(typeof(EnhancedScroller), "ReloadData", (self, args) =>
-                {
-                    pool.AddRange(shown.ConvertAll(c => c.view));
-                    shown.Clear();
-                    int count = feed.GetNumberOfCells(new EnhancedScroller(self));
-                    for (int i = 0; i < count; i++)
-                    {
-                        int index = i;
-                        float size = *(float*)IL2CPP.il2cpp_object_unbox(HostCalls(typeof(IEnhancedScrollerDelegate), 100673722, feed.Pointer, self, (IntPtr)(&index)));
-                        shown.Add((i, size, HostCalls(typeof(IEnhancedScrollerDelegate), 100673723, feed.Pointer, self, (IntPtr)(&index), (IntPtr)(&index))));
-                    }
-                    return IntPtr.Zero;
-                });
-            var controller = new EnhancedScrollerDemos.Pagination.Controller { scroller = scroller, cellViewPrefab = cellPrefab, loadingCellViewPrefab = loadingPrefab };
-            var start = typeof(EnhancedScrollerDemos.Pagination.Controller).GetMethod("Start", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            using var scene = new PaginationScene();
+            var firstViews = scene.Shown.ConvertAll(c => c.view);
 
-            start.Invoke(controller, null);
-            scroller.ReloadData();
-            var firstViews = shown.ConvertAll(c => c.view);
-            position = 0.96f;
-            var scrolled = default(UnityEngine.Vector2);
-            float at = position;
-            HostCalls(typeof(ScrollerScrolledDelegate), 100673600, scroller.scrollerScrolled.Pointer, scroller.Pointer, (IntPtr)(&scrolled), (IntPtr)(&at));
+            scene.ScrollTo(0.96f);
 
-            Assert.Equal(controller.Pointer, feed.Pointer);
-            Assert.Equal(21, shown.Count);
-            Assert.Equal(100f, shown[0].size);
-            Assert.Equal(50f, shown[20].size);
-            Assert.Equal(Il2CppRuntime.ClassOfObject(loadingPrefab.Pointer), Il2CppRuntime.ClassOfObject(shown[20].view));
-            Assert.Equal(2, controller.pageCount);
-            Assert.All(firstViews, v => Assert.Contains(v, shown.ConvertAll(c => c.view)));
+            Assert.Equal(scene.Controller.Pointer, scene.Feed.Pointer);
+            Assert.Equal(11, firstViews.Count);
+            Assert.Equal(21, scene.Shown.Count);
+            Assert.Equal(100f, scene.Shown[0].size);
+            Assert.Equal(50f, scene.Shown[20].size);
+            Assert.Equal(Il2CppRuntime.ClassOfObject(scene.LoadingPrefab.Pointer), Il2CppRuntime.ClassOfObject(scene.Shown[20].view));
+            Assert.Equal(2, scene.Controller.pageCount);
+            Assert.All(firstViews, v => Assert.Contains(v, scene.Shown.ConvertAll(c => c.view)));
+        }
+
+        [Fact]
+        public void ThePaginationControllerLoadsNoPageBeforeTheEndOfTheList()
+        {
+            using var scene = new PaginationScene();
+
+            scene.ScrollTo(0.95f);
+
+            Assert.Equal(1, scene.Controller.pageCount);
+            Assert.Equal(11, scene.Shown.Count);
         }
 
         [Fact]
