@@ -96,7 +96,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Static method, so the instance argument is zero. A native exception is reported
 			// through exc2 instead of being thrown across the boundary.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentClient_Private_Static_set_Void_UserReportingClient_0, IntPtr.Zero, ptr, &exc2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentClient_Private_Static_set_Void_UserReportingClient_0, IntPtr.Zero, ptr, ref exc2);
 			// Turns a non-zero native exception pointer into a managed exception. Skipping this
 			// would make native failures silent.
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
@@ -108,7 +108,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 			IntPtr exc2 = default(IntPtr);
 			// A zero return means there is no current client, and it maps to null instead of a
 			// wrapper around a null pointer.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentClient_Public_Static_get_UserReportingClient_0, IntPtr.Zero, null, &exc2);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentClient_Public_Static_get_UserReportingClient_0, IntPtr.Zero, null, ref exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			IntPtr intPtr = obj;
 			return (intPtr == IntPtr.Zero) ? null : new UserReportingClient(intPtr);
@@ -162,7 +162,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(projectIdentifier);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(platform);
 		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_String_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_String_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -174,7 +174,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(projectIdentifier);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -185,7 +185,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		IntPtr exc2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(projectIdentifier);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -194,7 +194,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 	public unsafe static void Configure()
 	{
 		IntPtr exc2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_0, IntPtr.Zero, null, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_0, IntPtr.Zero, null, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -205,7 +205,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		IntPtr exc2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -218,7 +218,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(endpoint);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(projectIdentifier);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_String_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_String_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -231,7 +231,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(projectIdentifier);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(platform);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_String_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -243,7 +243,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(platform);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(configuration);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_IUserReportingPlatform_UserReportingClientConfiguration_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -254,7 +254,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		IntPtr exc2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(platform);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_IUserReportingPlatform_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Static_Void_IUserReportingPlatform_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
@@ -263,7 +263,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 	public unsafe static IUserReportingPlatform GetPlatform()
 	{
 		IntPtr exc2 = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlatform_Private_Static_IUserReportingPlatform_0, IntPtr.Zero, null, &exc2);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlatform_Private_Static_IUserReportingPlatform_0, IntPtr.Zero, null, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 		IntPtr intPtr = obj;
 		return (intPtr == IntPtr.Zero) ? null : new IUserReportingPlatform(intPtr);
@@ -276,7 +276,7 @@ public abstract class UnityUserReporting : Il2CppSystem.Object
 		IntPtr exc2 = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(client);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Static_Void_UserReportingClient_0, IntPtr.Zero, ptr, &exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Static_Void_UserReportingClient_0, IntPtr.Zero, ptr, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 }
