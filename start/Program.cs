@@ -25,6 +25,9 @@ namespace Start
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
             foreach (var part in Parts) failed += Bind(part);
+            // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
+            new GogGalaxyManager().Awake();
+            // Part 005: the scene's context, installers and kernel frames (Scene.cs).
             Scene.Run();
             return failed == 0 ? 0 : 1;
         }
