@@ -1,5 +1,6 @@
-// Wrapper of the native Zenject.InjectContext, one of this part's classes that no file of the first commit held;
-// written in the style of the files beside it, with the members that the part's files call.
+// Wrapper of the native Zenject.InjectContext, which the wrappers pass to the container and take from its
+// closures; the first commit held only another version's plain class of that name (InjectContext.cs, out
+// of the build). Written in the style of the files beside it, with the members that the part's files call.
 using System;
 using UnhollowerBaseLib;
 
