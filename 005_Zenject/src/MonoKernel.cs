@@ -1,5 +1,5 @@
 // Wrapper of the native Zenject.MonoKernel, one of this part's classes that no file of the first commit held;
-// written in the style of the files beside it, with the members that the part's files call.
+// written in the style of the files beside it, with the messages that the engine (the host) sends it.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
