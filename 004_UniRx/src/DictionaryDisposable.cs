@@ -47,7 +47,7 @@ namespace UniRx
             inner.Clear();
         }
 
-        public Dictionary<TKey, TValue>.Enumerator GetEnumerator()
+        public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
             return  inner.GetEnumerator();
         }

@@ -1,11 +1,10 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.String: the wrapper of a native string.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.String: the wrapper of the native System.String.
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
-    public class String : Object
+    public class String : Il2CppSystem.Object
     {
         static String()
         {

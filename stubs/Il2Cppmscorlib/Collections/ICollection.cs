@@ -1,11 +1,10 @@
 // Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.ICollection: the wrapper of the native System.Collections.ICollection.
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-    public class ICollection : Object
+    public class ICollection : Il2CppSystem.Object
     {
         static ICollection()
         {

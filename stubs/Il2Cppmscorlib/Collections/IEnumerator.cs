@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-    public class IEnumerator : Il2CppObjectBase
+    public class IEnumerator : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext;
         private static readonly IntPtr NativeMethodInfoPtr_get_Current;
