@@ -8,6 +8,14 @@ namespace UniRx
 {
 	public static class AotSafeExtensions
 	{
+        private static readonly IntPtr NativeClassPtr;
+
+        static AotSafeExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "AotSafeExtensions");
+            NativeMethodInfoPtr_AsSafeEnumerable_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsSafeEnumerable", "IEnumerable<T>", "IEnumerable<T>");
+        }
+
 
 		[CallerCount(0)]
 		public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<T> AsSafeEnumerable<T>(this Il2CppSystem.Collections.Generic.IEnumerable<T> source)
@@ -322,12 +330,11 @@ namespace UniRx
 
 		/// <summary>
 		/// Holds one native method pointer per closed T, because each generic instantiation has its
-		/// own method info. It stays zero until something assigns it, and AsSafeEnumerable passes
-		/// it straight to the invoke.
+		/// own method info; AsSafeEnumerable passes it straight to the invoke.
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AsSafeEnumerable_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AsSafeEnumerable_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 }

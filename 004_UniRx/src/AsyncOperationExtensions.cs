@@ -14,6 +14,16 @@ namespace UniRx;
 /// static fields.
 /// </summary>
 public static class AsyncOperationExtensions {
+        private static readonly IntPtr NativeClassPtr;
+
+        static AsyncOperationExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "AsyncOperationExtensions");
+            NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_AsyncOperation_AsyncOperation_IProgress_1_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsObservable", "IObservable<AsyncOperation>", "AsyncOperation", "IProgress<Single>");
+            NativeMethodInfoPtr_AsAsyncOperationObservable_Public_Static_IObservable_1_T_T_IProgress_1_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsAsyncOperationObservable", "IObservable<T>", "T", "IProgress<Single>");
+            NativeMethodInfoPtr_AsObservableCore_Private_Static_IEnumerator_T_IObserver_1_T_IProgress_1_Single_CancellationToken_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservableCore", "IEnumerator", "T", "IObserver<T>", "IProgress<Single>", "CancellationToken");
+        }
+
     /// <summary>
     /// The native method-info handles are read-only after type setup. Each one must refer to the
     /// method with the matching signature, or the invoke receives arguments it cannot interpret.
@@ -587,10 +597,10 @@ public static class AsyncOperationExtensions {
     /// of T needs its own native handle.
     /// </summary>
     private sealed class MethodInfoStoreGeneric_AsAsyncOperationObservable_Public_Static_IObservable_1_T_T_IProgress_1_Single_0<T> {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AsAsyncOperationObservable_Public_Static_IObservable_1_T_T_IProgress_1_Single_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_AsObservableCore_Private_Static_IEnumerator_T_IObserver_1_T_IProgress_1_Single_CancellationToken_0<T> {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AsObservableCore_Private_Static_IEnumerator_T_IObserver_1_T_IProgress_1_Single_CancellationToken_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

@@ -221,6 +221,14 @@ namespace UniRx
 
     public static class LazyTaskExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static LazyTaskExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "LazyTaskExtensions");
+            NativeMethodInfoPtr_ToLazyTask_Public_Static_LazyTask_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToLazyTask", "LazyTask<T>", "IObservable<T>");
+        }
+
         [CallerCount(27)]
         public static unsafe UniRx.LazyTask<T> ToLazyTask<T>(this Il2CppSystem.IObservable<T> source)
         {
@@ -245,7 +253,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ToLazyTask_Public_Static_LazyTask_1_T_IObservable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToLazyTask_Public_Static_LazyTask_1_T_IObservable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -14,6 +14,20 @@ namespace UniRx
     /// </summary>
     public static class ObserveExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ObserveExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObserveExtensions");
+            NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "IObservable<TProperty>", "TSource", "Func<TSource,TProperty>", "FrameCountType", "Boolean");
+            NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "IObservable<TProperty>", "TSource", "Func<TSource,TProperty>", "FrameCountType", "IEqualityComparer<TProperty>");
+            NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveEveryValueChanged", "IObservable<TProperty>", "TSource", "Func<TSource,TProperty>", "FrameCountType", "IEqualityComparer<TProperty>", "Boolean");
+            NativeMethodInfoPtr_EmptyEnumerator_Private_Static_IEnumerator_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "EmptyEnumerator", "IEnumerator");
+            NativeMethodInfoPtr_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "PublishPocoValueChanged", "IEnumerator", "WeakReference", "TProperty", "Func<TSource,TProperty>", "IEqualityComparer<TProperty>", "IObserver<TProperty>", "CancellationToken");
+            NativeMethodInfoPtr_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "PublishUnityObjectValueChanged", "IEnumerator", "Object", "TProperty", "Func<TSource,TProperty>", "IEqualityComparer<TProperty>", "IObserver<TProperty>", "CancellationToken", "Boolean");
+            NativeMethodInfoPtr_GetOrAddDestroyTrigger_Private_Static_ObservableDestroyTrigger_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetOrAddDestroyTrigger", "ObservableDestroyTrigger", "GameObject");
+        }
+
         /// <summary>
         /// Native method handles used by the static wrappers. Each one identifies a single native
         /// overload, so the handles must not be swapped between calls.
@@ -1219,7 +1233,7 @@ namespace UniRx
         /// </summary>
         private static class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0<TProperty, TSource>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -1227,7 +1241,7 @@ namespace UniRx
         /// </summary>
         private static class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0<TProperty, TSource>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -1235,7 +1249,7 @@ namespace UniRx
         /// </summary>
         private static class MethodInfoStoreGeneric_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0<TProperty, TSource>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ObserveEveryValueChanged_Public_Static_IObservable_1_TProperty_TSource_Func_2_TSource_TProperty_FrameCountType_IEqualityComparer_1_TProperty_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -1243,7 +1257,7 @@ namespace UniRx
         /// </summary>
         private static class MethodInfoStoreGeneric_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0<TProperty, TSource>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PublishPocoValueChanged_Private_Static_IEnumerator_WeakReference_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -1251,7 +1265,7 @@ namespace UniRx
         /// </summary>
         private static class MethodInfoStoreGeneric_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0<TProperty, TSource>
         {
-            public static IntPtr Pointer;
+            public static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PublishUnityObjectValueChanged_Private_Static_IEnumerator_Object_TProperty_Func_2_TSource_TProperty_IEqualityComparer_1_TProperty_IObserver_1_TProperty_CancellationToken_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
     }
 }

@@ -12,6 +12,15 @@ namespace UniRx
     /// </summary>
     public static class ObserverExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ObserverExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObserverExtensions");
+            NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "IObserver<T>", "IObserver<T>");
+            NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "IObserver<T>", "IObserver<T>", "Object");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0;
@@ -80,12 +89,12 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Synchronize_Public_Static_IObserver_1_T_IObserver_1_T_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -7,6 +7,15 @@ namespace UniRx
 {
     public static class OptimizedObservableExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static OptimizedObservableExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "OptimizedObservableExtensions");
+            NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsRequiredSubscribeOnCurrentThread", "Boolean", "IObservable<T>");
+            NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsRequiredSubscribeOnCurrentThread", "Boolean", "IObservable<T>", "IScheduler");
+        }
+
         private static readonly nint NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0;
 
         private static readonly nint NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0;
@@ -52,12 +61,12 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0<T>
         {
-            internal static nint Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsRequiredSubscribeOnCurrentThread_Public_Static_Boolean_IObservable_1_T_IScheduler_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

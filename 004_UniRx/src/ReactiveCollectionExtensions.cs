@@ -7,6 +7,14 @@ namespace UniRx
 {
     public static class ReactiveCollectionExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ReactiveCollectionExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollectionExtensions");
+            NativeMethodInfoPtr_ToReactiveCollection_Public_Static_ReactiveCollection_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToReactiveCollection", "ReactiveCollection<T>", "IEnumerable<T>");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_ToReactiveCollection_Public_Static_ReactiveCollection_1_T_IEnumerable_1_T_0;
 
         [CallerCount(27)]
@@ -34,7 +42,7 @@ namespace UniRx
 
         private sealed class MethodInfoStoreGeneric_ToReactiveCollection_Public_Static_ReactiveCollection_1_T_IEnumerable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToReactiveCollection_Public_Static_ReactiveCollection_1_T_IEnumerable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -11,6 +11,15 @@ namespace UniRx
     /// </summary>
     public static class SubjectExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static SubjectExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "SubjectExtensions");
+            NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "ISubject<T>", "ISubject<T>");
+            NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Synchronize", "ISubject<T>", "ISubject<T>", "Object");
+        }
+
         /// <summary>
         /// Managed proxy for a native object that sends observer calls to one side and
         /// subscriptions to the other, so the two type arguments may differ.
@@ -212,12 +221,12 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0<T>
         {
-            internal static nint Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_Object_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private static readonly nint NativeMethodInfoPtr_Synchronize_Public_Static_ISubject_1_T_ISubject_1_T_0;

@@ -513,10 +513,14 @@ namespace UniRx
     /// </summary>
     public static class CoroutineAsyncExtensions
     {
-        /// <summary>
-        /// This handle is assigned nowhere in the code shown, so every call passes whatever value
-        /// the field holds.
-        /// </summary>
+        private static readonly IntPtr NativeClassPtr;
+
+        static CoroutineAsyncExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "CoroutineAsyncExtensions");
+            NativeMethodInfoPtr_GetAwaiter_Public_Static_CoroutineAsyncBridge_Coroutine_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetAwaiter", "CoroutineAsyncBridge", "Coroutine");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_Static_CoroutineAsyncBridge_Coroutine_0;
 
         [CallerCount(0)]

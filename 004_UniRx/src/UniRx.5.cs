@@ -13,6 +13,14 @@ namespace UniRx
 {
     public static class ReactiveDictionaryExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ReactiveDictionaryExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveDictionaryExtensions");
+            NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToReactiveDictionary", "ReactiveDictionary<TKey,TValue>", "Dictionary<TKey,TValue>");
+        }
+
         [CallerCount(27)]
         public static unsafe ReactiveDictionary<TKey, TValue> ToReactiveDictionary<TKey, TValue>(this Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> dictionary)
         {
@@ -38,7 +46,7 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
         }
     }
     

@@ -10,6 +10,16 @@ namespace UniRx {
     /// native method pointer they call.
     /// </summary>
     public static class UnityGraphicExtensions {
+        private static readonly IntPtr NativeClassPtr;
+
+        static UnityGraphicExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityGraphicExtensions");
+            NativeMethodInfoPtr_DirtyLayoutCallbackAsObservable_Public_Static_IObservable_1_Unit_Graphic_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DirtyLayoutCallbackAsObservable", "IObservable<Unit>", "Graphic");
+            NativeMethodInfoPtr_DirtyMaterialCallbackAsObservable_Public_Static_IObservable_1_Unit_Graphic_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DirtyMaterialCallbackAsObservable", "IObservable<Unit>", "Graphic");
+            NativeMethodInfoPtr_DirtyVerticesCallbackAsObservable_Public_Static_IObservable_1_Unit_Graphic_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DirtyVerticesCallbackAsObservable", "IObservable<Unit>", "Graphic");
+        }
+
         
         // Fields
         private static readonly IntPtr NativeMethodInfoPtr_DirtyLayoutCallbackAsObservable_Public_Static_IObservable_1_Unit_Graphic_0;

@@ -3,6 +3,14 @@ namespace UniRx.Diagnostics
 {
     public static class LogEntryExtensions
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static LogEntryExtensions()
+        {
+            NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "LogEntryExtensions");
+            NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LogToUnityDebug", "IDisposable", "IObservable<LogEntry>");
+        }
+
         static readonly System.IntPtr NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 490307, XrefRangeEnd = 490311, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -8,6 +8,15 @@ namespace UniRx.Diagnostics
 {
     public static class ObservableDebugExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ObservableDebugExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "ObservableDebugExtensions");
+            NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Debug", "IObservable<T>", "IObservable<T>", "String");
+            NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Debug", "IObservable<T>", "IObservable<T>", "Logger");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0;
 
@@ -48,12 +57,12 @@ namespace UniRx.Diagnostics
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_String_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Debug_Public_Static_IObservable_1_T_IObservable_1_T_Logger_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

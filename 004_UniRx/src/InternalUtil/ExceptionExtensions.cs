@@ -14,6 +14,14 @@ namespace UniRx.InternalUtil
 	/// </summary>
 	public static class ExceptionExtensions
 	{
+        private static readonly IntPtr NativeClassPtr;
+
+        static ExceptionExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.InternalUtil", "ExceptionExtensions");
+            NativeMethodInfoPtr_Throw_Public_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Throw", "Void", "Exception");
+        }
+
 		// Methods
 		[CallerCount(9), CachedScanResults(RefRangeStart = 495545, RefRangeEnd = 495554, XrefRangeStart = 495540, XrefRangeEnd = 495545, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public static unsafe void Throw(this Il2CppSystem.Exception exception)
