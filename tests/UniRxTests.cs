@@ -340,10 +340,13 @@ namespace Tests
         public void ADictionaryDisposableDisposesEachValueItHoldsOnceAndEmpties()
         {
             var disposed = new List<IntPtr>();
-            using var host = new Host().On(typeof(SerialDisposable), "Dispose", (self, args) => { disposed.Add(self); return IntPtr.Zero; });
+            using var host = new Host()
+                .On(typeof(SerialDisposable), "Dispose", (self, args) => { disposed.Add(self); return IntPtr.Zero; })
+                .On(typeof(SingleAssignmentDisposable), "Dispose", (self, args) => { disposed.Add(self); return IntPtr.Zero; });
             Implements<SerialDisposable, IDisposable>();
+            Implements<SingleAssignmentDisposable, IDisposable>();
             var first = New<SerialDisposable>();
-            var second = New<SerialDisposable>();
+            var second = new SingleAssignmentDisposable();
             var disposables = new DictionaryDisposable<string, IDisposable>();
             disposables.inner.Add("first", first.Cast<IDisposable>());
             disposables.inner.Add("second", second.Cast<IDisposable>());
