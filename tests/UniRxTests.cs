@@ -231,6 +231,28 @@ namespace Tests
         }
 
         [Fact]
+        public void RepeatUntilLetsGoOfATriggerThatFiresWhileItIsSubscribed()
+        {
+            var (host, sources, _) = RepeatUntilHost();
+            using var _host = host;
+            var stopper = new SingleAssignmentDisposable();
+            int disposed = 0;
+            host.On(typeof(ObservableExtensions), "Subscribe", (self, args) =>
+                {
+                    Il2CppRuntime.Arg<Il2CppSystem.Action<Unit>>(args, 1).Invoke(Unit.Default);
+                    return stopper.Pointer;
+                })
+                .On(typeof(SingleAssignmentDisposable), "Dispose", (self, args) => { disposed += self == stopper.Pointer ? 1 : 0; return IntPtr.Zero; });
+            var recorder = new Recorder();
+
+            new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null).SubscribeCore(recorder.Observer, null);
+
+            Assert.Equal(1, disposed);
+            Assert.False(host.Subscribers.ContainsKey(sources[0].Pointer));
+            Assert.Empty(recorder.Log);
+        }
+
+        [Fact]
         public void ZipLatestCombinesTheLatestValuesOnceEverySourceHasANewOne()
         {
             // The native zip-latest base: a child keeps its source's value and, once every child has

@@ -59,7 +59,7 @@ namespace UniRx.Operators
                 }));
                 // If Dispose already ran while subscribing (the trigger fired synchronously), the
                 // stopper would otherwise stay subscribed.
-                if (isDisposed) stopper.Dispose();
+                if (isStopped) stopper.Dispose();
 
 
                 // run loop(with GameObject lifeTime check on/off)

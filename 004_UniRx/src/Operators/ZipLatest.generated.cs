@@ -64,7 +64,7 @@ namespace UniRx.Operators
 
             public override TR GetResult()
             {
-                // Reads each child's Latest value, so the argument order must match
+                // Reads each child's latest Value, so the argument order must match
                 // resultSelector's parameters.
                 return parent.resultSelector.Invoke(c1.Value, c2.Value, c3.Value);
             }
