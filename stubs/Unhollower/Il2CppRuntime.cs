@@ -622,7 +622,7 @@ namespace UnhollowerBaseLib.Runtime
         internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
         {
             var m = Method(method);
-            if (obj == IntPtr.Zero || m.Body != null) return method;
+            if (obj == IntPtr.Zero) return method;
             ClassInfo c;
             lock (Gate)
             {
