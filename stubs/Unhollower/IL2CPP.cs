@@ -18,6 +18,8 @@ namespace UnhollowerBaseLib
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Il2CppRuntime.GetMethodByToken(clazz, token);
 
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Il2CppRuntime.GetMethodByToken(clazz, (int)token);
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Il2CppRuntime.GetMethodByName(clazz, methodName, argTypes.Length, returnTypeName + ":" + string.Join(",", argTypes));
 

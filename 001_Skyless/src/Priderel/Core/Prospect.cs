@@ -14,6 +14,10 @@ namespace Priderel.Core
     /// </summary>
     public class Prospect : EntityWithName
     {
+        /// <summary>
+        /// Wraps a native prospect (a completion hands one on).
+        /// </summary>
+        public Prospect(System.IntPtr pointer) : base(pointer) { }
 
         public virtual World World { get; set; }
         public virtual string Tags { get; set; }

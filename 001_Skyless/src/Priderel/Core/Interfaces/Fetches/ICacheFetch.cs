@@ -69,7 +69,7 @@ namespace Priderel.Core.Interfaces.Fetches
                 IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RootEvents_Public_Abstract_Virtual_New_get_IEnumerable_1_Event_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr handle = returned;
-                global::Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.PaymentObjects.Event> result;
+                global::Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Event> result;
                 // A zero pointer from native code maps to null rather than to a wrapper around
                 // nothing.
                 if (returned == IntPtr.Zero)
@@ -79,7 +79,7 @@ namespace Priderel.Core.Interfaces.Fetches
                 else
                 {
                     IntPtr objectPointer = handle;
-                    result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.PaymentObjects.Event>(objectPointer);
+                    result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Event>(objectPointer);
                 }
                 return result;
             }

@@ -2,11 +2,22 @@ using System;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc;
 using UnityEngine;
+using UnhollowerBaseLib;
 namespace Priderel.Core.QAssoc.BaseClasses
 {
 	[Serializable]
 	public class BaseQRequirement : BaseQAssoc
 	{
+		static BaseQRequirement()
+		{
+			Il2CppClassPointerStore<BaseQRequirement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.QAssoc.BaseClasses", "BaseQRequirement");
+		}
+
+		/// <summary>
+		/// Wraps a native requirement (the wrapper subclasses build on this).
+		/// </summary>
+		public BaseQRequirement(IntPtr pointer) : base(pointer) { }
+
 		protected int? _minLevelForQualityPossessor;
 
 		protected int? _maxLevelForQualityPossessor;
