@@ -1,4 +1,5 @@
-// Stand-in of UnityEngine's Texture2D: the wrapper of the engine's texture.
+// Stand-in of the engine's UnityEngine.Texture2D (the Unity player is not rebuilt): a wrapper over the
+// runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
 

@@ -4,10 +4,7 @@ using Epic.OnlineServices;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using Epic.OnlineServices.Ecom;
-using Epic.OnlineServices.IntegratedPlatform;
-using Epic.OnlineServices.KWS;
 using Epic.OnlineServices.Leaderboards;
-using Epic.OnlineServices.Logging;
 using Epic.OnlineServices.Mods;
 using Epic.OnlineServices.Platform;
 using Epic.OnlineServices.Presence;
@@ -15,7 +12,6 @@ using Epic.OnlineServices.Sessions;
 using Epic.OnlineServices.Stats;
 using Epic.OnlineServices.UI;
 using Epic.OnlineServices.UserInfo;
-using Epic.OnlineServices.CustomInvites;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
@@ -24,6 +20,14 @@ namespace Epic.OnlineServices.Connect
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct LinkAccountCallbackInfoInternal
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ResultCode;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_ClientData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_m_LocalUserId;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ResultCode_Public_get_Result_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientData_Public_get_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_ClientDataAddress_Public_Virtual_Final_New_get_IntPtr_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_LocalUserId_Public_get_ProductUserId_0;
+
 		/// <summary>
 		/// Runs once before any static member is used, so every native pointer below is resolved
 		/// before the Il2CppType getter can read it.
