@@ -17,6 +17,7 @@ namespace Start
             typeof(Epic.OnlineServices.ProductUserId).Assembly,
             typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
+            typeof(Zenject.DiContainer).Assembly,
         };
 
         public static int Main(string[] args)
@@ -26,6 +27,8 @@ namespace Start
             foreach (var part in Parts) failed += Bind(part);
             // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
             new GogGalaxyManager().Awake();
+            // Part 005: the scene's context, installers and kernel frames (Scene.cs).
+            Scene.Run();
             return failed == 0 ? 0 : 1;
         }
 
