@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Priderel.Interfaces.Enums;
 using Priderel.Core.QAssoc;
 using Priderel.Core.QAssoc.BaseClasses;
+using Priderel.Core.QAssoc.Interfaces;
 using Newtonsoft.Json;
 using Priderel.Core.Interfaces;
 
@@ -37,7 +38,7 @@ namespace Priderel.Core
 
         public virtual void AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
         {
-            var qReq = new AdvertQRequirement(q, minLevel, maxLevel);
+            var qReq = new AdvertQRequirement { AssociatedQuality = q, MinLevel = minLevel, MaxLevel = maxLevel };
             // The list is created lazily, so a null list is a valid state for an advert with no
             // requirements.
             if (QualitiesRequired == null)
@@ -51,7 +52,7 @@ namespace Priderel.Core
                 QualitiesRequired = new List<AdvertQRequirement>();
             // SingleOrDefault throws if the same quality was added twice, since AddQualityRequired
             // never checks for duplicates.
-            var reqToRemove = QualitiesRequired.SingleOrDefault(qr => qr.Quality == q);
+            var reqToRemove = QualitiesRequired.SingleOrDefault(qr => qr.AssociatedQuality == q);
             if (reqToRemove != null)
                 QualitiesRequired.Remove(reqToRemove);
         }
@@ -61,7 +62,7 @@ namespace Priderel.Core
             // A null requirement list means the advert is open to everyone, and an empty list also
             // passes because All is true on no items. Otherwise every requirement must be met by
             // the player's qualities.
-            return (QualitiesRequired == null) || QualitiesRequired.All(qr => qr.QualitySatisfied(c));
+            return (QualitiesRequired == null) || QualitiesRequired.All(qr => qr.Cast<IQRequirement>().SatifiesRequirements(c));
         }
     }
 }

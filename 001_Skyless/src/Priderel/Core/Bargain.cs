@@ -3,11 +3,17 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
+using Priderel.Core.QAssoc.Interfaces;
 
 namespace Priderel.Core
 {
     public class Bargain : EntityWithName
     {
+        /// <summary>
+        /// Wraps a native bargain (the game's data models and services hand them on).
+        /// </summary>
+        public Bargain(System.IntPtr pointer) : base(pointer) { }
+
         public virtual World World { get; set; }
 
         public virtual string Tags { get; set; }
@@ -37,7 +43,7 @@ namespace Priderel.Core
         {
             // Only the first requirement whose quality Id matches is removed; any duplicates stay.
             // If none match, the list is left unchanged.
-            QualitiesRequired.Remove(QualitiesRequired.Where(x => x.Quality.Id == q.Id).FirstOrDefault());
+            QualitiesRequired.Remove(QualitiesRequired.Where(x => x.AssociatedQuality.Id == q.Id).FirstOrDefault());
         }
 
         /// <summary>
@@ -48,7 +54,7 @@ namespace Priderel.Core
         {
             foreach (var qr in QualitiesRequired)
             {
-                if (!c.PossessesQuality(qr)) return false;
+                if (!qr.Cast<IQRequirement>().SatifiesRequirements(c)) return false;
             }
 
             return true;

@@ -37,7 +37,7 @@ namespace Priderel.Core
         {
             foreach (var prospectQuality in QualitiesAffected)
             {
-                if (prospectQuality.Quality == q)
+                if (prospectQuality.AssociatedQuality == q)
                 {
                     // Returning straight after Remove is what keeps this legal: the enumerator is
                     // never advanced after the list changes. Only the first matching effect is
@@ -53,7 +53,7 @@ namespace Priderel.Core
         {
             foreach (var prospectQEffect in QualitiesAffected)
             {
-                if (prospectQEffect.Quality == q)
+                if (prospectQEffect.AssociatedQuality == q)
                 {
                     return true;
                 }

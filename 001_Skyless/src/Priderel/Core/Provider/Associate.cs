@@ -209,7 +209,7 @@ namespace Priderel.Core.Provider
                 var il2CppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Character_Public_get_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 var intPtr = il2CppObject;
-                Priderel.Core.Provider.Character result;
+                Priderel.Core.Character result;
                 // A null native result stays null instead of becoming a wrapper around a zero
                 // pointer.
                 if (il2CppObject == IntPtr.Zero)
@@ -218,7 +218,7 @@ namespace Priderel.Core.Provider
                 }
                 else
                 {
-                    result = new Priderel.Core.Provider.Character(intPtr);
+                    result = new Priderel.Core.Character(intPtr);
                 }
 
                 return result;

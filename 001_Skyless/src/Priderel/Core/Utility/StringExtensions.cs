@@ -33,6 +33,8 @@ namespace Priderel.Core.Utility
             return true;
         }
 
+        public static bool StartsWithAnyOf(this string s, params string[] prefixes) => System.Array.Exists(prefixes, s.StartsWith);
+
         public static string CorrectIndefiniteArticleFor(this string s)
         {
             // Words starting with "un", "a lot" or "an element" get "a", e.g. "unit" gives "a".

@@ -20,9 +20,17 @@ namespace Priderel.Presentation.Formatters
 		}
 
 		/// <summary>
-		/// These pointers are declared but no static constructor shown resolves them, so they keep
-		/// their default zero value.
+		/// The class and its methods are looked up by name, as this file carries no tokens.
 		/// </summary>
+		static RequirementTextFormatter()
+		{
+			IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.Formatters", "RequirementTextFormatter");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_RequirementTextFor_Public_Static_String_BaseQRequirement_Int32_IPossessesQualities_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "RequirementTextFor", 4);
+			NativeMethodInfoPtr_GetRequirementObjectText_Private_Static_String_IQAssoc_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "GetRequirementObjectText", 1);
+			NativeMethodInfoPtr_CustomRequirementMessage_Private_Static_String_IQAssoc_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "CustomRequirementMessage", 2);
+		}
+
 		private static readonly IntPtr NativeMethodInfoPtr_RequirementTextFor_Public_Static_String_BaseQRequirement_Int32_IPossessesQualities_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetRequirementObjectText_Private_Static_String_IQAssoc_0;

@@ -5,6 +5,11 @@ namespace Priderel.Presentation.PresentationData
 {
     public class DeckPresentation : EntityPresentation
     {
+        /// <summary>
+        /// Wraps a native deck presentation (an event presentation hands one on).
+        /// </summary>
+        public DeckPresentation(System.IntPtr pointer) : base(pointer) { }
+
         public DeckPresentation(Deck deck)
         {
             // Values are copied once, so later changes to the deck do not reach this object.

@@ -6,6 +6,12 @@ namespace Priderel.Presentation.PresentationData;
 /// </summary>
 public class QRequirementPresentation : EntityPresentation
 {
+	/// <summary>
+	/// Wraps a native requirement presentation (the bargain, prospect and event presentations hand
+	/// them on).
+	/// </summary>
+	public QRequirementPresentation(System.IntPtr pointer) : base(pointer) { }
+
 	public int RequirementLevel;
 
 	public int QualityId;

@@ -18,6 +18,8 @@ namespace Priderel.Core.QAssoc.BaseClasses
 		/// </summary>
 		public BaseQRequirement(IntPtr pointer) : base(pointer) { }
 
+		public BaseQRequirement() { }
+
 		protected int? _minLevelForQualityPossessor;
 
 		protected int? _maxLevelForQualityPossessor;
