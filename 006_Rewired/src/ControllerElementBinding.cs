@@ -1,5 +1,4 @@
 using System;
-using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

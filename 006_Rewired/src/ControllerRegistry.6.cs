@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
-using Rewired.Interfaces;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

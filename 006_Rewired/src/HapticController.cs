@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using System.Diagnostics.CompilerServices;
 /// <summary>
 /// Managed wrapper over a native object of a Rewired class. Each member either forwards to a native
 /// method through a cached method pointer or reads and writes a native field at its runtime offset.

@@ -1,5 +1,4 @@
 using Rewired;
-using Rewired.Interfaces;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,6 +1,5 @@
 using System;
 using Rewired;
-using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,13 +1,9 @@
 using System;
 using UnhollowerBaseLib;
-using Rewired.Utils.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Classes.Utility;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Config;
-using Rewired.Components;
 
 namespace Rewired
 {

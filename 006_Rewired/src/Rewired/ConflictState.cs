@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
-using Rewired.Utils.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Classes.Utility;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Config;
-using Rewired.Components;
 
 namespace Rewired
 {

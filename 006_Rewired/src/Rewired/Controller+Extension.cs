@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Rewired.Interfaces;
 
 namespace Rewired
 {

@@ -7,7 +7,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Rewired
 {

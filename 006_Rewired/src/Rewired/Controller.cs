@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Rewired;

@@ -1,7 +1,6 @@
 using System;
 using Rewired;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,11 +1,7 @@
 using Rewired;
-using Rewired.Constants;
-using Rewired.Internal;
 using Rewired.Platforms;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Interfaces;
-using Rewired.Utils.Platforms.Windows;
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;

@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem.Collections.ObjectModel;
-using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using Rewired.Config;
 using Rewired.Platforms;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Rewired.Utils.Classes.Utility;
-using Rewired.Interfaces;
 using Rewired.Data;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Rewired.Utils.Libraries.TinyJson;
 using UnhollowerBaseLib;
 using IEnumerator = System.Collections.IEnumerator;
 

@@ -1,9 +1,6 @@
 using System;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Dev;
-using Rewired.Internal;
-using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;

@@ -1,9 +1,6 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

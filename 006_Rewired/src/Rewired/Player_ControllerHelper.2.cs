@@ -3,14 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.Playables;
-using UnityEngine.EventSystems;
 using System.Collections;
-using UnityEngine.SceneManagement;
-using Il2CppSystem.Xml.Serialization;
 
 using UnhollowerBaseLib.Runtime;
 using PollingHelper = Rewired.Player.ControllerHelper.PollingHelper;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Rewired;
-using Rewired.Config;
 using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Rewired;
-using Rewired.Config;
 using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,18 +1,8 @@
 using UnityEngine;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Interfaces;
-using Rewired.Utils.Platforms.Mac;
-using Rewired.Platforms.Custom;
-using Rewired.Utils.Platforms.Windows;
-using Rewired.Internal;
-using Rewired.ComponentControls.Data;
-using Rewired.Config;
-using Rewired.Compatibility;
-using Rewired.Joysticks.Types;
 
 namespace Rewired {
     public static partial class ReInput {

@@ -2,25 +2,17 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using Il2CppSystem.Xml;
 using Il2CppSystem.IO;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Interfaces;
-using Rewired.Interfaces;
 using Rewired.Platforms;
-using Rewired.Internal;
 using Rewired.ComponentControls;
-using Rewired.ControllerExtensions;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Config;
-using Rewired.Demos;
 using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Classes.Utility;
 using UnityEngine;
 namespace Rewired
 {

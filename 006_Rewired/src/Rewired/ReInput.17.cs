@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Collections.Generic;
-using Rewired.Utils.Platforms.Windows;
 using Rewired.Utils.Classes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,5 +1,4 @@
 using System;
-using Il2CppSystem.Diagnostics;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;

@@ -1,17 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using Rewired.Config;
 using Rewired.Data;
-using Rewired.Internal;
-using Rewired.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnityEngine.UI;
 
 namespace Rewired;
 

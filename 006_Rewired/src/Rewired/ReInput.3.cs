@@ -2,7 +2,6 @@ using System;
 using Rewired.Utils;
 using Rewired.Platforms;
 using Rewired.Data;
-using Rewired.Interfaces;
 using UnityEngine;
 
 namespace Rewired {

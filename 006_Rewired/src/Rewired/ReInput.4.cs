@@ -2,7 +2,6 @@ using System;
 using Rewired.Platforms;
 using Rewired;
 using Rewired.Data;
-using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System.Runtime.InteropServices;

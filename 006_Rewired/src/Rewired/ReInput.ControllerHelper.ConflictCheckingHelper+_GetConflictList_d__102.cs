@@ -4,9 +4,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using UnityEngine.Events;
 using Rewired;
 using Rewired.Utils.Classes;
 

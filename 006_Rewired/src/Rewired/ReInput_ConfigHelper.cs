@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using Rewired.Config;
 
 namespace Rewired
 {

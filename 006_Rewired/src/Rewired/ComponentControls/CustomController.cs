@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Rewired.ComponentControls.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

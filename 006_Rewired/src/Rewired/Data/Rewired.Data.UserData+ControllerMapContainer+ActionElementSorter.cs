@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Il2CppSystem.Text;
 using UnhollowerBaseLib;
 
 

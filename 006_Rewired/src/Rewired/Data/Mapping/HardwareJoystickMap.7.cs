@@ -6,9 +6,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.Scripting;
-using UnityEngine.UI;
 
 namespace Rewired.Data.Mapping
 {

@@ -1,12 +1,7 @@
 using System;
-using Rewired.ControllerExtensions;
 using Rewired.Data.Mapping;
-using Rewired.Interfaces;
-using Rewired.Internal;
-using Rewired.Platforms.Custom;
 using Rewired.Utils;
 using UnityEngine;
-using Rewired.Platforms.PS4.Internal;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Object = UnityEngine.Object;

@@ -1,5 +1,4 @@
 using System;
-using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 
 namespace Rewired.Platforms.PS4

@@ -1,5 +1,4 @@
 using System;
-using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnityEngine;
 

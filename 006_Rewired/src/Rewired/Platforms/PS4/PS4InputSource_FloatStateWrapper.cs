@@ -1,4 +1,3 @@
-using Rewired.Platforms.Custom;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

@@ -2,7 +2,6 @@ namespace Rewired.Platforms.XboxOne
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using Rewired.Platforms.Custom;
 	using UnhollowerBaseLib;
 	using UnhollowerBaseLib.Attributes;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Security;
 using System.Security.Permissions;
-using Rewired.Exceptions;
 
 namespace Rewired.Utils.Classes.Data {
     /// <summary>

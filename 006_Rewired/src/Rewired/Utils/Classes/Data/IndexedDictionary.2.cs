@@ -1,8 +1,6 @@
 #region
 
 using Rewired;
-using Rewired.Serialization;
-using Rewired.Utils.Interfaces;
 using System;
 using System.Collections;
 using System.Collections.Generic;

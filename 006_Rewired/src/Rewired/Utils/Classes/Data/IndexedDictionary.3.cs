@@ -1,6 +1,5 @@
 using Rewired.Utils.Classes.Data;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.Serialization;
 
 namespace Rewired.Utils.Classes.Data
 {

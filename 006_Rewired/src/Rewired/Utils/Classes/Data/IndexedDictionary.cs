@@ -1,5 +1,4 @@
 using Il2CppSystem.Collections.Generic;
-using Rewired.Utils.Interfaces;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
