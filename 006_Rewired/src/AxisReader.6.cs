@@ -7,6 +7,124 @@ public sealed partial class AxisReader : Il2CppSystem.Object
     {
         public partial class InputBehaviorProxy : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_aEQlnXCkJJgaJDwtxWSrSWQUdSW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_awJXGtOEnMjRPmqtsACysoKYFnq;
+
+            private static readonly IntPtr NativeFieldInfoPtr_AxisMode;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Behavior;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonSource;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CoordinateMode;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CTyjFexameGtmJDJrYCjEpcmkJFv;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DeadZone;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DownFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dQbhDzjeWCwMfNVjSIUoVbWMIuvk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_EfkKPrzHtbpRGHCpPdbznQxPCEVF;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GOAfAJVgfpkUUhoygOmrWcdAdKb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GsupctMHbEMuoxyNOTBuhaPBqNc;
+
+            private static readonly IntPtr NativeFieldInfoPtr_IHlAbiGZTfvsOQGywqskgEsBiFp;
+
+            private static readonly IntPtr NativeFieldInfoPtr_jwIVfJNEpZXwojisdpaobyHCgGa;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ldyMJbtWazvVTucUKFnouPehvwS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_lwINkTjKQDpoEvcZepaCiyHoPjR;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MaxValue;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MinValue;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PressedFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PressRecorder;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryState;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QQkSlmmloIoMJVLbgYgppistVPm;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ReleasedFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ReleaseRecorder;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RRwGYxvAGCoQMLhnTBlEpnvvUEz;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryState;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SKETWngnwHQBUKWJQKHVviWpbyw;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Smoothing;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ttDSKLrPvHuJikJDfiFHlesHHva;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UpFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vDfAjeiTVlCCvwvGRklEkRyNdVWJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vFOfUfdHeDzjgAEWAaesgTULptC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_voRAICjxuxwfxEDrmsHmkRhbJyJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_VtbzDYtafEExwaQaOCsPIoiNjeS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_VuAwKSpUYvlmFaalhhBkmopDTSS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vygzchhFfufIXpbUGGjqHQAQOhIW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Weight;
+
+            private static readonly IntPtr NativeFieldInfoPtr_xkXXQMKqxCqjxgjFIZEgXawRPNb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_zBbjftENAZscGVFRoZHiqvOqPRN;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ZpJYkxfvgbuSEEjayNaBswwwnCy;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_BAGgENPUeLQBDWKANCRWWuSCBxQ_Internal_Void_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_DHSSAZSwuveWSSxmjLGuzhvrSPG_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_eHAGpSaCGxnZCYpuRUpqimLqGiXE_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_fddDMdHVaHQdIsaWPVUaEAfGCFyN_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_fWjvYbiZeOlTEWqnIFQkctcTVJPg_Internal_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_IaXtHGnmMuiOnUPTEjQWcdpBBuZ_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UsWAIsITWZhMkFNbjulQEQcYEtsz_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_vnUgkFehxaKdFhQBfuJXKOTZTuSx_Internal_Void_0;
+
+            private static readonly IntPtr secondTimerFieldInfo;
+
             /// <summary>
             /// Static constructor runs once, before first use of this type, so every pointer below
             /// is resolved before any member can read it.
@@ -75,6 +193,65 @@ public sealed partial class AxisReader : Il2CppSystem.Object
                 InputBehaviorProxy.NativeMethodInfoPtr_fddDMdHVaHQdIsaWPVUaEAfGCFyN_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669765);
                 InputBehaviorProxy.NativeMethodInfoPtr_vnUgkFehxaKdFhQBfuJXKOTZTuSx_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669766);
                 InputBehaviorProxy.NativeMethodInfoPtr_eHAGpSaCGxnZCYpuRUpqimLqGiXE_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669767);
+                NativeFieldInfoPtr_aEQlnXCkJJgaJDwtxWSrSWQUdSW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "aEQlnXCkJJgaJDwtxWSrSWQUdSW");
+                NativeFieldInfoPtr_awJXGtOEnMjRPmqtsACysoKYFnq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "awJXGtOEnMjRPmqtsACysoKYFnq");
+                NativeFieldInfoPtr_AxisMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AxisMode");
+                NativeFieldInfoPtr_Behavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Behavior");
+                NativeFieldInfoPtr_ButtonSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ButtonSource");
+                NativeFieldInfoPtr_CoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "CoordinateMode");
+                NativeFieldInfoPtr_CTyjFexameGtmJDJrYCjEpcmkJFv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "CTyjFexameGtmJDJrYCjEpcmkJFv");
+                NativeFieldInfoPtr_DeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "DeadZone");
+                NativeFieldInfoPtr_DownFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "DownFlags");
+                NativeFieldInfoPtr_dQbhDzjeWCwMfNVjSIUoVbWMIuvk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "dQbhDzjeWCwMfNVjSIUoVbWMIuvk");
+                NativeFieldInfoPtr_EfkKPrzHtbpRGHCpPdbznQxPCEVF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "EfkKPrzHtbpRGHCpPdbznQxPCEVF");
+                NativeFieldInfoPtr_GOAfAJVgfpkUUhoygOmrWcdAdKb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "GOAfAJVgfpkUUhoygOmrWcdAdKb");
+                NativeFieldInfoPtr_GsupctMHbEMuoxyNOTBuhaPBqNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "GsupctMHbEMuoxyNOTBuhaPBqNc");
+                NativeFieldInfoPtr_IHlAbiGZTfvsOQGywqskgEsBiFp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "IHlAbiGZTfvsOQGywqskgEsBiFp");
+                NativeFieldInfoPtr_jwIVfJNEpZXwojisdpaobyHCgGa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "jwIVfJNEpZXwojisdpaobyHCgGa");
+                NativeFieldInfoPtr_ldyMJbtWazvVTucUKFnouPehvwS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ldyMJbtWazvVTucUKFnouPehvwS");
+                NativeFieldInfoPtr_lwINkTjKQDpoEvcZepaCiyHoPjR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lwINkTjKQDpoEvcZepaCiyHoPjR");
+                NativeFieldInfoPtr_MaxValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "MaxValue");
+                NativeFieldInfoPtr_MinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "MinValue");
+                NativeFieldInfoPtr_PressedFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PressedFlags");
+                NativeFieldInfoPtr_PressRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PressRecorder");
+                NativeFieldInfoPtr_PrimaryState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PrimaryState");
+                NativeFieldInfoPtr_QQkSlmmloIoMJVLbgYgppistVPm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QQkSlmmloIoMJVLbgYgppistVPm");
+                NativeFieldInfoPtr_ReleasedFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ReleasedFlags");
+                NativeFieldInfoPtr_ReleaseRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ReleaseRecorder");
+                NativeFieldInfoPtr_RRwGYxvAGCoQMLhnTBlEpnvvUEz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RRwGYxvAGCoQMLhnTBlEpnvvUEz");
+                NativeFieldInfoPtr_SecondaryState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "SecondaryState");
+                NativeFieldInfoPtr_SKETWngnwHQBUKWJQKHVviWpbyw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "SKETWngnwHQBUKWJQKHVviWpbyw");
+                NativeFieldInfoPtr_Smoothing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Smoothing");
+                NativeFieldInfoPtr_ttDSKLrPvHuJikJDfiFHlesHHva = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ttDSKLrPvHuJikJDfiFHlesHHva");
+                NativeFieldInfoPtr_UpFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "UpFlags");
+                NativeFieldInfoPtr_vDfAjeiTVlCCvwvGRklEkRyNdVWJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "vDfAjeiTVlCCvwvGRklEkRyNdVWJ");
+                NativeFieldInfoPtr_vFOfUfdHeDzjgAEWAaesgTULptC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "vFOfUfdHeDzjgAEWAaesgTULptC");
+                NativeFieldInfoPtr_voRAICjxuxwfxEDrmsHmkRhbJyJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "voRAICjxuxwfxEDrmsHmkRhbJyJ");
+                NativeFieldInfoPtr_VtbzDYtafEExwaQaOCsPIoiNjeS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "VtbzDYtafEExwaQaOCsPIoiNjeS");
+                NativeFieldInfoPtr_VuAwKSpUYvlmFaalhhBkmopDTSS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "VuAwKSpUYvlmFaalhhBkmopDTSS");
+                NativeFieldInfoPtr_vygzchhFfufIXpbUGGjqHQAQOhIW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "vygzchhFfufIXpbUGGjqHQAQOhIW");
+                NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Weight");
+                NativeFieldInfoPtr_xkXXQMKqxCqjxgjFIZEgXawRPNb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "xkXXQMKqxCqjxgjFIZEgXawRPNb");
+                NativeFieldInfoPtr_zBbjftENAZscGVFRoZHiqvOqPRN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "zBbjftENAZscGVFRoZHiqvOqPRN");
+                NativeFieldInfoPtr_ZpJYkxfvgbuSEEjayNaBswwwnCy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZpJYkxfvgbuSEEjayNaBswwwnCy");
+                NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, ".ctor", "Void", "InputBehavior");
+                NativeMethodInfoPtr_BAGgENPUeLQBDWKANCRWWuSCBxQ_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "BAGgENPUeLQBDWKANCRWWuSCBxQ", "Void", "Single");
+                NativeMethodInfoPtr_DHSSAZSwuveWSSxmjLGuzhvrSPG_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "DHSSAZSwuveWSSxmjLGuzhvrSPG", "Void");
+                NativeMethodInfoPtr_eHAGpSaCGxnZCYpuRUpqimLqGiXE_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "eHAGpSaCGxnZCYpuRUpqimLqGiXE", "Void");
+                NativeMethodInfoPtr_fddDMdHVaHQdIsaWPVUaEAfGCFyN_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "fddDMdHVaHQdIsaWPVUaEAfGCFyN", "Void");
+                NativeMethodInfoPtr_fWjvYbiZeOlTEWqnIFQkctcTVJPg_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "fWjvYbiZeOlTEWqnIFQkctcTVJPg", "Boolean");
+                NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_negativeVButtonTimePressed", "Single");
+                NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_negativeVButtonTimeUnpressed", "Single");
+                NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vAxisRawTimeActive", "Single");
+                NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vAxisRawTimeInactive", "Single");
+                NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vAxisTimeActive", "Single");
+                NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vAxisTimeInactive", "Single");
+                NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vButtonTimePressed", "Single");
+                NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "get_vButtonTimeUnpressed", "Single");
+                NativeMethodInfoPtr_IaXtHGnmMuiOnUPTEjQWcdpBBuZ_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "IaXtHGnmMuiOnUPTEjQWcdpBBuZ", "Void", "Boolean", "Boolean", "Boolean", "Boolean");
+                NativeMethodInfoPtr_UsWAIsITWZhMkFNbjulQEQcYEtsz_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UsWAIsITWZhMkFNbjulQEQcYEtsz", "Void");
+                NativeMethodInfoPtr_vnUgkFehxaKdFhQBfuJXKOTZTuSx_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "vnUgkFehxaKdFhQBfuJXKOTZTuSx", "Void");
+                secondTimerFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "secondTimer");
             }
             /// <summary>
             /// Kept for older callers; it builds the type object from the same class pointer set in

@@ -356,4 +356,202 @@ public sealed partial class AxisReader : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
+
+    private static readonly IntPtr NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru;
+
+    private static readonly IntPtr NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv;
+
+    private static readonly IntPtr NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt;
+
+    private static readonly IntPtr NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeadZone_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetGravity_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMinValue_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetSensitivity_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsDisabled_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsInverted_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsLocked_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsMapped_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsNormalized_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsReversed_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsSelected_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsSnapping_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsUpdating_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadScale01_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadScale02_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadScale03_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ReadScale04_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0;
+
+    static AxisReader()
+    {
+        Il2CppClassPointerStore<AxisReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "AxisReader");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisReader>.NativeClassPtr);
+        NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "buFugIFbKGnZFdjKWBausafWPmR");
+        NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ExTdtCdLvLELQeowiBEbpyiUtru");
+        NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "gHGcwZYiciFNkfnuqMRhOBYFNPTs");
+        NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HaNtcJUEKlYibpgItSeWNmpOfgvi");
+        NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "LfOBkSSMQJLYcFYCSMIdYhLECOv");
+        NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "QlmTTmrvhvpCmYxxhOMuFPKHfiE");
+        NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SNRRRNSzeMMBpeQBQrKJFEwUbAt");
+        NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "bsTtbdPDHfrxQxblighkhtzfjXL", "Void");
+        NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CxQZabztxFDHvvhUnUCnEtZQqJO", "Void");
+        NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "eyKgLhTvUasZGXFGPaxgKlulvvi", "Void", "Controller", "ControllerMap", "ActionElementMap");
+        NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "FbaeqEGKFEfDrRMBmoRBHuJwTmU", "Boolean", "Controller");
+        NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCoordinateMode", "AxisCoordinateMode");
+        NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCurrentCoordinateMode", "AxisCoordinateMode");
+        NativeMethodInfoPtr_GetDeadZone_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDeadZone", "Single");
+        NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDefaultCoordinateMode", "AxisCoordinateMode");
+        NativeMethodInfoPtr_GetGravity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetGravity", "Single");
+        NativeMethodInfoPtr_GetMaxValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMaxValue", "Single");
+        NativeMethodInfoPtr_GetMinValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMinValue", "Single");
+        NativeMethodInfoPtr_GetSensitivity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSensitivity", "Single");
+        NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "hTTTiTlbfFvhgaYFtdBhyTRphLy", "IList<InputActionSourceData>");
+        NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAutoCentering", "Boolean");
+        NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAxisPressed", "Boolean");
+        NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsCalibrated", "Boolean");
+        NativeMethodInfoPtr_IsDisabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDisabled", "Boolean");
+        NativeMethodInfoPtr_IsEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsEnabled", "Boolean");
+        NativeMethodInfoPtr_IsInverted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsInverted", "Boolean");
+        NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLocked", "Boolean");
+        NativeMethodInfoPtr_IsMapped_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsMapped", "Boolean");
+        NativeMethodInfoPtr_IsNormalized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNormalized", "Boolean");
+        NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsRecenterEnabled", "Boolean");
+        NativeMethodInfoPtr_IsReversed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsReversed", "Boolean");
+        NativeMethodInfoPtr_IsSelected_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSelected", "Boolean");
+        NativeMethodInfoPtr_IsSnapping_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSnapping", "Boolean");
+        NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTouchActive", "Boolean");
+        NativeMethodInfoPtr_IsUpdating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsUpdating", "Boolean");
+        NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "KfgnDivOrahUrKQRUwbilFZNBld", "Void");
+        NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "MofKDePCGbBihPOwOCuMCuNphQCA", "Void");
+        NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "oWmQpAvNorIVXfNuxgpjTRqKUIW", "Void");
+        NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rddMURkcIVfgShHUrOmHbDlcIAqA", "Void");
+        NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag01", "Boolean");
+        NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag02", "Boolean");
+        NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag03", "Boolean");
+        NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag04", "Boolean");
+        NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag05", "Boolean");
+        NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag06", "Boolean");
+        NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag07", "Boolean");
+        NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag08", "Boolean");
+        NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag09", "Boolean");
+        NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag10", "Boolean");
+        NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag11", "Boolean");
+        NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag12", "Boolean");
+        NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag13", "Boolean");
+        NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag14", "Boolean");
+        NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag15", "Boolean");
+        NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag16", "Boolean");
+        NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag17", "Boolean");
+        NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag18", "Boolean");
+        NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag19", "Boolean");
+        NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag20", "Boolean");
+        NativeMethodInfoPtr_ReadScale01_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale01", "Single");
+        NativeMethodInfoPtr_ReadScale02_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale02", "Single");
+        NativeMethodInfoPtr_ReadScale03_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale03", "Single");
+        NativeMethodInfoPtr_ReadScale04_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale04", "Single");
+        NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rzMgUxGdeoRJfAkJankpOVregIAB", "Void");
+    }
 }

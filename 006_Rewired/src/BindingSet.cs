@@ -29,6 +29,18 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
 			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_MyJLDyDNoqvLlZOWeAxiYZCcQIh;
+
+		private static readonly IntPtr NativeMethodInfoPtr_bVAohsZahCobgwZSrkfPfBJRvAV_Public_Boolean_eAzgHMHksPOPyvZePCkdxLGFmDgO_HLReCJyEiYApdzzjOFbXJgiYOdf_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CYHAxquaCGNVViNbLXrWMuSUtRK_Public_Void_eAzgHMHksPOPyvZePCkdxLGFmDgO_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_iaFFFsWturGYFqoxYDraKwhsHeY_Private_Void_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_rVaRUEVrQCBFJgSdnGDObLSCcHjj_Public_FAuCzkiuaiDAvlqdGvDxJtOoOPuj_eAzgHMHksPOPyvZePCkdxLGFmDgO_HLReCJyEiYApdzzjOFbXJgiYOdf_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_taZCSxVJAmMUtiJCTuDAnoqCDmmC_Public_Int32_FAuCzkiuaiDAvlqdGvDxJtOoOPuj_0;
+
 		static BindingSet()
 		{
 			// The nested type is looked up through the outer class pointer, so

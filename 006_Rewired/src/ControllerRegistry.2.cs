@@ -349,4 +349,226 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Controller>(intPtr2);
 		}
 	}
+
+    private static readonly IntPtr NativeFieldInfoPtr_AbPAkhtLSZqQgtdMzbznbOhFFApa;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bBYtJEVjbZfbQcPCnryNIwUHWMcI;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bifRHHPlmRSgNeLklmfDLiksjGsF;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cISwlEUUtauHoEjugbYotVcPPeM;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dkPNhsTXiVZKgxXbCpIFbjlrela;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dsKfvwhZGcdtJbaaGkOedCyCSaCx;
+
+    private static readonly IntPtr NativeFieldInfoPtr_EtFdfWyZAwpIzFKbZJJOrVjKWTP;
+
+    private static readonly IntPtr NativeFieldInfoPtr_EtVsZBxFLJgydcomeSupmeALvuMP;
+
+    private static readonly IntPtr NativeFieldInfoPtr_jxDgUYInbcLbMYgIhlldSOQsVOK;
+
+    private static readonly IntPtr NativeFieldInfoPtr_KTZVWiuguwOUFkpUtjJgfngfTqS;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lMxBIecMSUHDmQqYDjCyjnVyhycC;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LOTFWOVuVQobAYEdwzlJAhprQcw;
+
+    private static readonly IntPtr NativeFieldInfoPtr_luvmKnaByaqNpkDOjsNCdJZYLtZ;
+
+    private static readonly IntPtr NativeFieldInfoPtr_MPtEQdEqbIObDsheYWOmNkWrNsD;
+
+    private static readonly IntPtr NativeFieldInfoPtr_MRvINaDuvAYrBxrWuMBIZcHpbHQ;
+
+    private static readonly IntPtr NativeFieldInfoPtr_muRqEjbmrXrNNEDCKDtRCGtVYWin;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nMbGzekrnvHhVboWWhhNdRkSRbbC;
+
+    private static readonly IntPtr NativeFieldInfoPtr_oBvdnZQoUvxjsfgptENwByZzELu;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OddRJJIcrZOKFDkhxMcSRevAhJF;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OhTofHtsmVfIEvHOODFpAPtjDol;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pKFLrCosEiJDfNgVTNUeZCbvgPL;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pRfpTRYiHYMeqClUbeuOPkKiIprh;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pZMygZOpjYGKkqTGEFzhjJULCEY;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rCyaxfwcdwNCGDEgdjtOzFBpAzP;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SNtADLvZoGnidRzqjxxZLOFiBmL;
+
+    private static readonly IntPtr NativeFieldInfoPtr_vAcuSVkStGnYLbYHHfeIkGMDbOi;
+
+    private static readonly IntPtr NativeFieldInfoPtr_vGZxWgtfRABjShfUMtvpdcBqhcYD;
+
+    private static readonly IntPtr NativeFieldInfoPtr_vlwOGJCimgQRMeAfupslaBGwUBr;
+
+    private static readonly IntPtr NativeFieldInfoPtr_WRdFLcFBiGDgDWxKXqChlpNmEhuu;
+
+    private static readonly IntPtr NativeFieldInfoPtr_WWfZhvPfLfeRSeMsXmpLTpxlnhgU;
+
+    private static readonly IntPtr NativeFieldInfoPtr_xglLaIzkOAYKCgydAOGoLlEwULo;
+
+    private static readonly IntPtr NativeFieldInfoPtr_xuHRsQGzNeVEZvGHlAjintAqzGY;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zzyCVrgzcJSEfhtFplEYcqPbbkcg;
+
+    private static readonly IntPtr NativeMethodInfoPtr_bskzCBjKfXLmYxHwsuYWQWapiPR_Public_Void_ActiveControllerChangedDelegate_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EKTDnTJsWaWzQXTFgqkdqmDndcPK_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EPfqduMHKmUIckMoivlcwFxzPqw_Public_IEnumerable_1_CustomController_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_evjifSncKXcqffICkcGOVadxwDMN_Private_Boolean_CustomController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_exrUdsDyNZePXcPQwyCrbdSbGis_Private_Boolean_CustomController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Private_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Private_Boolean_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_gGhaVPOJdbjyQKiPTPgmsOzHwfM_Public_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HGpKRKIeDjJKUXlqSwnoBgZqEGi_Public_ArrayOf_Joystick_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_List_1_InputBehavior_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_jmMESeYMettsZnYyejLZtBTmtdt_Public_CustomController_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_JxnbedIaJKIGfIwhHvLJAYXkFPdy_Private_Void_BridgedController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_jzwQLykvhKdfMoRdDkFBplepuuH_Public_ArrayOf_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Private_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Private_Boolean_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Private_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Private_Boolean_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OsvgHeGvoGDpzcLchLIMhhqFdIiK_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pjOAGxBvJJBlqmGyOCOYJysDgmw_Public_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pqHTkIBkpTLlzEhzegSROtKUPHi_Public_Void_ActiveControllerChangedDelegate_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Private_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Private_Boolean_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_pZpRXKWnULQgyLTArEWoJCuMwyr_Public_ArrayOf_CustomController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_rRAXtErvWzmanJKGNOTUGWsCAff_Public_Boolean_CustomController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_tdYhtHcPVtomjzPfkAJgicJHeXbD_Public_ControllerType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Private_Boolean_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Private_Boolean_IList_1_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_xkpgVhMGpsiFDBSjQaaxdkFNcuFm_Public_Void_BridgedController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_xMkYOWwhECInrCGVwvIxBlMYeUO_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_xTvhBqGJJbmFTdVqkWpNAFIzBWX_Public_Controller_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_xTvhBqGJJbmFTdVqkWpNAFIzBWX_Public_T_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_yAUMFjdCpywFNIzzkdreLZrmJPR_Public_ArrayOf_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_zQqYnYNOOMPsDziDTIzuasoYhxMa_Public_Void_UpdateControllerInfoEventArgs_0;
+
+    static ControllerRegistry()
+    {
+        Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerRegistry");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr);
+        NativeFieldInfoPtr_AbPAkhtLSZqQgtdMzbznbOhFFApa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "AbPAkhtLSZqQgtdMzbznbOhFFApa");
+        NativeFieldInfoPtr_bBYtJEVjbZfbQcPCnryNIwUHWMcI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "bBYtJEVjbZfbQcPCnryNIwUHWMcI");
+        NativeFieldInfoPtr_bifRHHPlmRSgNeLklmfDLiksjGsF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "bifRHHPlmRSgNeLklmfDLiksjGsF");
+        NativeFieldInfoPtr_cISwlEUUtauHoEjugbYotVcPPeM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "cISwlEUUtauHoEjugbYotVcPPeM");
+        NativeFieldInfoPtr_dkPNhsTXiVZKgxXbCpIFbjlrela = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "dkPNhsTXiVZKgxXbCpIFbjlrela");
+        NativeFieldInfoPtr_dsKfvwhZGcdtJbaaGkOedCyCSaCx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "dsKfvwhZGcdtJbaaGkOedCyCSaCx");
+        NativeFieldInfoPtr_EtFdfWyZAwpIzFKbZJJOrVjKWTP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "EtFdfWyZAwpIzFKbZJJOrVjKWTP");
+        NativeFieldInfoPtr_EtVsZBxFLJgydcomeSupmeALvuMP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "EtVsZBxFLJgydcomeSupmeALvuMP");
+        NativeFieldInfoPtr_jxDgUYInbcLbMYgIhlldSOQsVOK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "jxDgUYInbcLbMYgIhlldSOQsVOK");
+        NativeFieldInfoPtr_KTZVWiuguwOUFkpUtjJgfngfTqS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "KTZVWiuguwOUFkpUtjJgfngfTqS");
+        NativeFieldInfoPtr_lMxBIecMSUHDmQqYDjCyjnVyhycC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "lMxBIecMSUHDmQqYDjCyjnVyhycC");
+        NativeFieldInfoPtr_LOTFWOVuVQobAYEdwzlJAhprQcw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "LOTFWOVuVQobAYEdwzlJAhprQcw");
+        NativeFieldInfoPtr_luvmKnaByaqNpkDOjsNCdJZYLtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "luvmKnaByaqNpkDOjsNCdJZYLtZ");
+        NativeFieldInfoPtr_MPtEQdEqbIObDsheYWOmNkWrNsD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "MPtEQdEqbIObDsheYWOmNkWrNsD");
+        NativeFieldInfoPtr_MRvINaDuvAYrBxrWuMBIZcHpbHQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "MRvINaDuvAYrBxrWuMBIZcHpbHQ");
+        NativeFieldInfoPtr_muRqEjbmrXrNNEDCKDtRCGtVYWin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "muRqEjbmrXrNNEDCKDtRCGtVYWin");
+        NativeFieldInfoPtr_nMbGzekrnvHhVboWWhhNdRkSRbbC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "nMbGzekrnvHhVboWWhhNdRkSRbbC");
+        NativeFieldInfoPtr_oBvdnZQoUvxjsfgptENwByZzELu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "oBvdnZQoUvxjsfgptENwByZzELu");
+        NativeFieldInfoPtr_OddRJJIcrZOKFDkhxMcSRevAhJF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "OddRJJIcrZOKFDkhxMcSRevAhJF");
+        NativeFieldInfoPtr_OhTofHtsmVfIEvHOODFpAPtjDol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "OhTofHtsmVfIEvHOODFpAPtjDol");
+        NativeFieldInfoPtr_pKFLrCosEiJDfNgVTNUeZCbvgPL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "pKFLrCosEiJDfNgVTNUeZCbvgPL");
+        NativeFieldInfoPtr_pRfpTRYiHYMeqClUbeuOPkKiIprh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "pRfpTRYiHYMeqClUbeuOPkKiIprh");
+        NativeFieldInfoPtr_pZMygZOpjYGKkqTGEFzhjJULCEY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "pZMygZOpjYGKkqTGEFzhjJULCEY");
+        NativeFieldInfoPtr_rCyaxfwcdwNCGDEgdjtOzFBpAzP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "rCyaxfwcdwNCGDEgdjtOzFBpAzP");
+        NativeFieldInfoPtr_SNtADLvZoGnidRzqjxxZLOFiBmL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "SNtADLvZoGnidRzqjxxZLOFiBmL");
+        NativeFieldInfoPtr_vAcuSVkStGnYLbYHHfeIkGMDbOi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "vAcuSVkStGnYLbYHHfeIkGMDbOi");
+        NativeFieldInfoPtr_vGZxWgtfRABjShfUMtvpdcBqhcYD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "vGZxWgtfRABjShfUMtvpdcBqhcYD");
+        NativeFieldInfoPtr_vlwOGJCimgQRMeAfupslaBGwUBr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "vlwOGJCimgQRMeAfupslaBGwUBr");
+        NativeFieldInfoPtr_WRdFLcFBiGDgDWxKXqChlpNmEhuu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "WRdFLcFBiGDgDWxKXqChlpNmEhuu");
+        NativeFieldInfoPtr_WWfZhvPfLfeRSeMsXmpLTpxlnhgU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "WWfZhvPfLfeRSeMsXmpLTpxlnhgU");
+        NativeFieldInfoPtr_xglLaIzkOAYKCgydAOGoLlEwULo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "xglLaIzkOAYKCgydAOGoLlEwULo");
+        NativeFieldInfoPtr_xuHRsQGzNeVEZvGHlAjintAqzGY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "xuHRsQGzNeVEZvGHlAjintAqzGY");
+        NativeFieldInfoPtr_zzyCVrgzcJSEfhtFplEYcqPbbkcg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "zzyCVrgzcJSEfhtFplEYcqPbbkcg");
+        NativeMethodInfoPtr_bskzCBjKfXLmYxHwsuYWQWapiPR_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "bskzCBjKfXLmYxHwsuYWQWapiPR", "Void", "ActiveControllerChangedDelegate");
+        NativeMethodInfoPtr_EKTDnTJsWaWzQXTFgqkdqmDndcPK_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "EKTDnTJsWaWzQXTFgqkdqmDndcPK", "Void");
+        NativeMethodInfoPtr_EPfqduMHKmUIckMoivlcwFxzPqw_Public_IEnumerable_1_CustomController_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "EPfqduMHKmUIckMoivlcwFxzPqw", "IEnumerable<CustomController>", "String");
+        NativeMethodInfoPtr_evjifSncKXcqffICkcGOVadxwDMN_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "evjifSncKXcqffICkcGOVadxwDMN", "Boolean", "CustomController");
+        NativeMethodInfoPtr_exrUdsDyNZePXcPQwyCrbdSbGis_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "exrUdsDyNZePXcPQwyCrbdSbGis", "Boolean", "CustomController");
+        NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "FITtaEtjowBMwbhkUUgnmUDKmor", "Boolean", "Controller");
+        NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "FITtaEtjowBMwbhkUUgnmUDKmor", "Boolean", "IList<T>");
+        NativeMethodInfoPtr_FITtaEtjowBMwbhkUUgnmUDKmor_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "FITtaEtjowBMwbhkUUgnmUDKmor", "Boolean");
+        NativeMethodInfoPtr_gGhaVPOJdbjyQKiPTPgmsOzHwfM_Public_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "gGhaVPOJdbjyQKiPTPgmsOzHwfM", "IList<T>");
+        NativeMethodInfoPtr_HGpKRKIeDjJKUXlqSwnoBgZqEGi_Public_ArrayOf_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "HGpKRKIeDjJKUXlqSwnoBgZqEGi", "Joystick[]");
+        NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "jCRhHrTFzUzmZVYkEtuvsCUBEHg", "Void", "List<InputBehavior>");
+        NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "jCRhHrTFzUzmZVYkEtuvsCUBEHg", "Void", "Action<Int32,ControllerDataUpdater>", "List<InputBehavior>");
+        NativeMethodInfoPtr_jmMESeYMettsZnYyejLZtBTmtdt_Public_CustomController_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "jmMESeYMettsZnYyejLZtBTmtdt", "CustomController", "String");
+        NativeMethodInfoPtr_JxnbedIaJKIGfIwhHvLJAYXkFPdy_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "JxnbedIaJKIGfIwhHvLJAYXkFPdy", "Void", "BridgedController");
+        NativeMethodInfoPtr_jzwQLykvhKdfMoRdDkFBplepuuH_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "jzwQLykvhKdfMoRdDkFBplepuuH", "[]");
+        NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "mXNKIseIlRznEPdkurKpnzzKQTI", "Boolean", "Controller");
+        NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "mXNKIseIlRznEPdkurKpnzzKQTI", "Boolean", "IList<T>");
+        NativeMethodInfoPtr_mXNKIseIlRznEPdkurKpnzzKQTI_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "mXNKIseIlRznEPdkurKpnzzKQTI", "Boolean");
+        NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "njNlewwvTqqmaobrjYInPRyZAFj", "Boolean", "Controller");
+        NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "njNlewwvTqqmaobrjYInPRyZAFj", "Boolean", "IList<T>");
+        NativeMethodInfoPtr_njNlewwvTqqmaobrjYInPRyZAFj_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "njNlewwvTqqmaobrjYInPRyZAFj", "Boolean");
+        NativeMethodInfoPtr_OsvgHeGvoGDpzcLchLIMhhqFdIiK_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "OsvgHeGvoGDpzcLchLIMhhqFdIiK", "Void");
+        NativeMethodInfoPtr_pjOAGxBvJJBlqmGyOCOYJysDgmw_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pjOAGxBvJJBlqmGyOCOYJysDgmw", "Int32");
+        NativeMethodInfoPtr_pqHTkIBkpTLlzEhzegSROtKUPHi_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pqHTkIBkpTLlzEhzegSROtKUPHi", "Void", "ActiveControllerChangedDelegate");
+        NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pyBBczbefwYtGyYOgWROjAlQeaG", "Boolean", "Controller");
+        NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pyBBczbefwYtGyYOgWROjAlQeaG", "Boolean", "IList<T>");
+        NativeMethodInfoPtr_pyBBczbefwYtGyYOgWROjAlQeaG_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pyBBczbefwYtGyYOgWROjAlQeaG", "Boolean");
+        NativeMethodInfoPtr_pZpRXKWnULQgyLTArEWoJCuMwyr_Public_ArrayOf_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "pZpRXKWnULQgyLTArEWoJCuMwyr", "CustomController[]");
+        NativeMethodInfoPtr_rRAXtErvWzmanJKGNOTUGWsCAff_Public_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "rRAXtErvWzmanJKGNOTUGWsCAff", "Boolean", "CustomController");
+        NativeMethodInfoPtr_tdYhtHcPVtomjzPfkAJgicJHeXbD_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "tdYhtHcPVtomjzPfkAJgicJHeXbD", "ControllerType");
+        NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "VUMRtvXSbPCPCcVHaIBhCGQrwdW", "Boolean", "Controller");
+        NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "VUMRtvXSbPCPCcVHaIBhCGQrwdW", "Boolean", "IList<T>");
+        NativeMethodInfoPtr_VUMRtvXSbPCPCcVHaIBhCGQrwdW_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "VUMRtvXSbPCPCcVHaIBhCGQrwdW", "Boolean");
+        NativeMethodInfoPtr_xkpgVhMGpsiFDBSjQaaxdkFNcuFm_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "xkpgVhMGpsiFDBSjQaaxdkFNcuFm", "Void", "BridgedController");
+        NativeMethodInfoPtr_xMkYOWwhECInrCGVwvIxBlMYeUO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "xMkYOWwhECInrCGVwvIxBlMYeUO", "Void");
+        NativeMethodInfoPtr_xTvhBqGJJbmFTdVqkWpNAFIzBWX_Public_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "xTvhBqGJJbmFTdVqkWpNAFIzBWX", "Controller");
+        NativeMethodInfoPtr_xTvhBqGJJbmFTdVqkWpNAFIzBWX_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "xTvhBqGJJbmFTdVqkWpNAFIzBWX", "T");
+        NativeMethodInfoPtr_yAUMFjdCpywFNIzzkdreLZrmJPR_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "yAUMFjdCpywFNIzzkdreLZrmJPR", "[]");
+        NativeMethodInfoPtr_zQqYnYNOOMPsDziDTIzuasoYhxMa_Public_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, false, "zQqYnYNOOMPsDziDTIzuasoYhxMa", "Void", "UpdateControllerInfoEventArgs");
+    }
 }

@@ -50,6 +50,10 @@ public sealed partial class ControllerRegistry{
 		/// Il2CppSystem.Object.
 		/// </summary>
 		public unsafe Il2CppSystem.Object CurrentObject { [CallerCount(168)]get {IntPtr thrownException = IntPtr.Zero;IntPtr ptr=IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this);void** param=null;IntPtr returnValue=IL2CPPUtils.il2cpp_runtime_invoke(IL2CPPUtils.il2cpp_object_get_virtual_method(IL2CPPUtils.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0),IL2CPPUtils.Il2CppObjectBaseToPtrNotNull(this),param,ref thrownException);Il2CppException.RaiseExceptionIfNecessary(thrownException);IntPtr result=returnValue;return result==IntPtr.Zero?null:new Il2CppSystem.Object(result);} }
+		private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+		private static readonly IntPtr NativeFieldInfoPtr_TEDcrhvzzhfsnzKXChTbgPmoZFTR;
+
 		static CustomControllerEnumerator() {
 			// The native class is found as a nested type of ControllerRegistry's native class.
 			// This has to run before any field or method lookup below, because every lookup takes
@@ -80,6 +84,8 @@ public sealed partial class ControllerRegistry{
 			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669929);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669930);
 			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669931);
+		    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+		    NativeFieldInfoPtr_TEDcrhvzzhfsnzKXChTbgPmoZFTR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "TEDcrhvzzhfsnzKXChTbgPmoZFTR");
 		}
 		/// <summary>
 		/// Wraps an existing native object pointer; this does not create a native object.

@@ -51,6 +51,70 @@ public partial class JoystickPlatformInputManager : PlatformInputManager
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_aRdRvzdypibtAYkqMLdgHlTUkJH;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bgnmbUxGHhCDfpsXguMbmSxZfxBB;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cczuUefURkEpBCgkaACEgArPgtt;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FXllINRxGpnWNoMwLpwQchHvOnF;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FxuZMoTFOwFKDhhZfhfMfogBTHpb;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IqZmELjCPIsvMimjirpyKmDImPT;
+
+    private static readonly IntPtr NativeFieldInfoPtr_kCtkaRhNiPnmhlfVarweLfrPbrg;
+
+    private static readonly IntPtr NativeFieldInfoPtr_KfjlgJZxjpstrfeEmiUMNouWICA;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LtGETroqIJfQNgTUtDUKGTaKgMmj;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mINivOfxkhKegwCXDvxWRmwiFGU;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nJyrJXoYksmnnHGEuffGpdtVnAo;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nyRoOxSgHBnHXgklUfJVSwGoMAG;
+
+    private static readonly IntPtr NativeFieldInfoPtr_UOzElEuqrBDtPOaWQQJofmVEAXr;
+
+    private static readonly IntPtr NativeMethodInfoPtr_cMRBJaZqPqDmGjVFVoaGBuJicOuk_Private_Boolean_IList_1_GLQFQkKygeabxFsUYPPIvcKMLOvD_Guid_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CoCHAsPkHoGplwmOkqIrbpBifdZ_Private_Int32_List_1_DKOjGqthJzyHszHUesczWNOwwsH_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GCJUvVobWnvfhhYRheXgXCiuGIaG_Private_Void_DKOjGqthJzyHszHUesczWNOwwsH_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_hkOpRJqBOYzhBuYAhHohzHXuwee_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_hRPWMapDnDBOiFGXYjliEwYCpkC_Private_Boolean_qHEXacnGfanTrPBFgBlSFkMbIdKE_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_hXwoxvyTIPDacFITvIfvFMURNAn_Private_Void_Int32_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Int32_List_1_DKOjGqthJzyHszHUesczWNOwwsH_ihNajQWiNLkVCDnXwnuAVfTOZEn_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_jgigBuJTqRYfIEoSouqBNonTMQFn_Private_Void_Int32_Int32_List_1_DKOjGqthJzyHszHUesczWNOwwsH_List_1_DKOjGqthJzyHszHUesczWNOwwsH_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_kovgpMmcnxtyNIaEUqfmjkDPfqy_Private_Void_List_1_DKOjGqthJzyHszHUesczWNOwwsH_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_lzrZkkBrSniUZKyLGvWLYibTBVv_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_lzrZkkBrSniUZKyLGvWLYibTBVv_Private_Void_IList_1_GLQFQkKygeabxFsUYPPIvcKMLOvD_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MheHWUjFyoaCGvJrvyuyaymbaGu_Private_Boolean_IList_1_GLQFQkKygeabxFsUYPPIvcKMLOvD_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MitufHHlOnivfWHeqfvGIIBnsTi_Private_Boolean_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SQONojWawWhBtEKgPMAVMgYjALsF_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UBeQMjUNAAIpqaDZtdpUETWvpSL_Private_Boolean_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_wTUZbORyGSeiBFqdrYScjndbujW_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_yRzMhDAUHYTEpqZEKzWJHMyGTZO_Private_IList_1_GLQFQkKygeabxFsUYPPIvcKMLOvD_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_YZNZjDqMGOPyCCRLEjFpBDOsQpJ_Private_Void_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Int32_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_zqerGEExumLZrxSbYCJxdqECbYs_Private_Void_Int32_List_1_DKOjGqthJzyHszHUesczWNOwwsH_ihNajQWiNLkVCDnXwnuAVfTOZEn_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ZvNqyVFHzMQlwtyoufKoiGjKMYB_Private_Boolean_Guid_0;
+
     static JoystickPlatformInputManager()
     {
         // The static constructor resolves the native class once, runs its class initializer, then

@@ -50,5 +50,32 @@ public partial class JoystickPlatformInputManager  : Rewired.PlatformInputManage
 	      Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	      return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 	    }
+
+	      private static readonly IntPtr NativeFieldInfoPtr_BwsdoMdbmrwPcXUYbUufJwPMEPW;
+
+	      private static readonly IntPtr NativeFieldInfoPtr_gEgqNekuscTHgqfgKxfIaPTMuCF;
+
+	      private static readonly IntPtr NativeFieldInfoPtr_IqZmELjCPIsvMimjirpyKmDImPT;
+
+	      private static readonly IntPtr NativeFieldInfoPtr_tGSzICdhLcGIPFRCtjfuZbJmlOC;
+
+	      private static readonly IntPtr NativeMethodInfoPtr_hpxAsvHotPqryZrpDJUbPgbKfGk_Public_Static_Int32_DKOjGqthJzyHszHUesczWNOwwsH_DKOjGqthJzyHszHUesczWNOwwsH_0;
+
+	      private static readonly IntPtr NativeMethodInfoPtr_pLRGzLgQlhZECWsRAgMTdBsJGVR_Public_Static_Int32_DKOjGqthJzyHszHUesczWNOwwsH_DKOjGqthJzyHszHUesczWNOwwsH_0;
+
+	      private static readonly IntPtr NativeMethodInfoPtr_yWpRgtQJbAItnyGZyBujzibEuMM_Private_ArrayOf_UnknownControllerHat_0;
+
+	      static ControllerHardwareSettings()
+	      {
+	          Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "ControllerHardwareSettings");
+	          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr);
+	          NativeFieldInfoPtr_BwsdoMdbmrwPcXUYbUufJwPMEPW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, "BwsdoMdbmrwPcXUYbUufJwPMEPW");
+	          NativeFieldInfoPtr_gEgqNekuscTHgqfgKxfIaPTMuCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, "gEgqNekuscTHgqfgKxfIaPTMuCF");
+	          NativeFieldInfoPtr_IqZmELjCPIsvMimjirpyKmDImPT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, "IqZmELjCPIsvMimjirpyKmDImPT");
+	          NativeFieldInfoPtr_tGSzICdhLcGIPFRCtjfuZbJmlOC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, "tGSzICdhLcGIPFRCtjfuZbJmlOC");
+	          NativeMethodInfoPtr_hpxAsvHotPqryZrpDJUbPgbKfGk_Public_Static_Int32_DKOjGqthJzyHszHUesczWNOwwsH_DKOjGqthJzyHszHUesczWNOwwsH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, false, "hpxAsvHotPqryZrpDJUbPgbKfGk", "Int32", "DKOjGqthJzyHszHUesczWNOwwsH", "DKOjGqthJzyHszHUesczWNOwwsH");
+	          NativeMethodInfoPtr_pLRGzLgQlhZECWsRAgMTdBsJGVR_Public_Static_Int32_DKOjGqthJzyHszHUesczWNOwwsH_DKOjGqthJzyHszHUesczWNOwwsH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, false, "pLRGzLgQlhZECWsRAgMTdBsJGVR", "Int32", "DKOjGqthJzyHszHUesczWNOwwsH", "DKOjGqthJzyHszHUesczWNOwwsH");
+	          NativeMethodInfoPtr_yWpRgtQJbAItnyGZyBujzibEuMM_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, false, "yWpRgtQJbAItnyGZyBujzibEuMM", "UnknownControllerHat[]");
+	      }
 	  }
 	}

@@ -120,6 +120,18 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 
 		public partial class DeviceEntry : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_AcsPGdhcCgFuWhjyjmRYKPgOrlap;
+
+			private static readonly IntPtr NativeFieldInfoPtr_dKBDRqRXwoleQRyKIXsFgzKtuJJ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_hDQFRTcUanHiNEEhkelucfZHUmXK;
+
+			private static readonly IntPtr NativeFieldInfoPtr_srVphAmRWakuVGJHXQsbeSANdtZ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_vTHuplgWkfppLewxsXKMSVzpTsJ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_ZhDEdVzxSAtqeRmsxfoUrXkKlNo;
+
 			static DeviceEntry()
 			{
 				// DeviceEntry is nested in ControllerMapCollection, so resolving it also runs that
@@ -136,6 +148,12 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "srVphAmRWakuVGJHXQsbeSANdtZ");
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeMethodInfoPtr_Matches_Public_Boolean_ControllerHardwareSettings_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674137);
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674138);
+			    NativeFieldInfoPtr_AcsPGdhcCgFuWhjyjmRYKPgOrlap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "AcsPGdhcCgFuWhjyjmRYKPgOrlap");
+			    NativeFieldInfoPtr_dKBDRqRXwoleQRyKIXsFgzKtuJJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "dKBDRqRXwoleQRyKIXsFgzKtuJJ");
+			    NativeFieldInfoPtr_hDQFRTcUanHiNEEhkelucfZHUmXK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "hDQFRTcUanHiNEEhkelucfZHUmXK");
+			    NativeFieldInfoPtr_srVphAmRWakuVGJHXQsbeSANdtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "srVphAmRWakuVGJHXQsbeSANdtZ");
+			    NativeFieldInfoPtr_vTHuplgWkfppLewxsXKMSVzpTsJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "vTHuplgWkfppLewxsXKMSVzpTsJ");
+			    NativeFieldInfoPtr_ZhDEdVzxSAtqeRmsxfoUrXkKlNo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZhDEdVzxSAtqeRmsxfoUrXkKlNo");
 			}
 
 			/// <summary>

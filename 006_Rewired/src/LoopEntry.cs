@@ -11,6 +11,10 @@ private static readonly nint nativeFieldInfoPtrThree;
 private static readonly nint advanceMethodInfo;
 private static readonly nint resetMethodInfo;
 private static readonly nint constructorMethodInfo;
+private static readonly IntPtr NativeFieldInfoPtr_LArKwqGXBySUhZfYtsoslApvKAI;
+
+private static readonly IntPtr NativeFieldInfoPtr_XnmaphMinXDmtLcRZbeQtZduEIh;
+
 /// <summary>
 /// The parent UpdateLoopController class pointer must be resolved first, since this nested type is
 /// looked up inside it.
@@ -28,6 +32,8 @@ static LoopEntry() {
         resetMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateLoopController.LoopEntry>.NativeClassPtr, 100669773);
         constructorMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateLoopController.LoopEntry>.NativeClassPtr, 100669774);
     }
+    NativeFieldInfoPtr_LArKwqGXBySUhZfYtsoslApvKAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "LArKwqGXBySUhZfYtsoslApvKAI");
+    NativeFieldInfoPtr_XnmaphMinXDmtLcRZbeQtZduEIh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "XnmaphMinXDmtLcRZbeQtZduEIh");
 }
 public LoopEntry(IntPtr ptr)
 	: base(ptr)

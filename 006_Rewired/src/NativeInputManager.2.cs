@@ -115,6 +115,66 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
         set => WriteObjectField(NativeFieldInfoPtr_CAjzrATlFrKaIWNkEfZyhhdedOwv, value);
     }
     
+    private static readonly System.IntPtr NativeFieldInfoPtr_bgnmbUxGHhCDfpsXguMbmSxZfxBB;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_CAjzrATlFrKaIWNkEfZyhhdedOwv;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_cczuUefURkEpBCgkaACEgArPgtt;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_EbzihxaiNhJjlyQzBkavCXUglAuQ;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_kCtkaRhNiPnmhlfVarweLfrPbrg;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_nJyrJXoYksmnnHGEuffGpdtVnAo;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_nyRoOxSgHBnHXgklUfJVSwGoMAG;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_oQBNTJcnyOKLjaQQQyMXGRvPmxV;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_oqSKpbOInyKDqcrcRKVFVIEHrFZ;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_tAUhDNiqYUZUuRktAoIuIBQmdKdf;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_UOzElEuqrBDtPOaWQQJofmVEAXr;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_VSucpkUoWXbofJhSYrNugtfMkkv;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_XgkqkoyHXvfROTjNqpThjlIJuFk;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_xmyZhzHEQzGbFpILKyQJIOIOTeT;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_bhtKnWCPMzLEybJDsqoDOHXPiSo_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CoCHAsPkHoGplwmOkqIrbpBifdZ_Private_Int32_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GCJUvVobWnvfhhYRheXgXCiuGIaG_Private_Void_eAzgHMHksPOPyvZePCkdxLGFmDgO_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_hkOpRJqBOYzhBuYAhHohzHXuwee_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_hwUhkEiuJmgwvJCidhrrifLFlAJe_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_hXwoxvyTIPDacFITvIfvFMURNAn_Private_Void_Int32_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Int32_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_HLReCJyEiYApdzzjOFbXJgiYOdf_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_jgigBuJTqRYfIEoSouqBNonTMQFn_Private_Void_Int32_Int32_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_kovgpMmcnxtyNIaEUqfmjkDPfqy_Private_Void_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_lzrZkkBrSniUZKyLGvWLYibTBVv_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_lzrZkkBrSniUZKyLGvWLYibTBVv_Private_Void_ArrayOf_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_MheHWUjFyoaCGvJrvyuyaymbaGu_Private_Boolean_ArrayOf_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_MitufHHlOnivfWHeqfvGIIBnsTi_Private_Boolean_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SQONojWawWhBtEKgPMAVMgYjALsF_Private_Void_UpdateLoopType_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_UBeQMjUNAAIpqaDZtdpUETWvpSL_Private_Boolean_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_YZNZjDqMGOPyCCRLEjFpBDOsQpJ_Private_Void_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Int32_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_zqerGEExumLZrxSbYCJxdqECbYs_Private_Void_Int32_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_HLReCJyEiYApdzzjOFbXJgiYOdf_0;
+
     /// <summary>
     /// Runs once, before first use of the type. It resolves the native class and then caches each
     /// field and method handle that the accessors read. Every property depends on these handles, so

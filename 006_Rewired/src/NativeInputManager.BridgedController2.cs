@@ -7,6 +7,64 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
 {
 	public partial class BridgedController2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_aDMmYGTciidlGQVIlWavyLnQbkqA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_gEgqNekuscTHgqfgKxfIaPTMuCF;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kCeZlxbYQDhYEoxIzvBbuCXUdOP;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mIQNiLtJcmfjCBMqKqcnaZhdoMeM;
+
+		private static readonly IntPtr NativeFieldInfoPtr_peVvGZoMEGoVlScRMSKIUpqFNOv;
+
+		private static readonly IntPtr NativeFieldInfoPtr_pgzLXltIhBoScOELkOFtPdGZimq;
+
+		private static readonly IntPtr NativeFieldInfoPtr_uCjaisXTekiqXGUuhyiPnrkmUJD;
+
+		private static readonly IntPtr NativeFieldInfoPtr_vRkUhKreJlBzOCHFsbLwImrOsXm;
+
+		private static readonly IntPtr NativeFieldInfoPtr_VvziVHOhBmIFSmECiiKIAtYMKel;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wAbTDdyNbuMeXKmPZijbhJEvDvZp;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wDCESHexaXwnaWKRMSGmjGZujbE;
+
+		private static readonly IntPtr NativeFieldInfoPtr_WGTARsLyZCkxvGHQPpHOBQIhhlnk;
+
+		private static readonly IntPtr NativeFieldInfoPtr_YXMSEFKRvdGSeZItyKnUukPynH;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyController_Private_Void_BridgedController_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_bMlbpJKeylbVIkOVrBGoCvSyQXzO_Private_Static_String_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CompareBridgesAscending_Public_Static_Int32_BridgedController2_BridgedController2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CompareBridgesDescending_Public_Static_Int32_BridgedController2_BridgedController2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CompareWith_Public_Int32_BridgedController2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetControllerName_Private_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize2_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Shutdown_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Stop_Private_Void_0;
+
 		/// <summary>
 		/// Runs once per managed type, the first time it is touched, and fills every handle below.
 		/// The handles are readonly, so they can only be set here; if a lookup fails, the stored
@@ -108,6 +166,35 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
 			BridgedController2.NativeMethodInfoPtr_Compare1_Public_Static_Int32_BridgedController2_BridgedController2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, 100670086);
 			BridgedController2.NativeMethodInfoPtr_Compare2_Public_Static_Int32_BridgedController2_BridgedController2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, 100670087);
 			BridgedController2.NativeMethodInfoPtr_FormatName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, 100670088);
+		    NativeFieldInfoPtr_aDMmYGTciidlGQVIlWavyLnQbkqA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "aDMmYGTciidlGQVIlWavyLnQbkqA");
+		    NativeFieldInfoPtr_gEgqNekuscTHgqfgKxfIaPTMuCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "gEgqNekuscTHgqfgKxfIaPTMuCF");
+		    NativeFieldInfoPtr_kCeZlxbYQDhYEoxIzvBbuCXUdOP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "kCeZlxbYQDhYEoxIzvBbuCXUdOP");
+		    NativeFieldInfoPtr_mIQNiLtJcmfjCBMqKqcnaZhdoMeM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "mIQNiLtJcmfjCBMqKqcnaZhdoMeM");
+		    NativeFieldInfoPtr_peVvGZoMEGoVlScRMSKIUpqFNOv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "peVvGZoMEGoVlScRMSKIUpqFNOv");
+		    NativeFieldInfoPtr_pgzLXltIhBoScOELkOFtPdGZimq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "pgzLXltIhBoScOELkOFtPdGZimq");
+		    NativeFieldInfoPtr_uCjaisXTekiqXGUuhyiPnrkmUJD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "uCjaisXTekiqXGUuhyiPnrkmUJD");
+		    NativeFieldInfoPtr_vRkUhKreJlBzOCHFsbLwImrOsXm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "vRkUhKreJlBzOCHFsbLwImrOsXm");
+		    NativeFieldInfoPtr_VvziVHOhBmIFSmECiiKIAtYMKel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "VvziVHOhBmIFSmECiiKIAtYMKel");
+		    NativeFieldInfoPtr_wAbTDdyNbuMeXKmPZijbhJEvDvZp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "wAbTDdyNbuMeXKmPZijbhJEvDvZp");
+		    NativeFieldInfoPtr_wDCESHexaXwnaWKRMSGmjGZujbE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "wDCESHexaXwnaWKRMSGmjGZujbE");
+		    NativeFieldInfoPtr_WGTARsLyZCkxvGHQPpHOBQIhhlnk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "WGTARsLyZCkxvGHQPpHOBQIhhlnk");
+		    NativeFieldInfoPtr_YXMSEFKRvdGSeZItyKnUukPynH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, "YXMSEFKRvdGSeZItyKnUukPynH");
+		    NativeMethodInfoPtr_ApplyController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "ApplyController", "Void", "BridgedController");
+		    NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "ApplyHardwareInfo", "Void", "BridgedControllerHWInfo");
+		    NativeMethodInfoPtr_bMlbpJKeylbVIkOVrBGoCvSyQXzO_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "bMlbpJKeylbVIkOVrBGoCvSyQXzO", "String", "String");
+		    NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Cleanup", "Void");
+		    NativeMethodInfoPtr_CompareBridgesAscending_Public_Static_Int32_BridgedController2_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "CompareBridgesAscending", "Int32", "BridgedController2", "BridgedController2");
+		    NativeMethodInfoPtr_CompareBridgesDescending_Public_Static_Int32_BridgedController2_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "CompareBridgesDescending", "Int32", "BridgedController2", "BridgedController2");
+		    NativeMethodInfoPtr_CompareWith_Public_Int32_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "CompareWith", "Int32", "BridgedController2");
+		    NativeMethodInfoPtr_GetControllerName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "GetControllerName", "String");
+		    NativeMethodInfoPtr_Initialize2_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Initialize2", "Void");
+		    NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "IsButtonSupported", "Boolean", "Button");
+		    NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "ReadAxisValue", "Single", "Axis");
+		    NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Refresh", "Void");
+		    NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Reset", "Void");
+		    NativeMethodInfoPtr_Shutdown_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Shutdown", "Void");
+		    NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Start", "Void");
+		    NativeMethodInfoPtr_Stop_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedController2>.NativeClassPtr, false, "Stop", "Void");
 		}
 
 		/// <summary>

@@ -109,6 +109,21 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator10.NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+
+				    private static readonly IntPtr NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB;
+
+				    static ActionElementMapEnumerator10()
+				    {
+				        Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator10");
+				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr);
+				        NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "dYWbOOncpDsQtuejdfQCfXCzflw");
+				        NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "MLyYcuHcCTWKvwkvmDtbuRMPGdG");
+				        NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "zMMRvoEAhmoBajBJcdvxADguKgB");
+				    }
 				}
 
 				public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object

@@ -37,6 +37,40 @@ namespace Rewired
                         }
                     }
                     
+                    private static readonly IntPtr ControllerMapsFieldPtr;
+
+                    private static readonly IntPtr CurrentActionElementMapFieldPtr;
+
+                    private static readonly IntPtr ElementCountFieldPtr;
+
+                    private static readonly IntPtr ElementIndexFieldPtr;
+
+                    private static readonly IntPtr ElementTotalFieldPtr;
+
+                    private static readonly IntPtr HelperContextFieldPtr;
+
+                    private static readonly IntPtr InitialThreadIdFieldPtr;
+
+                    private static readonly IntPtr IsEnabledFieldPtr;
+
+                    private static readonly IntPtr IsFinishedFieldPtr;
+
+                    private static readonly IntPtr IterationStateFieldPtr;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_OnFinally_Private_Void_0;
+
+                    private static readonly IntPtr OwnerFieldPtr;
+
+                    private static readonly IntPtr ReservedFieldOnePtr;
+
+                    private static readonly IntPtr ReservedFieldThreePtr;
+
+                    private static readonly IntPtr ReservedFieldTwoPtr;
+
+                    private static readonly IntPtr SourceControllerTypeFieldPtr;
+
+                    private static readonly IntPtr TargetControllerTypeFieldPtr;
+
                     static ActionElementMapEnumerator7()
                     {
                         // The native class is found by its nested name under MapHelper, so

@@ -41,6 +41,15 @@ public sealed partial class Player : Il2CppSystem.Object
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FIglxdziJBTAAjPtTbhtglhlLwJA)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+
+			    private static readonly IntPtr NativeFieldInfoPtr_FIglxdziJBTAAjPtTbhtglhlLwJA;
+
+			    static ConflictInfoEnumerator3()
+			    {
+			        Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator3");
+			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr);
+			        NativeFieldInfoPtr_FIglxdziJBTAAjPtTbhtglhlLwJA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "FIglxdziJBTAAjPtTbhtglhlLwJA");
+			    }
 			}
 		}
 	}

@@ -11,6 +11,30 @@ namespace Rewired
             {
                 public partial class AxisTimingData : Controller.Element.ElementBase.ElementEntry
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_cOIMQukuLPVqYQWYPlnGYjFTSrs;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cQLPMuPdXdAHlQSpeoSRamGJBkw;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_gYXBSzNFcpEpyfFqoaGqoGuQFtEF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HDePuYWUCHhxthcrbuPZmKkVDOZ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HUwTVUOJySmTCmOxMHxodVugME;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kyLXBYWqWPeNKCMVVlowckcRwrzi;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_lxdFDnvAlsxtIoXkwMVgGHPRchTe;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_qgtYqMAtBwstdGSgWZiiAoxcPgE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tlxcpqDjUAxkqwYFrgjgmadWVos;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VSSsvWYBAFfCROHkapunfjlzMVN;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_NHDCrVHBUWoYwbneKpHZHzzYPxKA_Public_Void_Single_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_zFzYTbPEvNoRSUSAbbchDVNqhzE_Public_Void_Boolean_0;
+
                     /// <summary>
                     /// Runs once before first use of the type. It resolves the native class and
                     /// every field and method handle, so the accessors below never look anything up

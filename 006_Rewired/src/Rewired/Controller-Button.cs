@@ -313,6 +313,10 @@ public partial class Controller : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo;
+
         /// <summary>
         /// Runs once, before first use of Button. Every lookup below depends on the class pointer,
         /// so the nested-type resolution must come first. If "Button" is not found under
@@ -354,6 +358,8 @@ public partial class Controller : Il2CppSystem.Object
             Controller.Button.NativeMethodInfoPtr_UpdateValue_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665293);
             Controller.Button.NativeMethodInfoPtr_ClearValue_Internal_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665294);
             Controller.Button.NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665295);
+            NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "jSloyUrrjiJiYCxOZkoprekjLHT");
+            NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "qWlzcJeBKzidTdOKNTnjcGLMtIo");
         }
     }
 }

@@ -112,6 +112,8 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
             /// <summary>
             /// Order matters here. The nested class pointer has to be resolved first, because every
             /// field and method lookup below is made against it. Running the native class

@@ -7,6 +7,110 @@ namespace Rewired
 {
     public partial class Controller : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_cBjrRmxjUULNCSIjtuzKavbXxcM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cMGzlwvjXfWIDIkBxFmTSmuxknd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cNMGIOzhjgYwfzChZbCmQPbPZVV;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cWwLVnqsCeKsDDNhaPMPfdBPxyA;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DataUpdater;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Elements3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_fFNkNYVfsZfjZLwgTjxwJUYlfotH;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FNOAGPrTKmgCEkJDvNmHIRDOupyp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GuidFilter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_gyujtIUZSgyILWvMUtnnhmrXGWI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Identity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_iKmlgEcsghSjuMkwNhhOGcJnovW;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Index;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lswRswrnrXawjDJrQhsKXNtqbsT;
+
+        private static readonly IntPtr NativeFieldInfoPtr_LwRdqeikNkGzOeGumPScRFwnbPNs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Mask;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qfnNvXzANnAyEtSEZhrBKiQzkTPo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Revision;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rLcCftIPllJjdbaBbtEbmXKhzYbl;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rYJWEymQGGcsoNqOnMBRdSgzrfc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Source;
+
+        private static readonly IntPtr NativeFieldInfoPtr_StateChanged;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TbYakOzsOGEJMnZgaPLZZhycfYFd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Templates;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TemplatesReadOnly;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TLJqkFZSieuZofkZOMdghpMerEt;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TypeFilter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UniqueId;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vWsLfEUiGJoYZQejkyVyloXcCDK;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+        private static readonly IntPtr NativeFieldInfoPtr_yykcqufAefRXZrBPBBxljZVGQAyM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zgaoEWSyiLFTPwFFfTCqyZOSCZc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZnxHwXvGkyBdbCXBqagPgQOOmTT;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddExtension_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_fGOxEkPzzabiwUVJgkWpUIskmwm_Internal_Virtual_New_Guid_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_gCseohBZCdlkopjPBHCNpsmSpzwh_Private_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetGuid_Internal_Virtual_New_Guid_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_gNFhoZmqnStYtkQnogNjtXzHYNL_Private_Static_Boolean_Controller_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_HCfecqEZDXAXfNkSyiWIJDVjQzn_Internal_Virtual_New_ButtonStateFlags_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_kPpHPFQfloERpScOfbAEbeDTAPA_Private_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LTaBvSyDmdxJKgPOGfqRwATclII_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_NRIAfDjDZnOGNKtUTUOMfUqvPqO_Internal_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OuyGKcbCYKqtBFoJeABCVZdcYApw_Internal_Void_ArrayOf_IControllerTemplate_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunVirtualUpdate_Internal_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TqvrPfUWnOVaUjsoqwwmSnokNWG_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_VxjRcNVzlpwzfnjPBjLVnjbRkpI_Internal_Void_Element_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_WmticmMdTmgATrwZdVprKglLScb_Private_Static_Boolean_Controller_Guid_0;
+
         /// <summary>
         /// Static constructor: the runtime runs it once, before the first use of any Controller
         /// member, so every native pointer below is filled in before a wrapper property or method
@@ -208,6 +312,58 @@ namespace Rewired
             // here, and only if the native assembly declares a method at that position.
             Controller.NativeMethodInfoPtr_WmticmMdTmgATrwZdVprKglLScb_Private_Static_Boolean_Controller_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Controller>.NativeClassPtr, 100665219);
             Controller.NativeMethodInfoPtr_gNFhoZmqnStYtkQnogNjtXzHYNL_Private_Static_Boolean_Controller_Type_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Controller>.NativeClassPtr, 100665220);
+            NativeFieldInfoPtr_cBjrRmxjUULNCSIjtuzKavbXxcM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "cBjrRmxjUULNCSIjtuzKavbXxcM");
+            NativeFieldInfoPtr_cMGzlwvjXfWIDIkBxFmTSmuxknd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "cMGzlwvjXfWIDIkBxFmTSmuxknd");
+            NativeFieldInfoPtr_cNMGIOzhjgYwfzChZbCmQPbPZVV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "cNMGIOzhjgYwfzChZbCmQPbPZVV");
+            NativeFieldInfoPtr_cWwLVnqsCeKsDDNhaPMPfdBPxyA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "cWwLVnqsCeKsDDNhaPMPfdBPxyA");
+            NativeFieldInfoPtr_DataUpdater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "DataUpdater");
+            NativeFieldInfoPtr_Elements3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Elements3");
+            NativeFieldInfoPtr_fFNkNYVfsZfjZLwgTjxwJUYlfotH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "fFNkNYVfsZfjZLwgTjxwJUYlfotH");
+            NativeFieldInfoPtr_FNOAGPrTKmgCEkJDvNmHIRDOupyp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "FNOAGPrTKmgCEkJDvNmHIRDOupyp");
+            NativeFieldInfoPtr_GuidFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "GuidFilter");
+            NativeFieldInfoPtr_gyujtIUZSgyILWvMUtnnhmrXGWI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "gyujtIUZSgyILWvMUtnnhmrXGWI");
+            NativeFieldInfoPtr_Identity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Identity");
+            NativeFieldInfoPtr_iKmlgEcsghSjuMkwNhhOGcJnovW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "iKmlgEcsghSjuMkwNhhOGcJnovW");
+            NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Index");
+            NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "IsEnabled");
+            NativeFieldInfoPtr_lswRswrnrXawjDJrQhsKXNtqbsT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "lswRswrnrXawjDJrQhsKXNtqbsT");
+            NativeFieldInfoPtr_LwRdqeikNkGzOeGumPScRFwnbPNs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "LwRdqeikNkGzOeGumPScRFwnbPNs");
+            NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Mask");
+            NativeFieldInfoPtr_qfnNvXzANnAyEtSEZhrBKiQzkTPo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "qfnNvXzANnAyEtSEZhrBKiQzkTPo");
+            NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Revision");
+            NativeFieldInfoPtr_rLcCftIPllJjdbaBbtEbmXKhzYbl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "rLcCftIPllJjdbaBbtEbmXKhzYbl");
+            NativeFieldInfoPtr_rYJWEymQGGcsoNqOnMBRdSgzrfc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "rYJWEymQGGcsoNqOnMBRdSgzrfc");
+            NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Source");
+            NativeFieldInfoPtr_StateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "StateChanged");
+            NativeFieldInfoPtr_TbYakOzsOGEJMnZgaPLZZhycfYFd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TbYakOzsOGEJMnZgaPLZZhycfYFd");
+            NativeFieldInfoPtr_Templates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Templates");
+            NativeFieldInfoPtr_TemplatesReadOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TemplatesReadOnly");
+            NativeFieldInfoPtr_TLJqkFZSieuZofkZOMdghpMerEt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TLJqkFZSieuZofkZOMdghpMerEt");
+            NativeFieldInfoPtr_TypeFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TypeFilter");
+            NativeFieldInfoPtr_UniqueId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "UniqueId");
+            NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Version");
+            NativeFieldInfoPtr_vWsLfEUiGJoYZQejkyVyloXcCDK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "vWsLfEUiGJoYZQejkyVyloXcCDK");
+            NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "YsknudaYhSVwHhMvPHcblbJoBAy");
+            NativeFieldInfoPtr_yykcqufAefRXZrBPBBxljZVGQAyM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "yykcqufAefRXZrBPBBxljZVGQAyM");
+            NativeFieldInfoPtr_zgaoEWSyiLFTPwFFfTCqyZOSCZc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "zgaoEWSyiLFTPwFFfTCqyZOSCZc");
+            NativeFieldInfoPtr_ZnxHwXvGkyBdbCXBqagPgQOOmTT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "ZnxHwXvGkyBdbCXBqagPgQOOmTT");
+            NativeMethodInfoPtr_AddExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AddExtension", "Void", "Extension");
+            NativeMethodInfoPtr_fGOxEkPzzabiwUVJgkWpUIskmwm_Internal_Virtual_New_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "fGOxEkPzzabiwUVJgkWpUIskmwm", "Guid");
+            NativeMethodInfoPtr_gCseohBZCdlkopjPBHCNpsmSpzwh_Private_Boolean_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "gCseohBZCdlkopjPBHCNpsmSpzwh", "Boolean", "Int32", "Int32&");
+            NativeMethodInfoPtr_GetGuid_Internal_Virtual_New_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetGuid", "Guid");
+            NativeMethodInfoPtr_gNFhoZmqnStYtkQnogNjtXzHYNL_Private_Static_Boolean_Controller_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "gNFhoZmqnStYtkQnogNjtXzHYNL", "Boolean", "Controller", "Type");
+            NativeMethodInfoPtr_HCfecqEZDXAXfNkSyiWIJDVjQzn_Internal_Virtual_New_ButtonStateFlags_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "HCfecqEZDXAXfNkSyiWIJDVjQzn", "ButtonStateFlags", "Int32");
+            NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "IrYQDvuoPiIEHTEaJEfAuOysaRt", "Boolean", "ActionElementMap", "Int32", "Boolean", "Single&");
+            NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "IrYQDvuoPiIEHTEaJEfAuOysaRt", "Boolean", "ActionElementMap", "Int32", "Single&", "Boolean&");
+            NativeMethodInfoPtr_kPpHPFQfloERpScOfbAEbeDTAPA_Private_Boolean_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "kPpHPFQfloERpScOfbAEbeDTAPA", "Boolean", "Int32", "Int32&");
+            NativeMethodInfoPtr_LTaBvSyDmdxJKgPOGfqRwATclII_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "LTaBvSyDmdxJKgPOGfqRwATclII", "Void", "Extension");
+            NativeMethodInfoPtr_NRIAfDjDZnOGNKtUTUOMfUqvPqO_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "NRIAfDjDZnOGNKtUTUOMfUqvPqO", "Void");
+            NativeMethodInfoPtr_OuyGKcbCYKqtBFoJeABCVZdcYApw_Internal_Void_ArrayOf_IControllerTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "OuyGKcbCYKqtBFoJeABCVZdcYApw", "Void", "IControllerTemplate[]");
+            NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RemoveExtension", "Void", "Extension");
+            NativeMethodInfoPtr_RunVirtualUpdate_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RunVirtualUpdate", "Void");
+            NativeMethodInfoPtr_TqvrPfUWnOVaUjsoqwwmSnokNWG_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "TqvrPfUWnOVaUjsoqwwmSnokNWG", "Void", "Extension");
+            NativeMethodInfoPtr_VxjRcNVzlpwzfnjPBjLVnjbRkpI_Internal_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "VxjRcNVzlpwzfnjPBjLVnjbRkpI", "Void", "Element");
+            NativeMethodInfoPtr_WmticmMdTmgATrwZdVprKglLScb_Private_Static_Boolean_Controller_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "WmticmMdTmgATrwZdVprKglLScb", "Boolean", "Controller", "Guid");
         }
     }
 }

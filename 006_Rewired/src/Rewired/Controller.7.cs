@@ -196,6 +196,24 @@ namespace Rewired
                     }
                 }
 
+                private static readonly IntPtr NativeFieldInfoPtr_HOzHnpvXIPVhBBlcYDewDtAKJalE;
+
+                private static readonly IntPtr NativeFieldInfoPtr_jPrDcvVvdtVLvJYgEUJPioqCakJ;
+
+                private static readonly IntPtr NativeFieldInfoPtr_MLOArrlbEVXwIEUFGJOnJPXDogk;
+
+                private static readonly IntPtr NativeFieldInfoPtr_ouqxYdpNisoLaTDIsbBILCnirGB;
+
+                private static readonly IntPtr NativeFieldInfoPtr_qZHlxQFuafxTzDAoFFbuCGsmOHEf;
+
+                private static readonly IntPtr NativeFieldInfoPtr_rPhLKSTZekqAoFOHPZTXTYoDzp;
+
+                private static readonly IntPtr NativeFieldInfoPtr_rvwpIFHwpzkXHRgdrlQbJCdEcnoJ;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_get_IList_1_pfaFNrdwDFVxlGnatpmxJAjwMzlG_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Public_Void_0;
+
                 static unsafe ElementBase()
                 {
                     // This static constructor runs before any property body, so the field info

@@ -231,6 +231,10 @@ namespace Rewired
 						}
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY;
+
 					static ButtonAxisValues()
 					{
 						Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, "KOTwiHWnaMdaxVRIICmDfvWywSdJ");
@@ -240,6 +244,8 @@ namespace Rewired
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665302);
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665303);
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665304);
+					    NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "gPgQyOwDbXeKelYwiuCJNnItHLy");
+					    NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "ZdtutpNpQxULCIQzffOhWIkwulY");
 					}
 				}
 

@@ -40,6 +40,30 @@ namespace Rewired
                     /// TargetController.
                     /// </summary>
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> InfoEnumerator { get { nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qybBlTwiAbAuqyMLeQnCxfFdLVe); nint resultPtr = *(nint*) ptr; return resultPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>(resultPtr);} set { nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qybBlTwiAbAuqyMLeQnCxfFdLVe), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_jClMsOKqmMJjjPCiOzqoXXNTuqK;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_LJYDswBaapFacbblhZcnURhMEMc;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_qybBlTwiAbAuqyMLeQnCxfFdLVe;
+
+                    private static readonly IntPtr targetControllerPtr;
+
+                    static PollingEnumerator()
+                    {
+                        Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_jClMsOKqmMJjjPCiOzqoXXNTuqK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "jClMsOKqmMJjjPCiOzqoXXNTuqK");
+                        NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
+                        NativeFieldInfoPtr_LJYDswBaapFacbblhZcnURhMEMc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "LJYDswBaapFacbblhZcnURhMEMc");
+                        NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
+                        NativeFieldInfoPtr_qybBlTwiAbAuqyMLeQnCxfFdLVe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "qybBlTwiAbAuqyMLeQnCxfFdLVe");
+                        targetControllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "targetController");
+                    }
                 }
                 public sealed partial class PollingInfoStateMachine : Il2CppSystem.Object
                 {

@@ -14,6 +14,38 @@ namespace Rewired
 		{
 			public sealed partial class ControllerCollection<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_clQCrDgwuyPHuoPieTCBtnthZYK;
+
+				private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+				private static readonly IntPtr NativeFieldInfoPtr_khbXKeHViltHqTtQPRGGgCrzvmI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ThcvdhMkhzBAnwNgNjEZhuAlEWhC;
+
+				private static readonly IntPtr NativeMethodInfoPtr_bVAohsZahCobgwZSrkfPfBJRvAV_Public_Boolean_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_CYrajNBRQeKMwqjVjGCuIOrFAqKT_Public_TController_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_ehnEDktmUVCMMAAnOPLAgcyDUuWX_Public_Void_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_AeMrtTRdLnbUBSUibKVOGOqUJjg_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Controller_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_taZCSxVJAmMUtiJCTuDAnoqCDmmC_Public_Int32_TController_0;
+
+				private static readonly IntPtr RemoveEntryPtr;
+
 				static ControllerCollection()
 				{
 					// The native generic definition is found by its nested name under
@@ -65,6 +97,22 @@ namespace Rewired
 					ControllerCollection<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100671937);
 					ControllerCollection<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100671938);
 					ControllerCollection<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100671939);
+				    NativeFieldInfoPtr_clQCrDgwuyPHuoPieTCBtnthZYK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, "clQCrDgwuyPHuoPieTCBtnthZYK");
+				    NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, "IibKjfJRnXnxXTuxDmTIfhIHISc");
+				    NativeFieldInfoPtr_khbXKeHViltHqTtQPRGGgCrzvmI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, "khbXKeHViltHqTtQPRGGgCrzvmI");
+				    NativeFieldInfoPtr_ThcvdhMkhzBAnwNgNjEZhuAlEWhC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, "ThcvdhMkhzBAnwNgNjEZhuAlEWhC");
+				    NativeMethodInfoPtr_bVAohsZahCobgwZSrkfPfBJRvAV_Public_Boolean_TController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "bVAohsZahCobgwZSrkfPfBJRvAV", "Boolean", "TController");
+				    NativeMethodInfoPtr_CYrajNBRQeKMwqjVjGCuIOrFAqKT_Public_TController_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "CYrajNBRQeKMwqjVjGCuIOrFAqKT", "TController", "Int32");
+				    NativeMethodInfoPtr_ehnEDktmUVCMMAAnOPLAgcyDUuWX_Public_Void_TController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "ehnEDktmUVCMMAAnOPLAgcyDUuWX", "Void", "TController");
+				    NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "FsmajEZxaKmayctOsLzjynaAPhp", "UyuBzyPAPngmfztnjfqEIvuyFTtA", "TController", "TMap", "Int32");
+				    NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_TController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "FsmajEZxaKmayctOsLzjynaAPhp", "UyuBzyPAPngmfztnjfqEIvuyFTtA", "TController", "TMap", "TController");
+				    NativeMethodInfoPtr_get_Item_Public_get_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "get_Item", "UyuBzyPAPngmfztnjfqEIvuyFTtA", "TController", "TMap", "Int32");
+				    NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_AeMrtTRdLnbUBSUibKVOGOqUJjg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_AddEntry", "Void", "AeMrtTRdLnbUBSUibKVOGOqUJjg");
+				    NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_get_Item", "AeMrtTRdLnbUBSUibKVOGOqUJjg", "Int32");
+				    NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_GetEntry", "AeMrtTRdLnbUBSUibKVOGOqUJjg", "Controller");
+				    NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_GetEntry", "AeMrtTRdLnbUBSUibKVOGOqUJjg", "Int32");
+				    NativeMethodInfoPtr_taZCSxVJAmMUtiJCTuDAnoqCDmmC_Public_Int32_TController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, false, "taZCSxVJAmMUtiJCTuDAnoqCDmmC", "Int32", "TController");
+				    RemoveEntryPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, "RemoveEntry");
 				}
 
 				/// <summary>

@@ -11,6 +11,58 @@ namespace Rewired
     {
         public sealed partial class ActionElementMapEntries : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_CMHmpsoiEqCbjnpEvUDXgsOOtWd;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CurrentElementMap;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ElementMaps;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Entries;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
+
+            private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+
+            private static readonly IntPtr NativeFieldInfoPtr_IsLoaded;
+
+            private static readonly IntPtr NativeFieldInfoPtr_IsReadOnly;
+
+            private static readonly IntPtr NativeFieldInfoPtr_LastElementMap;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Position;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryTarget;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Target;
+
+            private static readonly IntPtr NativeFieldInfoPtr_TempElementMaps;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_FirstHelper_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SecondHelper_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
             /// <summary>
             /// The static constructor resolves the native class and every field and method handle
             /// once, before any member runs; each accessor below depends on these handles being
@@ -53,6 +105,7 @@ namespace Rewired
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100670812);
                 NativeMethodInfoPtr_FirstHelper_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100670813);
                 NativeMethodInfoPtr_SecondHelper_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100670814);
+                NativeFieldInfoPtr_CMHmpsoiEqCbjnpEvUDXgsOOtWd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEntries>.NativeClassPtr, "CMHmpsoiEqCbjnpEvUDXgsOOtWd");
             }
 
             /// <summary>

@@ -188,6 +188,58 @@ namespace Rewired {
                     *(int*)((byte*)self.ToPointer() + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(lengthFieldPtr)) = value;
                 }
             }
+            private static readonly IntPtr actionElementMapsFieldPtr;
+
+            private static readonly IntPtr conflictInfoFieldPtr;
+
+            private static readonly IntPtr field14Ptr;
+
+            private static readonly IntPtr field15Ptr;
+
+            private static readonly IntPtr field16Ptr;
+
+            private static readonly IntPtr field17Ptr;
+
+            private static readonly IntPtr indexFieldPtr;
+
+            private static readonly IntPtr isConflictingFieldPtr;
+
+            private static readonly IntPtr isEnabledFieldPtr;
+
+            private static readonly IntPtr lengthFieldPtr;
+
+            private static readonly IntPtr mapFieldPtr;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr offsetFieldPtr;
+
+            private static readonly IntPtr ownerFieldPtr;
+
+            private static readonly IntPtr parentFieldPtr;
+
+            private static readonly IntPtr positionFieldPtr;
+
+            private static readonly IntPtr previousConflictInfoFieldPtr;
+
+            private static readonly IntPtr sourceMapFieldPtr;
+
             static ElementAssignmentConflictEnumerator() {
                 // The native class pointer has to be stored first, because every field and method
                 // lookup below reads it back from this same store; moving any lookup above this

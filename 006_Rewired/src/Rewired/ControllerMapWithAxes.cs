@@ -5,6 +5,172 @@ namespace Rewired
 {
     public partial class ControllerMapWithAxes : ControllerMap
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ActionElementMaps;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AxisMapList;
+
+        private static readonly IntPtr NativeFieldInfoPtr_eADRAjApjCAMDoliFOTRsjuBuKv;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ControllerMapWithAxes_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddActionMapping_BeforeBake_Internal_Virtual_Boolean_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddAxisMapInternal_Private_Void_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddElementMap_Internal_Virtual_Boolean_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ContainsAction_Public_Virtual_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ContainsElementMapping_Internal_Virtual_Boolean_Int32_Int32_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateElementMap_Public_Virtual_Boolean_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteElementMap_Public_Virtual_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ControllerMap_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ControllerMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ExportDataToSerializedObject_Internal_Virtual_Void_SerializedObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FindAxisMapIndex_Internal_Int32_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FirstIndexOfElementMapping_Internal_Virtual_Int32_Int32_Int32_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ForEachAxisMapMatch_Public_Void_Predicate_1_ActionElementMap_Action_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisMapCount_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AxisMaps_orig_Internal_get_AList_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMap_Public_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapMatches_Public_Int32_Predicate_1_ActionElementMap_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapMatchesInternal_Internal_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMaps_Public_ArrayOf_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMaps_Public_ArrayOf_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMaps_Public_Int32_Boolean_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsInternal_Internal_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_String_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_List_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Internal_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisNames_Public_ArrayOf_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMap_Public_Virtual_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMapMatches_Internal_Virtual_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMaps_Append_Internal_Virtual_Int32_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMapsWithAction_Internal_Virtual_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMapsWithElementIdentifier_Internal_Virtual_Int32_Int32_List_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElementMapsWithElementTarget_Internal_Virtual_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapMatch_Public_ActionElementMap_Predicate_1_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapMatchInternal_Internal_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapMatch_Internal_Virtual_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_Virtual_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_Virtual_ActionElementMap_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Internal_Virtual_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithMapping_Internal_Virtual_ActionElementMap_Int32_Int32_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Import_Internal_Virtual_Boolean_SerializedObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InsertAxisMapInternal_Private_Void_ActionElementMap_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IsSupportedElementType_Private_Boolean_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ActionElementMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ControllerMap_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ReplaceElementMap_Public_Virtual_Boolean_Int32_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAllAxisMapsEnabled_Public_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxisMapEntry_Private_Void_Int32_Int32_0;
+
         /// <summary>
         /// This runs once, before the first instance is created or any static member is read. Every
         /// native handle is therefore in place before any member of this type can be used.
@@ -146,6 +312,89 @@ namespace Rewired
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670924);
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670925);
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670926);
+            NativeFieldInfoPtr_ActionElementMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "ActionElementMaps");
+            NativeFieldInfoPtr_AxisMapList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "AxisMapList");
+            NativeFieldInfoPtr_eADRAjApjCAMDoliFOTRsjuBuKv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "eADRAjApjCAMDoliFOTRsjuBuKv");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, ".ctor", "Void");
+            NativeMethodInfoPtr__ctor_Public_Void_ControllerMapWithAxes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, ".ctor", "Void", "ControllerMapWithAxes");
+            NativeMethodInfoPtr_AddActionMapping_BeforeBake_Internal_Virtual_Boolean_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AddActionMapping_BeforeBake", "Boolean", "ActionElementMap");
+            NativeMethodInfoPtr_AddAxisMapInternal_Private_Void_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AddAxisMapInternal", "Void", "ActionElementMap");
+            NativeMethodInfoPtr_AddElementMap_Internal_Virtual_Boolean_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AddElementMap", "Boolean", "ActionElementMap");
+            NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AxisMapsWithAction", "IEnumerable<ActionElementMap>", "Int32");
+            NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AxisMapsWithAction", "IEnumerable<ActionElementMap>", "Int32", "Boolean");
+            NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AxisMapsWithAction", "IEnumerable<ActionElementMap>", "String");
+            NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AxisMapsWithAction", "IEnumerable<ActionElementMap>", "String", "Boolean");
+            NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ClearElementMaps", "Void");
+            NativeMethodInfoPtr_ContainsAction_Public_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ContainsAction", "Boolean", "Int32");
+            NativeMethodInfoPtr_ContainsElementMapping_Internal_Virtual_Boolean_Int32_Int32_ControllerElementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ContainsElementMapping", "Boolean", "Int32", "Int32", "ControllerElementType");
+            NativeMethodInfoPtr_CreateElementMap_Public_Virtual_Boolean_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "CreateElementMap", "Boolean", "Int32", "Pole", "Int32", "ControllerElementType", "AxisRange", "Boolean", "ActionElementMap&");
+            NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DeleteAxisMapsWithAction", "Boolean", "Int32");
+            NativeMethodInfoPtr_DeleteAxisMapsWithAction_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DeleteAxisMapsWithAction", "Boolean", "String");
+            NativeMethodInfoPtr_DeleteElementMap_Public_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DeleteElementMap", "Boolean", "Int32");
+            NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DeleteElementMapsWithAction", "Boolean", "Int32");
+            NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DeleteElementMapsWithAction", "Boolean", "String");
+            NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DisableElementAssignmentConflicts", "Int32", "ActionElementMap", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ControllerMap_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DisableElementAssignmentConflicts", "Int32", "ControllerMap", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_DisableElementAssignmentConflicts_Internal_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DisableElementAssignmentConflicts", "Int32", "ElementAssignmentConflictCheck", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DoesElementAssignmentConflict", "Boolean", "ActionElementMap", "Boolean");
+            NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DoesElementAssignmentConflict", "Boolean", "ControllerMap", "Boolean");
+            NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Virtual_Boolean_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DoesElementAssignmentConflict", "Boolean", "ElementAssignmentConflictCheck", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflicts", "IEnumerable<ElementAssignmentConflictInfo>", "ActionElementMap", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflicts", "IEnumerable<ElementAssignmentConflictInfo>", "ControllerMap", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflicts_Public_Virtual_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflicts", "IEnumerable<ElementAssignmentConflictInfo>", "ElementAssignmentConflictCheck", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflictsIterator", "IEnumerable<ElementAssignmentConflictInfo>", "ActionElementMap", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflictsIterator", "IEnumerable<ElementAssignmentConflictInfo>", "ControllerMap", "Boolean");
+            NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ElementAssignmentConflictsIterator", "IEnumerable<ElementAssignmentConflictInfo>", "ElementAssignmentConflictCheck", "Boolean");
+            NativeMethodInfoPtr_ExportDataToSerializedObject_Internal_Virtual_Void_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ExportDataToSerializedObject", "Void", "SerializedObject");
+            NativeMethodInfoPtr_FindAxisMapIndex_Internal_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "FindAxisMapIndex", "Int32", "Int32");
+            NativeMethodInfoPtr_FirstIndexOfElementMapping_Internal_Virtual_Int32_Int32_Int32_ControllerElementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "FirstIndexOfElementMapping", "Int32", "Int32", "Int32", "ControllerElementType");
+            NativeMethodInfoPtr_ForEachAxisMapMatch_Public_Void_Predicate_1_ActionElementMap_Action_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ForEachAxisMapMatch", "Void", "Predicate<ActionElementMap>", "Action<ActionElementMap>");
+            NativeMethodInfoPtr_get_axisMapCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "get_axisMapCount", "Int32");
+            NativeMethodInfoPtr_get_AxisMaps_orig_Internal_get_AList_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "get_AxisMaps_orig", "AList<ActionElementMap>");
+            NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "get_AxisMaps", "IList<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMap_Public_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMap", "ActionElementMap", "Int32");
+            NativeMethodInfoPtr_GetAxisMapMatches_Public_Int32_Predicate_1_ActionElementMap_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapMatches", "Int32", "Predicate<ActionElementMap>", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapMatchesInternal_Internal_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapMatchesInternal", "Int32", "Predicate<ActionElementMap>", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetAxisMaps_Public_ArrayOf_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMaps", "ActionElementMap[]");
+            NativeMethodInfoPtr_GetAxisMaps_Public_ArrayOf_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMaps", "ActionElementMap[]", "Boolean");
+            NativeMethodInfoPtr_GetAxisMaps_Public_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMaps", "Int32", "Boolean", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapsInternal_Internal_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsInternal", "Int32", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "ActionElementMap[]", "Int32");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "ActionElementMap[]", "Int32", "Boolean");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "ActionElementMap[]", "String");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "ActionElementMap[]", "String", "Boolean");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "Int32", "Int32", "Boolean", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_Int32_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "Int32", "Int32", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_Boolean_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "Int32", "String", "Boolean", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapsWithAction_Public_Int32_String_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithAction", "Int32", "String", "List<ActionElementMap>");
+            NativeMethodInfoPtr_GetAxisMapsWithActionInternal_Internal_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisMapsWithActionInternal", "Int32", "Int32", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetAxisNames_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetAxisNames", "[]");
+            NativeMethodInfoPtr_GetElementMap_Public_Virtual_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMap", "ActionElementMap", "Int32");
+            NativeMethodInfoPtr_GetElementMapMatches_Internal_Virtual_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapMatches", "Int32", "Predicate<ActionElementMap>", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetElementMaps_Append_Internal_Virtual_Int32_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMaps_Append", "Int32", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetElementMapsWithAction_Internal_Virtual_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsWithAction", "Int32", "Int32", "Boolean", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetElementMapsWithElementIdentifier_Internal_Virtual_Int32_Int32_List_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsWithElementIdentifier", "Int32", "Int32", "List<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetElementMapsWithElementTarget_Internal_Virtual_Int32_IControllerElementTarget_Boolean_Int32_Boolean_List_1_ActionElementMap_Boolean_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsWithElementTarget", "Int32", "IControllerElementTarget", "Boolean", "Int32", "Boolean", "List<ActionElementMap>", "Boolean", "Boolean&");
+            NativeMethodInfoPtr_GetFirstAxisMapMatch_Public_ActionElementMap_Predicate_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapMatch", "ActionElementMap", "Predicate<ActionElementMap>");
+            NativeMethodInfoPtr_GetFirstAxisMapMatchInternal_Internal_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapMatchInternal", "ActionElementMap", "Predicate<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapWithAction", "ActionElementMap", "Int32");
+            NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapWithAction", "ActionElementMap", "Int32", "Boolean");
+            NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapWithAction", "ActionElementMap", "String");
+            NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstAxisMapWithAction", "ActionElementMap", "String", "Boolean");
+            NativeMethodInfoPtr_GetFirstElementMapMatch_Internal_Virtual_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapMatch", "ActionElementMap", "Predicate<ActionElementMap>", "Boolean");
+            NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_Virtual_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapWithAction", "ActionElementMap", "Int32");
+            NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_Virtual_ActionElementMap_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapWithAction", "ActionElementMap", "Int32", "Boolean");
+            NativeMethodInfoPtr_GetFirstElementMapWithElementTarget_Internal_Virtual_ActionElementMap_IControllerElementTarget_Boolean_Int32_Boolean_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapWithElementTarget", "ActionElementMap", "IControllerElementTarget", "Boolean", "Int32", "Boolean", "Boolean&");
+            NativeMethodInfoPtr_GetFirstElementMapWithMapping_Internal_Virtual_ActionElementMap_Int32_Int32_ControllerElementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapWithMapping", "ActionElementMap", "Int32", "Int32", "ControllerElementType");
+            NativeMethodInfoPtr_Import_Internal_Virtual_Boolean_SerializedObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "Import", "Boolean", "SerializedObject");
+            NativeMethodInfoPtr_InsertAxisMapInternal_Private_Void_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "InsertAxisMapInternal", "Void", "ActionElementMap", "Int32");
+            NativeMethodInfoPtr_IsSupportedElementType_Private_Boolean_ControllerElementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "IsSupportedElementType", "Boolean", "ControllerElementType");
+            NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ActionElementMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "RemoveElementAssignmentConflicts", "Int32", "ActionElementMap", "Boolean");
+            NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "RemoveElementAssignmentConflicts", "Int32", "ControllerMap", "Boolean");
+            NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "RemoveElementAssignmentConflicts", "Int32", "ElementAssignmentConflictCheck", "Boolean");
+            NativeMethodInfoPtr_ReplaceElementMap_Public_Virtual_Boolean_Int32_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ReplaceElementMap", "Boolean", "Int32", "Int32", "Pole", "Int32", "ControllerElementType", "AxisRange", "Boolean", "ActionElementMap&");
+            NativeMethodInfoPtr_SetAllAxisMapsEnabled_Public_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "SetAllAxisMapsEnabled", "Int32", "Boolean");
+            NativeMethodInfoPtr_UpdateAxisMapEntry_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "UpdateAxisMapEntry", "Void", "Int32", "Int32");
         }
 
         /// <summary>

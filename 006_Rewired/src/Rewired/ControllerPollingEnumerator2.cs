@@ -175,6 +175,12 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteStep_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JzdUhuGHnOycSIbpQJLyakGBRMo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_xxucMQoJEDyToRXJuOyyaLmIqWN;
+
                     static ControllerPollingEnumerator2()
                     {
                         // The native class is found by its nested-type name under PollingHelper.
@@ -207,6 +213,9 @@ namespace Rewired
                         ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673445);
                         ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673446);
                         ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_ExecuteStep_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673447);
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_JzdUhuGHnOycSIbpQJLyakGBRMo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "JzdUhuGHnOycSIbpQJLyakGBRMo");
+                        NativeFieldInfoPtr_xxucMQoJEDyToRXJuOyyaLmIqWN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "xxucMQoJEDyToRXJuOyyaLmIqWN");
                     }
                     /// <summary>
                     /// Wraps an existing native object pointer and does not create a native

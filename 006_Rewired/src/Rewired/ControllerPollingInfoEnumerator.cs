@@ -117,6 +117,14 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+			private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_zTTzmSKiVlaXfKxxeXskTSZGZaW;
+
 			static ControllerPollingInfoEnumerator()
 			{
 				// Order matters: the class pointer must be found under the outer Controller class

@@ -11,6 +11,12 @@ namespace Rewired
     {
         public partial class ElementState : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ACxQpTjwMgVvHODcNcOVxAOmPab;
+
+            private static readonly IntPtr NativeFieldInfoPtr_EvWCoXBLmUvdXKbENNAKHBotyOuv;
+
+            private static readonly IntPtr NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Public_Static_OObHMbrPDyTHaZhdAKHofqddVCr_0;
+
             static ElementState()
             {
                 // The nested native class is looked up by its runtime name under the outer
@@ -35,6 +41,9 @@ namespace Rewired
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_get_floatValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665884);
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665885);
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Public_Static_OObHMbrPDyTHaZhdAKHofqddVCr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665886);
+                NativeFieldInfoPtr_ACxQpTjwMgVvHODcNcOVxAOmPab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementState>.NativeClassPtr, "ACxQpTjwMgVvHODcNcOVxAOmPab");
+                NativeFieldInfoPtr_EvWCoXBLmUvdXKbENNAKHBotyOuv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementState>.NativeClassPtr, "EvWCoXBLmUvdXKbENNAKHBotyOuv");
+                NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Public_Static_OObHMbrPDyTHaZhdAKHofqddVCr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementState>.NativeClassPtr, false, "dZFybxtSnpVYHspkFtEaznDNCDY", "OObHMbrPDyTHaZhdAKHofqddVCr");
             }
 
             /// <summary>

@@ -153,6 +153,16 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_bkEhgVshLBJoxeAZJpXoIBAkKAD;
+
+            private static readonly IntPtr NativeFieldInfoPtr_JngquLXswcEkNSEwzWfCsLWyRvk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QXFeYcIuqvBAIKsvFJDZHqjneFL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_uoHffuOBotttUOkKYLKpsRNkEst;
+
+            private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
             static TemplateElement()
             {
                 // Binds this proxy to the native nested class found by its runtime name under

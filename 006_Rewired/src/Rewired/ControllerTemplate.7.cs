@@ -96,6 +96,20 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_bbaWipZAGYUiQQQLSpCtoQeONWU;
+
+            private static readonly IntPtr NativeFieldInfoPtr_eyOkLLWveWDTrYBimweUfGlWOSA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_JCOhpuGovFCIOQPHiwfPEPeWlWEq;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NWtcqRFCyfsAGmYceqpoHDKBEONf;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NzpsgmeSeovivzHZhxgFSvnsrMd;
+
+            private static readonly IntPtr NativeFieldInfoPtr_skcSKquPxmxnZbEUvDadrqjTHLA;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_pTbnFXIPqwLAazMUeuQYRdxpKoy_0;
+
             // Static Constructor
             static ControllerSubsetBase()
             {

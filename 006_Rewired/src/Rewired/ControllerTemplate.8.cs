@@ -77,6 +77,14 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_fZtBPENPhfRolYrGosYdaIfaJJw;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NzpsgmeSeovivzHZhxgFSvnsrMd;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_tcgmtCBHbNACsZQJKToBtYJDULR_tcgmtCBHbNACsZQJKToBtYJDULR_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_ArrayOf_pTbnFXIPqwLAazMUeuQYRdxpKoy_0;
+
             // Methods
             static ThrottleTemplate()
             {

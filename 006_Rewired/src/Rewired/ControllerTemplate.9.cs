@@ -88,6 +88,24 @@ namespace Rewired {
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_NonaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_OctaveIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QuaternaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QuinaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SenaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SeptenaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_TertiaryIndex;
+
             static DirectionalInput() {
                 UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "CsBKyjqVtDkQNrQXxrMXzoDrRkm");
                 UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr);
@@ -112,6 +130,15 @@ namespace Rewired {
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665870);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665871);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665872);
+                NativeFieldInfoPtr_NonaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "NonaryIndex");
+                NativeFieldInfoPtr_OctaveIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "OctaveIndex");
+                NativeFieldInfoPtr_PrimaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "PrimaryIndex");
+                NativeFieldInfoPtr_QuaternaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "QuaternaryIndex");
+                NativeFieldInfoPtr_QuinaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "QuinaryIndex");
+                NativeFieldInfoPtr_SecondaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SecondaryIndex");
+                NativeFieldInfoPtr_SenaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SenaryIndex");
+                NativeFieldInfoPtr_SeptenaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SeptenaryIndex");
+                NativeFieldInfoPtr_TertiaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "TertiaryIndex");
             }
         }
 

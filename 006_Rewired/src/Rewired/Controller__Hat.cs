@@ -18,6 +18,40 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_AhmDeVjtbHMCTHTojDiKknBtJleT;
+
+			private static readonly IntPtr NativeFieldInfoPtr_fTOwLNPvCumranVMBCBWjzXIXnA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_GYThdKpmaLaRbXNlaetTOxMqPfs;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KlTEFobMgvWmcWIrBaWqEPSDVgHP;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KtUFWuBaTMqwewwhZvWuXaZaDYo;
+
+			private static readonly IntPtr NativeFieldInfoPtr_OewGdRbWNrEFukwuFKFRFJmztRO;
+
+			private static readonly IntPtr NativeFieldInfoPtr_QuSqrJLPmeQKHZnbpdNLGXxeEAGd;
+
+			private static readonly IntPtr NativeFieldInfoPtr_qvIMhDrblPbAATWPafKSeVFbjrV;
+
+			private static readonly IntPtr NativeFieldInfoPtr_ryFfTJisqwVzLmzTEprjjLCSMxi;
+
+			private static readonly IntPtr NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy;
+
+			private static readonly IntPtr NativeFieldInfoPtr_vbaDnjSUISALHdGvWcBihHgtktiJ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz;
+
+			private static readonly IntPtr NativeFieldInfoPtr_xcBsqBjdsZIupUTVrKepcFHzFNs;
+
+			private static readonly IntPtr NativeFieldInfoPtr_YuuYygNkbqOOvlcMewKNFxXAles;
+
+			private static readonly IntPtr NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
 			static Hat()
 			{
 				// The class pointer must be resolved first, because every field and method lookup
@@ -59,6 +93,23 @@ namespace Rewired
 				Hat.NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665349);
 				Hat.NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665350);
 				Hat.NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665351);
+			    NativeFieldInfoPtr_AhmDeVjtbHMCTHTojDiKknBtJleT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "AhmDeVjtbHMCTHTojDiKknBtJleT");
+			    NativeFieldInfoPtr_fTOwLNPvCumranVMBCBWjzXIXnA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "fTOwLNPvCumranVMBCBWjzXIXnA");
+			    NativeFieldInfoPtr_GYThdKpmaLaRbXNlaetTOxMqPfs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "GYThdKpmaLaRbXNlaetTOxMqPfs");
+			    NativeFieldInfoPtr_KlTEFobMgvWmcWIrBaWqEPSDVgHP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "KlTEFobMgvWmcWIrBaWqEPSDVgHP");
+			    NativeFieldInfoPtr_KtUFWuBaTMqwewwhZvWuXaZaDYo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "KtUFWuBaTMqwewwhZvWuXaZaDYo");
+			    NativeFieldInfoPtr_OewGdRbWNrEFukwuFKFRFJmztRO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "OewGdRbWNrEFukwuFKFRFJmztRO");
+			    NativeFieldInfoPtr_QuSqrJLPmeQKHZnbpdNLGXxeEAGd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "QuSqrJLPmeQKHZnbpdNLGXxeEAGd");
+			    NativeFieldInfoPtr_qvIMhDrblPbAATWPafKSeVFbjrV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "qvIMhDrblPbAATWPafKSeVFbjrV");
+			    NativeFieldInfoPtr_ryFfTJisqwVzLmzTEprjjLCSMxi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "ryFfTJisqwVzLmzTEprjjLCSMxi");
+			    NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UApiyrhTHZGRVdGQcDfLdPJaSpZy");
+			    NativeFieldInfoPtr_vbaDnjSUISALHdGvWcBihHgtktiJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "vbaDnjSUISALHdGvWcBihHgtktiJ");
+			    NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "vPfNjzupvCZNQNqSJaFOayPLkKz");
+			    NativeFieldInfoPtr_xcBsqBjdsZIupUTVrKepcFHzFNs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "xcBsqBjdsZIupUTVrKepcFHzFNs");
+			    NativeFieldInfoPtr_YuuYygNkbqOOvlcMewKNFxXAles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "YuuYygNkbqOOvlcMewKNFxXAles");
+			    NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "fqVZOUNAIDrnunCovyjivhdUmvA", "Void", "Button", "Int32", "Int32", "Int32", "UpdateLoopType", "ControllerDataUpdater");
+			    NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "OlYhzfXRlEcypHJvxTiMFzfPWzw", "Void", "UpdateLoopType", "ControllerDataUpdater");
+			    NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "ycDQFYFNKiDinLGKHddABvjecJxW", "Void", "Button", "Int32", "UpdateLoopType", "ControllerDataUpdater");
 			}
 
 			public Hat(IntPtr pointer) : base(pointer)

@@ -10,6 +10,128 @@ namespace Rewired
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ElementAssignmentConflictCheck
     {
+        private static readonly IntPtr NativeFieldInfoPtr_BCzeGaflIWBcbEPAONPtPsujyGb;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FGpKUwveNfGEnEUpFrmCDXxyhjJq;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GQtGMkIrXTSXKLLBlLVSzIOjClBh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GWoqHjzmPAqBDhJhbIjDLeqFlyQ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_jmuOJaImhJeoTlmEmSVNJLYIcHuI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lKVbfZJjWqMeQclEDIRXxjghIBAA;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ORnKBghLDoRvGcWEUAPNBOfYdftE;
+
+        private static readonly IntPtr NativeFieldInfoPtr_sjxeDmZRJedZOjtsikMdsLGnjIf;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TgLuETMqtKMakAKeXqXPOWsQLKw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tlbadUhqSGvyTmwVvcWSzdiKOURg;
+
+        private static readonly IntPtr NativeFieldInfoPtr_uLGQpdkmLDdsspqYvFfleOfBGjmr;
+
+        private static readonly IntPtr NativeFieldInfoPtr_VvLSWTdQwZryVrRGfHTZnbclgxM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictCheck_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisContribution_Public_get_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapCategoryId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementAssignmentType_Public_get_ElementAssignmentType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifierId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_invert_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_keyboardKey_Public_get_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MipxQYrtbnLRCycYebKLKLceUci_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisContribution_Public_set_Void_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisRange_Public_set_Void_AxisRange_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapCategoryId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerType_Public_set_Void_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementAssignmentType_Public_set_Void_ElementAssignmentType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementIdentifierId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementMapId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_invert_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_keyboardKey_Public_set_Void_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_modifierKeyFlags_Public_set_Void_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToButtonAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToFullAxisAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToKeyboardKeyAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToSplitAxisAssignment_Public_ElementAssignment_0;
+
         /// <summary>
         /// This runs once, on the first access to the type, before any static member is read. Every
         /// native pointer used by the struct's members is filled in here, so a failure in any line
@@ -110,6 +232,67 @@ namespace Rewired
            // This private native method takes no arguments and returns nothing. Only its token is
            // resolved here.
            ElementAssignmentConflictCheck.NativeMethodInfoPtr_MipxQYrtbnLRCycYebKLKLceUci_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, 100663510);
+            NativeFieldInfoPtr_BCzeGaflIWBcbEPAONPtPsujyGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "BCzeGaflIWBcbEPAONPtPsujyGb");
+            NativeFieldInfoPtr_FGpKUwveNfGEnEUpFrmCDXxyhjJq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "FGpKUwveNfGEnEUpFrmCDXxyhjJq");
+            NativeFieldInfoPtr_GQtGMkIrXTSXKLLBlLVSzIOjClBh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "GQtGMkIrXTSXKLLBlLVSzIOjClBh");
+            NativeFieldInfoPtr_GWoqHjzmPAqBDhJhbIjDLeqFlyQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "GWoqHjzmPAqBDhJhbIjDLeqFlyQ");
+            NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "IibKjfJRnXnxXTuxDmTIfhIHISc");
+            NativeFieldInfoPtr_jmuOJaImhJeoTlmEmSVNJLYIcHuI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "jmuOJaImhJeoTlmEmSVNJLYIcHuI");
+            NativeFieldInfoPtr_lKVbfZJjWqMeQclEDIRXxjghIBAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "lKVbfZJjWqMeQclEDIRXxjghIBAA");
+            NativeFieldInfoPtr_ORnKBghLDoRvGcWEUAPNBOfYdftE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "ORnKBghLDoRvGcWEUAPNBOfYdftE");
+            NativeFieldInfoPtr_sjxeDmZRJedZOjtsikMdsLGnjIf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "sjxeDmZRJedZOjtsikMdsLGnjIf");
+            NativeFieldInfoPtr_TgLuETMqtKMakAKeXqXPOWsQLKw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "TgLuETMqtKMakAKeXqXPOWsQLKw");
+            NativeFieldInfoPtr_tlbadUhqSGvyTmwVvcWSzdiKOURg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "tlbadUhqSGvyTmwVvcWSzdiKOURg");
+            NativeFieldInfoPtr_uLGQpdkmLDdsspqYvFfleOfBGjmr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "uLGQpdkmLDdsspqYvFfleOfBGjmr");
+            NativeFieldInfoPtr_VvLSWTdQwZryVrRGfHTZnbclgxM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "VvLSWTdQwZryVrRGfHTZnbclgxM");
+            NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, "XRJjnDkkVSUgyhVMYrazpuYSJjE");
+            NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictCheck_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "ElementAssignmentConflictCheck");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "ControllerElementType", "Int32", "AxisRange", "KeyCode", "ModifierKeyFlags", "Int32", "Pole", "Boolean");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "ControllerElementType", "Int32", "AxisRange", "KeyCode", "ModifierKeyFlags", "Int32", "Pole", "Boolean", "Int32");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "ElementAssignmentType", "Int32", "AxisRange", "KeyCode", "ModifierKeyFlags", "Int32", "Pole", "Boolean");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "ElementAssignmentType", "Int32", "AxisRange", "KeyCode", "ModifierKeyFlags", "Int32", "Pole", "Boolean", "Int32");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "AxisRange", "Int32", "Pole");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "AxisRange", "Int32", "Pole", "Int32");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "Int32", "Boolean");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "Int32", "Boolean", "Int32");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "Int32", "Pole");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "Int32", "Int32", "Pole", "Int32");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "KeyCode", "ModifierKeyFlags", "Int32", "Pole");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, ".ctor", "Void", "Int32", "ControllerType", "Int32", "Int32", "KeyCode", "ModifierKeyFlags", "Int32", "Pole", "Int32");
+            NativeMethodInfoPtr_get_actionId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_actionId", "Int32");
+            NativeMethodInfoPtr_get_axisContribution_Public_get_Pole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_axisContribution", "Pole");
+            NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_axisRange", "AxisRange");
+            NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_controllerId", "Int32");
+            NativeMethodInfoPtr_get_controllerMapCategoryId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_controllerMapCategoryId", "Int32");
+            NativeMethodInfoPtr_get_controllerMapId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_controllerMapId", "Int32");
+            NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_controllerType", "ControllerType");
+            NativeMethodInfoPtr_get_elementAssignmentType_Public_get_ElementAssignmentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_elementAssignmentType", "ElementAssignmentType");
+            NativeMethodInfoPtr_get_elementIdentifierId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_elementIdentifierId", "Int32");
+            NativeMethodInfoPtr_get_elementMapId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_elementMapId", "Int32");
+            NativeMethodInfoPtr_get_invert_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_invert", "Boolean");
+            NativeMethodInfoPtr_get_keyboardKey_Public_get_KeyCode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_keyboardKey", "KeyCode");
+            NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_modifierKeyFlags", "ModifierKeyFlags");
+            NativeMethodInfoPtr_get_playerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "get_playerId", "Int32");
+            NativeMethodInfoPtr_MipxQYrtbnLRCycYebKLKLceUci_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "MipxQYrtbnLRCycYebKLKLceUci", "Void");
+            NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_actionId", "Void", "Int32");
+            NativeMethodInfoPtr_set_axisContribution_Public_set_Void_Pole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_axisContribution", "Void", "Pole");
+            NativeMethodInfoPtr_set_axisRange_Public_set_Void_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_axisRange", "Void", "AxisRange");
+            NativeMethodInfoPtr_set_controllerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_controllerId", "Void", "Int32");
+            NativeMethodInfoPtr_set_controllerMapCategoryId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_controllerMapCategoryId", "Void", "Int32");
+            NativeMethodInfoPtr_set_controllerMapId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_controllerMapId", "Void", "Int32");
+            NativeMethodInfoPtr_set_controllerType_Public_set_Void_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_controllerType", "Void", "ControllerType");
+            NativeMethodInfoPtr_set_elementAssignmentType_Public_set_Void_ElementAssignmentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_elementAssignmentType", "Void", "ElementAssignmentType");
+            NativeMethodInfoPtr_set_elementIdentifierId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_elementIdentifierId", "Void", "Int32");
+            NativeMethodInfoPtr_set_elementMapId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_elementMapId", "Void", "Int32");
+            NativeMethodInfoPtr_set_invert_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_invert", "Void", "Boolean");
+            NativeMethodInfoPtr_set_keyboardKey_Public_set_Void_KeyCode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_keyboardKey", "Void", "KeyCode");
+            NativeMethodInfoPtr_set_modifierKeyFlags_Public_set_Void_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_modifierKeyFlags", "Void", "ModifierKeyFlags");
+            NativeMethodInfoPtr_set_playerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "set_playerId", "Void", "Int32");
+            NativeMethodInfoPtr_ToButtonAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "ToButtonAssignment", "ElementAssignment");
+            NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "ToElementAssignment", "ElementAssignment");
+            NativeMethodInfoPtr_ToFullAxisAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "ToFullAxisAssignment", "ElementAssignment");
+            NativeMethodInfoPtr_ToKeyboardKeyAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "ToKeyboardKeyAssignment", "ElementAssignment");
+            NativeMethodInfoPtr_ToSplitAxisAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementAssignmentConflictCheck>.NativeClassPtr, false, "ToSplitAxisAssignment", "ElementAssignment");
         }
         
         /// <summary>

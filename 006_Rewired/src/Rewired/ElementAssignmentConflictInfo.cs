@@ -7,6 +7,96 @@ namespace Rewired
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ElementAssignmentConflictInfo
     {
+        private static readonly IntPtr NativeFieldInfoPtr_BCzeGaflIWBcbEPAONPtPsujyGb;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_jmuOJaImhJeoTlmEmSVNJLYIcHuI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_kxIKgLBAnGhhUIUvECUKlDOHPbc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_KZcxRRoQJFbdJOXzBUOPQHjzOyw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ORnKBghLDoRvGcWEUAPNBOfYdftE;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rbHpkcUDBWSQzLNmDfMqQYyjape;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TgLuETMqtKMakAKeXqXPOWsQLKw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_uLGQpdkmLDdsspqYvFfleOfBGjmr;
+
+        private static readonly IntPtr NativeFieldInfoPtr_VvLSWTdQwZryVrRGfHTZnbclgxM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZCxYmiMWbkEjTRQTDmGnCvqHeMF;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_Int32_ControllerType_Int32_Int32_Int32_Int32_ControllerElementType_Int32_KeyCode_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictInfo_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_action_Public_get_InputAction_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controller_Public_get_Controller_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMap_Public_get_ControllerMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementDisplayName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifierId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMap_Public_get_ActionElementMap_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementType_Public_get_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_isConflict_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_isUserAssignable_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_keyCode_Public_get_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_player_Public_get_Player_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_actionId_Internal_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerId_Internal_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapId_Internal_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerType_Internal_set_Void_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementIdentifierId_Internal_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementMapId_Internal_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementType_Internal_set_Void_ControllerElementType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_isConflict_Internal_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_isUserAssignable_Internal_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_keyCode_Internal_set_Void_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_modifierKeyFlags_Internal_set_Void_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Internal_set_Void_Int32_0;
+
         /// <summary>
         /// The class pointer is stored first because every lookup below takes it. Class init runs
         /// before any field or method is touched.

@@ -195,6 +195,50 @@ namespace Rewired
 					}
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_EwSkHrgpTwIMuITduHYLhnVtHyQ;
+
+				private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+				private static readonly IntPtr NativeFieldInfoPtr_jmuOJaImhJeoTlmEmSVNJLYIcHuI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_NlXCtlRNPhZSDrNgcJrDfYhyIVn;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ORnKBghLDoRvGcWEUAPNBOfYdftE;
+
+				private static readonly IntPtr NativeFieldInfoPtr_SIUFDuXtaZFRAwNKWoKTsHLgBck;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VvLSWTdQwZryVrRGfHTZnbclgxM;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_eyxcwfEATTVaqHjJFwYvgqLPZOx_Public_ElementAssignment_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_eyxcwfEATTVaqHjJFwYvgqLPZOx_Public_ElementAssignment_ControllerPollingInfo_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_eyxcwfEATTVaqHjJFwYvgqLPZOx_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_elementName_Public_get_String_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_player_Public_get_Player_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_pollingInfo_Public_get_ControllerPollingInfo_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Public_Void_Player_Context_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_UbBvRjuEZJbkAfyzcZUVPuXnknz_Public_Void_0;
+
 				static ElementMapping()
 				{
 					// The native class is found as a nested type of ElementMappings, so that class

@@ -96,6 +96,122 @@ namespace Rewired {
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_ahTPmPtecfiZdOSCoaEIFjHHFrYi;
+
+            private static readonly IntPtr NativeFieldInfoPtr_AkhtebFnCzoJUytXNBNksXtvhEu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_APWYeeLrXZCnLkOHMipTbbQLgeC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_diZoLtEscQWdcylajtLTyuGWBfr;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DvAFBVGqVJlbfoLojiFzggbKKKbe;
+
+            private static readonly IntPtr NativeFieldInfoPtr_geNEjnituNoiGOUSddWoftLfFavv;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GoQDShottSemlXtbgXhKfvHVOCy;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hOfENIgdDgYGyETonpXiBEzblZUp;
+
+            private static readonly IntPtr NativeFieldInfoPtr_KsQPEFgJUZquSOxZXMkeXBqKrJa;
+
+            private static readonly IntPtr NativeFieldInfoPtr_OWXlQulOLAPioeSCYuBRPTcBKvL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_qxVFZexZzauMwdJdaFsHDEzBqqRf;
+
+            private static readonly IntPtr NativeFieldInfoPtr_uLfZeovtbqDOdjMWOIrsekoPJuZ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UrHMdxhrgLsFqXDluKgGQmcvezL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vgQZYIEzOlUJUFqhHksZvUHffAh;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vzTGfFjpJWsuDKHedCEHhgeHLbOP;
+
+            private static readonly IntPtr NativeFieldInfoPtr_xCDoGYMqZRSpIinKwnwXOGeGGhk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_XthHriIpqdvSvUEkfOGoSLLOeaj;
+
+            private static readonly IntPtr NativeFieldInfoPtr_yKPnljuEujrnlOWKCsTYbWMunIz;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Options_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Options_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardKeysWithModifiers_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardModifierKeyAsPrimary_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithPlayerIds_Public_get_ArrayOf_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSelf_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSystemPlayer_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_defaultActionWhenConflictFound_Public_get_ConflictResponse_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseXAxis_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseYAxis_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_isElementAllowedCallback_Public_get_Predicate_1_ControllerPollingInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_timeout_Public_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_IDGBPPVHezexCqdXTqfmTgRWBXZ_Internal_T_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_qVkbsFhhRfzMTKWLQtcPXMCabrq_Private_Static_Void_Exception_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_allowAxes_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_allowButtons_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_allowButtonsOnFullAxisAssignment_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardKeysWithModifiers_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardModifierKeyAsPrimary_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflicts_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithAllPlayers_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithPlayerIds_Public_set_Void_ArrayOf_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSelf_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSystemPlayer_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_defaultActionWhenConflictFound_Public_set_Void_ConflictResponse_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_set_Void_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseXAxis_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseYAxis_Public_set_Void_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_isElementAllowedCallback_Public_set_Void_Predicate_1_ControllerPollingInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_timeout_Public_set_Void_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UbBvRjuEZJbkAfyzcZUVPuXnknz_Internal_Void_0;
+
             static Options()
             {
                 // Must run before any field or method lookup below, since every lookup keys off

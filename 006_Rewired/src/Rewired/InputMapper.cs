@@ -5,6 +5,112 @@ namespace Rewired
 {
 	public sealed partial class InputMapper : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveContext;
+
+		private static readonly IntPtr NativeFieldInfoPtr_CachedHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FallbackHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GlobalErrorHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Handlers;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IdCounter;
+
+		private static readonly IntPtr NativeFieldInfoPtr_InstanceId;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IsListening;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MappingOptions;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ReportHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RetryHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_SaveErrorHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_SharedInstance;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ShutdownHandler;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback1_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback2_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback3_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback4_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback5_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback6_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback7_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_id_Internal_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_options_Public_get_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_status_Public_get_Status_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_NextId_Private_Static_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListenersInternal_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveEventListenersInternal_Internal_Void_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_options_Public_set_Void_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Boolean_Context_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartMapping_Private_Boolean_Context_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
+
 		static InputMapper()
 		{
 			// The class pointer must be resolved first, because every field and method lookup
@@ -74,6 +180,59 @@ namespace Rewired
 			InputMapper.NativeMethodInfoPtr_ExceptionCallback5_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671260);
 			InputMapper.NativeMethodInfoPtr_ExceptionCallback6_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671261);
 			InputMapper.NativeMethodInfoPtr_ExceptionCallback7_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671262);
+		    NativeFieldInfoPtr_ActiveContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "ActiveContext");
+		    NativeFieldInfoPtr_CachedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "CachedHandler");
+		    NativeFieldInfoPtr_FallbackHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "FallbackHandler");
+		    NativeFieldInfoPtr_GlobalErrorHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "GlobalErrorHandler");
+		    NativeFieldInfoPtr_Handlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Handlers");
+		    NativeFieldInfoPtr_IdCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "IdCounter");
+		    NativeFieldInfoPtr_InstanceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "InstanceId");
+		    NativeFieldInfoPtr_IsListening = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "IsListening");
+		    NativeFieldInfoPtr_MappingOptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "MappingOptions");
+		    NativeFieldInfoPtr_ReportHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "ReportHandler");
+		    NativeFieldInfoPtr_RetryHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "RetryHandler");
+		    NativeFieldInfoPtr_SaveErrorHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "SaveErrorHandler");
+		    NativeFieldInfoPtr_SharedInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "SharedInstance");
+		    NativeFieldInfoPtr_ShutdownHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "ShutdownHandler");
+		    NativeMethodInfoPtr__ctor_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, ".ctor", "Void", "Boolean");
+		    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, ".ctor", "Void");
+		    NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_CanceledEvent", "add", "Void", "Action<CanceledEventData>");
+		    NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_ConflictFoundEvent", "add", "Void", "Action<ConflictFoundEventData>");
+		    NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_ErrorEvent", "add", "Void", "Action<ErrorEventData>");
+		    NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_InputMappedEvent", "add", "Void", "Action<InputMappedEventData>");
+		    NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_StartedEvent", "add", "Void", "Action<StartedEventData>");
+		    NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_StoppedEvent", "add", "Void", "Action<StoppedEventData>");
+		    NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "add_TimedOutEvent", "add", "Void", "Action<TimedOutEventData>");
+		    NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Clear", "Void");
+		    NativeMethodInfoPtr_ExceptionCallback1_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback1", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback2_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback2", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback3_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback3", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback4_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback4", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback5_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback5", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback6_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback6", "Void", "Exception");
+		    NativeMethodInfoPtr_ExceptionCallback7_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "ExceptionCallback7", "Void", "Exception");
+		    NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_Default", "InputMapper");
+		    NativeMethodInfoPtr_get_id_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_id", "Int32");
+		    NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_mappingContext", "Context");
+		    NativeMethodInfoPtr_get_options_Public_get_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_options", "Options");
+		    NativeMethodInfoPtr_get_status_Public_get_Status_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_status", "Status");
+		    NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "get_timeRemaining", "Single");
+		    NativeMethodInfoPtr_NextId_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "NextId", "Int32");
+		    NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_CanceledEvent", "rem", "Void", "Action<CanceledEventData>");
+		    NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_ConflictFoundEvent", "rem", "Void", "Action<ConflictFoundEventData>");
+		    NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_ErrorEvent", "rem", "Void", "Action<ErrorEventData>");
+		    NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_InputMappedEvent", "rem", "Void", "Action<InputMappedEventData>");
+		    NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_StartedEvent", "rem", "Void", "Action<StartedEventData>");
+		    NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_StoppedEvent", "rem", "Void", "Action<StoppedEventData>");
+		    NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "remove_TimedOutEvent", "rem", "Void", "Action<TimedOutEventData>");
+		    NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveAllEventListeners", "Void");
+		    NativeMethodInfoPtr_RemoveAllEventListenersInternal_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveAllEventListenersInternal", "Void");
+		    NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveEventListeners", "Void", "Object");
+		    NativeMethodInfoPtr_RemoveEventListenersInternal_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "RemoveEventListenersInternal", "Void", "Object");
+		    NativeMethodInfoPtr_set_options_Public_set_Void_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "set_options", "Void", "Options");
+		    NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Start", "Boolean", "Context");
+		    NativeMethodInfoPtr_StartMapping_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "StartMapping", "Boolean", "Context", "Options");
+		    NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "Stop", "Void");
 		}
 
 		/// <summary>

@@ -356,6 +356,111 @@ namespace Rewired
                     // through the unboxed pointer.
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+
+                private static readonly IntPtr NativeFieldInfoPtr_BsxQoCtMDgXNapBIrVMnYfMTghR;
+
+                private static readonly IntPtr NativeFieldInfoPtr_buyGXROaBfvSIYBayaOWoBfjcMi;
+
+                private static readonly IntPtr NativeFieldInfoPtr_DQuBivKEqaiejUCKHmGGRkWSxVW;
+
+                private static readonly IntPtr NativeFieldInfoPtr_JuaLFzMcFypTHsRDohMSxtjbwAO;
+
+                private static readonly IntPtr NativeFieldInfoPtr_vjIFogHNlDfNXLCadhjEruIkZXjo;
+
+                private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_gHhSRAykaIfMEHcWIxeNPXgEqvf_StartingSettings_aRuoVlxjnnMwJpqKEIjqErzTHoB_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BrvOYZOUzkatELGaKWQJNnkgFSi_Private_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BrvOYZOUzkatELGaKWQJNnkgFSi_Private_Void_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HlnXJDjddxLmEoYmKKvEHAUAZsK_Private_Void_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_IYEfHtwcUcVVHWtdqmQUdxgeCKO_Private_Int32_Controller_String_List_1_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Internal_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_LiJDsyXXeKTMOtaxNUOYGDxgclQ_Private_ControllerMap_Controller_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_lWVUIWWApljsOGEeitOridAweFI_Internal_Void_Controller_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MhkewNezKDHdWabhelNwHovxoSBr_Private_ControllerMap_Controller_String_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_ControllerMap_Controller_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_vLofrVCScgDFAGEpjKTrDcMuELyf_Private_Void_Controller_String_String_0;
+
+                static MapHelper()
+                {
+                    Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper>.NativeClassPtr);
+                    NativeFieldInfoPtr_BsxQoCtMDgXNapBIrVMnYfMTghR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "BsxQoCtMDgXNapBIrVMnYfMTghR");
+                    NativeFieldInfoPtr_buyGXROaBfvSIYBayaOWoBfjcMi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "buyGXROaBfvSIYBayaOWoBfjcMi");
+                    NativeFieldInfoPtr_DQuBivKEqaiejUCKHmGGRkWSxVW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "DQuBivKEqaiejUCKHmGGRkWSxVW");
+                    NativeFieldInfoPtr_JuaLFzMcFypTHsRDohMSxtjbwAO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "JuaLFzMcFypTHsRDohMSxtjbwAO");
+                    NativeFieldInfoPtr_vjIFogHNlDfNXLCadhjEruIkZXjo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "vjIFogHNlDfNXLCadhjEruIkZXjo");
+                    NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "YsknudaYhSVwHhMvPHcblbJoBAy");
+                    NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_gHhSRAykaIfMEHcWIxeNPXgEqvf_StartingSettings_aRuoVlxjnnMwJpqKEIjqErzTHoB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, ".ctor", "Void", "Player", "ControllerHelper", "gHhSRAykaIfMEHcWIxeNPXgEqvf", "StartingSettings", "aRuoVlxjnnMwJpqKEIjqErzTHoB");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "AddMap", "Void", "Controller", "ControllerMap");
+                    NativeMethodInfoPtr_BrvOYZOUzkatELGaKWQJNnkgFSi_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "BrvOYZOUzkatELGaKWQJNnkgFSi", "Void", "Controller", "ControllerMap");
+                    NativeMethodInfoPtr_BrvOYZOUzkatELGaKWQJNnkgFSi_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "BrvOYZOUzkatELGaKWQJNnkgFSi", "Void", "Controller", "String", "String");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "Boolean", "InputMapCategory");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "Boolean", "String");
+                    NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_InputBehaviors", "IList<InputBehavior>");
+                    NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_layoutManager", "ControllerMapLayoutManager");
+                    NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_mapEnabler", "ControllerMapEnabler");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "IEnumerable<ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "Int32", "List<ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "IEnumerable<ControllerMap>", "String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "Int32", "String", "List<ControllerMap>");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetFirstMapInCategory", "ControllerMap", "Controller", "String");
+                    NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetInputBehavior", "InputBehavior", "String");
+                    NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMap", "ControllerMap", "Controller", "String", "String");
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMaps", "IList<ControllerMap>", "Controller");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "IEnumerable<ControllerMap>", "Controller", "String");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "Int32", "Controller", "String", "List<ControllerMap>");
+                    NativeMethodInfoPtr_HlnXJDjddxLmEoYmKKvEHAUAZsK_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "HlnXJDjddxLmEoYmKKvEHAUAZsK", "Void", "Controller", "String", "String");
+                    NativeMethodInfoPtr_IYEfHtwcUcVVHWtdqmQUdxgeCKO_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "IYEfHtwcUcVVHWtdqmQUdxgeCKO", "Int32", "Controller", "String", "List<ControllerMap>");
+                    NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "jCRhHrTFzUzmZVYkEtuvsCUBEHg", "Void");
+                    NativeMethodInfoPtr_LiJDsyXXeKTMOtaxNUOYGDxgclQ_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LiJDsyXXeKTMOtaxNUOYGDxgclQ", "ControllerMap", "Controller", "String");
+                    NativeMethodInfoPtr_lWVUIWWApljsOGEeitOridAweFI_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "lWVUIWWApljsOGEeitOridAweFI", "Void", "Controller", "ControllerMap");
+                    NativeMethodInfoPtr_MhkewNezKDHdWabhelNwHovxoSBr_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "MhkewNezKDHdWabhelNwHovxoSBr", "ControllerMap", "Controller", "String", "String");
+                    NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "TKblxbzmzdgQpzpdPGIvBxbvWOD", "IList<ControllerMap>", "Controller");
+                    NativeMethodInfoPtr_vLofrVCScgDFAGEpjKTrDcMuELyf_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "vLofrVCScgDFAGEpjKTrDcMuELyf", "Void", "Controller", "String", "String");
+                }
             }
         }
     }

@@ -75,6 +75,24 @@ public sealed partial class Player : Il2CppSystem.Object
 						IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HMTjfIGpkwSzerXGGOJtWfsAcyT)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+
+			    private static readonly IntPtr NativeFieldInfoPtr_CObSTMkRCVlCUUIjFbXQAVgezRRa;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_HMTjfIGpkwSzerXGGOJtWfsAcyT;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_ildrdezaosWvqyrlxPTXTbOQMoc;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_SzOlduDxZCEheTlOgoRZetsPRdA;
+
+			    static ConflictEnumerator3()
+			    {
+			        Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictEnumerator3");
+			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr);
+			        NativeFieldInfoPtr_CObSTMkRCVlCUUIjFbXQAVgezRRa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "CObSTMkRCVlCUUIjFbXQAVgezRRa");
+			        NativeFieldInfoPtr_HMTjfIGpkwSzerXGGOJtWfsAcyT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "HMTjfIGpkwSzerXGGOJtWfsAcyT");
+			        NativeFieldInfoPtr_ildrdezaosWvqyrlxPTXTbOQMoc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "ildrdezaosWvqyrlxPTXTbOQMoc");
+			        NativeFieldInfoPtr_SzOlduDxZCEheTlOgoRZetsPRdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "SzOlduDxZCEheTlOgoRZetsPRdA");
+			    }
 			}
 		}
 	}

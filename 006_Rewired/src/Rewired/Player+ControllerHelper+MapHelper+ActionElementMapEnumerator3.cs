@@ -39,6 +39,14 @@ namespace Rewired
                     public static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
                     public static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     public static IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+                    private static readonly IntPtr NativeFieldInfoPtr_EpRjgXKStmOQnFblCDRXjPaeqZm;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ihyWiiLRtZSqlPUtHqADIMOUXWC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_OEGLiFpEmlFRNIDdZoaXmXSSQmFE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ufFEyacJzwnNQWCpHfZiDEmtDKyT;
+
                     // Static fields end
                     
                     // Constructors begin
@@ -89,6 +97,10 @@ namespace Rewired
                         // managed constructor below takes a pointer instead and never calls it.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, 100672412);
                         NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, 100672413);
+                        NativeFieldInfoPtr_EpRjgXKStmOQnFblCDRXjPaeqZm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "EpRjgXKStmOQnFblCDRXjPaeqZm");
+                        NativeFieldInfoPtr_ihyWiiLRtZSqlPUtHqADIMOUXWC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "ihyWiiLRtZSqlPUtHqADIMOUXWC");
+                        NativeFieldInfoPtr_OEGLiFpEmlFRNIDdZoaXmXSSQmFE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "OEGLiFpEmlFRNIDdZoaXmXSSQmFE");
+                        NativeFieldInfoPtr_ufFEyacJzwnNQWCpHfZiDEmtDKyT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "ufFEyacJzwnNQWCpHfZiDEmtDKyT");
                     }
                     
                     /// <summary>

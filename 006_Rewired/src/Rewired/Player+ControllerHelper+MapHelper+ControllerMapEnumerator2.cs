@@ -215,6 +215,51 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator2.NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+
+				    private static readonly IntPtr NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm;
+
+				    private static readonly IntPtr nativeFieldPtrCapacity;
+
+				    private static readonly IntPtr nativeFieldPtrDepth;
+
+				    private static readonly IntPtr nativeFieldPtrVersion;
+
+				    private static readonly IntPtr nativeFieldPtrWeight;
+
+				    static ControllerMapEnumerator2()
+				    {
+				        Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
+				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr);
+				        NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "bLSZKGLbLcQHtaixhTZXZVNQeMO");
+				        NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "dBxcctoEtyYTYsqBNYinLmvcABi");
+				        NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "DVbDMvCNQPXCiPRWppXSQgECGTo");
+				        NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "fiTGCByBUmFoNsnGXsTfxRFkZev");
+				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				        NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KCHcvGPiaHOTJfHiYUiahshPOGg");
+				        NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KlpfOsCYmcHclicEkDQJymUAzgW");
+				        NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "oNToKaDAvddHjAYcQzWnFVglxEwA");
+				        NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "QxuuOJInMUtsTsYIoiebGHMuZwm");
+				        nativeFieldPtrCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrCapacity");
+				        nativeFieldPtrDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrDepth");
+				        nativeFieldPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrVersion");
+				        nativeFieldPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrWeight");
+				    }
 				}
 			}
 		}

@@ -90,6 +90,30 @@ namespace Rewired
                             UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr.ToPointer() + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HjDnnSWGJvCqWakpqGSFaRowdXIG)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_EndIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HjDnnSWGJvCqWakpqGSFaRowdXIG;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_htaFodAJbnSoQRlByITaygJivun;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_nQMVwYzIOOjzMoaECcZeoMokHoq;
+
+                    static PollingInfoEnumerator5()
+                    {
+                        UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator5");
+                        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr);
+                        NativeFieldInfoPtr_EndIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "EndIndex");
+                        NativeFieldInfoPtr_HjDnnSWGJvCqWakpqGSFaRowdXIG = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "HjDnnSWGJvCqWakpqGSFaRowdXIG");
+                        NativeFieldInfoPtr_htaFodAJbnSoQRlByITaygJivun = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "htaFodAJbnSoQRlByITaygJivun");
+                        NativeFieldInfoPtr_Joysticks = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "Joysticks");
+                        NativeFieldInfoPtr_LastPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "LastPollingInfo");
+                        NativeFieldInfoPtr_nQMVwYzIOOjzMoaECcZeoMokHoq = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "nQMVwYzIOOjzMoaECcZeoMokHoq");
+                    }
                 }
 
                 public sealed partial class PollingInfoState : Il2CppSystem.Object

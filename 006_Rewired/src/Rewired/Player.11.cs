@@ -28,6 +28,142 @@ namespace Rewired
 			public sealed partial class ConflictCheckingHelper
 				: Rewired.Utils.Classes.CodeHelper
 			{
+                private static readonly IntPtr NativeFieldInfoPtr_JuaLFzMcFypTHsRDohMSxtjbwAO;
+
+                private static readonly IntPtr NativeFieldInfoPtr_vjIFogHNlDfNXLCadhjEruIkZXjo;
+
+                private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+                private static readonly IntPtr NativeMethodInfoPtr_aisozanQJwgFTUtcwJCfSOnOUXK_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_aisozanQJwgFTUtcwJCfSOnOUXK_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_aisozanQJwgFTUtcwJCfSOnOUXK_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ArwcGJefohdXSqyTymXgKxpjrboF_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ArwcGJefohdXSqyTymXgKxpjrboF_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_ArwcGJefohdXSqyTymXgKxpjrboF_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BIKRByxkKJkTqQoTVCOstNHafVQ_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BIKRByxkKJkTqQoTVCOstNHafVQ_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BIKRByxkKJkTqQoTVCOstNHafVQ_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BuQJEtyoNUYSjnOAhNfAGTjwLJe_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BuQJEtyoNUYSjnOAhNfAGTjwLJe_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_BuQJEtyoNUYSjnOAhNfAGTjwLJe_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_bxsnNLiHJobbNJZiKlyPsWALaKqD_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_bxsnNLiHJobbNJZiKlyPsWALaKqD_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_bxsnNLiHJobbNJZiKlyPsWALaKqD_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ControllerMapRef_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HasConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ControllerMapRef_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_hBFIPJkktcgVNJpuRSvTuUZarkF_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_hBFIPJkktcgVNJpuRSvTuUZarkF_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_hBFIPJkktcgVNJpuRSvTuUZarkF_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_JnjDmawpRzXzAKcJHfGFbmaWTZt_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_JnjDmawpRzXzAKcJHfGFbmaWTZt_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_JnjDmawpRzXzAKcJHfGFbmaWTZt_Private_Boolean_MouseMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MnRRSseTynlmxQIMLjXCvFKBhlEH_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MnRRSseTynlmxQIMLjXCvFKBhlEH_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MnRRSseTynlmxQIMLjXCvFKBhlEH_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_neCSDNkbdCCJRkpgWgowHphqINxZ_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_neCSDNkbdCCJRkpgWgowHphqINxZ_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_neCSDNkbdCCJRkpgWgowHphqINxZ_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_pZNCBQHnxzHjuIAsicnihlouZQf_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_pZNCBQHnxzHjuIAsicnihlouZQf_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_pZNCBQHnxzHjuIAsicnihlouZQf_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QGjVszoiVZVdiJCeknxPnnCcuQ_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QGjVszoiVZVdiJCeknxPnnCcuQ_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QGjVszoiVZVdiJCeknxPnnCcuQ_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_rFOOrCGQVVPDdEJAZtVLtskqVLc_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_rFOOrCGQVVPDdEJAZtVLtskqVLc_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_rFOOrCGQVVPDdEJAZtVLtskqVLc_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TxrwakFlBXCoHPbGiDLSpdqgtxO_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TxrwakFlBXCoHPbGiDLSpdqgtxO_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TxrwakFlBXCoHPbGiDLSpdqgtxO_Private_Int32_MouseMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_urgvYVjjVGMLrMoMgCADKFxngcWd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_urgvYVjjVGMLrMoMgCADKFxngcWd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_urgvYVjjVGMLrMoMgCADKFxngcWd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_leEdLMvQPpIefajKQADhXXYKpqB_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_uVDFXnyhGGBpFFwoAQiWtyKoIOUd_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_uVDFXnyhGGBpFFwoAQiWtyKoIOUd_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_uVDFXnyhGGBpFFwoAQiWtyKoIOUd_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_vNForuExFrEHAkvpJHyLIDkfgqs_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_vNForuExFrEHAkvpJHyLIDkfgqs_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_vNForuExFrEHAkvpJHyLIDkfgqs_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WfrtardUraVZcjpTPFTgPkZuHia_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WfrtardUraVZcjpTPFTgPkZuHia_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WfrtardUraVZcjpTPFTgPkZuHia_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_wGVeKuhzuTZzgksqajQDaHaAhRpj_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_wGVeKuhzuTZzgksqajQDaHaAhRpj_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_wGVeKuhzuTZzgksqajQDaHaAhRpj_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XjlTfdXghvubeyyhNpZlFvcWHPz_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XjlTfdXghvubeyyhNpZlFvcWHPz_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XjlTfdXghvubeyyhNpZlFvcWHPz_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_xnpdMakWAWLPnxcZRFmCiPpWdJHJ_Private_Boolean_InputMapCategory_ControllerMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_YhXUkmoHDaJhbJknxqOACrGVGtQB_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_YhXUkmoHDaJhbJknxqOACrGVGtQB_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_YhXUkmoHDaJhbJknxqOACrGVGtQB_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+
                 /// <summary>
                 /// Runs once, before the first use of this wrapper type. Every native pointer the
                 /// wrapper needs is resolved here, so any field or method access relies on this
@@ -192,6 +328,10 @@ namespace Rewired
                     // InputMapCategory and a ControllerMap and returning a Boolean, so it has no
                     // Boolean-flag variants.
                     NativeMethodInfoPtr_xnpdMakWAWLPnxcZRFmCiPpWdJHJ_Private_Boolean_InputMapCategory_ControllerMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100671811);
+                    NativeMethodInfoPtr_GetConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "GetConflicts", "IEnumerable<ElementAssignmentConflictInfo>", "ControllerType", "Int32", "T", "Boolean", "Boolean", "ControllerMapRef", "T");
+                    NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ControllerMapRef_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "HasConflict", "Boolean", "ControllerType", "Int32", "T", "ActionElementMap", "Boolean", "Boolean", "ControllerMapRef", "T");
+                    NativeMethodInfoPtr_HasConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ControllerMapRef_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "HasConflict", "Boolean", "ControllerType", "Int32", "T", "Boolean", "Boolean", "ControllerMapRef", "T");
+                    NativeMethodInfoPtr_HasConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ControllerMapRef_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "HasConflict", "Boolean", "ElementAssignmentConflictCheck", "Boolean", "Boolean", "ControllerMapRef", "T");
                 }
             }
 

@@ -11,6 +11,40 @@ namespace Rewired
             {
                 public sealed partial class ConflictEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CgzDuViplaKoXZovrlxyDSPOadch;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ELFySoUOJCXQRbuvqBHiiWdQGbF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KZEUyEJRVXiTkLlrVfpeCuIkCZMs;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QzjCZdwrSYXPxYKGPIblaGivzhb;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vgMfcDBKrxosyEhLJFqKmChOhzZD;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_xUVPnlYYLMfIjRAKTOoBUGKiCbQd;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0;
+
                     static ConflictEnumerator()
                     {
                         // The nested class pointer has to be resolved first, because every field
@@ -52,6 +86,23 @@ namespace Rewired
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671845);
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671846);
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671847);
+                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
+                        NativeFieldInfoPtr_CgzDuViplaKoXZovrlxyDSPOadch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "CgzDuViplaKoXZovrlxyDSPOadch");
+                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+                        NativeFieldInfoPtr_ELFySoUOJCXQRbuvqBHiiWdQGbF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ELFySoUOJCXQRbuvqBHiiWdQGbF");
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "GERvfhWqGBXeWDVlHeQxBhMlcFf");
+                        NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
+                        NativeFieldInfoPtr_KZEUyEJRVXiTkLlrVfpeCuIkCZMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "KZEUyEJRVXiTkLlrVfpeCuIkCZMs");
+                        NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
+                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+                        NativeFieldInfoPtr_QzjCZdwrSYXPxYKGPIblaGivzhb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "QzjCZdwrSYXPxYKGPIblaGivzhb");
+                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+                        NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "RkvHVMqEZpMFFzDQWVZlgQvNUKA");
+                        NativeFieldInfoPtr_vgMfcDBKrxosyEhLJFqKmChOhzZD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "vgMfcDBKrxosyEhLJFqKmChOhzZD");
+                        NativeFieldInfoPtr_xUVPnlYYLMfIjRAKTOoBUGKiCbQd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "xUVPnlYYLMfIjRAKTOoBUGKiCbQd");
+                        NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, false, "cmMgZSOCgPxDDySwClQLqrjxYbw", "Void");
                     }
                 /// <summary>
                 /// The native type is rebuilt from the class pointer on every read, so this only

@@ -150,6 +150,34 @@ namespace Rewired
 
                     static IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
 
+                    private static readonly IntPtr NativeFieldInfoPtr_cMsRIquDNtEKvzjLOGTrVQEYkrf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_iMfyuOMlkrNobCpqGMqsDChnyFe;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ixBToomXXsKgXmeLZwkSbrFcWdv;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JgDVrPuYsIETcvEiOiRyGmZgNdkG;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MacBEqACupUazMsOxTKVwYMvgMlD;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_pLBXpdZxWZQLSPJtPtArmrSPgiN;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_uhoThitbKqnkxAkxsEXLYFWsTFd;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_XCcevYswWhkBqNdGMbudbnOOlZCc;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_YSdjCTNWRbiPshKqcUlclSQPoiP;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ZZPHxPTWswmzfwYxLBZaUDKdcAsB;
+
                     static ConflictInfoEnumerator()
                     {
                         // The native class is found as a nested generic type under
@@ -200,6 +228,20 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, 100671881);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, 100671882);
                         NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, 100671883);
+                        NativeFieldInfoPtr_cMsRIquDNtEKvzjLOGTrVQEYkrf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "cMsRIquDNtEKvzjLOGTrVQEYkrf");
+                        NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "dRNbDFCfPsuIysvicbucSMozgAw");
+                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+                        NativeFieldInfoPtr_iMfyuOMlkrNobCpqGMqsDChnyFe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "iMfyuOMlkrNobCpqGMqsDChnyFe");
+                        NativeFieldInfoPtr_ixBToomXXsKgXmeLZwkSbrFcWdv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "ixBToomXXsKgXmeLZwkSbrFcWdv");
+                        NativeFieldInfoPtr_JgDVrPuYsIETcvEiOiRyGmZgNdkG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "JgDVrPuYsIETcvEiOiRyGmZgNdkG");
+                        NativeFieldInfoPtr_MacBEqACupUazMsOxTKVwYMvgMlD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "MacBEqACupUazMsOxTKVwYMvgMlD");
+                        NativeFieldInfoPtr_pLBXpdZxWZQLSPJtPtArmrSPgiN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "pLBXpdZxWZQLSPJtPtArmrSPgiN");
+                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+                        NativeFieldInfoPtr_uhoThitbKqnkxAkxsEXLYFWsTFd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "uhoThitbKqnkxAkxsEXLYFWsTFd");
+                        NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
+                        NativeFieldInfoPtr_XCcevYswWhkBqNdGMbudbnOOlZCc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "XCcevYswWhkBqNdGMbudbnOOlZCc");
+                        NativeFieldInfoPtr_YSdjCTNWRbiPshKqcUlclSQPoiP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "YSdjCTNWRbiPshKqcUlclSQPoiP");
+                        NativeFieldInfoPtr_ZZPHxPTWswmzfwYxLBZaUDKdcAsB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "ZZPHxPTWswmzfwYxLBZaUDKdcAsB");
                     }
                 }
             }

@@ -375,6 +375,57 @@ namespace Rewired
 														IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 												}
 										}
+
+								    private static readonly IntPtr NativeFieldInfoPtr_ActionConflicts;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_CheckingHelper;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_ConflictEntries;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_CurrentCheck;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_IsFinalized;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_MapCategory;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_SourceConflict;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_SourceMap;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_TargetConflict;
+
+								    private static readonly IntPtr NativeFieldInfoPtr_TargetMap;
+
+								    static ConflictCheckingData()
+								    {
+								        Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingData`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+								        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr);
+								        NativeFieldInfoPtr_ActionConflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ActionConflicts");
+								        NativeFieldInfoPtr_CheckingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CheckingHelper");
+								        NativeFieldInfoPtr_ConflictEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEntries");
+								        NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEnumerator");
+								        NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictIndex");
+								        NativeFieldInfoPtr_CurrentCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CurrentCheck");
+								        NativeFieldInfoPtr_IsFinalized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsFinalized");
+								        NativeFieldInfoPtr_IsIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsIgnored");
+								        NativeFieldInfoPtr_MapCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "MapCategory");
+								        NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OwnerPlayer");
+								        NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PendingCheck");
+								        NativeFieldInfoPtr_SourceConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceConflict");
+								        NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceMap");
+								        NativeFieldInfoPtr_TargetConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetConflict");
+								        NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetMap");
+								    }
 								}
 
 								/// <summary>

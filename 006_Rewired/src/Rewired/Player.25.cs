@@ -167,6 +167,48 @@ namespace Rewired
 					/// PointerToValueGeneric, and nothing here can replace it.
 					/// </summary>
 					public unsafe T TypedMap => UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>((global::System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Rewired.Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl), true, false);
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr;
+
+				    static ControllerMapData()
+				    {
+				        UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapData`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr);
+				        NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "DDCVuijibVeNFMIjRMdNnfcKWNM");
+				        NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FbpggydnaNEbJADqkBZUKTsvTynT");
+				        NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "HOqNXErNrcFXiIqHreWlryFxkow");
+				        NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "JQjRcfqhIlrlecZyKrCAOOMpBeid");
+				        NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "LsTGbjbdTdLXvYhxXQcXEgCtHaj");
+				        NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "MNdMHeVmDRKHVLEmuzGcbhweDBV");
+				        NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "pLwchkpgOPKfRKoMzfjmgZJEuGqk");
+				        NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "QNnkntdEsfWLdccWexxtEtgwJwl");
+				        NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "uiGRDntvoVNZUcTOfQvvzeiHAqei");
+				        NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "UMBbRTHfcvReDIrowNIxvepLxWk");
+				        NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zRSdIjGyQuuNmVASJpoheIFCyIW");
+				        NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zTywxpXcAXSeAhyzfMFfKlKGDcr");
+				    }
 				}
 				
 				public sealed partial class ControllerMapEntry : Il2CppSystem.Object

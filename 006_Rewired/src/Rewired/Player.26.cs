@@ -9,6 +9,78 @@ namespace Rewired
 			public sealed partial class MapHelper : CodeHelper {
 				public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr indexFieldPtr;
+
+					private static readonly IntPtr lengthFieldPtr;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ActiveController;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ElementMap;
+
+					private static readonly IntPtr NativeFieldInfoPtr_eMUIxuOPZkqzKLTvlaKkZisYxtZ;
+
+					private static readonly IntPtr NativeFieldInfoPtr_GhoEvRiytrUgFOAKDKBXdsXyjjf;
+
+					private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+
+					private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+
+					private static readonly IntPtr NativeFieldInfoPtr_MIQdcqQuoCxLgrFOcpmQhKlwOCu;
+
+					private static readonly IntPtr NativeFieldInfoPtr_NextHelper;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Offset2;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedEighth;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedFifth;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedFirst;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedFourth;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedSecond;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedSeventh;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedSixth;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ReservedThird;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Revision;
+
+					private static readonly IntPtr NativeFieldInfoPtr_RjOuswoHvmcoUexnAkNrewvjmkj;
+
+					private static readonly IntPtr NativeFieldInfoPtr_SlotCount;
+
+					private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
+
+					private static readonly IntPtr NativeFieldInfoPtr_tclPLILTKQAvtFjuncyGpRHRmek;
+
+					private static readonly IntPtr NativeFieldInfoPtr_toxqOiCOPPtVcllNWEnOgIKXqJD;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_CleanUp_Private_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 					/// <summary>
 					/// Runs once per AppDomain before first use of the type; every accessor below
 					/// depends on the field-info pointers it fills in.
@@ -55,6 +127,14 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672350);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672351);
 						NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672352);
+					    indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "index");
+					    lengthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "length");
+					    NativeFieldInfoPtr_eMUIxuOPZkqzKLTvlaKkZisYxtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "eMUIxuOPZkqzKLTvlaKkZisYxtZ");
+					    NativeFieldInfoPtr_GhoEvRiytrUgFOAKDKBXdsXyjjf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "GhoEvRiytrUgFOAKDKBXdsXyjjf");
+					    NativeFieldInfoPtr_MIQdcqQuoCxLgrFOcpmQhKlwOCu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "MIQdcqQuoCxLgrFOcpmQhKlwOCu");
+					    NativeFieldInfoPtr_RjOuswoHvmcoUexnAkNrewvjmkj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "RjOuswoHvmcoUexnAkNrewvjmkj");
+					    NativeFieldInfoPtr_tclPLILTKQAvtFjuncyGpRHRmek = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tclPLILTKQAvtFjuncyGpRHRmek");
+					    NativeFieldInfoPtr_toxqOiCOPPtVcllNWEnOgIKXqJD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "toxqOiCOPPtVcllNWEnOgIKXqJD");
 					}
 
 					/// <summary>

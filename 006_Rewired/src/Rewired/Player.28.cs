@@ -10,6 +10,46 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dOMJMyydPlhiTkWWEBxpsGxCCyL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FpmdRJhNYJahNfLUOCpDbrmIDOO;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JPpZGlYqjftFPllpVpdMPcQdloM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ldOTXwGHBzKYKdnyvCeSRuzVSuW;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mWabcYDFquSTFvpiwAtRPtIhZQq;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_qnewIvDFtBTrejJQotqsJLOhCUjF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RLTbpDaFBqDCzhlAsVybdWdhBsRo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_sOmZOayYGTJawyDOHOyvYxAhJNG;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_urOIWnokvALlgSEgwzJJwsAmOIE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vJfLhCTRKbJhCBSMPSoeeDkYCas;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_WFCzhFjQPjfIAGhoNfhuFSsNDMKg;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_zaUhkgfBJYPxUFKtIYXVmthdlOP;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_RkOwjUPizRSDchVcoOvERihbqD_Private_Void_0;
+
                     /// <summary>
                     /// Resolves the native class, its fields and its methods once per type, before
                     /// any instance member can run, so every accessor below can assume the field

@@ -137,7 +137,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr intPtr = *(IntPtr*)((nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(MapsFieldInfoPtr));
+						IntPtr intPtr = *(IntPtr*)((nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 						// A null native list returns null, and a new wrapper is created on every
 						// read.
 						return (intPtr != (IntPtr)0) ? new Il2CppSystem.Collections.Generic.IList<T>(intPtr) : null;
@@ -146,7 +146,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						// This goes through the write barrier for the same reason as Source.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(MapsFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -13,6 +13,56 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ActionElementMapIterator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_aevXJcKkjVKPmDBoivYFFStYluV;
+
+				private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+				private static readonly IntPtr NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ePUavTpxPDpXbUpWqLEwYKhIZym;
+
+				private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ldOTXwGHBzKYKdnyvCeSRuzVSuW;
+
+				private static readonly IntPtr NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG;
+
+				private static readonly IntPtr NativeFieldInfoPtr_nLqBtrJoaLHSDfFjACiahDcZqtbJ;
+
+				private static readonly IntPtr NativeFieldInfoPtr_QEHlqepWJMwVZZSLSmqjQGJrJvO;
+
+				private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+				private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_vJfLhCTRKbJhCBSMPSoeeDkYCas;
+
+				private static readonly IntPtr NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB;
+
+				private static readonly IntPtr NativeFieldInfoPtr_zUKBqZeGnpEiszMybdssbfHdSyXf;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_WwqLKySeXCfVeAPMOfKbhyRzQaq_Private_Void_0;
+
 				static ActionElementMapIterator()
 				{
 					// The nested type is resolved from the owner's class pointer, so MapHelper's

@@ -136,6 +136,24 @@ public sealed partial class Player : Object
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+
+			    private static readonly IntPtr NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN;
+
+			    static ActionElementMapEnumerator9()
+			    {
+			        Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator9");
+			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr);
+			        NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "bXSbbQghhkfdSZzwlaONxSPumuYT");
+			        NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "fZoDZjdwEYsUjpzYzcTSCMyHJFnE");
+			        NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "rGsDwSKWfCDzeUgmpddSBOKYJTV");
+			        NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "wMctzodbaUeoQnXFSTccZcYEUcN");
+			    }
 			}
 
 			public sealed partial class ActionElementMapEnumerator4 : Object

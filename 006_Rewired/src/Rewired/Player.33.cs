@@ -7,6 +7,54 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator4 : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_Controller;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentElement;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HasStarted;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HqBPGSAixeVLleXPOxwguERgFLB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialVersion;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsDisposed;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_nwaAyvaxmEjzdFuySaNNHbcAhjU;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QXUscRyHdOidIqKlVKrCuObbRSh;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved1;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved2;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved3;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved4;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved5;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Reserved6;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_StartIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_StateIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetController;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tofeXxIbMXrsipwZvnPDicCpiXo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_YtknjbaCrHZJSIEipbpokItXtXO;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     /// <summary>
                     /// The type is located as a nested class of MapHelper by its runtime name, so
                     /// MapHelper's class pointer must already be registered before this runs.
@@ -49,6 +97,11 @@ namespace Rewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672438);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672439);
                         NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672440);
+                        NativeFieldInfoPtr_HqBPGSAixeVLleXPOxwguERgFLB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "HqBPGSAixeVLleXPOxwguERgFLB");
+                        NativeFieldInfoPtr_nwaAyvaxmEjzdFuySaNNHbcAhjU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "nwaAyvaxmEjzdFuySaNNHbcAhjU");
+                        NativeFieldInfoPtr_QXUscRyHdOidIqKlVKrCuObbRSh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "QXUscRyHdOidIqKlVKrCuObbRSh");
+                        NativeFieldInfoPtr_tofeXxIbMXrsipwZvnPDicCpiXo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "tofeXxIbMXrsipwZvnPDicCpiXo");
+                        NativeFieldInfoPtr_YtknjbaCrHZJSIEipbpokItXtXO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "YtknjbaCrHZJSIEipbpokItXtXO");
                     }
 
                     /// <summary>

@@ -9,6 +9,164 @@ namespace Rewired
         {
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeFieldInfoPtr_Controller;
+
+                private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+                private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+
+                private static readonly IntPtr NativeMethodInfoPtr_agWxczpZbRSfwBoBiYJiAheWKxx_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_eGWFeNiRRXaEJZdzMqUiuhirgTbu_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fppaHbsVCIzRVqURWECjzqojuWO_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fuyLgvbGxeauawHsIzjdodzIJHz_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fWkwzrcMtBGWyeeZwvFESoGwsJN_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HMHVVxFiSZALJGZYmxrdKWhHwOvl_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HnfuEoyYOvShKAKfrjyNcbqOWUl_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HSaDUpafVQteInvkYKQUOOPDBdlO_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_hzFCmVMHitunZmlQhZVNumkaWtA_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_KAnGMfydlQKSVmlSEpFiCaKGere_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_NmUPNOJXGmfmGXnbZTPFvmjasBY_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_NzPtqqPPAydIUNSqFqvPpZzaPFT_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll1_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll13_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll14_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll15_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll16_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll2_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll3_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll4_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll5_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll6_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll7_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll8_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAll9_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById1_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById2_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById6_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById7_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllById9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst1_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst10_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst11_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst12_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst13_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst14_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst15_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst16_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst17_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst2_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst3_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst4_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst5_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst6_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst7_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst8_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirst9_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById1_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById10_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById2_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById3_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById4_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById5_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById6_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById7_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById8_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstById9_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_qDXIWbSZIMTxIcAbAYGYEQxeAAah_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_RDlqRnXArTZhcAsqShRaUlPbopn_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TDwTGBXdTIpqqBRRTfaVESYRskx_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_tImkpVGFjnzvVfgZmcqRapOqDGbr_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_waGWTaNbpBtlmxbrlAzXDRsQCNJb_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WBvGbpuAapzQFhYeAoqQexFlUfk_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WHDrHRAXHHyCyVhYsBKHLdIamTE_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XauTkCIwYkiISQFEUpezNrtisfs_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XeiGjRVXFhhxqCYavfoTBqVExMrQ_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 // Methods
                 static PollingHelper()
                 {
@@ -149,6 +307,85 @@ namespace Rewired
                     // removed from the native class, check this run as a whole rather than one
                     // line at a time.
                     Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, 100672524);
+                    NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "Controller");
+                    NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "Owner");
+                    NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingIndex");
+                    NativeMethodInfoPtr_agWxczpZbRSfwBoBiYJiAheWKxx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "agWxczpZbRSfwBoBiYJiAheWKxx", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_eGWFeNiRRXaEJZdzMqUiuhirgTbu_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "eGWFeNiRRXaEJZdzMqUiuhirgTbu", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fppaHbsVCIzRVqURWECjzqojuWO_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fppaHbsVCIzRVqURWECjzqojuWO", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_fuyLgvbGxeauawHsIzjdodzIJHz_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fuyLgvbGxeauawHsIzjdodzIJHz", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_fWkwzrcMtBGWyeeZwvFESoGwsJN_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fWkwzrcMtBGWyeeZwvFESoGwsJN", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HMHVVxFiSZALJGZYmxrdKWhHwOvl_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HMHVVxFiSZALJGZYmxrdKWhHwOvl", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HnfuEoyYOvShKAKfrjyNcbqOWUl_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HnfuEoyYOvShKAKfrjyNcbqOWUl", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_HSaDUpafVQteInvkYKQUOOPDBdlO_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HSaDUpafVQteInvkYKQUOOPDBdlO", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_hzFCmVMHitunZmlQhZVNumkaWtA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "hzFCmVMHitunZmlQhZVNumkaWtA", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_KAnGMfydlQKSVmlSEpFiCaKGere_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "KAnGMfydlQKSVmlSEpFiCaKGere", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_NmUPNOJXGmfmGXnbZTPFvmjasBY_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "NmUPNOJXGmfmGXnbZTPFvmjasBY", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_NzPtqqPPAydIUNSqFqvPpZzaPFT_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "NzPtqqPPAydIUNSqFqvPpZzaPFT", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll1_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll1", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll10_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll10", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll11_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll11", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll12_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll12", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll13_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll13", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll14_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll14", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll15_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll15", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll16_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll16", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll17_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll17", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll2_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll2", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll3_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll3", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll4_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll4", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll5_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll5", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll6_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll6", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll7_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll7", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll8_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll8", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAll9_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAll9", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_PollAllById1_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById1", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById10", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById2_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById2", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById3_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById3", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById4_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById4", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById5_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById5", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById6_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById6", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById7_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById7", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById8_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById8", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollAllById9_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollAllById9", "IEnumerable<ControllerPollingInfo>", "Int32");
+                    NativeMethodInfoPtr_PollFirst1_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst1", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst10_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst10", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst11_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst11", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst12_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst12", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst13_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst13", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst14_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst14", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst15_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst15", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst16_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst16", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst17_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst17", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst2_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst2", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst3_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst3", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst4_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst4", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst5_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst5", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst6_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst6", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst7_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst7", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst8_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst8", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirst9_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirst9", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_PollFirstById1_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById1", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById10_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById10", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById2_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById2", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById3_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById3", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById4_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById4", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById5_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById5", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById6_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById6", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById7_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById7", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById8_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById8", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_PollFirstById9_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "PollFirstById9", "ControllerPollingInfo", "Int32");
+                    NativeMethodInfoPtr_qDXIWbSZIMTxIcAbAYGYEQxeAAah_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qDXIWbSZIMTxIcAbAYGYEQxeAAah", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_RDlqRnXArTZhcAsqShRaUlPbopn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RDlqRnXArTZhcAsqShRaUlPbopn", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_TDwTGBXdTIpqqBRRTfaVESYRskx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "TDwTGBXdTIpqqBRRTfaVESYRskx", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_tImkpVGFjnzvVfgZmcqRapOqDGbr_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tImkpVGFjnzvVfgZmcqRapOqDGbr", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_waGWTaNbpBtlmxbrlAzXDRsQCNJb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "waGWTaNbpBtlmxbrlAzXDRsQCNJb", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_WBvGbpuAapzQFhYeAoqQexFlUfk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "WBvGbpuAapzQFhYeAoqQexFlUfk", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_WHDrHRAXHHyCyVhYsBKHLdIamTE_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "WHDrHRAXHHyCyVhYsBKHLdIamTE", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_XauTkCIwYkiISQFEUpezNrtisfs_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XauTkCIwYkiISQFEUpezNrtisfs", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_XeiGjRVXFhhxqCYavfoTBqVExMrQ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XeiGjRVXFhhxqCYavfoTBqVExMrQ", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yyYgsFgDIKoEwOaqzcJbqNRNqoIU", "IEnumerable<ControllerPollingInfo>");
                 }
             }
         }

@@ -189,6 +189,42 @@ namespace Rewired
 							global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (global::System.IntPtr)((void*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator2.NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW))), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH;
+
+				    private static readonly System.IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
+
+				    private static readonly System.IntPtr pollingCountFieldPtr;
+
+				    private static readonly System.IntPtr threadIdFieldPtr;
+
+				    static ControllerPollingInfoEnumerator2()
+				    {
+				        UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingInfoEnumerator2");
+				        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr);
+				        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				        NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "KjkAJxhtUdwuicJqRpoHlBUKNiL");
+				        NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "mMZCKkhwdtpOyKgdScmfbOSLfazP");
+				        NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "OHjcUCbunMFcIXWrcJKxfsVFGFFW");
+				        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+				        NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "yRbvqzgAurEIWJBaFmSDKrTdiNLH");
+				        NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "zrVtbALyOwJolKQsBuqupkaeIFV");
+				        pollingCountFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "pollingCount");
+				        threadIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "threadId");
+				    }
 				}
 
 				[global::UnhollowerBaseLib.Attributes.GeneratedByIl2CppAttribute]

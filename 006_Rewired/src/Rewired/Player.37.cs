@@ -10,6 +10,38 @@ namespace Rewired
 			{
 				public sealed partial class JoystickPollingInfoEnumerator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+					private static readonly IntPtr NativeFieldInfoPtr_jEocpaiyObgRcfdqFGHWvsUlbaE;
+
+					private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+					private static readonly IntPtr NativeFieldInfoPtr_UiZybEJDyveRJhLDqxLkBVsbPAnf;
+
+					private static readonly IntPtr NativeFieldInfoPtr_uwXRuwSmftIDYOlrfYmbLCJMqJn;
+
+					private static readonly IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_nUafsRqMDlgnRvaOLXHdqHpPyMW_Private_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 					static JoystickPollingInfoEnumerator()
 					{
 						// The nested type is looked up by its native name under the outer class,

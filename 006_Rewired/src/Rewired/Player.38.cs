@@ -200,6 +200,18 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GnHTJgHZkjEnWIvmStIVfYxrRMo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QbHqPPpmjUFONmAoiaojryFRdsy;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QPCDwAjavmEuLdmuEacyrprLnbw;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tUrznOpGmQkjbmDFOleToTDURGm;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
+
                     /// <summary>
                     /// Everything below depends on the parent PollingHelper class pointer, so that
                     /// class must already be resolved before this type is first touched.
@@ -236,6 +248,12 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100672558);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100672559);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100672560);
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_GnHTJgHZkjEnWIvmStIVfYxrRMo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "GnHTJgHZkjEnWIvmStIVfYxrRMo");
+                        NativeFieldInfoPtr_QbHqPPpmjUFONmAoiaojryFRdsy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "QbHqPPpmjUFONmAoiaojryFRdsy");
+                        NativeFieldInfoPtr_QPCDwAjavmEuLdmuEacyrprLnbw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "QPCDwAjavmEuLdmuEacyrprLnbw");
+                        NativeFieldInfoPtr_tUrznOpGmQkjbmDFOleToTDURGm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "tUrznOpGmQkjbmDFOleToTDURGm");
+                        NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "zrVtbALyOwJolKQsBuqupkaeIFV");
                     }
 
                     /// <summary>

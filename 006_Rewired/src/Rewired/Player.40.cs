@@ -219,6 +219,26 @@ namespace Rewired {
                         }
                     }
                     
+                    private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_gdildluSMXFgPSzWhsXVRIzDywf;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_iZkBkyiLofFyMpJBjxBpiNrsoWuE;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_lpiyzYOKouRgqXOhJguRbQshRA;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ouHABlsbqQifZlszVhPMBSldGsl;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RcLgSzAUPKeqcTILEITIQqqCsEsP;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WPXJGCrHkpWEudidOcQBkFChgRg;
+
+                    private static readonly System.IntPtr NativeMethodInfoPtr_fvflOKjwJLJzomYDKNZDVPZxGTJ_Private_Void_0;
+
                     /// <summary>
                     /// Runs once, before any member here is used. Order matters: the class pointer
                     /// must be resolved first, because class init and every field and method lookup

@@ -17,6 +17,44 @@ namespace Rewired
             {
                 public sealed partial class PollingInfoEnumerator3 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Joysticks2;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_LastInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollCount;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PreviousInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ProcessedCount;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                     /// <summary>
                     /// Resolves the nested native class and caches field and method handles once
                     /// per type. The class must be initialised with il2cpp_runtime_class_init

@@ -110,6 +110,28 @@ namespace Rewired
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_BLikKkbVoLtDkaGISMycdYdIQJk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MnEOenggjnYJIizFfPQLbnRLBHVa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vmeHqmWXCANDalVHssOolzBdLX;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VsPMoUZMEAlBXHakHlkNqoCXUaS;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_ReAtQbYzCETxCJznsjuKQPzklLF_Private_Void_0;
+
                     static PollingInfoEnumerator4()
                     {
                         // The nested native type is found by its name inside the owning class's
@@ -143,6 +165,17 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672657);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672658);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_ReAtQbYzCETxCJznsjuKQPzklLF_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672659);
+                        NativeFieldInfoPtr_BLikKkbVoLtDkaGISMycdYdIQJk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "BLikKkbVoLtDkaGISMycdYdIQJk");
+                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
+                        NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
+                        NativeFieldInfoPtr_MnEOenggjnYJIizFfPQLbnRLBHVa = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "MnEOenggjnYJIizFfPQLbnRLBHVa");
+                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+                        NativeFieldInfoPtr_vmeHqmWXCANDalVHssOolzBdLX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "vmeHqmWXCANDalVHssOolzBdLX");
+                        NativeFieldInfoPtr_VsPMoUZMEAlBXHakHlkNqoCXUaS = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "VsPMoUZMEAlBXHakHlkNqoCXUaS");
+                        NativeMethodInfoPtr_ReAtQbYzCETxCJznsjuKQPzklLF_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, false, "ReAtQbYzCETxCJznsjuKQPzklLF", "Void");
                     }
 
                     /// <summary>

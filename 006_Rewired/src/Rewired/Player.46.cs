@@ -125,6 +125,30 @@ namespace Rewired
                             UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChOMSIoIbnsgTxvPKqOizrvzcnU)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                         }
                     }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cFZFvfpXFxyrOaaRYbRCKoTPuMcF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ChOMSIoIbnsgTxvPKqOizrvzcnU;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_gGjAQwCqVitswDYXcYdchyvhRBd;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tlbIirydPQRqgVDOyxbvLWahnst;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VIQreqSpmRjUtoPqTCnViBuvGsqZ;
+
+                    private static readonly IntPtr nativePollingStateFieldPtr;
+
+                    static PollingInfoEnumerator2()
+                    {
+                        Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr);
+                        NativeFieldInfoPtr_cFZFvfpXFxyrOaaRYbRCKoTPuMcF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "cFZFvfpXFxyrOaaRYbRCKoTPuMcF");
+                        NativeFieldInfoPtr_ChOMSIoIbnsgTxvPKqOizrvzcnU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "ChOMSIoIbnsgTxvPKqOizrvzcnU");
+                        NativeFieldInfoPtr_gGjAQwCqVitswDYXcYdchyvhRBd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "gGjAQwCqVitswDYXcYdchyvhRBd");
+                        NativeFieldInfoPtr_tlbIirydPQRqgVDOyxbvLWahnst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "tlbIirydPQRqgVDOyxbvLWahnst");
+                        NativeFieldInfoPtr_VIQreqSpmRjUtoPqTCnViBuvGsqZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "VIQreqSpmRjUtoPqTCnViBuvGsqZ");
+                        nativePollingStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "PollingState");
+                    }
                 }
 
                 public sealed partial class PollingInfoIterator : Il2CppSystem.Object

@@ -45,6 +45,20 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(value);
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly IntPtr NativeFieldInfoPtr_GpEddgjQpGKCVhBABejZDeEbynuk;
+
+				private static readonly IntPtr NativeFieldInfoPtr_jlvPKOOINatlmgHIQltqUGJGnlN;
+
+				private static readonly IntPtr NativeFieldInfoPtr_nqyHphoSHQAneODvorGMkDEERNj;
+
+				private static readonly IntPtr NativeFieldInfoPtr_qoerKjShZLzujVaPIFERjQuszhCP;
+
+				private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
 				static ControllerEnumerable()
 				{
 					// The native class is looked up by its nested name under ControllerHelper, so

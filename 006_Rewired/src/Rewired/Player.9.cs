@@ -194,6 +194,84 @@ namespace Rewired {
                     NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu,
                     (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_BERDcUXdQwKvrbIgIzansguGYWh;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cczuUefURkEpBCgkaACEgArPgtt;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cZVPXETmJHoQbWHJkIABcrUTDqn;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DjUMCIgFJeMewlBBVtpWwgAOPYc;
+
+            private static readonly IntPtr NativeFieldInfoPtr_JuaLFzMcFypTHsRDohMSxtjbwAO;
+
+            private static readonly IntPtr NativeFieldInfoPtr_KPRUDDZoSUJiLxghswpsfJfhoep;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NzUeFRgeeMjcUXdfodpBPNhtyfXU;
+
+            private static readonly IntPtr NativeFieldInfoPtr_oBvdnZQoUvxjsfgptENwByZzELu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SBqRUespXVinwXgmSKvuhktIevRB;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WZSOSKjRRmbICQhjJyBEZdydcul;
+
+            private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+            private static readonly IntPtr NativeFieldInfoPtr_zdFUEsEugDQrDoBlQNylNrVguOb;
+
+            private static readonly IntPtr NativeMethodInfoPtr_AmnjtqTsLPOFRcKxdtTXMgcmBFqg_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CnqEiEHLIswkZjcIPdGTPVyiWXZk_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_exrUdsDyNZePXcPQwyCrbdSbGis_Internal_Void_CustomController_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_Void_Exception_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SQMfeacZoWSjCHpxiXAjUZEsmUGr_Internal_Void_Joystick_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_Void_Exception_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_VbNpCQFZYrTERtImscCahEDpXqP_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_vNGwPSXEhaAomdpRPouavvRNqJEE_Internal_Void_Keyboard_QaTDDZJddPQfeYCPIYfROqMZgJI_Action_3_Boolean_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_wHeSoHDNPGxgOABTeXwwizrRoAI_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_wKGGksUepxNsRLEzlgiqZzGzQkR_Internal_Void_0;
+
+            static ControllerHelper()
+            {
+                Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr);
+                NativeFieldInfoPtr_BERDcUXdQwKvrbIgIzansguGYWh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "BERDcUXdQwKvrbIgIzansguGYWh");
+                NativeFieldInfoPtr_cczuUefURkEpBCgkaACEgArPgtt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "cczuUefURkEpBCgkaACEgArPgtt");
+                NativeFieldInfoPtr_cZVPXETmJHoQbWHJkIABcrUTDqn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "cZVPXETmJHoQbWHJkIABcrUTDqn");
+                NativeFieldInfoPtr_DjUMCIgFJeMewlBBVtpWwgAOPYc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "DjUMCIgFJeMewlBBVtpWwgAOPYc");
+                NativeFieldInfoPtr_JuaLFzMcFypTHsRDohMSxtjbwAO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "JuaLFzMcFypTHsRDohMSxtjbwAO");
+                NativeFieldInfoPtr_KPRUDDZoSUJiLxghswpsfJfhoep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "KPRUDDZoSUJiLxghswpsfJfhoep");
+                NativeFieldInfoPtr_NzUeFRgeeMjcUXdfodpBPNhtyfXU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "NzUeFRgeeMjcUXdfodpBPNhtyfXU");
+                NativeFieldInfoPtr_oBvdnZQoUvxjsfgptENwByZzELu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "oBvdnZQoUvxjsfgptENwByZzELu");
+                NativeFieldInfoPtr_SBqRUespXVinwXgmSKvuhktIevRB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "SBqRUespXVinwXgmSKvuhktIevRB");
+                NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "vwKvqtshIeKSIdObUbRhAGdJeVu");
+                NativeFieldInfoPtr_WZSOSKjRRmbICQhjJyBEZdydcul = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "WZSOSKjRRmbICQhjJyBEZdydcul");
+                NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "YsknudaYhSVwHhMvPHcblbJoBAy");
+                NativeFieldInfoPtr_zdFUEsEugDQrDoBlQNylNrVguOb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "zdFUEsEugDQrDoBlQNylNrVguOb");
+                NativeMethodInfoPtr_AmnjtqTsLPOFRcKxdtTXMgcmBFqg_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "AmnjtqTsLPOFRcKxdtTXMgcmBFqg", "Void", "Action<Boolean,Int32,Int32>");
+                NativeMethodInfoPtr_CnqEiEHLIswkZjcIPdGTPVyiWXZk_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "CnqEiEHLIswkZjcIPdGTPVyiWXZk", "Void", "Action<Boolean,Int32,Int32>");
+                NativeMethodInfoPtr_exrUdsDyNZePXcPQwyCrbdSbGis_Internal_Void_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "exrUdsDyNZePXcPQwyCrbdSbGis", "Void", "CustomController");
+                NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "jCRhHrTFzUzmZVYkEtuvsCUBEHg", "Void");
+                NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "KVxeiGfPrlTKBonWOwjrkumlMnb", "Void", "Exception");
+                NativeMethodInfoPtr_SQMfeacZoWSjCHpxiXAjUZEsmUGr_Internal_Void_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "SQMfeacZoWSjCHpxiXAjUZEsmUGr", "Void", "Joystick");
+                NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UAMREOUtFouGCPnXpufDVlPbQuE", "Void", "Exception");
+                NativeMethodInfoPtr_VbNpCQFZYrTERtImscCahEDpXqP_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "VbNpCQFZYrTERtImscCahEDpXqP", "Void");
+                NativeMethodInfoPtr_vNGwPSXEhaAomdpRPouavvRNqJEE_Internal_Void_Keyboard_QaTDDZJddPQfeYCPIYfROqMZgJI_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "vNGwPSXEhaAomdpRPouavvRNqJEE", "Void", "Keyboard", "QaTDDZJddPQfeYCPIYfROqMZgJI", "Action<Boolean,Int32,Int32>");
+                NativeMethodInfoPtr_wHeSoHDNPGxgOABTeXwwizrRoAI_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "wHeSoHDNPGxgOABTeXwwizrRoAI", "Void", "Mouse", "Action<Boolean,Int32,Int32>");
+                NativeMethodInfoPtr_wKGGksUepxNsRLEzlgiqZzGzQkR_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "wKGGksUepxNsRLEzlgiqZzGzQkR", "Void");
+            }
         }
     }
 }

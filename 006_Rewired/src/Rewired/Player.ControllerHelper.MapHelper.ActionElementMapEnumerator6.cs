@@ -11,6 +11,54 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CAWGjVeWJwjIMetPyebxXRMSaqQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentElementMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Cursor;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_EcUckTcpHgczitPTVLNmcBKPMWM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Extra1;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Extra2;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Extra3;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Extra4;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Extra5;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GUkrhNXiFueDmBiesulqGCkVZkwt;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsDisposed;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsValid;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MapIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Position;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_StartIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SWZkGXWlPSCidqjZmdAdJdVEkwaf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetControllerType;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vxejbSjBUAbnELtRiejBkvvwpLg;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     /// <summary>
                     /// Runs once, before any member of this wrapper is used. It looks up the native
                     /// class as a nested type of MapHelper, then caches the field and method
@@ -61,6 +109,11 @@ namespace Rewired
                         // separately from the managed IntPtr constructor below.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6>.NativeClassPtr, 100672421);
                         NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6>.NativeClassPtr, 100672422);
+                        NativeFieldInfoPtr_CAWGjVeWJwjIMetPyebxXRMSaqQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "CAWGjVeWJwjIMetPyebxXRMSaqQ");
+                        NativeFieldInfoPtr_EcUckTcpHgczitPTVLNmcBKPMWM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "EcUckTcpHgczitPTVLNmcBKPMWM");
+                        NativeFieldInfoPtr_GUkrhNXiFueDmBiesulqGCkVZkwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "GUkrhNXiFueDmBiesulqGCkVZkwt");
+                        NativeFieldInfoPtr_SWZkGXWlPSCidqjZmdAdJdVEkwaf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "SWZkGXWlPSCidqjZmdAdJdVEkwaf");
+                        NativeFieldInfoPtr_vxejbSjBUAbnELtRiejBkvvwpLg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "vxejbSjBUAbnELtRiejBkvvwpLg");
                     }
                     /// <summary>
                     /// Wraps an existing native object at this address and allocates nothing. The

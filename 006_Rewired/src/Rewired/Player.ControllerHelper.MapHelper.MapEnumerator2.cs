@@ -223,6 +223,22 @@ namespace Rewired
                 }
             }
 
+                private static readonly IntPtr NativeFieldInfoPtr_fggYLtMMJIOQjJFtAWisybstAKBK;
+
+                private static readonly IntPtr NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev;
+
+                private static readonly IntPtr NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg;
+
+                private static readonly IntPtr NativeFieldInfoPtr_kZeCYlfYmCleEEeVaHqDQWrEKtDa;
+
+                private static readonly IntPtr NativeFieldInfoPtr_LcUfPgcmtsvvxpFQlhywuRRIvjD;
+
+                private static readonly IntPtr NativeFieldInfoPtr_zAILfcAcjvXThwQykkuEMSxykTl;
+
+                private static readonly IntPtr NativeFieldInfoPtr_zZIZOqImOYAtYxdYMBAdKehRMMFr;
+
+                private static readonly IntPtr SourceFieldInfoPtr;
+
                 static MapEnumerator2()
                 {
                     // The native class is the generic nested type looked up by name on MapHelper's
@@ -261,6 +277,14 @@ namespace Rewired
                     MapEnumerator2<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, 100672384);
                     MapEnumerator2<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, 100672385);
                     MapEnumerator2<T>.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, 100672386);
+                    NativeFieldInfoPtr_fggYLtMMJIOQjJFtAWisybstAKBK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "fggYLtMMJIOQjJFtAWisybstAKBK");
+                    NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "fiTGCByBUmFoNsnGXsTfxRFkZev");
+                    NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "KCHcvGPiaHOTJfHiYUiahshPOGg");
+                    NativeFieldInfoPtr_kZeCYlfYmCleEEeVaHqDQWrEKtDa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "kZeCYlfYmCleEEeVaHqDQWrEKtDa");
+                    NativeFieldInfoPtr_LcUfPgcmtsvvxpFQlhywuRRIvjD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "LcUfPgcmtsvvxpFQlhywuRRIvjD");
+                    NativeFieldInfoPtr_zAILfcAcjvXThwQykkuEMSxykTl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "zAILfcAcjvXThwQykkuEMSxykTl");
+                    NativeFieldInfoPtr_zZIZOqImOYAtYxdYMBAdKehRMMFr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "zZIZOqImOYAtYxdYMBAdKehRMMFr");
+                    SourceFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator2<T>>.NativeClassPtr, "Source");
                 }
 
                 /// <summary>

@@ -271,6 +271,20 @@ namespace Rewired
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_gOCgtAJNmACRwrphxjazLYywmiS;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_pQxxEhNXtdUMLLgJDTIAuoIdjEjj;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_kiFvAJjRwaMoTtJzjqlvtfPkPcm_Private_Void_0;
+
                     static ControllerPollingInfoEnumerator3()
                     {
                         // The native class is found by its nested name under PollingHelper, so the

@@ -97,6 +97,98 @@ namespace Rewired
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_cBjrRmxjUULNCSIjtuzKavbXxcM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cMGzlwvjXfWIDIkBxFmTSmuxknd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_denPcuVWYSFUxAXKObVaUsKIDfJ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_NAlAQnbucRGmSLEqaRYlBPSKBjyC;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tltDeqhdVzVZInbpdGXAPPklrkxm;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UKqAQXBgxWtXqoQqFmxnjyiPxDgM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_uxFdmyAnDYDwiPPDegjScUyHdqNB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE;
+
+        private static readonly IntPtr NativeFieldInfoPtr_yDoCOIhqOcKThjRahRFMZRtemyC;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zgaoEWSyiLFTPwFFfTCqyZOSCZc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZnxHwXvGkyBdbCXBqagPgQOOmTT;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Definition_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_AxisValueChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_ButtonStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_EnabledStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DwFfnNEABsrmmJvdKaqXldMkCsAx_Private_Void_UpdateLoopType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axes_Public_Virtual_Final_New_get_IList_1_Axis_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_buttons_Public_Virtual_Final_New_get_IList_1_Button_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementCount_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elements_Public_Virtual_Final_New_get_IList_1_Element_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_player_Internal_get_Player_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxis_Public_Virtual_Final_New_Single_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisRaw_Public_Virtual_Final_New_Single_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetButton_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetButtonDown_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetButtonUp_Public_Virtual_Final_New_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_Element_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_T_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_AxisValueChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ButtonStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_EnabledStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RGRDFarJNuIUljfsnHfZFqFmqps_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_Virtual_Final_New_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Public_Virtual_Final_New_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Boolean_UpdateLoopType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateFinished_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_VxjRcNVzlpwzfnjPBjLVnjbRkpI_Internal_Void_Element_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_VxjRcNVzlpwzfnjPBjLVnjbRkpI_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
+
         static PlayerController()
         {
             // The native class must be resolved and initialised before any field or method lookup

@@ -83,6 +83,42 @@ namespace Rewired {
             /// </summary>
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Conflicts { get{ UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this); IntPtr fieldValue; return (fieldValue = *(IntPtr*) (((IntPtr) (void*) this.Pointer) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM)))==IntPtr.Zero?null:new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(fieldValue); }set{ UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (IntPtr) ((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator5<T>.NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) value)); }
             }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cDtcoVFMlZBilGyzHGbhofeLAJb;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_hNdUZCjBIdSWemczdpNlnVXbJef;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JnvxEHwcWfAxvMSQraLgDNYMgslS;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz;
+
+                    static ConflictInfoEnumerator5()
+                    {
+                        Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator5`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr);
+                        NativeFieldInfoPtr_cDtcoVFMlZBilGyzHGbhofeLAJb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "cDtcoVFMlZBilGyzHGbhofeLAJb");
+                        NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "dRNbDFCfPsuIysvicbucSMozgAw");
+                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+                        NativeFieldInfoPtr_hNdUZCjBIdSWemczdpNlnVXbJef = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "hNdUZCjBIdSWemczdpNlnVXbJef");
+                        NativeFieldInfoPtr_JnvxEHwcWfAxvMSQraLgDNYMgslS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "JnvxEHwcWfAxvMSQraLgDNYMgslS");
+                        NativeFieldInfoPtr_NdeLwmRXbVvqnIVuRhlcOivPpzM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "NdeLwmRXbVvqnIVuRhlcOivPpzM");
+                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+                        NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
+                        NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "WVQattJsUMQPWSFqNdcQIEopnBhH");
+                        NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "ZZzmYUQaTpDGcafEMlLVMshScxz");
+                    }
                 }
             }
         }

@@ -62,6 +62,12 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
                     /// <summary>
                     /// The order here matters. The class pointer is resolved as a nested type of
                     /// the parent helper's class, so that parent's pointer must already be set. The

@@ -22,6 +22,68 @@ namespace Rewired
                         }
                     }
 
+                    private static readonly IntPtr CountFieldPtr;
+
+                    private static readonly IntPtr JoystickMapFieldPtrA;
+
+                    private static readonly IntPtr JoystickMapFieldPtrB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FieldA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FieldB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FieldC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FieldD;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FifthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagD;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FlagF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FourthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryActionElementMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondaryActionElementMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SixthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ThirdIndex;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                     /// <summary>
                     /// Resolves every native class, field and method handle once, before any member
                     /// of this type is used; the accessors below read these handles and would pass

@@ -7,6 +7,182 @@ namespace Rewired {
     public abstract partial class ReInput : Il2CppSystem.Object {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
+                private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+                private static readonly IntPtr NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX;
+
+                private static readonly IntPtr NativeMethodInfoPtr_agWxczpZbRSfwBoBiYJiAheWKxx_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_eAFJBuonUdkgBzZAUeaWbAIcVbr_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_eGWFeNiRRXaEJZdzMqUiuhirgTbu_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fppaHbsVCIzRVqURWECjzqojuWO_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_FumefTStjYiJfKOaRGKiPoKBlyK_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fuyLgvbGxeauawHsIzjdodzIJHz_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fWkwzrcMtBGWyeeZwvFESoGwsJN_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_fzfqaTZSuRACYzLKfEpKqxnSAWm_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HMHVVxFiSZALJGZYmxrdKWhHwOvl_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HnfuEoyYOvShKAKfrjyNcbqOWUl_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HSaDUpafVQteInvkYKQUOOPDBdlO_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_HYwbAvYDuWxcAaJmrczKEKDMXii_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_hzFCmVMHitunZmlQhZVNumkaWtA_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_KAnGMfydlQKSVmlSEpFiCaKGere_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_KgmsADBRjuPIoHZgrqOtllQvaHw_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_NmUPNOJXGmfmGXnbZTPFvmjasBY_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_NzPtqqPPAydIUNSqFqvPpZzaPFT_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_okSCsqkiYAotsQTTrOwHFQGKPKvi_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal01_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal02_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal03_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal04_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal05_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal06_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal07_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal08_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal09_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal10_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal11_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal12_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal13_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal14_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal15_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal16_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal17_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal18_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal19_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal20_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal21_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal22_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal23_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal24_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal25_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal26_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal27_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal01_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal02_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal03_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal04_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal05_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal06_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal07_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal08_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal09_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal10_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal11_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal12_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal13_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal14_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal15_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal16_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal17_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal18_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal19_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal20_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal21_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal22_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal23_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal24_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal25_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal26_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal27_Private_ControllerPollingInfo_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_qCePKVLiUGFHcnEIPwyCWTsSIBd_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_qDXIWbSZIMTxIcAbAYGYEQxeAAah_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_RDlqRnXArTZhcAsqShRaUlPbopn_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TDwTGBXdTIpqqBRRTfaVESYRskx_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_tImkpVGFjnzvVfgZmcqRapOqDGbr_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_tVONEeeGzSfLJmZbclLGnTEFMAs_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_uVKnezsDiZAABxOnOYlFoCJsAhcc_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_waGWTaNbpBtlmxbrlAzXDRsQCNJb_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WBvGbpuAapzQFhYeAoqQexFlUfk_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_WHDrHRAXHHyCyVhYsBKHLdIamTE_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XauTkCIwYkiISQFEUpezNrtisfs_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_XeiGjRVXFhhxqCYavfoTBqVExMrQ_Private_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_xXDUFuIWrnrPUkgxHRAHAorXWqs_Private_IEnumerable_1_ControllerPollingInfo_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 /// <summary>
                 /// Runs once, before any member of this wrapper is first used, and fills every
                 /// native pointer the wrapper's members pass to the runtime. If any line here
@@ -144,6 +320,39 @@ namespace Rewired {
                     NativeMethodInfoPtr_PollAllInternal25_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x6002719);
                     NativeMethodInfoPtr_PollAllInternal26_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600271A);
                     NativeMethodInfoPtr_PollAllInternal27_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, 0x600271B);
+                    NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "LLkiUfrDtbpkawADsPRSaMOEAeX");
+                    NativeMethodInfoPtr_agWxczpZbRSfwBoBiYJiAheWKxx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "agWxczpZbRSfwBoBiYJiAheWKxx", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_eAFJBuonUdkgBzZAUeaWbAIcVbr_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "eAFJBuonUdkgBzZAUeaWbAIcVbr", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_eGWFeNiRRXaEJZdzMqUiuhirgTbu_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "eGWFeNiRRXaEJZdzMqUiuhirgTbu", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fppaHbsVCIzRVqURWECjzqojuWO_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fppaHbsVCIzRVqURWECjzqojuWO", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_FumefTStjYiJfKOaRGKiPoKBlyK_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "FumefTStjYiJfKOaRGKiPoKBlyK", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fuyLgvbGxeauawHsIzjdodzIJHz_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fuyLgvbGxeauawHsIzjdodzIJHz", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_fWkwzrcMtBGWyeeZwvFESoGwsJN_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fWkwzrcMtBGWyeeZwvFESoGwsJN", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_fzfqaTZSuRACYzLKfEpKqxnSAWm_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "fzfqaTZSuRACYzLKfEpKqxnSAWm", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HMHVVxFiSZALJGZYmxrdKWhHwOvl_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HMHVVxFiSZALJGZYmxrdKWhHwOvl", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HnfuEoyYOvShKAKfrjyNcbqOWUl_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HnfuEoyYOvShKAKfrjyNcbqOWUl", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_HSaDUpafVQteInvkYKQUOOPDBdlO_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HSaDUpafVQteInvkYKQUOOPDBdlO", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_HYwbAvYDuWxcAaJmrczKEKDMXii_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "HYwbAvYDuWxcAaJmrczKEKDMXii", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_hzFCmVMHitunZmlQhZVNumkaWtA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "hzFCmVMHitunZmlQhZVNumkaWtA", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_KAnGMfydlQKSVmlSEpFiCaKGere_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "KAnGMfydlQKSVmlSEpFiCaKGere", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_KgmsADBRjuPIoHZgrqOtllQvaHw_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "KgmsADBRjuPIoHZgrqOtllQvaHw", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_NmUPNOJXGmfmGXnbZTPFvmjasBY_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "NmUPNOJXGmfmGXnbZTPFvmjasBY", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_NzPtqqPPAydIUNSqFqvPpZzaPFT_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "NzPtqqPPAydIUNSqFqvPpZzaPFT", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_okSCsqkiYAotsQTTrOwHFQGKPKvi_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "okSCsqkiYAotsQTTrOwHFQGKPKvi", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_qCePKVLiUGFHcnEIPwyCWTsSIBd_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qCePKVLiUGFHcnEIPwyCWTsSIBd", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_qDXIWbSZIMTxIcAbAYGYEQxeAAah_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "qDXIWbSZIMTxIcAbAYGYEQxeAAah", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_RDlqRnXArTZhcAsqShRaUlPbopn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "RDlqRnXArTZhcAsqShRaUlPbopn", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_TDwTGBXdTIpqqBRRTfaVESYRskx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "TDwTGBXdTIpqqBRRTfaVESYRskx", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_tImkpVGFjnzvVfgZmcqRapOqDGbr_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tImkpVGFjnzvVfgZmcqRapOqDGbr", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_tVONEeeGzSfLJmZbclLGnTEFMAs_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "tVONEeeGzSfLJmZbclLGnTEFMAs", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_uVKnezsDiZAABxOnOYlFoCJsAhcc_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "uVKnezsDiZAABxOnOYlFoCJsAhcc", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_waGWTaNbpBtlmxbrlAzXDRsQCNJb_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "waGWTaNbpBtlmxbrlAzXDRsQCNJb", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_WBvGbpuAapzQFhYeAoqQexFlUfk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "WBvGbpuAapzQFhYeAoqQexFlUfk", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_WHDrHRAXHHyCyVhYsBKHLdIamTE_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "WHDrHRAXHHyCyVhYsBKHLdIamTE", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_XauTkCIwYkiISQFEUpezNrtisfs_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XauTkCIwYkiISQFEUpezNrtisfs", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_XeiGjRVXFhhxqCYavfoTBqVExMrQ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XeiGjRVXFhhxqCYavfoTBqVExMrQ", "ControllerPollingInfo");
+                    NativeMethodInfoPtr_xXDUFuIWrnrPUkgxHRAHAorXWqs_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "xXDUFuIWrnrPUkgxHRAHAorXWqs", "IEnumerable<ControllerPollingInfo>");
+                    NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yyYgsFgDIKoEwOaqzcJbqNRNqoIU", "IEnumerable<ControllerPollingInfo>");
                 }
             }
         }

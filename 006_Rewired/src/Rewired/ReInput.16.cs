@@ -126,6 +126,39 @@ namespace Rewired
                             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dHNonBOYxeIAKAAhxHoliuhdfMrg), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
+
+                    private static readonly IntPtr cGufFieldPtr;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dHNonBOYxeIAKAAhxHoliuhdfMrg;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JYbqSvSbvubCeSrfWAJCutdGipda;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kfrrnmzKqQUBweyqaGItgsbeCCE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_oPeXclTPClzJlstQZeWgQVhHnxW;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vDmETbIsgKlYXBjKepXnHfoLzFvv;
+
+                    private static readonly IntPtr oLdgFieldPtr;
+
+                    static ControllerPollingEnumerator3()
+                    {
+                        Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator3");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr);
+                        cGufFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "cGuf");
+                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+                        NativeFieldInfoPtr_dHNonBOYxeIAKAAhxHoliuhdfMrg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "dHNonBOYxeIAKAAhxHoliuhdfMrg");
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_JYbqSvSbvubCeSrfWAJCutdGipda = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "JYbqSvSbvubCeSrfWAJCutdGipda");
+                        NativeFieldInfoPtr_kfrrnmzKqQUBweyqaGItgsbeCCE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "kfrrnmzKqQUBweyqaGItgsbeCCE");
+                        NativeFieldInfoPtr_oPeXclTPClzJlstQZeWgQVhHnxW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "oPeXclTPClzJlstQZeWgQVhHnxW");
+                        NativeFieldInfoPtr_vDmETbIsgKlYXBjKepXnHfoLzFvv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "vDmETbIsgKlYXBjKepXnHfoLzFvv");
+                        oLdgFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "oLdg");
+                    }
                 }
 
                 public sealed partial class PollingSnapshot : Il2CppSystem.Object

@@ -151,6 +151,94 @@ namespace Rewired
                     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                     public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr));
 
+                    private static readonly IntPtr hasConflictFieldInfoPtr;
+
+                    private static readonly IntPtr isReplaceAllowedFieldInfoPtr;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CAQrgWdqrvuKineNKvmKMVxoalh;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cDpTERriQRnIKhFLDDqAAsxpHqoG;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Current;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_EdNUDwbAOlJdzApNxJeTTIuilVR;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FifthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FirstIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FourthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HasConflict;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IBqFusiTRmaSkVosImkyHVViUAtH;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsBlocked;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsDisposed;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IsValid;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KZeIcPcQBBRUxTOAxUpQxFoABfU;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mJxSYXhHnkMdiyNpLcLwRODmCOc;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_NinthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryControllerMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryElementMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondaryControllerMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondaryElementMap;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SixthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Source;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_SvFmErdElHjvTDxZVCeRkeknRPjC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_TenthIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ThirdIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Finish_Private_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                     /// <summary>
                     /// Order matters in this static constructor. The native class pointer has to be
                     /// resolved and the class initialised before any field or method can be looked
@@ -205,6 +293,19 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, 100673587);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, 100673588);
                         NativeMethodInfoPtr_Finish_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, 100673589);
+                        hasConflictFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "hasConflict");
+                        isReplaceAllowedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "isReplaceAllowed");
+                        NativeFieldInfoPtr_CAQrgWdqrvuKineNKvmKMVxoalh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "CAQrgWdqrvuKineNKvmKMVxoalh");
+                        NativeFieldInfoPtr_cDpTERriQRnIKhFLDDqAAsxpHqoG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "cDpTERriQRnIKhFLDDqAAsxpHqoG");
+                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+                        NativeFieldInfoPtr_EdNUDwbAOlJdzApNxJeTTIuilVR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "EdNUDwbAOlJdzApNxJeTTIuilVR");
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_IBqFusiTRmaSkVosImkyHVViUAtH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "IBqFusiTRmaSkVosImkyHVViUAtH");
+                        NativeFieldInfoPtr_KZeIcPcQBBRUxTOAxUpQxFoABfU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "KZeIcPcQBBRUxTOAxUpQxFoABfU");
+                        NativeFieldInfoPtr_mJxSYXhHnkMdiyNpLcLwRODmCOc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "mJxSYXhHnkMdiyNpLcLwRODmCOc");
+                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+                        NativeFieldInfoPtr_SvFmErdElHjvTDxZVCeRkeknRPjC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "SvFmErdElHjvTDxZVCeRkeknRPjC");
+                        NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "VXFHacWffFImtCBoJDuFYgJqqSO");
                     }
 
                     /// <summary>

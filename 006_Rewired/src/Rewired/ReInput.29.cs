@@ -34,6 +34,18 @@ namespace Rewired
 				}
 				set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+
+		    private static readonly IntPtr NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX;
+
+		    private static readonly IntPtr NativeMethodInfoPtr_sVwhElfggABPkIhouyncdJlSVwO_Internal_InputBehavior_String_0;
+
+		    static MappingHelper()
+		    {
+		        Il2CppClassPointerStore<MappingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MappingHelper");
+		        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr);
+		        NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "LLkiUfrDtbpkawADsPRSaMOEAeX");
+		        NativeMethodInfoPtr_sVwhElfggABPkIhouyncdJlSVwO_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "sVwhElfggABPkIhouyncdJlSVwO", "InputBehavior", "String");
+		    }
 		}
 
 		public sealed class PlayerHelper : CodeHelper
@@ -368,6 +380,8 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX;
+
 			static TimeHelper()
 			{
 				// Same sequence as the player service: resolve the nested class under ReInput,
@@ -384,6 +398,7 @@ namespace Rewired
 				NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.TimeHelper>.NativeClassPtr, 100673721);
 				NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.TimeHelper>.NativeClassPtr, 100673722);
 				NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.ReInput.TimeHelper>.NativeClassPtr, 100673723);
+			    NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeHelper>.NativeClassPtr, "LLkiUfrDtbpkawADsPRSaMOEAeX");
 			}
 
 			/// <summary>

@@ -283,6 +283,42 @@ namespace Rewired
                     IL2CPP.il2cpp_field_static_set_value(ReInput.InputWatchers.nameProviderFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            private static readonly IntPtr boolWatcherFieldPtr;
+
+            private static readonly IntPtr enabledPredicateFieldPtr;
+
+            private static readonly IntPtr nameProviderFieldPtr;
+
+            private static readonly IntPtr NativeFieldInfoPtr_bEUqZMoBFXBuroxOTSQsxJbkHiJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_BTeXXbLBdzIVsCEdgdKtTzLVgcUF;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GEdsKUdeFJtuOnNfTcIgJrrvJwzN;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ISVNVrDGIVpxwxnLjAJAfoYwwIQ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_VBvBTwEatQcghEOgoWGRWlpnBRyJ;
+
+            private static readonly IntPtr priorityProviderFieldPtr;
+
+            private static readonly IntPtr validityPredicateFieldPtr;
+
+            static InputWatchers()
+            {
+                Il2CppClassPointerStore<InputWatchers>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "InputWatchers");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr);
+                boolWatcherFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "boolWatcher");
+                enabledPredicateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "enabledPredicate");
+                nameProviderFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "nameProvider");
+                NativeFieldInfoPtr_bEUqZMoBFXBuroxOTSQsxJbkHiJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "bEUqZMoBFXBuroxOTSQsxJbkHiJ");
+                NativeFieldInfoPtr_BTeXXbLBdzIVsCEdgdKtTzLVgcUF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "BTeXXbLBdzIVsCEdgdKtTzLVgcUF");
+                NativeFieldInfoPtr_GEdsKUdeFJtuOnNfTcIgJrrvJwzN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "GEdsKUdeFJtuOnNfTcIgJrrvJwzN");
+                NativeFieldInfoPtr_ISVNVrDGIVpxwxnLjAJAfoYwwIQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "ISVNVrDGIVpxwxnLjAJAfoYwwIQ");
+                NativeFieldInfoPtr_VBvBTwEatQcghEOgoWGRWlpnBRyJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "VBvBTwEatQcghEOgoWGRWlpnBRyJ");
+                priorityProviderFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "priorityProvider");
+                validityPredicateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "validityPredicate");
+            }
         }
     }
 }

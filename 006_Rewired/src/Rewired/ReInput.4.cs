@@ -512,6 +512,285 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+
+	    private static readonly IntPtr nativeExceptionFilterPtr;
+
+	    private static readonly IntPtr nativeExceptionLoggedPtr;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_aKsqZgrOJGUenutcZgyJxvyVgak;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_aQxAQRIyJWKbVukIZjEAIartJcOb;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_bLmYvvZNPCxQUzJUsKVzyriWtFN;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_BVlYnYiLxRIZwPnjJdfhOgqqUrQ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_cBtiEhSfsleGYlUYoMAQVTjSkqV;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_cieejimPPXzWVQmDUDauRqyjLXx;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_cUVMSSkbXlQWskMIloQcVlLyrhs;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_cyomlnVbDPERdkSzXmcMfRWprcG;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_EKKexBfDuMgmtoFnQpZzpZQWYSy;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_EvkhQyQQuMRnQiInpjvzDyqdDgQ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_eVwzszcwOknqiiIMgNfykIcUDund;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_GDsbpEEnufdwaEaCtRMoYdUxtoxQ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_HADvMOrfLjxQQHxERfsPRyskErG;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_HRAOZMHOcWQYFfohhmIdQyXidRi;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_IoIdfcmZLLBOzqjJDufjWnhyIgC;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_ixOvmmCEdrtFhvWgmiPZcTzlyDm;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_jodemKZpaYtNAnIMLkLZlKVhGOiJ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_KmtuxhMXPMgsIaXcSrBBtFhnTDB;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_kQdQzkBzgYizZSdXfHlGfQgEdoE;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_kqDvpSsFhLFcmeXXVxKwLnFqmFeI;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_KYAWfoErSupvnMqzlgGiVGmWJKO;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_LMHaEucQdwtmvXVertrRBCjIZFS;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_lpnkZxItVqIRUqnlMMABuRkjOJe;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_MAABBQHppLQLTBfKeOxOiGfeGvOO;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_mAoJNkziOVEyNEyFwBzueelTrBy;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_mqWAPjcCDOTurnSuBewWcPZaQVwB;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_MsqMIbyDYZxAmQqmtzbMSzjIQtm;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_OhKigszijiPqHSnEtHEpabdjnfx;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_PffCosZTpdorTNXUmvEfcFGHevS;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_PkYRyKXoOphGHVIJOXTSmZTUMFV;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_PuLHexaqXXiRhPlfGhhVEufnhTUQ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_QpMqhOxODBakKbfVKYfygDFQvrhI;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_QYWMEiMiUGpBjpeNBGBPlUrESHB;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_REPBwxZcLPXUkRxKhNOOwhAYCvMG;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_RWYKeYJLZgkifvuqTiNGDWmkbUQ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_sABxmlYIPkhNfduWqdJHjCiATth;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_SDcAzulvvOxYbWhWcWuUwyhHhPd;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_smjKdFoNaWFGNHNzdjYoXlbmAjCt;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_SNjAEMcwslePNVHzLYaeAPaoYyZ;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_SNtADLvZoGnidRzqjxxZLOFiBmL;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_tEDmbQmgStSVDRpVMVYswVWYjAl;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_TrogdNlEPDoRAFYopQdWyhgMJOL;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_tuieogXZRJVfBmazyuOsBnInJKb;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_tZenYKIAFuDAjSOscGAUwUJNjdsf;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_umsdCoHfbNfxFNDqUVfBEykTvab;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_vEVMZNRUYPAdgKFEYpiHONhoiFz;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_vGZxWgtfRABjShfUMtvpdcBqhcYD;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_VVoGHWzJNuxXggPtvZkvoeiugCl;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_WirUiHMAjSJUGpdlKeiwddpfPnQF;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_XaLIivDDJCjPWiJGPIDwBwFHlTRS;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_xCDoGYMqZRSpIinKwnwXOGeGGhk;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_XcGIzAaGpUmrMBvnwnmmHOlsNzhr;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_XLbaHTfhMbrHJvNEnqkIytWdfUSL;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_XNDWdNwwmLGcDzObhIhnCVioJFyI;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_XYyzIiJoeManbuFozVGbYduzqiK;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_yeAhTxuOvjxHGgaQxwaWmixjjuD;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_ykNZRHVDGXfRVCXyCHQRWGWGSQIr;
+
+	    private static readonly IntPtr NativeFieldInfoPtr_ZAVIuykcnmxCMrEkUFivdOnLVqEn;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_aIrnHoElTtQFrEfQyUIImsuvLWd_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_BsecenJmhaOoOEDkpwZgRKmbxaw_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_fYPBtMExqIulOlBxFCrBsVqTSVmM_Private_Static_Void_Exception_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_fzrwUPSBwXwmTvnOnQZVNiDgzpw_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_GuuiVKrMqidoUQJvtCoLbSwOLwf_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_hbtbngYgAoOrQtkTikShTmRwEMo_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_HZnYtLyNhrDXtWxZUhQWIuNfQOe_Private_Static_Void_UpdateControllerInfoEventArgs_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_ijLxhncpMYRPMarQtUhBpxsvHrr_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_InitializeConfiguration_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_jwggoldWREtQpEKmKAyDlMGEUKP_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_kVMqGNrCYLPHSRpzOtEDSISewZu_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_LYROPwwRwmjwhiYAshZVaCrwzhn_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_MOoCgYatgOuiaeIFbNWVicbxBTaV_Private_Static_Void_String_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_njUBgBcMEaGDnADohyRUruzAhGHJ_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_PnyimdkOEuCksYzPjNeetxHQXKd_Private_Static_Void_ControllerDisconnectedEventArgs_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_pZJeVSDxGOyxAgdElSMwPTCCnDE_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_RavNaNQDvZnWVzDoUQrRxmgiNhp_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_RefreshInputState_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_ResetPlatformState_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_rpXvWDEDHKGDUusDQQDAsKhlpln_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_SaveUserSettings_Internal_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_SjJEjLaMWLKnVIuehTQyaIEyaKq_Private_Static_Void_Exception_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_SQlAXlGqRjYVKmvxMpwPLWfDJtu_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_suzxlGdBhyeMGiJorPwhHMstjAc_Private_Static_Void_BridgedController_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_THKSVmspLdxbJUiIfABezkfXldd_Private_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_WZhnSXBazVhSrchtAxzYxCTjdws_Private_Static_Void_Func_2_ConfigVars_Object_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_XcOzWMWwaolWRQeZeffMUjHSCAQ_Internal_Static_Single_0;
+
+	    private static readonly IntPtr nativePausedStateChangedPtr;
+
+	    private static readonly IntPtr nativeTertiarySafeActionPtr;
+
+	    private static readonly IntPtr nativeUnhandledErrorHandlerPtr;
+
+	    private static readonly IntPtr nativeVisibilityChangedCallbackPtr;
+
+	    static ReInput()
+	    {
+	        Il2CppClassPointerStore<ReInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ReInput");
+	        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput>.NativeClassPtr);
+	        nativeExceptionFilterPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ExceptionFilter");
+	        nativeExceptionLoggedPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ExceptionLogged");
+	        NativeFieldInfoPtr_aKsqZgrOJGUenutcZgyJxvyVgak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "aKsqZgrOJGUenutcZgyJxvyVgak");
+	        NativeFieldInfoPtr_aQxAQRIyJWKbVukIZjEAIartJcOb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "aQxAQRIyJWKbVukIZjEAIartJcOb");
+	        NativeFieldInfoPtr_bLmYvvZNPCxQUzJUsKVzyriWtFN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "bLmYvvZNPCxQUzJUsKVzyriWtFN");
+	        NativeFieldInfoPtr_BVlYnYiLxRIZwPnjJdfhOgqqUrQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "BVlYnYiLxRIZwPnjJdfhOgqqUrQ");
+	        NativeFieldInfoPtr_cBtiEhSfsleGYlUYoMAQVTjSkqV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "cBtiEhSfsleGYlUYoMAQVTjSkqV");
+	        NativeFieldInfoPtr_cieejimPPXzWVQmDUDauRqyjLXx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "cieejimPPXzWVQmDUDauRqyjLXx");
+	        NativeFieldInfoPtr_cUVMSSkbXlQWskMIloQcVlLyrhs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "cUVMSSkbXlQWskMIloQcVlLyrhs");
+	        NativeFieldInfoPtr_cyomlnVbDPERdkSzXmcMfRWprcG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "cyomlnVbDPERdkSzXmcMfRWprcG");
+	        NativeFieldInfoPtr_EKKexBfDuMgmtoFnQpZzpZQWYSy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "EKKexBfDuMgmtoFnQpZzpZQWYSy");
+	        NativeFieldInfoPtr_EvkhQyQQuMRnQiInpjvzDyqdDgQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "EvkhQyQQuMRnQiInpjvzDyqdDgQ");
+	        NativeFieldInfoPtr_eVwzszcwOknqiiIMgNfykIcUDund = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "eVwzszcwOknqiiIMgNfykIcUDund");
+	        NativeFieldInfoPtr_GDsbpEEnufdwaEaCtRMoYdUxtoxQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "GDsbpEEnufdwaEaCtRMoYdUxtoxQ");
+	        NativeFieldInfoPtr_HADvMOrfLjxQQHxERfsPRyskErG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "HADvMOrfLjxQQHxERfsPRyskErG");
+	        NativeFieldInfoPtr_HRAOZMHOcWQYFfohhmIdQyXidRi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "HRAOZMHOcWQYFfohhmIdQyXidRi");
+	        NativeFieldInfoPtr_IoIdfcmZLLBOzqjJDufjWnhyIgC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "IoIdfcmZLLBOzqjJDufjWnhyIgC");
+	        NativeFieldInfoPtr_ixOvmmCEdrtFhvWgmiPZcTzlyDm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ixOvmmCEdrtFhvWgmiPZcTzlyDm");
+	        NativeFieldInfoPtr_jodemKZpaYtNAnIMLkLZlKVhGOiJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "jodemKZpaYtNAnIMLkLZlKVhGOiJ");
+	        NativeFieldInfoPtr_KmtuxhMXPMgsIaXcSrBBtFhnTDB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "KmtuxhMXPMgsIaXcSrBBtFhnTDB");
+	        NativeFieldInfoPtr_kQdQzkBzgYizZSdXfHlGfQgEdoE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "kQdQzkBzgYizZSdXfHlGfQgEdoE");
+	        NativeFieldInfoPtr_kqDvpSsFhLFcmeXXVxKwLnFqmFeI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "kqDvpSsFhLFcmeXXVxKwLnFqmFeI");
+	        NativeFieldInfoPtr_KYAWfoErSupvnMqzlgGiVGmWJKO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "KYAWfoErSupvnMqzlgGiVGmWJKO");
+	        NativeFieldInfoPtr_LMHaEucQdwtmvXVertrRBCjIZFS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "LMHaEucQdwtmvXVertrRBCjIZFS");
+	        NativeFieldInfoPtr_lpnkZxItVqIRUqnlMMABuRkjOJe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "lpnkZxItVqIRUqnlMMABuRkjOJe");
+	        NativeFieldInfoPtr_MAABBQHppLQLTBfKeOxOiGfeGvOO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MAABBQHppLQLTBfKeOxOiGfeGvOO");
+	        NativeFieldInfoPtr_mAoJNkziOVEyNEyFwBzueelTrBy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "mAoJNkziOVEyNEyFwBzueelTrBy");
+	        NativeFieldInfoPtr_mqWAPjcCDOTurnSuBewWcPZaQVwB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "mqWAPjcCDOTurnSuBewWcPZaQVwB");
+	        NativeFieldInfoPtr_MsqMIbyDYZxAmQqmtzbMSzjIQtm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "MsqMIbyDYZxAmQqmtzbMSzjIQtm");
+	        NativeFieldInfoPtr_OhKigszijiPqHSnEtHEpabdjnfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "OhKigszijiPqHSnEtHEpabdjnfx");
+	        NativeFieldInfoPtr_PffCosZTpdorTNXUmvEfcFGHevS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "PffCosZTpdorTNXUmvEfcFGHevS");
+	        NativeFieldInfoPtr_PkYRyKXoOphGHVIJOXTSmZTUMFV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "PkYRyKXoOphGHVIJOXTSmZTUMFV");
+	        NativeFieldInfoPtr_PuLHexaqXXiRhPlfGhhVEufnhTUQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "PuLHexaqXXiRhPlfGhhVEufnhTUQ");
+	        NativeFieldInfoPtr_QpMqhOxODBakKbfVKYfygDFQvrhI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "QpMqhOxODBakKbfVKYfygDFQvrhI");
+	        NativeFieldInfoPtr_QYWMEiMiUGpBjpeNBGBPlUrESHB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "QYWMEiMiUGpBjpeNBGBPlUrESHB");
+	        NativeFieldInfoPtr_REPBwxZcLPXUkRxKhNOOwhAYCvMG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "REPBwxZcLPXUkRxKhNOOwhAYCvMG");
+	        NativeFieldInfoPtr_RWYKeYJLZgkifvuqTiNGDWmkbUQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "RWYKeYJLZgkifvuqTiNGDWmkbUQ");
+	        NativeFieldInfoPtr_sABxmlYIPkhNfduWqdJHjCiATth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "sABxmlYIPkhNfduWqdJHjCiATth");
+	        NativeFieldInfoPtr_SDcAzulvvOxYbWhWcWuUwyhHhPd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "SDcAzulvvOxYbWhWcWuUwyhHhPd");
+	        NativeFieldInfoPtr_smjKdFoNaWFGNHNzdjYoXlbmAjCt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "smjKdFoNaWFGNHNzdjYoXlbmAjCt");
+	        NativeFieldInfoPtr_SNjAEMcwslePNVHzLYaeAPaoYyZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "SNjAEMcwslePNVHzLYaeAPaoYyZ");
+	        NativeFieldInfoPtr_SNtADLvZoGnidRzqjxxZLOFiBmL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "SNtADLvZoGnidRzqjxxZLOFiBmL");
+	        NativeFieldInfoPtr_tEDmbQmgStSVDRpVMVYswVWYjAl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "tEDmbQmgStSVDRpVMVYswVWYjAl");
+	        NativeFieldInfoPtr_TrogdNlEPDoRAFYopQdWyhgMJOL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "TrogdNlEPDoRAFYopQdWyhgMJOL");
+	        NativeFieldInfoPtr_tuieogXZRJVfBmazyuOsBnInJKb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "tuieogXZRJVfBmazyuOsBnInJKb");
+	        NativeFieldInfoPtr_tZenYKIAFuDAjSOscGAUwUJNjdsf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "tZenYKIAFuDAjSOscGAUwUJNjdsf");
+	        NativeFieldInfoPtr_umsdCoHfbNfxFNDqUVfBEykTvab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "umsdCoHfbNfxFNDqUVfBEykTvab");
+	        NativeFieldInfoPtr_vEVMZNRUYPAdgKFEYpiHONhoiFz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "vEVMZNRUYPAdgKFEYpiHONhoiFz");
+	        NativeFieldInfoPtr_vGZxWgtfRABjShfUMtvpdcBqhcYD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "vGZxWgtfRABjShfUMtvpdcBqhcYD");
+	        NativeFieldInfoPtr_VVoGHWzJNuxXggPtvZkvoeiugCl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "VVoGHWzJNuxXggPtvZkvoeiugCl");
+	        NativeFieldInfoPtr_WirUiHMAjSJUGpdlKeiwddpfPnQF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "WirUiHMAjSJUGpdlKeiwddpfPnQF");
+	        NativeFieldInfoPtr_XaLIivDDJCjPWiJGPIDwBwFHlTRS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XaLIivDDJCjPWiJGPIDwBwFHlTRS");
+	        NativeFieldInfoPtr_xCDoGYMqZRSpIinKwnwXOGeGGhk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "xCDoGYMqZRSpIinKwnwXOGeGGhk");
+	        NativeFieldInfoPtr_XcGIzAaGpUmrMBvnwnmmHOlsNzhr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XcGIzAaGpUmrMBvnwnmmHOlsNzhr");
+	        NativeFieldInfoPtr_XLbaHTfhMbrHJvNEnqkIytWdfUSL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XLbaHTfhMbrHJvNEnqkIytWdfUSL");
+	        NativeFieldInfoPtr_XNDWdNwwmLGcDzObhIhnCVioJFyI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XNDWdNwwmLGcDzObhIhnCVioJFyI");
+	        NativeFieldInfoPtr_XYyzIiJoeManbuFozVGbYduzqiK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "XYyzIiJoeManbuFozVGbYduzqiK");
+	        NativeFieldInfoPtr_yeAhTxuOvjxHGgaQxwaWmixjjuD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "yeAhTxuOvjxHGgaQxwaWmixjjuD");
+	        NativeFieldInfoPtr_ykNZRHVDGXfRVCXyCHQRWGWGSQIr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ykNZRHVDGXfRVCXyCHQRWGWGSQIr");
+	        NativeFieldInfoPtr_ZAVIuykcnmxCMrEkUFivdOnLVqEn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "ZAVIuykcnmxCMrEkUFivdOnLVqEn");
+	        NativeMethodInfoPtr_aIrnHoElTtQFrEfQyUIImsuvLWd_Private_Static_Void_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "aIrnHoElTtQFrEfQyUIImsuvLWd", "Void", "ControllerStatusChangedEventArgs");
+	        NativeMethodInfoPtr_BsecenJmhaOoOEDkpwZgRKmbxaw_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "BsecenJmhaOoOEDkpwZgRKmbxaw", "Void");
+	        NativeMethodInfoPtr_fYPBtMExqIulOlBxFCrBsVqTSVmM_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "fYPBtMExqIulOlBxFCrBsVqTSVmM", "Void", "Exception");
+	        NativeMethodInfoPtr_fzrwUPSBwXwmTvnOnQZVNiDgzpw_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "fzrwUPSBwXwmTvnOnQZVNiDgzpw", "Void");
+	        NativeMethodInfoPtr_GuuiVKrMqidoUQJvtCoLbSwOLwf_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "GuuiVKrMqidoUQJvtCoLbSwOLwf", "Void");
+	        NativeMethodInfoPtr_hbtbngYgAoOrQtkTikShTmRwEMo_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "hbtbngYgAoOrQtkTikShTmRwEMo", "Void");
+	        NativeMethodInfoPtr_HZnYtLyNhrDXtWxZUhQWIuNfQOe_Private_Static_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "HZnYtLyNhrDXtWxZUhQWIuNfQOe", "Void", "UpdateControllerInfoEventArgs");
+	        NativeMethodInfoPtr_ijLxhncpMYRPMarQtUhBpxsvHrr_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ijLxhncpMYRPMarQtUhBpxsvHrr", "Void");
+	        NativeMethodInfoPtr_InitializeConfiguration_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "InitializeConfiguration", "Void", "InputManager", "Base", "Func<ConfigVars,Object>", "ConfigVars", "ControllerDataFiles", "UserData");
+	        NativeMethodInfoPtr_jwggoldWREtQpEKmKAyDlMGEUKP_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "jwggoldWREtQpEKmKAyDlMGEUKP", "Void");
+	        NativeMethodInfoPtr_kVMqGNrCYLPHSRpzOtEDSISewZu_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "kVMqGNrCYLPHSRpzOtEDSISewZu", "Void");
+	        NativeMethodInfoPtr_LYROPwwRwmjwhiYAshZVaCrwzhn_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "LYROPwwRwmjwhiYAshZVaCrwzhn", "Void");
+	        NativeMethodInfoPtr_MOoCgYatgOuiaeIFbNWVicbxBTaV_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "MOoCgYatgOuiaeIFbNWVicbxBTaV", "Void", "String");
+	        NativeMethodInfoPtr_njUBgBcMEaGDnADohyRUruzAhGHJ_Private_Static_Void_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "njUBgBcMEaGDnADohyRUruzAhGHJ", "Void", "ControllerStatusChangedEventArgs");
+	        NativeMethodInfoPtr_PnyimdkOEuCksYzPjNeetxHQXKd_Private_Static_Void_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "PnyimdkOEuCksYzPjNeetxHQXKd", "Void", "ControllerDisconnectedEventArgs");
+	        NativeMethodInfoPtr_pZJeVSDxGOyxAgdElSMwPTCCnDE_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "pZJeVSDxGOyxAgdElSMwPTCCnDE", "Void");
+	        NativeMethodInfoPtr_RavNaNQDvZnWVzDoUQrRxmgiNhp_Private_Static_Void_ControllerStatusChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "RavNaNQDvZnWVzDoUQrRxmgiNhp", "Void", "ControllerStatusChangedEventArgs");
+	        NativeMethodInfoPtr_RefreshInputState_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "RefreshInputState", "Void");
+	        NativeMethodInfoPtr_ResetPlatformState_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "ResetPlatformState", "Void");
+	        NativeMethodInfoPtr_rpXvWDEDHKGDUusDQQDAsKhlpln_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "rpXvWDEDHKGDUusDQQDAsKhlpln", "Void");
+	        NativeMethodInfoPtr_SaveUserSettings_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SaveUserSettings", "Void");
+	        NativeMethodInfoPtr_SjJEjLaMWLKnVIuehTQyaIEyaKq_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SjJEjLaMWLKnVIuehTQyaIEyaKq", "Void", "Exception");
+	        NativeMethodInfoPtr_SQlAXlGqRjYVKmvxMpwPLWfDJtu_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "SQlAXlGqRjYVKmvxMpwPLWfDJtu", "Void");
+	        NativeMethodInfoPtr_suzxlGdBhyeMGiJorPwhHMstjAc_Private_Static_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "suzxlGdBhyeMGiJorPwhHMstjAc", "Void", "BridgedController");
+	        NativeMethodInfoPtr_THKSVmspLdxbJUiIfABezkfXldd_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "THKSVmspLdxbJUiIfABezkfXldd", "Void");
+	        NativeMethodInfoPtr_WZhnSXBazVhSrchtAxzYxCTjdws_Private_Static_Void_Func_2_ConfigVars_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "WZhnSXBazVhSrchtAxzYxCTjdws", "Void", "Func<ConfigVars,Object>");
+	        NativeMethodInfoPtr_XcOzWMWwaolWRQeZeffMUjHSCAQ_Internal_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "XcOzWMWwaolWRQeZeffMUjHSCAQ", "Single");
+	        nativePausedStateChangedPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "PausedStateChanged");
+	        nativeTertiarySafeActionPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "TertiarySafeAction");
+	        nativeUnhandledErrorHandlerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "UnhandledErrorHandler");
+	        nativeVisibilityChangedCallbackPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "VisibilityChangedCallback");
+	    }
 	}
 		
 }

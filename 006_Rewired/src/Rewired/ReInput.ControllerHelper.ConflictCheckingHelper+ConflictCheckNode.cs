@@ -103,6 +103,24 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckNode.NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+
+				    private static readonly IntPtr NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp;
+
+				    static ConflictCheckNode()
+				    {
+				        Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckNode");
+				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr);
+				        NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "cSRbIghWRJjDMcuigjmVvFDmOWzz");
+				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				        NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ISdEwYJQyRNvxRewOXHxCdCsSnb");
+				        NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "pkOxMjzZufXSncprGtrKKlUgQSp");
+				    }
 				}
 			}
 		}

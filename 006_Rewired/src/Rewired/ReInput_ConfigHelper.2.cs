@@ -7,6 +7,12 @@ namespace Rewired
 	{
 		public sealed partial class ConfigHelper : Rewired.Utils.Classes.CodeHelper
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_hMKPXEgmVOKbFWcTQkUhZYVbNnn;
+
+			private static readonly IntPtr NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX;
+
+			private static readonly IntPtr NativeFieldInfoPtr_QGzHcCqAZSYryhgDpdvdmdNaflCb;
+
 			/// <summary>
 			/// All handles are set up once here, when the wrapper type is first used. Every
 			/// accessor below relies on these being resolved, so a failed lookup shows up later as

@@ -145,6 +145,24 @@ namespace Rewired
 						}
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerCount;
+
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentPollingInfo;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+
+					private static readonly IntPtr NativeFieldInfoPtr_JoystickCount;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
+
+					private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
 					static PollingSnapshot()
 					{
 						// The managed class is bound to a nested native type looked up by its name

@@ -17,6 +17,10 @@ namespace Rewired
     {
         public partial class TimeData : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc;
+
             /// <summary>
             /// Every pointer below is looked up once against the class resolved here, so the class
             /// must be found and initialised before any field or method lookup runs.
@@ -47,6 +51,8 @@ namespace Rewired
                 NativeMethodInfoPtr_SaveTimes_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673734);
                 NativeMethodInfoPtr_UpdateTimes_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673735);
                 NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673736);
+                NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "lCWIUstrxSDycgzKGUMYrHvlIVI");
+                NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "WtbbCkottFymcYNPgCiVACyOvNc");
             }
 
             /// <summary>

@@ -173,6 +173,18 @@ namespace Rewired
                     *(Int32*)(void*)ptr = value;
                 }
             }
+
+            private static readonly IntPtr actionIdFieldPtr;
+
+            private static readonly IntPtr NativeFieldInfoPtr_defaultActionId;
+
+            static ElementWithSource()
+            {
+                Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ElementWithSource");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr);
+                actionIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "actionId");
+                NativeFieldInfoPtr_defaultActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "defaultActionId");
+            }
         }
 
         public unsafe partial class Axis : ElementWithSource

@@ -219,6 +219,68 @@ namespace Rewired
                         }
                     }
                     
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_jdyIZsMdFcXwGYDOZdPKqLcxwja;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_NSqiURNRUVhIPQBNtbSVNGChHBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QCZYTakvHpQZdzOtjzLuvmOvfSE;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QDVblYGPahgsWQgQquwaGQxaLJJ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tzoLkNrHFvYSqHZMXUFhmAYfJyY;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                     static uyqWFDWAKodJVkzyUWLzvAdrRYE()
                     {
                         // Builds the closed generic native class for this T: finds the open nested

@@ -67,6 +67,12 @@ namespace Rewired.Data
             {
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0;
+
             /// <summary>
             /// Order matters: the class pointer must be resolved and the native class initialised
             /// before its fields and method can be looked up from it.
@@ -80,6 +86,9 @@ namespace Rewired.Data
                 ConfigVars.PlatformCallbacks.NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, "WvXGWLdugGejBdamnHMUNDoUMBS");
                 ConfigVars.PlatformCallbacks.NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, "UvajyVDmuSGAqZmfmENRYWRWdbQ");
                 ConfigVars.PlatformCallbacks.NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, 100666401);
+                NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, "UvajyVDmuSGAqZmfmENRYWRWdbQ");
+                NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, "WvXGWLdugGejBdamnHMUNDoUMBS");
+                NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, false, ".ctor", "Void", "Func<Platform,Object>", "Action<Platform,Object>");
             }
         }
 

@@ -116,6 +116,18 @@ namespace Rewired.Data
 					{
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+					private static readonly IntPtr NativeFieldInfoPtr_lxQiREcQkmvNSqgdWaVSHHDngOTl;
+
+					private static readonly IntPtr NativeFieldInfoPtr_tXRRzyCQuCjrTuQJpbImmqGSEwR;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
 					static ControllerMapMatcher()
 					{
 						// The nested class must be resolved from its parent's class pointer first.
@@ -133,6 +145,12 @@ namespace Rewired.Data
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668649);
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668650);
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668651);
+					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+					    NativeFieldInfoPtr_lxQiREcQkmvNSqgdWaVSHHDngOTl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "lxQiREcQkmvNSqgdWaVSHHDngOTl");
+					    NativeFieldInfoPtr_tXRRzyCQuCjrTuQJpbImmqGSEwR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "tXRRzyCQuCjrTuQJpbImmqGSEwR");
+					    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, ".ctor", "Void");
+					    NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, "CTBxlPjEvlWEPKyRmdoOvSmKRQd", "Boolean", "VCLSIdAPSziFXSXtWSJYIAdpcMr");
+					    NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, "FFqzjtXJyTwbdGvvdbxKKhlbSUt", "Boolean", "VCLSIdAPSziFXSXtWSJYIAdpcMr");
 					}
 
 					[CallerCount(0)]
@@ -203,6 +221,10 @@ namespace Rewired.Data
 					{
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+					private static readonly IntPtr NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy;
+
 					static ActionSet()
 					{
 						// The class pointer has to be set before class init and before the lookups
@@ -221,6 +243,8 @@ namespace Rewired.Data
 						// the matcher's.
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668653);
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_IsApplicable = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668654);
+					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+					    NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "YFEHyQhKmkaCDDUpfArBidJzxAzy");
 					}
 
 					[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -127,6 +127,20 @@ namespace Rewired.Data
                         }
                     }
 
+                    private static readonly IntPtr nativeEditorMapItemsPtr;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_oxpjvkQTYhIyPdpobEJUiIBOWUB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_eNGJcGnXoKtlesirPkbRSJTOIfg_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_GIAaZIGHHwEvdcCQKEvsdXVbdRkQ_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_yLdclIqrbFqTbKRVqwxRlvgVzmu_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
                     /// <summary>
                     /// The order here matters. The nested class pointer must be resolved from the
                     /// parent group's class and initialised before any field or method lookup uses

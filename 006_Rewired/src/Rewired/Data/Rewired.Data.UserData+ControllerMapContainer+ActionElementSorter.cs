@@ -15,6 +15,18 @@ public sealed partial class UserData : Il2CppSystem.Object
 				public   sealed partial class ActionElementSorter : Il2CppSystem.Object
 					{
 
+						private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+						private static readonly IntPtr NativeFieldInfoPtr_VBXcokzAmszdNPOwOAKZGlRcmwT;
+
+						private static readonly IntPtr NativeFieldInfoPtr_vjkTGpiwaOdEzseapBqVDoDMPdaE;
+
+						private static readonly IntPtr NativeMethodInfoPtr_DbXvrVUBsGRdzxltNjDeelzncnF_Public_ControllerMap_Editor_oxSelqYRkiPNjiUjpBIHNhwZmvR_ControllerMap_Editor_0;
+
+						private static readonly IntPtr NativeMethodInfoPtr_fhqqGkiqnhMLkmrFXaktpApOlWF_Private_Static_Int32_ActionElementMap_IList_1_ActionElementMap_0;
+
+						private static readonly IntPtr NativeMethodInfoPtr_oyUaxxLVkHlJDUfxXMefMycYUxU_Public_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0;
+
 						// il2cpp class pointer
 						static ActionElementSorter()
 						{

@@ -20,6 +20,14 @@ namespace Rewired.Data
                     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                     public static new global::Il2CppSystem.Type Il2CppType => global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr));
 
+                    private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_idKaZiUAyggcHRzNPszSFCRUeJV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_reuEzGHIqxRyEAvadCxSernbmWkL;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_JVCujxNPYIvGjjJZDZGVPoaihqI_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
                     static ControllerMapValidator()
                     {
                         // The native class is looked up by its nested name under ElementMapList,

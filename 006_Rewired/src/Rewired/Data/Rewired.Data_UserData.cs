@@ -247,6 +247,14 @@ namespace Rewired.Data
                         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
                     }
                     
+                    private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KIgHkyDkxBLGGVBCxJbjOnnWacG;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_NkbBAJvfzLSPipCqaOeFUvnulrp;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VVJOrnMePkKLcLNYhmLjkXrhOwL;
+
                     static ElementMapEntry()
                     {
                         // Resolved under the same outer class as ControllerMapRef; that outer
@@ -263,6 +271,10 @@ namespace Rewired.Data
                         // match the loaded native metadata.
                         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Data.UserData.ControllerMapContainer.ControllerProfiles.ElementMapEntry>.NativeClassPtr, 100668667);
                         NativeMethodInfoPtr_IsAssigned_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Data.UserData.ControllerMapContainer.ControllerProfiles.ElementMapEntry>.NativeClassPtr, 100668668);
+                        NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEntry>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+                        NativeFieldInfoPtr_KIgHkyDkxBLGGVBCxJbjOnnWacG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEntry>.NativeClassPtr, "KIgHkyDkxBLGGVBCxJbjOnnWacG");
+                        NativeFieldInfoPtr_NkbBAJvfzLSPipCqaOeFUvnulrp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEntry>.NativeClassPtr, "NkbBAJvfzLSPipCqaOeFUvnulrp");
+                        NativeFieldInfoPtr_VVJOrnMePkKLcLNYhmLjkXrhOwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEntry>.NativeClassPtr, "VVJOrnMePkKLcLNYhmLjkXrhOwL");
                     }
                     
                     public ElementMapEntry(IntPtr pointer) : base(pointer)

@@ -52,6 +52,42 @@ namespace Rewired.Data {
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+		private static readonly IntPtr NativeFieldInfoPtr_CcYnmgkLZKfQBFXuYbonIwmtetud;
+
+		private static readonly IntPtr NativeFieldInfoPtr_cGStJPicXqTjGxgQFftABmKgRoNa;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+		private static readonly IntPtr NativeFieldInfoPtr_jVgBrjmdHcMSeTWmugXTLLqpKME;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kkJvFINRYaMwfJEiVTlapudzLq;
+
+		private static readonly IntPtr NativeFieldInfoPtr_NmhkpeqMyksdWZuYeHdecCyncon;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Position;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_fEPdIZInheYFqzlnHEjEnhWZbyk_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 		static StringEnumerator() {
 			// The nested class pointer must be stored before the init call and the field and
 			// method lookups, because every lookup below reads it from the store.

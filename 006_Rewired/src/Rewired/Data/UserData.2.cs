@@ -12,6 +12,82 @@ namespace Rewired.Data
         {
             public sealed partial class ElementMapList : Il2CppSystem.Object
             {
+                private static readonly IntPtr AxisMapsFieldInfoPtr;
+
+                private static readonly IntPtr ConstructorMethodInfoPtr;
+
+                private static readonly IntPtr ControllerInfoComparerFieldInfoPtr;
+
+                private static readonly IntPtr ControllerMapsFieldInfoPtr;
+
+                private static readonly IntPtr CreateControllerInfoIndexMethodInfoPtr;
+
+                private static readonly IntPtr CustomControllerMapsFieldInfoPtr;
+
+                private static readonly IntPtr CustomControllerMethodInfoPtr;
+
+                private static readonly IntPtr ElementKeysAFieldInfoPtr;
+
+                private static readonly IntPtr ElementKeysBFieldInfoPtr;
+
+                private static readonly IntPtr ElementKeysByControllerTypeMethodInfoPtr;
+
+                private static readonly IntPtr ElementKeysCFieldInfoPtr;
+
+                private static readonly IntPtr ElementKeysDFieldInfoPtr;
+
+                private static readonly IntPtr ElementMapsFieldInfoPtr;
+
+                private static readonly IntPtr InputActionMethodInfoPtr;
+
+                private static readonly IntPtr InputBehaviorMethodInfoPtr;
+
+                private static readonly IntPtr InputCategoryMethodInfoPtr;
+
+                private static readonly IntPtr InputLayout1MethodInfoPtr;
+
+                private static readonly IntPtr InputLayout2MethodInfoPtr;
+
+                private static readonly IntPtr InputLayout3MethodInfoPtr;
+
+                private static readonly IntPtr InputLayout4MethodInfoPtr;
+
+                private static readonly IntPtr JoystickMapsFieldInfoPtr;
+
+                private static readonly IntPtr KeyboardMapsFieldInfoPtr;
+
+                private static readonly IntPtr LayoutManagerRuleSetMethodInfoPtr;
+
+                private static readonly IntPtr MapEnablerRuleSetMethodInfoPtr;
+
+                private static readonly IntPtr MappingComparerFieldInfoPtr;
+
+                private static readonly IntPtr MappingIndexMethodInfoPtr;
+
+                private static readonly IntPtr MapsByControllerTypeFieldInfoPtr;
+
+                private static readonly IntPtr MouseMapsFieldInfoPtr;
+
+                private static readonly IntPtr NativeFieldInfoPtr_GSsykBwFSIeiVSvOfIUqItxjbQw;
+
+                private static readonly IntPtr NativeFieldInfoPtr_HagcnqAKqBAfXRagMPgyqpXRjAcy;
+
+                private static readonly IntPtr NativeFieldInfoPtr_JGOnARSuCMkwmUiqIBOfpsWSYcs;
+
+                private static readonly IntPtr NativeFieldInfoPtr_MRcrWMQCQyPkDQINMUvkuSEQWmq;
+
+                private static readonly IntPtr NativeFieldInfoPtr_qqWyayIDdVijggazfjAfemXIZph;
+
+                private static readonly IntPtr NativeFieldInfoPtr_sIXjQTSCEFenocnWzagKtfDPlgL;
+
+                private static readonly IntPtr NativeFieldInfoPtr_ToZNvKfKdXlDNQeyuNaULivDOUQ;
+
+                private static readonly IntPtr NativeFieldInfoPtr_tpaSGtYLGXukTyumDkaxCoyswso;
+
+                private static readonly IntPtr OwnerFieldInfoPtr;
+
+                private static readonly IntPtr PlayerMethodInfoPtr;
+
                 static ElementMapList()
                 {
                     // The nested native type is looked up through the outer class pointer, so
@@ -61,6 +137,14 @@ namespace Rewired.Data
                     PlayerMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668598);
                     MappingIndexMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668599);
                     CreateControllerInfoIndexMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPointer, 100668600);
+                    NativeFieldInfoPtr_GSsykBwFSIeiVSvOfIUqItxjbQw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "GSsykBwFSIeiVSvOfIUqItxjbQw");
+                    NativeFieldInfoPtr_HagcnqAKqBAfXRagMPgyqpXRjAcy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "HagcnqAKqBAfXRagMPgyqpXRjAcy");
+                    NativeFieldInfoPtr_JGOnARSuCMkwmUiqIBOfpsWSYcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "JGOnARSuCMkwmUiqIBOfpsWSYcs");
+                    NativeFieldInfoPtr_MRcrWMQCQyPkDQINMUvkuSEQWmq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "MRcrWMQCQyPkDQINMUvkuSEQWmq");
+                    NativeFieldInfoPtr_qqWyayIDdVijggazfjAfemXIZph = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "qqWyayIDdVijggazfjAfemXIZph");
+                    NativeFieldInfoPtr_sIXjQTSCEFenocnWzagKtfDPlgL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "sIXjQTSCEFenocnWzagKtfDPlgL");
+                    NativeFieldInfoPtr_ToZNvKfKdXlDNQeyuNaULivDOUQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "ToZNvKfKdXlDNQeyuNaULivDOUQ");
+                    NativeFieldInfoPtr_tpaSGtYLGXukTyumDkaxCoyswso = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapList>.NativeClassPtr, "tpaSGtYLGXukTyumDkaxCoyswso");
                 }
 
                 /// <summary>

@@ -10,6 +10,22 @@ namespace Rewired.Data
     {
         public sealed unsafe partial class InputActionEnumerable : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Action;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Category;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Label;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Name;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Order;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Position;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Weight;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ExecuteNativeCall_Private_Void_0;
+
             static InputActionEnumerable()
             {
                 // The nested type is looked up by its native name under the outer UserData class,

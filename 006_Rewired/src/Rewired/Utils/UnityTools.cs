@@ -548,5 +548,29 @@ namespace Rewired.Utils
             }
             return result;
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_Component_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_GameObject_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_Transform_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Transform_0;
+
+        static UnityTools()
+        {
+            Il2CppClassPointerStore<UnityTools>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils", "UnityTools");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityTools>.NativeClassPtr);
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<Component>", "Component", "Type");
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_GameObject_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<Component>", "GameObject", "Type");
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_Component_Transform_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<Component>", "Transform", "Type");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "Component");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "GameObject");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "Transform");
+        }
     }
 }

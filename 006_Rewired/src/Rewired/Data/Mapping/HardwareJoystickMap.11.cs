@@ -25,6 +25,12 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+
             static Axis()
             {
                 // Axis is found as a nested type of Platform_PS4_Base, so the outer class pointer
@@ -37,6 +43,9 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667517);
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667518);
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667519);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, ".ctor", "Void");
+                NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "CopyVars", "Void", "Element");
+                NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "DeepClone", "Object");
             }
 
             /// <summary>
@@ -231,6 +240,8 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_NivYxXzjTBUwAnYmDaPbtsTgWCE;
+
             static AxisEnumerator()
             {
                 // The nested type is looked up by its name in the compiled game, not by the
@@ -260,6 +271,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator>.NativeClassPtr, 100667525);
                 HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator>.NativeClassPtr, 100667526);
                 HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.AxisEnumerator>.NativeClassPtr, 100667527);
+                NativeFieldInfoPtr_NivYxXzjTBUwAnYmDaPbtsTgWCE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "NivYxXzjTBUwAnYmDaPbtsTgWCE");
             }
 
             public AxisEnumerator(IntPtr a) : base(a)

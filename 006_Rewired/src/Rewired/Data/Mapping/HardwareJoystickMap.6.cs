@@ -79,6 +79,21 @@ namespace Rewired.Data.Mapping
                         *(AxisRange*) intPtr = newValue;
                     }
                 }
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+                static Axis()
+                {
+                    Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, "Axis");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+                    NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
+                    NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
+                    NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+                }
             }
 
             public sealed partial class AxisEnumerator : Il2CppSystem.Object

@@ -78,6 +78,24 @@ namespace Rewired.Data.Mapping
 						*(AxisRange*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HardwareJoystickMap.Platform_WindowsUWP_Base.Axis.NativeFieldInfoPtr_sourceHatRange)) = value;
 					}
 				}
+
+			    private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+			    static Axis()
+			    {
+			        Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_WindowsUWP_Base>.NativeClassPtr, "Axis");
+			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+			        NativeFieldInfoPtr_buttonAxisContribution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonAxisContribution");
+			        NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
+			        NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
+			        NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+			    }
 			}
 
             public sealed partial class AxisEnumerator : Il2CppSystem.Object

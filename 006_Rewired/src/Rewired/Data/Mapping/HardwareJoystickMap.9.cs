@@ -26,6 +26,12 @@ namespace Rewired.Data.Mapping
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+
 				static Button()
 				{
 					// The nested type is found through the parent's class pointer, so the parent's
@@ -41,6 +47,9 @@ namespace Rewired.Data.Mapping
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667380);
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667381);
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667382);
+				    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, ".ctor", "Void");
+				    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "CopyVars", "Void", "Element");
+				    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "DeepClone", "Object");
 				}
 
 				/// <summary>

@@ -280,6 +280,18 @@ namespace Rewired.Data.Mapping
 						}
 					}
 				}
+
+			    private static readonly IntPtr NativeFieldInfoPtr_axes;
+
+			    private static readonly IntPtr NativeFieldInfoPtr_buttons;
+
+			    static Elements()
+			    {
+			        Il2CppClassPointerStore<Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_RawInput_Base>.NativeClassPtr, "Elements");
+			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elements>.NativeClassPtr);
+			        NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
+			        NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
+			    }
 			}
 		}
 	}

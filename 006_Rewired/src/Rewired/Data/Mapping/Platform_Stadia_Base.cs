@@ -6,6 +6,12 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class ButtonEnumerator : global::Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
 				/// <summary>
 				/// Resolves the native class and every field and method handle once. The accessors
 				/// below rely on these handles, so the class pointer has to be set first, because
@@ -39,6 +45,9 @@ namespace Rewired.Data.Mapping
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667668);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667669);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667670);
+				    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+				    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				    NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
 				}
 
 				/// <summary>

@@ -343,6 +343,18 @@ namespace Rewired.Data.Mapping
                         }
                     }
                 }
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_axes;
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_buttons;
+
+                static Elements()
+                {
+                    UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, "Elements");
+                    UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr);
+                    NativeFieldInfoPtr_axes = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
+                    NativeFieldInfoPtr_buttons = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
+                }
             }
         }
     }

@@ -279,6 +279,30 @@ namespace Rewired.Platforms.PS4
                     IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh, (void*) (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_aZiJnHNEwnCWSbIAGAoYpWiajXJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cenorCFRSvFJnzjOsQHByfENoqm;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre;
+
+            static ControllerConnectionEvents()
+            {
+                Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PS4InputSource>.NativeClassPtr, "ControllerConnectionEvents");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr);
+                NativeFieldInfoPtr_aZiJnHNEwnCWSbIAGAoYpWiajXJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "aZiJnHNEwnCWSbIAGAoYpWiajXJ");
+                NativeFieldInfoPtr_cenorCFRSvFJnzjOsQHByfENoqm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "cenorCFRSvFJnzjOsQHByfENoqm");
+                NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "cJtbyYEhNeuqHEMjuxCksmznTLh");
+                NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FcIgdKcVMGUmTBajFqLjBybqoRL");
+                NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "vwKvqtshIeKSIdObUbRhAGdJeVu");
+                NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "WanxlwdJpflVCJHGGOyxyRDHXre");
+            }
         }
     }
 }

@@ -8,6 +8,12 @@ namespace Rewired.Platforms.PS4
     {
         public sealed partial class FloatStateWrapper : PS4InputSource.PS4Joystick
         {
+            private static readonly IntPtr NativeFieldInfoPtr_eavXyLoSzQBsXnPscchoTfjrhYka;
+
+            private static readonly IntPtr NativeMethodInfoPtr_PrivateHelper_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_PrivateLookup_Private_Int32_Int32_0;
+
             static FloatStateWrapper()
             {
                 // The nested native class must be resolved first, because every field and method
@@ -59,6 +65,9 @@ namespace Rewired.Platforms.PS4
                 // shown in this file uses them.
                 PS4InputSource.FloatStateWrapper.NativeMethodInfoPtr_PrivateHelper_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.FloatStateWrapper>.NativeClassPtr, 100672927);
                 PS4InputSource.FloatStateWrapper.NativeMethodInfoPtr_PrivateLookup_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.FloatStateWrapper>.NativeClassPtr, 100672928);
+                NativeFieldInfoPtr_eavXyLoSzQBsXnPscchoTfjrhYka = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, "eavXyLoSzQBsXnPscchoTfjrhYka");
+                NativeMethodInfoPtr_PrivateHelper_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, false, "PrivateHelper", "Void");
+                NativeMethodInfoPtr_PrivateLookup_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, false, "PrivateLookup", "Int32", "Int32");
             }
             /// <summary>
             /// This wraps an existing native object by its pointer and allocates nothing. Every

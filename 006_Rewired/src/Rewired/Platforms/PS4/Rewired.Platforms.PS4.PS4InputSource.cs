@@ -99,6 +99,56 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             return result;
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_aZiJnHNEwnCWSbIAGAoYpWiajXJ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cenorCFRSvFJnzjOsQHByfENoqm;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CISDamkxAqbdFoTZqOgJTChzZYWa;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FJWmdduVYzNnetFMAXrQKOjYEfY;
+
+        private static readonly IntPtr NativeFieldInfoPtr_hEHJgkCaKXCbzzUToDYdXgbjBfY;
+
+        private static readonly IntPtr NativeFieldInfoPtr_JOEiWbeeoaYLMAkbKpNDnkXbtrB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mjcEIZHglxKjbmEQmpcbCpCGFEbi;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PFamevuWdZLkpiinJFRJCuxtIoe;
+
+        private static readonly IntPtr NativeFieldInfoPtr_RJqsAVulNvJDLxNqADVpZSdQUlp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tzGuZqWpSZYXFWNlIZQXIAeRobQ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YPmfoEiZmGSxIYcAnFbPNipEjXQ;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_add_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_add_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_fCkAJDHJHUGITONVdmUMSzPArUG_Private_Void_Int32_PqdKPVTeaWamJbNelVSUQVRrbRXJ_Int32_Boolean_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_pRVkbfciiTkCOLStCGwmPjBPcaa_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_rem_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_rem_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_zFzYTbPEvNoRSUSAbbchDVNqhzE_Public_Void_0;
+
         static CLNXBlxbKoNQuRnPmZNjKOeVsxr()
         {
             // The nested class pointer is resolved from the outer PS4InputSource class pointer, so
@@ -138,6 +188,31 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, 100672862);
             PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, 100672863);
             PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeMethodInfoPtr_pRVkbfciiTkCOLStCGwmPjBPcaa_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, 100672864);
+            NativeFieldInfoPtr_aZiJnHNEwnCWSbIAGAoYpWiajXJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "aZiJnHNEwnCWSbIAGAoYpWiajXJ");
+            NativeFieldInfoPtr_cenorCFRSvFJnzjOsQHByfENoqm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "cenorCFRSvFJnzjOsQHByfENoqm");
+            NativeFieldInfoPtr_CISDamkxAqbdFoTZqOgJTChzZYWa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "CISDamkxAqbdFoTZqOgJTChzZYWa");
+            NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "cJtbyYEhNeuqHEMjuxCksmznTLh");
+            NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "FcIgdKcVMGUmTBajFqLjBybqoRL");
+            NativeFieldInfoPtr_FJWmdduVYzNnetFMAXrQKOjYEfY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "FJWmdduVYzNnetFMAXrQKOjYEfY");
+            NativeFieldInfoPtr_hEHJgkCaKXCbzzUToDYdXgbjBfY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "hEHJgkCaKXCbzzUToDYdXgbjBfY");
+            NativeFieldInfoPtr_JOEiWbeeoaYLMAkbKpNDnkXbtrB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "JOEiWbeeoaYLMAkbKpNDnkXbtrB");
+            NativeFieldInfoPtr_mjcEIZHglxKjbmEQmpcbCpCGFEbi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "mjcEIZHglxKjbmEQmpcbCpCGFEbi");
+            NativeFieldInfoPtr_PFamevuWdZLkpiinJFRJCuxtIoe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "PFamevuWdZLkpiinJFRJCuxtIoe");
+            NativeFieldInfoPtr_RJqsAVulNvJDLxNqADVpZSdQUlp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "RJqsAVulNvJDLxNqADVpZSdQUlp");
+            NativeFieldInfoPtr_tzGuZqWpSZYXFWNlIZQXIAeRobQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "tzGuZqWpSZYXFWNlIZQXIAeRobQ");
+            NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "vwKvqtshIeKSIdObUbRhAGdJeVu");
+            NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "WanxlwdJpflVCJHGGOyxyRDHXre");
+            NativeFieldInfoPtr_YPmfoEiZmGSxIYcAnFbPNipEjXQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, "YPmfoEiZmGSxIYcAnFbPNipEjXQ");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+            NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_add_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "add_ControllerConnectedEvent", "add", "Void", "Action<DqBcylFOKQHMfGmtecurtvPnqjlD>");
+            NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_add_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "add_ControllerDisconnectedEvent", "add", "Void", "Action<lZHMkpCMjYhxoeOZPqCcfpUNXLW>");
+            NativeMethodInfoPtr_fCkAJDHJHUGITONVdmUMSzPArUG_Private_Void_Int32_PqdKPVTeaWamJbNelVSUQVRrbRXJ_Int32_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "fCkAJDHJHUGITONVdmUMSzPArUG", "Void", "Int32", "PqdKPVTeaWamJbNelVSUQVRrbRXJ", "Int32", "Boolean", "String");
+            NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "KVxeiGfPrlTKBonWOwjrkumlMnb", "PqdKPVTeaWamJbNelVSUQVRrbRXJ");
+            NativeMethodInfoPtr_pRVkbfciiTkCOLStCGwmPjBPcaa_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "pRVkbfciiTkCOLStCGwmPjBPcaa", "PqdKPVTeaWamJbNelVSUQVRrbRXJ");
+            NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_rem_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "remove_ControllerConnectedEvent", "rem", "Void", "Action<DqBcylFOKQHMfGmtecurtvPnqjlD>");
+            NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_rem_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "remove_ControllerDisconnectedEvent", "rem", "Void", "Action<lZHMkpCMjYhxoeOZPqCcfpUNXLW>");
+            NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "UAMREOUtFouGCPnXpufDVlPbQuE", "PqdKPVTeaWamJbNelVSUQVRrbRXJ");
+            NativeMethodInfoPtr_zFzYTbPEvNoRSUSAbbchDVNqhzE_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLNXBlxbKoNQuRnPmZNjKOeVsxr>.NativeClassPtr, false, "zFzYTbPEvNoRSUSAbbchDVNqhzE", "Void");
         }
 
         /// <summary>

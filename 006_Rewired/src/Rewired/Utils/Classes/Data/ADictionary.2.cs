@@ -8,6 +8,38 @@ namespace Rewired.Utils.Classes.Data
 {
 	public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 	{
+		private static readonly IntPtr nativeComparerPtr;
+
+		private static readonly IntPtr NativeFieldInfoPtr_eDKRkbEcZysostdADyZAohzKKUX;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FaXBTfvVeDAmSupbPmpwfiplcUPG;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FEXVWqmUoYRwwCcwNiajsLrdXbE;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FFDmUjApmgIifqqlApspmdDtrit;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FpYvzfUlhXUHLuEJaIrPpySovzG;
+
+		private static readonly IntPtr NativeFieldInfoPtr_HxTeulTEuqOZWdqNhsCAzopQMrH;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IiMkpUSMQUoOEdOTuFENYYoCGOc;
+
+		private static readonly IntPtr NativeFieldInfoPtr_kgpHUiMpWiJGXOHEHdIPIgMnzOrp;
+
+		private static readonly IntPtr NativeFieldInfoPtr_NqIEnciNSoGApoFIEumzJIOKcXoz;
+
+		private static readonly IntPtr NativeFieldInfoPtr_qJoeglpeVNKqbXVeLFDArrRsEwA;
+
+		private static readonly IntPtr NativeFieldInfoPtr_XclQSprXkReNxvAkqhNYdTamKre;
+
+		private static readonly IntPtr NativeFieldPtrDGSae;
+
+		private static readonly IntPtr NativeMethodInfoPtr_aGzPkTrBFDTCStfTnfjTJFXsOYT_Private_Static_Boolean_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ntHYFKahmgoycWEYfUSIjieziHO_Private_Void_0;
+
+		private static readonly IntPtr nativeUsesDefaultComparerPtr;
+
 		/// <summary>
 		/// Runs once per closed ADictionary&lt;TKey, TValue&gt;, so each key/value pairing gets its
 		/// own native class pointer and its own set of field and method handles. Every handle below
@@ -169,6 +201,22 @@ namespace Rewired.Utils.Classes.Data
 			// mismatched key shows up on the native side, not at compile time.
 			NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674453);
 			NativeMethodInfoPtr_ValidateArgument_Private_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674454);
+		    nativeComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "Comparer");
+		    NativeFieldInfoPtr_eDKRkbEcZysostdADyZAohzKKUX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "eDKRkbEcZysostdADyZAohzKKUX");
+		    NativeFieldInfoPtr_FaXBTfvVeDAmSupbPmpwfiplcUPG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FaXBTfvVeDAmSupbPmpwfiplcUPG");
+		    NativeFieldInfoPtr_FEXVWqmUoYRwwCcwNiajsLrdXbE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FEXVWqmUoYRwwCcwNiajsLrdXbE");
+		    NativeFieldInfoPtr_FFDmUjApmgIifqqlApspmdDtrit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FFDmUjApmgIifqqlApspmdDtrit");
+		    NativeFieldInfoPtr_FpYvzfUlhXUHLuEJaIrPpySovzG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FpYvzfUlhXUHLuEJaIrPpySovzG");
+		    NativeFieldInfoPtr_HxTeulTEuqOZWdqNhsCAzopQMrH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "HxTeulTEuqOZWdqNhsCAzopQMrH");
+		    NativeFieldInfoPtr_IiMkpUSMQUoOEdOTuFENYYoCGOc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "IiMkpUSMQUoOEdOTuFENYYoCGOc");
+		    NativeFieldInfoPtr_kgpHUiMpWiJGXOHEHdIPIgMnzOrp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "kgpHUiMpWiJGXOHEHdIPIgMnzOrp");
+		    NativeFieldInfoPtr_NqIEnciNSoGApoFIEumzJIOKcXoz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "NqIEnciNSoGApoFIEumzJIOKcXoz");
+		    NativeFieldInfoPtr_qJoeglpeVNKqbXVeLFDArrRsEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "qJoeglpeVNKqbXVeLFDArrRsEwA");
+		    NativeFieldInfoPtr_XclQSprXkReNxvAkqhNYdTamKre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "XclQSprXkReNxvAkqhNYdTamKre");
+		    NativeFieldPtrDGSae = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FieldPtrDGSae");
+		    NativeMethodInfoPtr_aGzPkTrBFDTCStfTnfjTJFXsOYT_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "aGzPkTrBFDTCStfTnfjTJFXsOYT", "Boolean", "Object");
+		    NativeMethodInfoPtr_ntHYFKahmgoycWEYfUSIjieziHO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "ntHYFKahmgoycWEYfUSIjieziHO", "Void");
+		    nativeUsesDefaultComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "UsesDefaultComparer");
 		}
 
 		/// <summary>

@@ -81,6 +81,26 @@ namespace Rewired.Utils.Classes.Data
 					}
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_MANdSabEGbbKOXinXEPjqJJvgSuf;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VGMwQAAUsEtRoZoGTGmdiZBzEkMh;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VozGOOusEuODYVCJeqPSliMVnqc;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ADictionary_2_TKey_TValue_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
 				static Enumerator()
 				{
 					// The native class is found by nesting name and closed over TKey and TValue,

@@ -7,6 +7,16 @@ namespace Rewired.Utils.Classes.Data
     {
         public sealed partial class Enumerator : global::Il2CppSystem.ValueType
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_MANdSabEGbbKOXinXEPjqJJvgSuf;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_MLOArrlbEVXwIEUFGJOnJPXDogk;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_vcAddmbLrIBowXbApNbuiRDjRzKp;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_VGMwQAAUsEtRoZoGTGmdiZBzEkMh;
+
             static Enumerator()
             {  
                 // The closed native class is built in steps: find the nested "Enumerator" under

@@ -6,6 +6,8 @@ namespace Rewired.Utils.Classes.Data
         // Rewired.Utils.Classes.Data.IndexedDictionary`2/KeyCollection
         public sealed partial class KeyCollection : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_Dictionary;
+
             static KeyCollection()
             {
                 // Builds the closed native type from the open nested KeyCollection and the native

@@ -80,8 +80,8 @@ namespace Rewired.Utils.Classes.Data
 
         public unsafe int Version
         {
-            get { return *(int*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeVersionPtr))); }
-            set => *(int*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeVersionPtr))) = value;
+            get { return *(int*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_version))); }
+            set => *(int*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_version))) = value;
         }
 
         public unsafe int FreeList
@@ -126,8 +126,8 @@ namespace Rewired.Utils.Classes.Data
 
         public unsafe ValueCollection Values2
         {
-            get { var ptr = *(IntPtr*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeValuesPtr))); return ptr == IntPtr.Zero ? null : new ValueCollection(ptr); }
-            set { var il2CppObjectBase = value; IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeValuesPtr)), IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase)); }
+            get { var ptr = *(IntPtr*)((IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values))); return ptr == IntPtr.Zero ? null : new ValueCollection(ptr); }
+            set { var il2CppObjectBase = value; IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_values)), IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase)); }
         }
 
         public unsafe Il2CppSystem.Object SyncRoot2
