@@ -77,5 +77,9 @@ public partial class JoystickPlatformInputManager  : Rewired.PlatformInputManage
 	          NativeMethodInfoPtr_pLRGzLgQlhZECWsRAgMTdBsJGVR_Public_Static_Int32_DKOjGqthJzyHszHUesczWNOwwsH_DKOjGqthJzyHszHUesczWNOwwsH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, false, "pLRGzLgQlhZECWsRAgMTdBsJGVR", "Int32", "DKOjGqthJzyHszHUesczWNOwwsH", "DKOjGqthJzyHszHUesczWNOwwsH");
 	          NativeMethodInfoPtr_yWpRgtQJbAItnyGZyBujzibEuMM_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHardwareSettings>.NativeClassPtr, false, "yWpRgtQJbAItnyGZyBujzibEuMM", "UnknownControllerHat[]");
 	      }
+
+	      public ControllerHardwareSettings(IntPtr pointer) : base(pointer)
+	      {
+	      }
 	  }
 	}

@@ -124,6 +124,10 @@ namespace Rewired
 				        NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "MLyYcuHcCTWKvwkvmDtbuRMPGdG");
 				        NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "zMMRvoEAhmoBajBJcdvxADguKgB");
 				    }
+
+				    public ActionElementMapEnumerator10(IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 
 				public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object

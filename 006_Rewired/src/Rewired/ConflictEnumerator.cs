@@ -11,6 +11,10 @@ namespace Rewired
     {
         public sealed partial class ConflictEnumerator : Il2CppSystem.Object
         {
+            public ConflictEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each handle stays zero until something assigns it, because this class has no static
             /// constructor to fill them in. Any accessor built on one of these must not be called

@@ -50,6 +50,10 @@ public sealed partial class Player : Il2CppSystem.Object
 			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr);
 			        NativeFieldInfoPtr_FIglxdziJBTAAjPtTbhtglhlLwJA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "FIglxdziJBTAAjPtTbhtglhlLwJA");
 			    }
+
+			    public ConflictInfoEnumerator3(IntPtr pointer) : base(pointer)
+			    {
+			    }
 			}
 		}
 	}

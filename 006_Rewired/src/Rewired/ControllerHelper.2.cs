@@ -64,6 +64,10 @@ namespace Rewired
                         NativeFieldInfoPtr_qybBlTwiAbAuqyMLeQnCxfFdLVe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "qybBlTwiAbAuqyMLeQnCxfFdLVe");
                         targetControllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "targetController");
                     }
+
+                    public PollingEnumerator(IntPtr pointer) : base(pointer)
+                    {
+                    }
                 }
                 public sealed partial class PollingInfoStateMachine : Il2CppSystem.Object
                 {

@@ -9,6 +9,10 @@ namespace Rewired
 {
     public partial class ControllerMap : Il2CppSystem.Object
     {
+        public ControllerMap(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class ActionElementMapEntries : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_CMHmpsoiEqCbjnpEvUDXgsOOtWd;

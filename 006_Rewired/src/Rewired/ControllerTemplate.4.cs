@@ -274,6 +274,10 @@ namespace Rewired
 
         public sealed partial class TemplateElementWrapper : ControllerTemplate.TemplateElementBase
         {
+            public TemplateElementWrapper(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementSource_IList_1_ElementState_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_FromTemplate_Internal_Static_TemplateElementWrapper_IControllerTemplate_0;

@@ -9,6 +9,10 @@ namespace Rewired
 	{
 		public partial class ElementMappings : Object
 		{
+		    public ElementMappings(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public partial class ElementMapping : Object
 			{
 				public unsafe Player Player

@@ -93,6 +93,10 @@ public sealed partial class Player : Il2CppSystem.Object
 			        NativeFieldInfoPtr_ildrdezaosWvqyrlxPTXTbOQMoc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "ildrdezaosWvqyrlxPTXTbOQMoc");
 			        NativeFieldInfoPtr_SzOlduDxZCEheTlOgoRZetsPRdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator3>.NativeClassPtr, "SzOlduDxZCEheTlOgoRZetsPRdA");
 			    }
+
+			    public ConflictEnumerator3(IntPtr pointer) : base(pointer)
+			    {
+			    }
 			}
 		}
 	}

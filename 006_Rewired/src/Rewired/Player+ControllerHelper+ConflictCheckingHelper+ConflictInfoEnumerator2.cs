@@ -12,6 +12,10 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 			{
+			    public ConflictInfoEnumerator2(IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				private static readonly IntPtr FieldInfoPtr1;
 
 				private static readonly IntPtr FieldInfoPtr2;

@@ -109,6 +109,10 @@ namespace Rewired
 
 				public sealed partial class ActionElementMapEnumerator8 : Il2CppSystem.Object
 				{
+				    public ActionElementMapEnumerator8(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					// methods
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 368052, XrefRangeEnd = 368064, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

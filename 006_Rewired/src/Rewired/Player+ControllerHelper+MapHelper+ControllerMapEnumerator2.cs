@@ -260,6 +260,10 @@ namespace Rewired
 				        nativeFieldPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrVersion");
 				        nativeFieldPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrWeight");
 				    }
+
+				    public ControllerMapEnumerator2(IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 			}
 		}

@@ -114,6 +114,10 @@ namespace Rewired
                         NativeFieldInfoPtr_LastPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "LastPollingInfo");
                         NativeFieldInfoPtr_nQMVwYzIOOjzMoaECcZeoMokHoq = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr, "nQMVwYzIOOjzMoaECcZeoMokHoq");
                     }
+
+                    public PollingInfoEnumerator5(IntPtr pointer) : base(pointer)
+                    {
+                    }
                 }
 
                 public sealed partial class PollingInfoState : Il2CppSystem.Object

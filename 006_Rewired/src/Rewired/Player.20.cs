@@ -426,6 +426,10 @@ namespace Rewired
 								        NativeFieldInfoPtr_TargetConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetConflict");
 								        NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetMap");
 								    }
+
+								    public ConflictCheckingData(System.IntPtr pointer) : base(pointer)
+								    {
+								    }
 								}
 
 								/// <summary>

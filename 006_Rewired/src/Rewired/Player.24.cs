@@ -338,6 +338,10 @@ namespace Rewired
 
 				public sealed partial class GenericControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
 				{
+				    public GenericControllerMapEnumerator(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					/// <summary>
 					/// These handles are declared for the generic variant but no static constructor
 					/// here assigns them, so as shown they keep their default of zero.

@@ -209,10 +209,18 @@ namespace Rewired
 				        NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zRSdIjGyQuuNmVASJpoheIFCyIW");
 				        NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zTywxpXcAXSeAhyzfMFfKlKGDcr");
 				    }
+
+				    public ControllerMapData(System.IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 				
 				public sealed partial class ControllerMapEntry : Il2CppSystem.Object
 				{ 
+				    public ControllerMapEntry(System.IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					private static readonly System.IntPtr NativeFieldInfoPtr_Field01;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Field02;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Field03;

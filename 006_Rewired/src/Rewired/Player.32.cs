@@ -154,6 +154,10 @@ public sealed partial class Player : Object
 			        NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "rGsDwSKWfCDzeUgmpddSBOKYJTV");
 			        NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "wMctzodbaUeoQnXFSTccZcYEUcN");
 			    }
+
+			    public ActionElementMapEnumerator9(IntPtr pointer) : base(pointer)
+			    {
+			    }
 			}
 
 			public sealed partial class ActionElementMapEnumerator4 : Object

@@ -387,6 +387,10 @@ namespace Rewired
                     NativeMethodInfoPtr_XeiGjRVXFhhxqCYavfoTBqVExMrQ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "XeiGjRVXFhhxqCYavfoTBqVExMrQ", "ControllerPollingInfo");
                     NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "yyYgsFgDIKoEwOaqzcJbqNRNqoIU", "IEnumerable<ControllerPollingInfo>");
                 }
+
+                public PollingHelper(IntPtr pointer) : base(pointer)
+                {
+                }
             }
         }
     }

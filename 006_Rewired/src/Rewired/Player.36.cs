@@ -225,11 +225,19 @@ namespace Rewired
 				        pollingCountFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "pollingCount");
 				        threadIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "threadId");
 				    }
+
+				    public ControllerPollingInfoEnumerator2(System.IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 
 				[global::UnhollowerBaseLib.Attributes.GeneratedByIl2CppAttribute]
 				public sealed partial class ControllerPollingEnumerator : global::Il2CppSystem.Object
 				{
+				    public ControllerPollingEnumerator(System.IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					/// <summary>
 					/// Each wrapper in this class forwards to one native method. It checks this
 					/// wrapper's native pointer, invokes the method, turns any native exception

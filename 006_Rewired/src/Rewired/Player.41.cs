@@ -281,6 +281,10 @@ namespace Rewired
 
                 public sealed partial class NativePollingInfoEnumerator : Il2CppSystem.Object
                 {
+                    public NativePollingInfoEnumerator(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Cached native field and method handles; they are readonly and are expected
                     /// to be filled once in the type's static setup.

@@ -149,10 +149,18 @@ namespace Rewired
                         NativeFieldInfoPtr_VIQreqSpmRjUtoPqTCnViBuvGsqZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "VIQreqSpmRjUtoPqTCnViBuvGsqZ");
                         nativePollingStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "PollingState");
                     }
+
+                    public PollingInfoEnumerator2(IntPtr pointer) : base(pointer)
+                    {
+                    }
                 }
 
                 public sealed partial class PollingInfoIterator : Il2CppSystem.Object
                 {
+                    public PollingInfoIterator(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// These static handles identify native fields and methods. Every member below
                     /// depends on them being set before it is used.

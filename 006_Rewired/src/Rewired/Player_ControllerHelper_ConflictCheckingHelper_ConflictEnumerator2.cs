@@ -162,6 +162,10 @@ namespace Rewired {
 				        NativeFieldInfoPtr_QblvUlkzWgRpRyBmonolhbGtmrO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QblvUlkzWgRpRyBmonolhbGtmrO");
 				        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
 				    }
+
+				    public ConflictEnumerator2(IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 			}
 		}

@@ -119,6 +119,10 @@ namespace Rewired {
                         NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "WVQattJsUMQPWSFqNdcQIEopnBhH");
                         NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "ZZzmYUQaTpDGcafEMlLVMshScxz");
                     }
+
+                    public ConflictInfoEnumerator5(IntPtr pointer) : base(pointer)
+                    {
+                    }
                 }
             }
         }

@@ -278,6 +278,10 @@ namespace Rewired
 					    NativeFieldInfoPtr_SvFmErdElHjvTDxZVCeRkeknRPjC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "SvFmErdElHjvTDxZVCeRkeknRPjC");
 					    NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "VXFHacWffFImtCBoJDuFYgJqqSO");
 					}
+
+					public ConflictCheckingState(IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 			}
 		}

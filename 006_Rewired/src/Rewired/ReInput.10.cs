@@ -5,7 +5,7 @@ using Rewired.Utils;
 using Rewired.Utils.Classes;
 
 namespace Rewired {
-    public static partial class ReInput {
+    public abstract partial class ReInput {
         public sealed partial class ControllerHelper : CodeHelper {
             /// <summary>
             /// Shared through the type rather than an object; as a static reference it is null

@@ -20,6 +20,10 @@ namespace Rewired
     {
         public sealed partial class ControllerHelper : CodeHelper
         {
+            public ControllerHelper(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class PollingHelper : CodeHelper
             {
                 /// <summary>

@@ -12,6 +12,10 @@ namespace Rewired
             {
                 public sealed partial class PollingState2 : Il2CppSystem.Object
                 {
+                    public PollingState2(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// These handles locate fields of the native object. Being static readonly,
                     /// they can be assigned only while the type initializes and are the same for

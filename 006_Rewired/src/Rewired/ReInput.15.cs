@@ -15,6 +15,10 @@ namespace Rewired
 
                 public sealed partial class PollingState : Il2CppSystem.Object
                 {
+                    public PollingState(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     #region Native Field Info Pointers
 
                     /// <summary>

@@ -159,6 +159,10 @@ namespace Rewired
                         NativeFieldInfoPtr_vDmETbIsgKlYXBjKepXnHfoLzFvv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "vDmETbIsgKlYXBjKepXnHfoLzFvv");
                         oLdgFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator3>.NativeClassPtr, "oLdg");
                     }
+
+                    public ControllerPollingEnumerator3(IntPtr pointer) : base(pointer)
+                    {
+                    }
                 }
 
                 public sealed partial class PollingSnapshot : Il2CppSystem.Object

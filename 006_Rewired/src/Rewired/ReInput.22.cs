@@ -138,6 +138,10 @@ namespace Rewired
 
 				public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
 				{
+				    public ConflictInfoEnumerator3(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 378085, XrefRangeEnd = 378097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator()

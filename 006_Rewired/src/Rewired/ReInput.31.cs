@@ -319,6 +319,10 @@ namespace Rewired
                 priorityProviderFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "priorityProvider");
                 validityPredicateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputWatchers>.NativeClassPtr, "validityPredicate");
             }
+
+            public InputWatchers(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

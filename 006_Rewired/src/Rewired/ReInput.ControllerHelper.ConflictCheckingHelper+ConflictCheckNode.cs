@@ -121,6 +121,10 @@ namespace Rewired
 				        NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ISdEwYJQyRNvxRewOXHxCdCsSnb");
 				        NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "pkOxMjzZufXSncprGtrKKlUgQSp");
 				    }
+
+				    public ConflictCheckNode(IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 			}
 		}

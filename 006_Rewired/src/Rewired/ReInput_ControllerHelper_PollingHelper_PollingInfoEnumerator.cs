@@ -15,6 +15,10 @@ namespace Rewired
 			{
 				public sealed unsafe partial class PollingInfoEnumerator : Il2CppSystem.Object
 				{
+				    public PollingInfoEnumerator(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
 
 					private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;

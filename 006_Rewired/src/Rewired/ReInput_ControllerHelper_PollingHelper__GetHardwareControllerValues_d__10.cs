@@ -17,6 +17,10 @@ namespace Rewired
 			{
 				public sealed partial class ControllerPollingEnumerator4 : Il2CppSystem.Object
 				{
+				    public ControllerPollingEnumerator4(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					/// <summary>
 					/// Returns the typed enumerator for this iterator, or null when the native call
 					/// yields none.

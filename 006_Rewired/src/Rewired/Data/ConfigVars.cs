@@ -301,5 +301,9 @@ namespace Rewired.Data
 	        NativeMethodInfoPtr_Editor_GetAllSerializedPlatformVar_Internal_T_AllPlatformVar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "Editor_GetAllSerializedPlatformVar", "T", "AllPlatformVar");
 	        NativeMethodInfoPtr_GetOrCreatePlatformVars_Private_T_byref_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "GetOrCreatePlatformVars", "T", "T&");
 	    }
+
+	    public ConfigVars(IntPtr pointer) : base(pointer)
+	    {
+	    }
 	}
 }

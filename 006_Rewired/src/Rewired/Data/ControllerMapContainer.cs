@@ -14,6 +14,10 @@ namespace Rewired.Data
 		{
 			public sealed partial class Bindings : Il2CppSystem.Object
 			{
+			    public Bindings(IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				public sealed partial class ControllerMapMatcher : Il2CppSystem.Object
 				{
 					public unsafe UserData.ControllerMapContainer.Bindings Parent

@@ -294,6 +294,10 @@ public sealed partial class UserData : Il2CppSystem.Object
 
                 public sealed partial class MappingValidator : Il2CppSystem.Object
                 {
+                    public MappingValidator(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     private static readonly IntPtr NativeFieldInfoPtr_Keys;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Group;

@@ -9,6 +9,10 @@ namespace Rewired.Data
 	{
 		public sealed partial class InputMapCategoryEnumerable : Il2CppSystem.Object
 		{
+		    public InputMapCategoryEnumerable(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
 			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;

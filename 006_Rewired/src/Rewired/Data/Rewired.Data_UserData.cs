@@ -14,6 +14,10 @@ namespace Rewired.Data
         {
             public sealed partial class ControllerProfiles : Il2CppSystem.Object
             {
+                public ControllerProfiles(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Managed view of a native controller map reference. Each property reads or writes
                 /// a slot in the native object; nothing is cached on the managed side, so a fresh

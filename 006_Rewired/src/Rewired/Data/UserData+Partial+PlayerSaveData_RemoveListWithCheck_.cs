@@ -284,6 +284,10 @@ namespace Rewired.Data
 
 				public sealed partial class ItemPredicates : Il2CppSystem.Object
 				{
+				    public ItemPredicates(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					private static readonly IntPtr NativeFieldInfoPtr_CapturedValue;
 					
 					private static readonly IntPtr NativeFieldInfoPtr_Parent;

@@ -206,6 +206,10 @@ namespace Rewired.Data {
 	}
 
 	public sealed partial class IntEnumerable : Il2CppSystem.Object {
+	    public IntEnumerable(IntPtr pointer) : base(pointer)
+	    {
+	    }
+
 		/// <summary>
 		/// The handles below are static and read-only. They must be filled once, when the type is
 		/// initialised, before any instance member is used.

@@ -230,6 +230,10 @@ namespace Rewired.Data
 
         public sealed partial class InputCategoryEnumerator : Il2CppSystem.Object
         {
+            public InputCategoryEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
             private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;

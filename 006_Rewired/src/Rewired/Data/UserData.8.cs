@@ -214,6 +214,10 @@ namespace Rewired.Data
 
         public sealed partial class InputCategoryEnumeratorProxy : Il2CppSystem.Object
         {
+            public InputCategoryEnumeratorProxy(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly nint NativeCategoryFieldPtr;
 
             private static readonly nint NativePositionFieldPtr;

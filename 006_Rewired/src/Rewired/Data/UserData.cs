@@ -575,5 +575,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 	        NativeMethodInfoPtr_WtHhHZokgiOkXTAmTcBpoUuSNPM_Private_Static_String_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WtHhHZokgiOkXTAmTcBpoUuSNPM", "String", "InputAction");
 	        NativeMethodInfoPtr_WzWZNkruQSnBLslgCmqPmOmnhNL_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WzWZNkruQSnBLslgCmqPmOmnhNL", "Int32", "InputLayout", "IList<InputLayout>");
 	    }
+
+	    public ControllerMapContainer(IntPtr pointer) : base(pointer)
+	    {
+	    }
 	}
 }

@@ -572,5 +572,9 @@ namespace Rewired.Utils
             NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "GameObject");
             NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "Transform");
         }
+
+        public UnityTools(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

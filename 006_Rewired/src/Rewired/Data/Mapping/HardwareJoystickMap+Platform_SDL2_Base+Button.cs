@@ -14,6 +14,10 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
         [Serializable]
         public partial class Button : HardwareJoystickMap.Platform_SDL2_Base.Element
         {
+            public Button(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Field handles for the native button fields. None of them are read or written by the
             /// members shown here.

@@ -96,6 +96,10 @@ namespace Rewired.Data.Mapping
 			        NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
 			        NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
 			    }
+
+			    public Axis(IntPtr pointer) : base(pointer)
+			    {
+			    }
 			}
 
             public sealed partial class AxisEnumerator : Il2CppSystem.Object

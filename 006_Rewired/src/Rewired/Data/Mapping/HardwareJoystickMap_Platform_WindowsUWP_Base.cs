@@ -270,6 +270,10 @@ namespace Rewired.Data.Mapping
             [Serializable]
             public partial class Element : Il2CppSystem.Object
             {
+                public Element(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 [CallerCount(0)]
                 public unsafe Il2CppSystem.Object DeepClone()
                 {

@@ -9,6 +9,10 @@ namespace Rewired.Data.Mapping
     // Namespace: Rewired.Data.Mapping
     public sealed unsafe partial class HardwareJoystickMap : ScriptableObject
     {
+        public HardwareJoystickMap(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class Platform_DirectInput_Base : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput
         {
             public sealed unsafe partial class AxisEnumerator : Il2CppSystem.Object
@@ -206,6 +210,10 @@ namespace Rewired.Data.Mapping
             
             public sealed unsafe partial class ButtonEnumerator : Il2CppSystem.Object
             {
+                public ButtonEnumerator(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// These handles are set once per type and then only read. Each property and method
                 /// uses them to reach the native field or method it wraps.

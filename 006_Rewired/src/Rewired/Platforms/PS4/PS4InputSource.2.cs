@@ -303,6 +303,10 @@ namespace Rewired.Platforms.PS4
                 NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "vwKvqtshIeKSIdObUbRhAGdJeVu");
                 NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "WanxlwdJpflVCJHGGOyxyRDHXre");
             }
+
+            public ControllerConnectionEvents(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

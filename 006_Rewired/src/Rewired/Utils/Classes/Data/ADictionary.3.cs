@@ -11,6 +11,10 @@ namespace Rewired.Utils.Classes.Data
 		[Serializable]
 		public sealed partial class KeyCollection : Il2CppSystem.Object
 		{
+		    public KeyCollection(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			/// <summary>
 			/// The chained constructor allocates the native object first; the native constructor
 			/// then runs on that object, so this wrapper is never left without a native instance.

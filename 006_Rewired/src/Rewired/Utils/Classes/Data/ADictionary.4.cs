@@ -8,6 +8,10 @@ namespace Rewired.Utils.Classes.Data
 	{
 		public sealed partial class ValueCollection : Il2CppSystem.Object
 		{
+		    public ValueCollection(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -262,6 +262,10 @@ namespace Rewired.Utils.Classes.Data
 			[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
+			    public Enumerator(System.IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(11)]
 				public unsafe void Dispose()
 				{

@@ -7,6 +7,10 @@ namespace Rewired.Utils.Classes.Data
 {
     public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
     {
+        public IndexedDictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Native field and method handles for this generic class. Every wrapper member passes one
         /// of them to il2cpp_runtime_invoke, so each must point at the member whose signature
