@@ -9,19 +9,11 @@ public sealed partial class AxisReader : Il2CppSystem.Object
 	/// Each instance wraps one native object. The instance methods below pass its pointer as the
 	/// target of the call. All instances share these static handles.
 	/// </summary>
-	private static readonly IntPtr NativeInputAction;
 	private static readonly IntPtr NativeBehavior;
-	private static readonly IntPtr NativeControllerMap;
-	private static readonly IntPtr NativeActionElementMap;
 	private static readonly IntPtr NativeSourceData;
 	private static readonly IntPtr NativeSourceList;
-	private static readonly IntPtr NativeUpdateLoop;
-	private static readonly IntPtr NativeEnabledState;
 	private static readonly IntPtr NativeValue;
 	private static readonly IntPtr NativePreviousValue;
-	private static readonly IntPtr NativeInvertFlag;
-	private static readonly IntPtr NativeControllerType;
-	private static readonly IntPtr NativeNodeCount;
 	private static readonly IntPtr NativeButtonState;
 	private static readonly IntPtr NativePreviousButtonState;
 	private static readonly IntPtr NativeRawValue;
@@ -29,15 +21,11 @@ public sealed partial class AxisReader : Il2CppSystem.Object
 	private static readonly IntPtr NativeCoordinateMode;
 	private static readonly IntPtr NativePreviousCoordinateMode;
 	private static readonly IntPtr NativeTimer;
-	private static readonly IntPtr NativeTarget;
 	private static readonly IntPtr NativeDeadZone;
 	private static readonly IntPtr NativeSensitivity;
-	private static readonly IntPtr NativeMultiplier;
 	private static readonly IntPtr NativeOffset;
-	private static readonly IntPtr NativeScale;
 	private static readonly IntPtr NativeMinValue;
 	private static readonly IntPtr NativeMaxValue;
-	private static readonly IntPtr NativeLimit;
 	private static readonly IntPtr NativeLastTime;
 	private static readonly IntPtr NativeSettings;
 	private static readonly IntPtr NativeUpdateCount;

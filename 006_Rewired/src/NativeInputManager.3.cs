@@ -172,31 +172,13 @@ public unsafe partial class NativeInputManager : Rewired.PlatformInputManager {
         /// Runtime handles for the native methods. The property and method wrappers below invoke
         /// through these handles.
         /// </summary>
-        private static readonly nint NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
-        private static readonly nint NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
-        private static readonly nint NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_set_unityId_Public_set_Void_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
-        private static readonly nint NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
-        private static readonly nint NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
-        private static readonly nint NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
-        private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr_Method01_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
         private static readonly nint NativeMethodInfoPtr_Method02_Public_Int32_BridgedController2_0;
         private static readonly nint NativeMethodInfoPtr_Method03_Private_Void_BridgedControllerHWInfo_0;
         private static readonly nint NativeMethodInfoPtr_Method03_Private_Void_BridgedController_0;
-        private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
         private static readonly nint NativeMethodInfoPtr_Method04_Public_Void_Int32_0;
         private static readonly nint NativeMethodInfoPtr_Method05_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr_Method06_Public_BridgedControllerHWInfo_0;
-        private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
-        private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
         private static readonly nint NativeMethodInfoPtr_Method07_Private_Void_0;
         private static readonly nint NativeMethodInfoPtr_Method08_Private_Void_0;
         private static readonly nint NativeMethodInfoPtr_Method09_Private_Void_0;

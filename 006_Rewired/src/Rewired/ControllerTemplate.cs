@@ -253,41 +253,15 @@ namespace Rewired
         /// Native method handles. Each name encodes visibility, return type and parameter types,
         /// and the argument array built at each call site must match that signature slot for slot.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Object_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_ControllerTemplateBinding_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetElement_Protected_IControllerTemplateElement_Int32_0;
-
         /// <summary>
         /// Handles whose names end in T refer to generic native methods.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetElement_Protected_T_Int32_0;
-
         /// <summary>
         /// The get_ handles are explicit interface property getters. They are always resolved
         /// through il2cpp_object_get_virtual_method rather than invoked directly, so overrides are
         /// honoured.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_get_Controller_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_typeGuid_Private_Virtual_Final_New_get_Guid_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elementCount_Private_Virtual_Final_New_get_Int32_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElement_Private_Virtual_Final_New_IControllerTemplateElement_Int32_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElement_Private_Virtual_Final_New_T_Int32_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0;
-
         private static readonly System.IntPtr NativeMethodInfoPtr_CollectElementTargets_Private_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_GetInterfaceType_Internal_Static_Type_ControllerTemplateElementType_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_FindAxisTemplates_Private_Static_IList_1_ElementState_Controller_IControllerTemplateAxisSource_0;
 
@@ -296,8 +270,6 @@ namespace Rewired
         private static readonly System.IntPtr NativeMethodInfoPtr_FindTargetTemplates_Private_Static_IList_1_ElementState_Controller_IControllerElementTarget_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_FindElementById_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0;
-
-        private static readonly System.IntPtr NativeMethodInfoPtr_CreateElement_Private_Static_TemplateElementBase_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_CreateAlternateElement_Private_Static_TemplateElementBase_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0;
     }

@@ -106,21 +106,11 @@ namespace Rewired
                     private static readonly nint NativeFieldInfoPtr_State;
                     private static readonly nint NativeFieldInfoPtr_CurrentValue;
                     private static readonly nint nativeOwnerFieldInfoPtr;
-                    private static readonly nint NativeFieldInfoPtr_NextHelper;
                     private static readonly nint nativePrimaryIndexFieldInfoPtr;
-                    private static readonly nint NativeFieldInfoPtr_PollingDelay;
                     private static readonly nint NativeFieldInfoPtr_Local1;
                     private static readonly nint NativeFieldInfoPtr_Local2;
                     private static readonly nint NativeFieldInfoPtr_Local3;
                     private static readonly nint NativeFieldInfoPtr_Local4;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_UpdatePollingState_Private_Void_0;
 
                     // Metadata: System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>.GetEnumerator()

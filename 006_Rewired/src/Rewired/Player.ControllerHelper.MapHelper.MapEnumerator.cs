@@ -20,10 +20,8 @@ namespace Rewired
                     /// member passes one of them to the runtime, so they must be filled before any
                     /// member of this class is used.
                     /// </summary>
-                    static readonly IntPtr NativeFieldInfoPtr_State;
                     static readonly IntPtr NativeFieldInfoPtr_CurrentValue;
                     static readonly IntPtr enumeratorFieldPtr3;
-                    static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
                     static readonly IntPtr NativeFieldInfoPtr_Field5;
                     static readonly IntPtr NativeFieldInfoPtr_Field6;
                     static readonly IntPtr NativeFieldInfoPtr_Field7;
@@ -32,15 +30,6 @@ namespace Rewired
                     static readonly IntPtr NativeFieldInfoPtr_Field10;
                     static readonly IntPtr NativeFieldInfoPtr_Field11;
                     static readonly IntPtr NativeFieldInfoPtr_Field12;
-                    static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-                    static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
-                    static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 367262, XrefRangeEnd = 367274, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerMap> System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator()

@@ -39,28 +39,17 @@ namespace Rewired
                     /// </summary>
                     private static IntPtr nativeStateFieldPtr;
                     private static IntPtr nativeCurrentFieldPtr;
-                    private static IntPtr nativePollingCounterFieldPtr;
                     private static IntPtr nativeLocal1FieldPtr;
                     private static IntPtr nativeLocal2FieldPtr;
                     private static IntPtr nativeLocal3FieldPtr;
                     private static IntPtr nativeLocal4FieldPtr;
                     private static IntPtr nativeLocal5FieldPtr;
                     private static IntPtr nativeLocal6FieldPtr;
-                    private static IntPtr nativeActivePollingInfosFieldPtr;
                     private static IntPtr nativeLocal7FieldPtr;
-                    private static IntPtr nativeCompletedPollingInfosFieldPtr;
                     /// <summary>
                     /// Native method handles, one per wrapper below. Each wrapper passes its handle
                     /// to the runtime unchanged.
                     /// </summary>
-                    private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                    private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static IntPtr NativeMethodInfoPtr_InitializeNativeState_Private_Void_0;
                     private static IntPtr NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0;
                     private static IntPtr NativeMethodInfoPtr_RefreshCache_Private_Void_0;

@@ -13,10 +13,6 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		{
 			public sealed partial class AxisEnumerator : Il2CppSystem.Object
 			{
-				private static readonly nint NativeFieldInfoPtr_OwnerElements;
-
-				private static readonly nint NativeFieldInfoPtr_ElementIndex;
-
 				public unsafe HardwareJoystickMap.Platform_RawInput_Base.Elements OwnerElements
 				{
 					get

@@ -335,13 +335,6 @@ namespace Rewired.Platforms.PS4
             /// These pointers are declared here, and this partial class must assign them elsewhere
             /// before UpdateElementValues is called; a zero method pointer cannot be dispatched.
             /// </summary>
-            private static IntPtr nativeStartIndexField;
-            private static IntPtr nativeEndIndexField;
-            private static IntPtr nativeWeightField;
-            private static IntPtr nativeCountField;
-            private static IntPtr nativeOffsetField;
-            private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0;
-            private static IntPtr NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0;
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 376144, XrefRangeEnd = 376181, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void UpdateElementValues()
             {

@@ -264,37 +264,12 @@ namespace Rewired.Utils.Classes.Data
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            private static readonly IntPtr NativeFieldInfoPtr_DictEntry;
-
-            private static readonly IntPtr NativeFieldInfoPtr_KeyValuePair;
-
             private static readonly IntPtr NativeFieldInfoPtr_Dictionary;
-
-            private static readonly IntPtr NativeFieldInfoPtr_Version;
-
-            private static readonly IntPtr NativeFieldInfoPtr_Index;
 
             private static readonly IntPtr NativeFieldInfoPtr_Current;
 
             private static readonly IntPtr NativeFieldInfoPtr_ReturnType;
 
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ADictionary_2_TKey_TValue_Int32_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Entry_Private_Virtual_Final_New_get_DictionaryEntry_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Key_Private_Virtual_Final_New_get_Object_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Value_Private_Virtual_Final_New_get_Object_0;
         }
     }
 }
