@@ -9,7 +9,7 @@ public partial class JoystickPlatformInputManager : PlatformInputManager
 	/// <summary>
 	/// Plain mutable holder with no validation, so callers must enforce any ranges.
 	/// </summary>
-	public class ControllerHardwareSettings 
+	public partial class ControllerHardwareSettings 
 	{ 
 		public int Width; 
 		public int Height; 

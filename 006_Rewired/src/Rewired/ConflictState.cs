@@ -96,27 +96,6 @@ namespace Rewired
                 ControllerMapWithAxes.ConflictState.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes.ConflictState>.NativeClassPtr, 100670951);
                 ControllerMapWithAxes.ConflictState.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes.ConflictState>.NativeClassPtr, 100670952);
                 ControllerMapWithAxes.ConflictState.NativeMethodInfoPtr_FaDriHHawXmMwwgqlEMqiWWmrCI_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapWithAxes.ConflictState>.NativeClassPtr, 100670953);
-                NativeFieldInfoPtr_atSZFKsvUcacsECiLBVxwQlOnDi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "atSZFKsvUcacsECiLBVxwQlOnDi");
-                NativeFieldInfoPtr_AxRmXEmlAieLKFJdKGbBfkBKeZb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "AxRmXEmlAieLKFJdKGbBfkBKeZb");
-                NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                NativeFieldInfoPtr_dbPPoMtuDCzXgAxWQqQpSOTLvjI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "dbPPoMtuDCzXgAxWQqQpSOTLvjI");
-                NativeFieldInfoPtr_FiYsLnaGGrByaFGLkiYMbqzMXmN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "FiYsLnaGGrByaFGLkiYMbqzMXmN");
-                NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "GERvfhWqGBXeWDVlHeQxBhMlcFf");
-                NativeFieldInfoPtr_MZvUVIAFqBHspsjhuAQnBqhxNfYu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "MZvUVIAFqBHspsjhuAQnBqhxNfYu");
-                NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "RkvHVMqEZpMFFzDQWVZlgQvNUKA");
-                NativeFieldInfoPtr_YijBhcgCpiAXLxrVcoEHlbfgkhx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, "YijBhcgCpiAXLxrVcoEHlbfgkhx");
-                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-                NativeMethodInfoPtr_FaDriHHawXmMwwgqlEMqiWWmrCI_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "FaDriHHawXmMwwgqlEMqiWWmrCI", "Void");
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "MoveNext", "Boolean");
-                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
-                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
-                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictState>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
             }
 
             /// <summary>

@@ -105,9 +105,6 @@ namespace Rewired
                 Controller.Axis2D.NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665332);
                 Controller.Axis2D.NativeMethodInfoPtr_DELghxhmlCNuqMgXkfBKRBRagL_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665333);
                 Controller.Axis2D.NativeMethodInfoPtr_BhdcnOfkwLQMSMvkIQLxzAuZmNw_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665334);
-                NativeMethodInfoPtr_BhdcnOfkwLQMSMvkIQLxzAuZmNw_Private_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "BhdcnOfkwLQMSMvkIQLxzAuZmNw", "Vector2");
-                NativeMethodInfoPtr_DELghxhmlCNuqMgXkfBKRBRagL_Private_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "DELghxhmlCNuqMgXkfBKRBRagL", "Vector2");
-                NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "OlYhzfXRlEcypHJvxTiMFzfPWzw", "Void");
             }
 
             /// <summary>

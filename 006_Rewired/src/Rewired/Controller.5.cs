@@ -354,20 +354,6 @@ public partial class Controller : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<IControllerTemplate> Templates
-	{
-		get
-		{
-			var obj = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_Templates));
-			return obj == IntPtr.Zero ? null : new Il2CppReferenceArray<IControllerTemplate>(obj);
-		}
-		set
-		{
-			var anchor = Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(anchor, (IntPtr)((byte*)anchor + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_Templates)), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
 	public unsafe ReadOnlyCollection<IControllerTemplate> TemplatesReadOnly
 	{
 		get

@@ -120,11 +120,6 @@ namespace Rewired
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665805);
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665806);
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_AreSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665807);
-                NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "DisplayName");
-                NativeFieldInfoPtr_ShortName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "ShortName");
-                NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "Source");
-                NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_ControllerTemplateElementSource_IList_1_ElementState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "String", "String", "ControllerTemplateElementType", "ControllerTemplateElementSource", "IList<ElementState>");
-                NativeMethodInfoPtr_AreSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, false, "AreSameTarget", "Boolean", "ControllerElementTarget", "IControllerElementTarget");
             }
 
             /// <summary>

@@ -371,8 +371,6 @@ namespace Rewired
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TemplateDescriptor>.NativeClassPtr);
 				TemplateDescriptor.NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_HvLbjNnaAisrisSIUBnBOTIvpGc_IList_1_OObHMbrPDyTHaZhdAKHofqddVCr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemplateDescriptor>.NativeClassPtr, 100665810);
 				TemplateDescriptor.NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Internal_Static_nWQHzepIbdbnlyTFctzktqrFNWZ_IControllerTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TemplateDescriptor>.NativeClassPtr, 100665811);
-			    NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_HvLbjNnaAisrisSIUBnBOTIvpGc_IList_1_OObHMbrPDyTHaZhdAKHofqddVCr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateDescriptor>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "String", "String", "HvLbjNnaAisrisSIUBnBOTIvpGc", "IList<OObHMbrPDyTHaZhdAKHofqddVCr>");
-			    NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Internal_Static_nWQHzepIbdbnlyTFctzktqrFNWZ_IControllerTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateDescriptor>.NativeClassPtr, false, "dZFybxtSnpVYHspkFtEaznDNCDY", "nWQHzepIbdbnlyTFctzktqrFNWZ", "IControllerTemplate");
 			}
 
 			/// <summary>

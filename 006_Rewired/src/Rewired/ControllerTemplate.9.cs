@@ -130,15 +130,6 @@ namespace Rewired {
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665870);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665871);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665872);
-                NativeFieldInfoPtr_NonaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "NonaryIndex");
-                NativeFieldInfoPtr_OctaveIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "OctaveIndex");
-                NativeFieldInfoPtr_PrimaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "PrimaryIndex");
-                NativeFieldInfoPtr_QuaternaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "QuaternaryIndex");
-                NativeFieldInfoPtr_QuinaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "QuinaryIndex");
-                NativeFieldInfoPtr_SecondaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SecondaryIndex");
-                NativeFieldInfoPtr_SenaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SenaryIndex");
-                NativeFieldInfoPtr_SeptenaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SeptenaryIndex");
-                NativeFieldInfoPtr_TertiaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "TertiaryIndex");
             }
         }
 

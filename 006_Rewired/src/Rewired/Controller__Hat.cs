@@ -93,23 +93,6 @@ namespace Rewired
 				Hat.NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665349);
 				Hat.NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665350);
 				Hat.NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665351);
-			    NativeFieldInfoPtr_AhmDeVjtbHMCTHTojDiKknBtJleT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "AhmDeVjtbHMCTHTojDiKknBtJleT");
-			    NativeFieldInfoPtr_fTOwLNPvCumranVMBCBWjzXIXnA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "fTOwLNPvCumranVMBCBWjzXIXnA");
-			    NativeFieldInfoPtr_GYThdKpmaLaRbXNlaetTOxMqPfs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "GYThdKpmaLaRbXNlaetTOxMqPfs");
-			    NativeFieldInfoPtr_KlTEFobMgvWmcWIrBaWqEPSDVgHP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "KlTEFobMgvWmcWIrBaWqEPSDVgHP");
-			    NativeFieldInfoPtr_KtUFWuBaTMqwewwhZvWuXaZaDYo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "KtUFWuBaTMqwewwhZvWuXaZaDYo");
-			    NativeFieldInfoPtr_OewGdRbWNrEFukwuFKFRFJmztRO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "OewGdRbWNrEFukwuFKFRFJmztRO");
-			    NativeFieldInfoPtr_QuSqrJLPmeQKHZnbpdNLGXxeEAGd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "QuSqrJLPmeQKHZnbpdNLGXxeEAGd");
-			    NativeFieldInfoPtr_qvIMhDrblPbAATWPafKSeVFbjrV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "qvIMhDrblPbAATWPafKSeVFbjrV");
-			    NativeFieldInfoPtr_ryFfTJisqwVzLmzTEprjjLCSMxi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "ryFfTJisqwVzLmzTEprjjLCSMxi");
-			    NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UApiyrhTHZGRVdGQcDfLdPJaSpZy");
-			    NativeFieldInfoPtr_vbaDnjSUISALHdGvWcBihHgtktiJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "vbaDnjSUISALHdGvWcBihHgtktiJ");
-			    NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "vPfNjzupvCZNQNqSJaFOayPLkKz");
-			    NativeFieldInfoPtr_xcBsqBjdsZIupUTVrKepcFHzFNs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "xcBsqBjdsZIupUTVrKepcFHzFNs");
-			    NativeFieldInfoPtr_YuuYygNkbqOOvlcMewKNFxXAles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "YuuYygNkbqOOvlcMewKNFxXAles");
-			    NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "fqVZOUNAIDrnunCovyjivhdUmvA", "Void", "Button", "Int32", "Int32", "Int32", "UpdateLoopType", "ControllerDataUpdater");
-			    NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "OlYhzfXRlEcypHJvxTiMFzfPWzw", "Void", "UpdateLoopType", "ControllerDataUpdater");
-			    NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "ycDQFYFNKiDinLGKHddABvjecJxW", "Void", "Button", "Int32", "UpdateLoopType", "ControllerDataUpdater");
 			}
 
 			public Hat(IntPtr pointer) : base(pointer)
@@ -262,36 +245,6 @@ namespace Rewired
 					// garbage collector sees the new reference. A null value is stored as a zero
 					// pointer, because ToPtr, unlike ToPtrNotNull, accepts null.
 					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy), IL2CPP.Il2CppObjectBaseToPtr(value));
-				}
-			}
-
-			/// <summary>
-			/// A read-only view held in its own native field. Setting ButtonArray does not update
-			/// it, so the two can disagree unless both are set.
-			/// </summary>
-			public unsafe ReadOnlyCollection<Button> Buttons
-			{
-				get
-				{
-					IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz);
-					IntPtr collectionPtr = *(IntPtr*)fieldPtr.ToPointer();
-					ReadOnlyCollection<Button> result;
-					if (collectionPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = new ReadOnlyCollection<Button>(collectionPtr);
-					}
-					return result;
-				}
-				set
-				{
-					IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// Uses the same write-barrier rule as ButtonArray: a raw pointer store here
-					// could let the collector free the collection.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

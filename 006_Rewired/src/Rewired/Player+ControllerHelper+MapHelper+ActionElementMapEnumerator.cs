@@ -16,7 +16,7 @@ namespace Rewired
 				/// of its own, and every property reads or writes the native object's memory
 				/// directly.
 				/// </summary>
-				public sealed class ActionElementMapEnumerator : Il2CppSystem.Object
+				public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object
 				{
 					static ActionElementMapEnumerator()
 					{

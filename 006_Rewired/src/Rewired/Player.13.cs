@@ -338,29 +338,6 @@ namespace Rewired
                         // existing native object and does not call it.
                         ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100671837);
                         ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr_ochikowScibTQGzXorUixyRmSzp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100671838);
-                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
-                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                        NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "GERvfhWqGBXeWDVlHeQxBhMlcFf");
-                        NativeFieldInfoPtr_KPbnwwQiaEVLZmFLlBOqdXHhqlc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "KPbnwwQiaEVLZmFLlBOqdXHhqlc");
-                        NativeFieldInfoPtr_ofUOrFVUdePQcwHviLXMzNLDXzC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "ofUOrFVUdePQcwHviLXMzNLDXzC");
-                        NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "OTkagNendsLPvIYGnnqbsrUQQGcs");
-                        NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "PLviThbRyHNQaKgyzAetRwAJKtg");
-                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
-                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                        NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "RkvHVMqEZpMFFzDQWVZlgQvNUKA");
-                        NativeFieldInfoPtr_uXMWqqNoqsBLrCyPbKhoLwpzceth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "uXMWqqNoqsBLrCyPbKhoLwpzceth");
-                        NativeFieldInfoPtr_VPBfRLbpUgWsqkKxkyKEagzGhqF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "VPBfRLbpUgWsqkKxkyKEagzGhqF");
-                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "MoveNext", "Boolean");
-                        NativeMethodInfoPtr_ochikowScibTQGzXorUixyRmSzp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "ochikowScibTQGzXorUixyRmSzp", "Void");
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
-                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
                     }
 
                     /// <summary>

@@ -86,23 +86,6 @@ namespace Rewired
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671845);
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671846);
                         Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator>.NativeClassPtr, 100671847);
-                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                        NativeFieldInfoPtr_CgzDuViplaKoXZovrlxyDSPOadch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "CgzDuViplaKoXZovrlxyDSPOadch");
-                        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
-                        NativeFieldInfoPtr_ELFySoUOJCXQRbuvqBHiiWdQGbF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ELFySoUOJCXQRbuvqBHiiWdQGbF");
-                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                        NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "GERvfhWqGBXeWDVlHeQxBhMlcFf");
-                        NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
-                        NativeFieldInfoPtr_KZEUyEJRVXiTkLlrVfpeCuIkCZMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "KZEUyEJRVXiTkLlrVfpeCuIkCZMs");
-                        NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
-                        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
-                        NativeFieldInfoPtr_QzjCZdwrSYXPxYKGPIblaGivzhb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "QzjCZdwrSYXPxYKGPIblaGivzhb");
-                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                        NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "RkvHVMqEZpMFFzDQWVZlgQvNUKA");
-                        NativeFieldInfoPtr_vgMfcDBKrxosyEhLJFqKmChOhzZD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "vgMfcDBKrxosyEhLJFqKmChOhzZD");
-                        NativeFieldInfoPtr_xUVPnlYYLMfIjRAKTOoBUGKiCbQd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "xUVPnlYYLMfIjRAKTOoBUGKiCbQd");
-                        NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, false, "cmMgZSOCgPxDDySwClQLqrjxYbw", "Void");
                     }
                 /// <summary>
                 /// The native type is rebuilt from the class pointer on every read, so this only

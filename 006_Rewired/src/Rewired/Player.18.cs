@@ -15,7 +15,7 @@ namespace Rewired
                 /// static constructor, so the native lookups below are repeated once for every map
                 /// type used.
                 /// </summary>
-                public sealed class ConflictInfoEnumerator<T> : Il2CppSystem.Object where T: ControllerMap
+                public sealed partial class ConflictInfoEnumerator<T> : Il2CppSystem.Object where T: ControllerMap
                 {
                     /// <summary>
                     /// Only adopts an existing native object; it does not call the native

@@ -75,18 +75,6 @@ namespace Rewired
 						// The native constructor takes a single Int32; it is resolved here but no
 						// managed overload invoking it is shown in this class.
 						Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator>.NativeClassPtr, 100672303);
-					    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-					    NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-					    NativeFieldInfoPtr_eemJlzBwyGikeJBzwBZZMGXBwie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "eemJlzBwyGikeJBzwBZZMGXBwie");
-					    NativeFieldInfoPtr_FDodbKAJUibJVsmaNymeGNGHqcEy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "FDodbKAJUibJVsmaNymeGNGHqcEy");
-					    NativeFieldInfoPtr_fJrDQuOKkulHDCvreMxyFehBgGs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "fJrDQuOKkulHDCvreMxyFehBgGs");
-					    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-					    NativeFieldInfoPtr_hXMrfwsKtCSTzvBvoZCoXsIegJe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "hXMrfwsKtCSTzvBvoZCoXsIegJe");
-					    NativeFieldInfoPtr_MOPVJFSZZYCPQiHsXQqWdzjpTnG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "MOPVJFSZZYCPQiHsXQqWdzjpTnG");
-					    NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-					    NativeFieldInfoPtr_UKsfoYnYVvLACfQRqBQFIkAlIEx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "UKsfoYnYVvLACfQRqBQFIkAlIEx");
-					    NativeFieldInfoPtr_wWbomeRcNWZTpQrrzYniwmUfJrG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "wWbomeRcNWZTpQrrzYniwmUfJrG");
-					    NativeFieldInfoPtr_xZchFfSZMfLGRQHcIerXjCAjbzQe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "xZchFfSZMfLGRQHcIerXjCAjbzQe");
 					}
 
 					/// <summary>

@@ -273,17 +273,6 @@ namespace Rewired
 						// The native constructor takes a single int argument.
 						Player.ControllerHelper.PollingHelper.PollingInfoState.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoState>.NativeClassPtr, 100672622);
 						Player.ControllerHelper.PollingHelper.PollingInfoState.NativeMethodInfoPtr_dPIqMREUetgwlDhuHfxOkOJaxgN_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoState>.NativeClassPtr, 100672623);
-					    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-					    NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-					    NativeFieldInfoPtr_fUCHIekXOlcyPMvnPiJMnRImOgI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "fUCHIekXOlcyPMvnPiJMnRImOgI");
-					    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-					    NativeFieldInfoPtr_KInxYcHaNiWeEzXOUsBhvXPEjNl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "KInxYcHaNiWeEzXOUsBhvXPEjNl");
-					    NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
-					    NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
-					    NativeFieldInfoPtr_mXEsnuXwsqQATzfdhtmiXtAODhd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "mXEsnuXwsqQATzfdhtmiXtAODhd");
-					    NativeFieldInfoPtr_pDQeBpTwwUyjskaywwlmozjnEGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "pDQeBpTwwUyjskaywwlmozjnEGg");
-					    NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-					    NativeMethodInfoPtr_dPIqMREUetgwlDhuHfxOkOJaxgN_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, false, "dPIqMREUetgwlDhuHfxOkOJaxgN", "Void");
 					}
 
 					/// <summary>

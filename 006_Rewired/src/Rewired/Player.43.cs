@@ -181,17 +181,6 @@ namespace Rewired
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672630);
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672631);
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr_iyggYOUSGrRgVOzdCOHDLKBZmuu_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672632);
-                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                        NativeFieldInfoPtr_GcYCSnQNUkLUDNhDbTNYcMfNxUC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "GcYCSnQNUkLUDNhDbTNYcMfNxUC");
-                        NativeFieldInfoPtr_GpUaDqPbNXsHinPdcNbjHHJUoTe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "GpUaDqPbNXsHinPdcNbjHHJUoTe");
-                        NativeFieldInfoPtr_hjavvNoSPsibFNOmPxgLXrfZhch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "hjavvNoSPsibFNOmPxgLXrfZhch");
-                        NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "kLKdiQIfxbJhZjMTUrewmvAozcwL");
-                        NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "mcqMBRzgUAGVqDjGKgJMPLbJAFuf");
-                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                        NativeFieldInfoPtr_talvjOraggblFgmfLagszGfZKEUo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "talvjOraggblFgmfLagszGfZKEUo");
-                        NativeMethodInfoPtr_iyggYOUSGrRgVOzdCOHDLKBZmuu_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, false, "iyggYOUSGrRgVOzdCOHDLKBZmuu", "Void");
                     }
 
                     /// <summary>

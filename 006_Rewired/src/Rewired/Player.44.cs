@@ -70,17 +70,6 @@ namespace Rewired
                         // The constructor takes one int argument.
                         PollingInfoStateMachine.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, 100672649);
                         PollingInfoStateMachine.NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, 100672650);
-                        NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "Controller");
-                        NativeFieldInfoPtr_CurrentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "CurrentIndex");
-                        NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "CurrentInfo");
-                        NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "InnerEnumerator");
-                        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "LastPollingInfo");
-                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "Owner");
-                        NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "PollCount");
-                        NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "PollIndex");
-                        NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "PollingInfo");
-                        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "State");
-                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, false, "CleanUp", "Void");
                     }
 
                     /// <summary>

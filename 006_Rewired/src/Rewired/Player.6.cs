@@ -301,16 +301,6 @@ namespace Rewired
             // the public ones.
             Player.NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100671636);
             Player.NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100671637);
-            NativeFieldInfoPtr_bkEhgVshLBJoxeAZJpXoIBAkKAD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "bkEhgVshLBJoxeAZJpXoIBAkKAD");
-            NativeFieldInfoPtr_OYkYhOxlVnCBZygRYLKtfgMkbvh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "OYkYhOxlVnCBZygRYLKtfgMkbvh");
-            NativeFieldInfoPtr_PaCqHlZEWrEMDYTlEREkuQfBHvL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "PaCqHlZEWrEMDYTlEREkuQfBHvL");
-            NativeFieldInfoPtr_peqxMlntWNSdBiioeGRWadFncDnI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "peqxMlntWNSdBiioeGRWadFncDnI");
-            NativeFieldInfoPtr_QXFeYcIuqvBAIKsvFJDZHqjneFL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "QXFeYcIuqvBAIKsvFJDZHqjneFL");
-            NativeFieldInfoPtr_wHIGHfgINOAOAtUAUZfSqalWEkq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "wHIGHfgINOAOAtUAUZfSqalWEkq");
-            NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "YsknudaYhSVwHhMvPHcblbJoBAy");
-            NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_gHhSRAykaIfMEHcWIxeNPXgEqvf_StartingSettings_aRuoVlxjnnMwJpqKEIjqErzTHoB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, ".ctor", "Void", "Boolean", "Int32", "String", "String", "gHhSRAykaIfMEHcWIxeNPXgEqvf", "StartingSettings", "aRuoVlxjnnMwJpqKEIjqErzTHoB");
-            NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "jCRhHrTFzUzmZVYkEtuvsCUBEHg", "Void");
-            NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "rddMURkcIVfgShHUrOmHbDlcIAqA", "Void");
         }
     }
 }

@@ -106,13 +106,6 @@ namespace Rewired
                 set;
             }
 
-            public unsafe Il2CppSystem.Collections.Generic.IList<T> Maps
-            {
-                get;
-                [param: In]
-                set;
-            }
-
             public unsafe int LoopCount
             {
                 get;

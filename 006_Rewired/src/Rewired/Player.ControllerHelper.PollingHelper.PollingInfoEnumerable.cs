@@ -182,16 +182,6 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100672684);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100672685);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr_mVmESEHvxcGeKKFHcmSttSDpENgK_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100672686);
-                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                        NativeFieldInfoPtr_FjAjcLoTffYVKuwxQdsllKmgDbh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "FjAjcLoTffYVKuwxQdsllKmgDbh");
-                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                        NativeFieldInfoPtr_IcOdKrkSYoAAWvBNASAjxOoeiDJL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "IcOdKrkSYoAAWvBNASAjxOoeiDJL");
-                        NativeFieldInfoPtr_lTXcZZjbnBgGCtNebaxbKdJMcpR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "lTXcZZjbnBgGCtNebaxbKdJMcpR");
-                        NativeFieldInfoPtr_MHbKKpQbtSItnQoIxjRdIuFUptXB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "MHbKKpQbtSItnQoIxjRdIuFUptXB");
-                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                        NativeFieldInfoPtr_szwVeRCXzYjTHnMHNbsltcHqOtd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "szwVeRCXzYjTHnMHNbsltcHqOtd");
-                        NativeMethodInfoPtr_mVmESEHvxcGeKKFHcmSttSDpENgK_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, false, "mVmESEHvxcGeKKFHcmSttSDpENgK", "Void");
                     }
 
                     /// <summary>

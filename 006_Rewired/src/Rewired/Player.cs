@@ -8,7 +8,7 @@ namespace Rewired
     /// state of its own: every shown member forwards through a native method pointer, so the rules
     /// on values live on the native side.
     /// </summary>
-    public sealed class Player : Object
+    public sealed partial class Player : Object
     {
         /// <summary>
         /// The pointers below are assigned once per type and never change afterwards. Each one

@@ -64,8 +64,6 @@ namespace Rewired {
                         NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSetEntry>.NativeClassPtr, 100671944);
                     }
 
-                    public ControllerSetEntry(IntPtr a) : base(a) { }
-
                     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                     public static Il2CppSystem.Type Il2CppType { get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerSetEntry>.NativeClassPtr)); } }
 

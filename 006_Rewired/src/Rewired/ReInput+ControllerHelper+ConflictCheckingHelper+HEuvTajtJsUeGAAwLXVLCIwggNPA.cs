@@ -21,7 +21,7 @@ namespace Rewired
 				/// method whose handle the static constructor resolves by name, so this wrapper
 				/// holds no iteration state of its own.
 				/// </summary>
-				public sealed class ConflictCheckingState : Il2CppSystem.Object
+				public sealed partial class ConflictCheckingState : Il2CppSystem.Object
 				{
 					/// <summary>
 					/// Handles for the native object's fields, each resolved by its exact native

@@ -46,7 +46,7 @@ namespace Rewired
 					get
 					{
 						IntPtr intPtr;
-						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX, (void*)(&intPtr));
+						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
 						IntPtr intPtr2 = intPtr;
 						// Each read builds a new wrapper. Two reads of the same native object are
 						// therefore different managed references, and a zero field reads as null.
@@ -56,19 +56,10 @@ namespace Rewired
 					{
 						// Writes the native pointer behind the given wrapper straight into the
 						// static field.
-						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
-				/// <summary>
-				/// The class pointer is stored first because the field lookup that follows reads
-				/// it.
-				/// </summary>
-				static ConflictCheckingHelper()
-				{
-					Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ReInput/ControllerHelper/ConflictCheckingHelper");
-					ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_LLkiUfrDtbpkawADsPRSaMOEAeX = IL2CPP.il2cpp_class_get_field_from_name(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "LLkiUfrDtbpkawADsPRSaMOEAeX");
-				}
 			}
 		}
 	}

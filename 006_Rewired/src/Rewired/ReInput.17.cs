@@ -70,15 +70,6 @@ namespace Rewired
                         PollingDataEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673427);
                         PollingDataEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673428);
                         PollingDataEnumerator.NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673429);
-                        NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "ControllerIndex");
-                        NativeFieldInfoPtr_Counter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "Counter");
-                        NativeFieldInfoPtr_CurrentPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "CurrentPollingInfo");
-                        NativeFieldInfoPtr_CustomControllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "CustomControllers");
-                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "Helper");
-                        NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "InnerEnumerator");
-                        NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "PollingIndex");
-                        NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "PollingInfo");
-                        NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, false, "Finally", "Void");
                     }
 
                     /// <summary>

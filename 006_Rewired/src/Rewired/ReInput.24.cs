@@ -99,27 +99,6 @@ namespace Rewired
                         // compiler-built iterator object.
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100673570);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr_Finally_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100673571);
-                        NativeFieldInfoPtr_Count = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Count");
-                        NativeFieldInfoPtr_CurrentConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "CurrentConflict");
-                        NativeFieldInfoPtr_Field16 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Field16");
-                        NativeFieldInfoPtr_Field17 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Field17");
-                        NativeFieldInfoPtr_Field18 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Field18");
-                        NativeFieldInfoPtr_Field20 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Field20");
-                        NativeFieldInfoPtr_FirstElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FirstElementMap");
-                        NativeFieldInfoPtr_HasConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "HasConflict");
-                        NativeFieldInfoPtr_Helper = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Helper");
-                        NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Index");
-                        NativeFieldInfoPtr_InnerIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "InnerIndex");
-                        NativeFieldInfoPtr_IsBlocked = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "IsBlocked");
-                        NativeFieldInfoPtr_IsDisposed = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "IsDisposed");
-                        NativeFieldInfoPtr_IsDone = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "IsDone");
-                        NativeFieldInfoPtr_IsFinished = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "IsFinished");
-                        NativeFieldInfoPtr_IsValid = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "IsValid");
-                        NativeFieldInfoPtr_PrimaryMouseMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "PrimaryMouseMap");
-                        NativeFieldInfoPtr_SecondaryMouseMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "SecondaryMouseMap");
-                        NativeFieldInfoPtr_SecondElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "SecondElementMap");
-                        NativeFieldInfoPtr_Step = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "Step");
-                        NativeMethodInfoPtr_Finally_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "Finally", "Void");
                     }
 
                     /// <summary>

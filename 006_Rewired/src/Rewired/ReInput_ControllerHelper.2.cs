@@ -81,23 +81,6 @@ namespace Rewired
 						PollingHelper.PollingData.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingData>.NativeClassPtr, 100673418);
 						PollingHelper.PollingData.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingData>.NativeClassPtr, 100673419);
 						PollingHelper.PollingData.NativeMethodInfoPtr_mQAwAktJybgTgYjVOmhCSjGVgAG_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingData>.NativeClassPtr, 100673420);
-					    NativeFieldInfoPtr_AmWTeMiUNCjallixHxbvUOXwVCO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "AmWTeMiUNCjallixHxbvUOXwVCO");
-					    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-					    NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-					    NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "DVbDMvCNQPXCiPRWppXSQgECGTo");
-					    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-					    NativeFieldInfoPtr_kikZjePSSPTeqWOFRBEsxRXrrwV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "kikZjePSSPTeqWOFRBEsxRXrrwV");
-					    NativeFieldInfoPtr_lyUleDbBFkqaDgFqULsjIBmtaYf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "lyUleDbBFkqaDgFqULsjIBmtaYf");
-					    NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingData>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-					    NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-					    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "MoveNext", "Boolean");
-					    NativeMethodInfoPtr_mQAwAktJybgTgYjVOmhCSjGVgAG_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "mQAwAktJybgTgYjVOmhCSjGVgAG", "Void");
-					    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
-					    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
-					    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-					    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-					    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-					    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingData>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
 					}
 
 					/// <summary>

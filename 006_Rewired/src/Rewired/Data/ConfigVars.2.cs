@@ -86,9 +86,6 @@ namespace Rewired.Data
                 ConfigVars.PlatformCallbacks.NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, "WvXGWLdugGejBdamnHMUNDoUMBS");
                 ConfigVars.PlatformCallbacks.NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, "UvajyVDmuSGAqZmfmENRYWRWdbQ");
                 ConfigVars.PlatformCallbacks.NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfigVars.PlatformCallbacks>.NativeClassPtr, 100666401);
-                NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, "UvajyVDmuSGAqZmfmENRYWRWdbQ");
-                NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, "WvXGWLdugGejBdamnHMUNDoUMBS");
-                NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformCallbacks>.NativeClassPtr, false, ".ctor", "Void", "Func<Platform,Object>", "Action<Platform,Object>");
             }
         }
 

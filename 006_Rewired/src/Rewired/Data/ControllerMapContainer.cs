@@ -149,12 +149,6 @@ namespace Rewired.Data
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668649);
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668650);
 						UserData.ControllerMapContainer.Bindings.ControllerMapMatcher.NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ControllerMapMatcher>.NativeClassPtr, 100668651);
-					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
-					    NativeFieldInfoPtr_lxQiREcQkmvNSqgdWaVSHHDngOTl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "lxQiREcQkmvNSqgdWaVSHHDngOTl");
-					    NativeFieldInfoPtr_tXRRzyCQuCjrTuQJpbImmqGSEwR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, "tXRRzyCQuCjrTuQJpbImmqGSEwR");
-					    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, ".ctor", "Void");
-					    NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, "CTBxlPjEvlWEPKyRmdoOvSmKRQd", "Boolean", "VCLSIdAPSziFXSXtWSJYIAdpcMr");
-					    NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapMatcher>.NativeClassPtr, false, "FFqzjtXJyTwbdGvvdbxKKhlbSUt", "Boolean", "VCLSIdAPSziFXSXtWSJYIAdpcMr");
 					}
 
 					[CallerCount(0)]

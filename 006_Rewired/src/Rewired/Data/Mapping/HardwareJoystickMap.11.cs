@@ -43,9 +43,6 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667517);
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667518);
                 HardwareJoystickMap.Platform_PS4_Base.Axis.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4_Base.Axis>.NativeClassPtr, 100667519);
-                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, ".ctor", "Void");
-                NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "CopyVars", "Void", "Element");
-                NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "DeepClone", "Object");
             }
 
             /// <summary>

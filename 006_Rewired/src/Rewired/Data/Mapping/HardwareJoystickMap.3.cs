@@ -76,22 +76,6 @@ namespace Rewired.Data.Mapping
                         Elements.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Elements.AxisEnumerator>.NativeClassPtr, 100667012);
                         Elements.AxisEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Elements.AxisEnumerator>.NativeClassPtr, 100667013);
                         Elements.AxisEnumerator.NativeMethodInfoPtr_wooIiLOxSkOibMumzFDIimjDmHg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Elements.AxisEnumerator>.NativeClassPtr, 100667014);
-                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
-                        NativeFieldInfoPtr_dzKAhYEsxZJqCqGSgssmqELZYXCf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "dzKAhYEsxZJqCqGSgssmqELZYXCf");
-                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-                        NativeFieldInfoPtr_iqgPNEdaTwdWGospsnEObIKMtpM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "iqgPNEdaTwdWGospsnEObIKMtpM");
-                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-                        NativeFieldInfoPtr_tCVFrmgTaCdEzKAkFmkIzeLFeJSn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "tCVFrmgTaCdEzKAkFmkIzeLFeJSn");
-                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator", "IEnumerator<Axis>");
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current", "Axis");
-                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-                        NativeMethodInfoPtr_wooIiLOxSkOibMumzFDIimjDmHg_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, false, "wooIiLOxSkOibMumzFDIimjDmHg", "Void");
                     }
 
                     [CallerCount(0)]

@@ -47,9 +47,6 @@ namespace Rewired.Data.Mapping
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667380);
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667381);
 					HardwareJoystickMap.Platform_Ouya_Base.Button.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Ouya_Base.Button>.NativeClassPtr, 100667382);
-				    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, ".ctor", "Void");
-				    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "CopyVars", "Void", "Element");
-				    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "DeepClone", "Object");
 				}
 
 				/// <summary>

@@ -10,7 +10,7 @@ namespace Rewired.Platforms.PS4
         /// Wraps a native object; the managed side only holds its pointer and reads the static
         /// settings shared by every instance.
         /// </summary>
-        public sealed class ElementSetFour : Rewired.Platforms.PS4.PS4InputSource.ControllerFactory
+        public sealed partial class ElementSetFour : Rewired.Platforms.PS4.PS4InputSource.ControllerFactory
         {
             /// <summary>
             /// Used by the interop layer to wrap an existing native instance from its pointer.

@@ -205,33 +205,6 @@ namespace Rewired.Platforms.PS4
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_ZBhicHAmHwMMlRSKQtabaNNUKrUd_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672905);
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_FMhKGujaLsEsbdzgrrHkKehCenU_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672906);
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_UZBNvnbQPdNKfaCDbaxfNGfEJhO_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672907);
-			    NativeFieldInfoPtr_bderRBtrMdfcCOUPiivRYNVXemzD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "bderRBtrMdfcCOUPiivRYNVXemzD");
-			    NativeFieldInfoPtr_CWODyxxNvCEnmurmJzrDItMqSUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "CWODyxxNvCEnmurmJzrDItMqSUI");
-			    NativeFieldInfoPtr_DwnRpbSjLpZisijuBrMrLEKRuue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "DwnRpbSjLpZisijuBrMrLEKRuue");
-			    NativeFieldInfoPtr_dXGCakjTZOAvPpTUJQSlCGljHkzF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "dXGCakjTZOAvPpTUJQSlCGljHkzF");
-			    NativeFieldInfoPtr_FBNtUkIuHTxwoWudUdRQaFDePiE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FBNtUkIuHTxwoWudUdRQaFDePiE");
-			    NativeFieldInfoPtr_gghjrLqWwTlmdkCeAEWJgdVHoKx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "gghjrLqWwTlmdkCeAEWJgdVHoKx");
-			    NativeFieldInfoPtr_gkqAGrGQvGgghdfoAYiSVcpKcjtf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "gkqAGrGQvGgghdfoAYiSVcpKcjtf");
-			    NativeFieldInfoPtr_grMSLXauoHfGOOBCQHbTJmnTwUr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "grMSLXauoHfGOOBCQHbTJmnTwUr");
-			    NativeFieldInfoPtr_hZpKMGpoPdBkJiKehhCxSpzIXca = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "hZpKMGpoPdBkJiKehhCxSpzIXca");
-			    NativeFieldInfoPtr_IiFxqWHTqLlxzZHFLWDGEZqGMFo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "IiFxqWHTqLlxzZHFLWDGEZqGMFo");
-			    NativeFieldInfoPtr_JngquLXswcEkNSEwzWfCsLWyRvk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "JngquLXswcEkNSEwzWfCsLWyRvk");
-			    NativeFieldInfoPtr_lFduSpuoHZVhVJQkRUBpVKgxJop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "lFduSpuoHZVhVJQkRUBpVKgxJop");
-			    NativeFieldInfoPtr_oKLqQvwgIVGWCaDpHQYvRbWRzxij = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "oKLqQvwgIVGWCaDpHQYvRbWRzxij");
-			    NativeFieldInfoPtr_PpHuPBYPpFKsztGJTPCuvSxWFpO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "PpHuPBYPpFKsztGJTPCuvSxWFpO");
-			    NativeFieldInfoPtr_RinhYWYzrjMAscpSMzDKxfYsfht = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "RinhYWYzrjMAscpSMzDKxfYsfht");
-			    NativeFieldInfoPtr_TRrcvCSDVAGOKWDFtXPmVWBlyAx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "TRrcvCSDVAGOKWDFtXPmVWBlyAx");
-			    NativeFieldInfoPtr_wwLgTIdkGobpuvhZCSjXrAOsaMOQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "wwLgTIdkGobpuvhZCSjXrAOsaMOQ");
-			    NativeFieldInfoPtr_XLKojfcvPHAXvCNjeCCDZUibggv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "XLKojfcvPHAXvCNjeCCDZUibggv");
-			    NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "XRJjnDkkVSUgyhVMYrazpuYSJjE");
-			    NativeFieldInfoPtr_zbmTwDzIZKdaszuJnpoqkscNOxd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "zbmTwDzIZKdaszuJnpoqkscNOxd");
-			    NativeMethodInfoPtr__ctor_Protected_Void_ControllerType_BaseControllerType_String_Int32_Int32_Int32_uloTweaVGiiujOqvvQeaVwqMOXb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, ".ctor", "Void", "ControllerType", "BaseControllerType", "String", "Int32", "Int32", "Int32", "uloTweaVGiiujOqvvQeaVwqMOXb");
-			    NativeMethodInfoPtr_FMhKGujaLsEsbdzgrrHkKehCenU_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "FMhKGujaLsEsbdzgrrHkKehCenU", "Void", "Vector3&");
-			    NativeMethodInfoPtr_luhSeHhBfVAUggrQcfSwGfeYaUj_Public_Static_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "luhSeHhBfVAUggrQcfSwGfeYaUj", "Int32", "Single");
-			    NativeMethodInfoPtr_tUbRFcVfJyutgFjXtOfzILwtgPh_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "tUbRFcVfJyutgFjXtOfzILwtgPh", "Void");
-			    NativeMethodInfoPtr_UZBNvnbQPdNKfaCDbaxfNGfEJhO_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "UZBNvnbQPdNKfaCDbaxfNGfEJhO", "Boolean", "Int32", "ControllerType&");
-			    NativeMethodInfoPtr_xBiEWJZHmpgFbSGAsgrrEnrXtLL_Public_Static_RSKOFOVtaEKqiZtcsAtQYHHnbir_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "xBiEWJZHmpgFbSGAsgrrEnrXtLL", "RSKOFOVtaEKqiZtcsAtQYHHnbir", "ControllerType", "Int32", "Int32", "Int32");
-			    NativeMethodInfoPtr_ZBhicHAmHwMMlRSKQtabaNNUKrUd_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ZBhicHAmHwMMlRSKQtabaNNUKrUd", "Void", "Vector3&");
 			}
 
 			/// <summary>

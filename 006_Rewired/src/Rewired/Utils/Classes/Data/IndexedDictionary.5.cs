@@ -216,7 +216,6 @@ namespace Rewired.Utils.Classes.Data
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674613);
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674614);
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674615);
-			    NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
 			}
 
 			/// <summary>

@@ -87,56 +87,6 @@ namespace Rewired.Utils.Classes.Data
 			}
 		}
 
-		public unsafe Il2CppSystem.Collections.ICollection Keys
-		{
-			[CallerCount(0)]
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr* array = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = value;
-				Il2CppSystem.Collections.ICollection result;
-				// A zero pointer means the native getter returned null; wrapping it would produce
-				// a managed object with no native target, so null is returned instead.
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = new Il2CppSystem.Collections.ICollection(intPtr2);
-				}
-				return result;
-			}
-		}
-
-		public unsafe Il2CppSystem.Collections.ICollection Values
-		{
-			[CallerCount(0)]
-			get
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr* array = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = value;
-				Il2CppSystem.Collections.ICollection result;
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = new Il2CppSystem.Collections.ICollection(intPtr2);
-				}
-				return result;
-			}
-		}
-
 		public unsafe bool IsSynchronized
 		{
 			[CallerCount(0)]
