@@ -250,13 +250,13 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe CtOBZJoBSVefsCvakAcvXaSuzZG<ActiveControllerChangedDelegate> ActiveControllerChanged
+	public unsafe ControllerSlot<ActiveControllerChangedDelegate> ActiveControllerChanged
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pZMygZOpjYGKkqTGEFzhjJULCEY);
 			var objectPointer = *(IntPtr*) ptr;
-			return objectPointer == IntPtr.Zero ? null : new CtOBZJoBSVefsCvakAcvXaSuzZG<ActiveControllerChangedDelegate>(objectPointer);
+			return objectPointer == IntPtr.Zero ? null : new ControllerSlot<ActiveControllerChangedDelegate>(objectPointer);
 		}
 		// Overwrites the holder object. Any handlers reached only through the previous holder are
 		// no longer referenced from this field.
@@ -267,13 +267,13 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe CtOBZJoBSVefsCvakAcvXaSuzZG<PlayerActiveControllerChangedDelegate> PlayerActiveControllerChanged
+	public unsafe ControllerSlot<PlayerActiveControllerChangedDelegate> PlayerActiveControllerChanged
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xglLaIzkOAYKCgydAOGoLlEwULo);
 			var objectPointer = *(IntPtr*) ptr;
-			return objectPointer == IntPtr.Zero ? null : new CtOBZJoBSVefsCvakAcvXaSuzZG<PlayerActiveControllerChangedDelegate>(objectPointer);
+			return objectPointer == IntPtr.Zero ? null : new ControllerSlot<PlayerActiveControllerChangedDelegate>(objectPointer);
 		}
 		set
 		{
@@ -282,13 +282,13 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<CtOBZJoBSVefsCvakAcvXaSuzZG<PlayerActiveControllerChangedDelegate>> PlayerActiveControllerChangedHandlers
+	public unsafe Il2CppReferenceArray<ControllerSlot<PlayerActiveControllerChangedDelegate>> PlayerActiveControllerChangedHandlers
 	{
 		get
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dkPNhsTXiVZKgxXbCpIFbjlrela);
 			var objectPointer = *(IntPtr*) ptr;
-			return objectPointer == IntPtr.Zero ? null : new Il2CppReferenceArray<CtOBZJoBSVefsCvakAcvXaSuzZG<PlayerActiveControllerChangedDelegate>>(objectPointer);
+			return objectPointer == IntPtr.Zero ? null : new Il2CppReferenceArray<ControllerSlot<PlayerActiveControllerChangedDelegate>>(objectPointer);
 		}
 		// Replaces the whole handler array. Holders already placed in the old array are not
 		// carried over.
