@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
+using Rewired.Interfaces;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,4 +1,5 @@
 using Rewired;
+using Rewired.Interfaces;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

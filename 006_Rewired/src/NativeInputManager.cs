@@ -1,5 +1,6 @@
 using System;
 using Rewired;
+using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

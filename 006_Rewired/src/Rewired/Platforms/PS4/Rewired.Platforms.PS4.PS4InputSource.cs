@@ -29,7 +29,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375588, XrefRangeEnd = 375591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetPrimaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetPrimaryDevice()
         {
             // These static calls have no instance, so IntPtr.Zero is passed as the object pointer.
             global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -37,7 +37,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             global::System.IntPtr return_value = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             // A zero handle from the native side becomes null. Callers must check for null before
             // use, because it can mean there is no device in that slot.
             if (return_value == global::System.IntPtr.Zero)
@@ -48,14 +48,14 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             {
                 // Each call creates a new wrapper around the same native object, so reference
                 // equality between results does not show that they point to the same device.
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375591, XrefRangeEnd = 375594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetSecondaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetSecondaryDevice()
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* ptr = null;
@@ -64,21 +64,21 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             // Same pattern as GetPrimaryDevice, but it binds a different method token. Zero
             // becomes null, and a nonzero value gets a new wrapper.
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             if (return_value == global::System.IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375594, XrefRangeEnd = 375597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetTertiaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetTertiaryDevice()
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* ptr = null;
@@ -87,14 +87,14 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             // Same pattern as GetPrimaryDevice, but it binds a different method token. Zero
             // becomes null, and a nonzero value gets a new wrapper.
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             if (return_value == global::System.IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
@@ -338,7 +338,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             }
         }
 
-        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> tzGuZqWpSZYXFWNlIZQXIAeRobQ
+        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> tzGuZqWpSZYXFWNlIZQXIAeRobQ
         {
             get
             {
@@ -346,7 +346,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 // Array of device handles. The array itself can be null, and individual elements
                 // may also be null.
                 IntPtr intPtr = *(global::System.IntPtr*)(void*)ptr;
-                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> result;
+                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> result;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
                     result = null;
@@ -355,7 +355,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 {
                     // The reference array wrapper converts its elements to handle wrappers on
                     // access, so the element objects stay native.
-                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle>(intPtr);
+                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle>(intPtr);
                 }
                 return result;
             }
@@ -366,7 +366,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             }
         }
 
-        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> FJWmdduVYzNnetFMAXrQKOjYEfY
+        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> FJWmdduVYzNnetFMAXrQKOjYEfY
         {
             get
             {
@@ -374,14 +374,14 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 // Array of device handles, handled the same way as the other handle array. A zero
                 // pointer gives null.
                 IntPtr intPtr = *(global::System.IntPtr*)(void*)ptr;
-                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> result;
+                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> result;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle>(intPtr);
+                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle>(intPtr);
                 }
                 return result;
             }
