@@ -1,4 +1,5 @@
 using System;
+using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,6 +1,8 @@
 using System;
 using UnhollowerBaseLib;
+using Rewired.Utils.Interfaces;
 using Rewired.Utils;
+using Rewired.Utils.Classes.Utility;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;

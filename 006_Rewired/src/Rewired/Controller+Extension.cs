@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Rewired.Interfaces;
 
 namespace Rewired
 {

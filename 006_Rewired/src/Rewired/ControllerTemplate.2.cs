@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using Rewired.Utils.Classes.Data;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;

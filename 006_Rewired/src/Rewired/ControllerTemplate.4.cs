@@ -1,6 +1,7 @@
 using System;
 using Rewired;
 using Rewired.Utils;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -4,6 +4,7 @@ using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using System;
 using System.Runtime.CompilerServices;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

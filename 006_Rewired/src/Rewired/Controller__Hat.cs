@@ -1,5 +1,6 @@
 using System;
 using Il2CppSystem.Collections.ObjectModel;
+using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

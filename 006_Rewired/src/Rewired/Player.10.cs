@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Rewired.Platforms;
 using Rewired.Utils;
 using UnhollowerBaseLib;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 

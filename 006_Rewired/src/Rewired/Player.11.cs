@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Rewired.Utils.Classes.Utility;
+using Rewired.Interfaces;
 using Rewired.Data;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;

@@ -3,6 +3,7 @@ using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
+using Rewired.Interfaces;
 using UnhollowerBaseLib;
 
 namespace Rewired {

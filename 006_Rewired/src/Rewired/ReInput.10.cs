@@ -1,9 +1,12 @@
 using UnityEngine;
 using Rewired.Data;
 using Rewired.Data.Mapping;
+using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
+using Rewired.Utils.Interfaces;
 
+using Rewired.Platforms.Custom;
 namespace Rewired {
     public abstract partial class ReInput {
         public sealed partial class ControllerHelper : CodeHelper {

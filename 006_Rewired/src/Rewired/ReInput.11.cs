@@ -9,6 +9,8 @@ using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Platforms;
+using Rewired.Utils.Interfaces;
+using Rewired.Interfaces;
 using Rewired.ComponentControls;
 using Rewired.Data;
 using Rewired.Data.Mapping;
@@ -18,6 +20,7 @@ namespace Rewired
 {
     public abstract partial class ReInput : Il2CppSystem.Object
     {
+using Rewired.Utils.Classes.Utility;
         public sealed partial class ControllerHelper : CodeHelper
         {
             public ControllerHelper(IntPtr pointer) : base(pointer)

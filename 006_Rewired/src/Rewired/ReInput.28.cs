@@ -2,6 +2,7 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using System;
 using Rewired;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -2,6 +2,7 @@ using System;
 using Rewired.Utils;
 using Rewired.Platforms;
 using Rewired.Data;
+using Rewired.Interfaces;
 using UnityEngine;
 
 namespace Rewired {

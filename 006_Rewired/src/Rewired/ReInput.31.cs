@@ -1,6 +1,7 @@
 using System;
 using Il2CppSystem.Reflection;
 using Rewired.Utils;
+using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnityEngine;
 

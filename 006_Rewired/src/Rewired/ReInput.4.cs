@@ -2,6 +2,7 @@ using System;
 using Rewired.Platforms;
 using Rewired;
 using Rewired.Data;
+using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System.Runtime.InteropServices;

@@ -12,6 +12,7 @@ using Rewired;
 using Rewired.ComponentControls;
 using System.Collections;
 using System.Collections.Generic;
+using Rewired.Interfaces;
 using UnityEngine;
 using System;
 using Rewired.Platforms;

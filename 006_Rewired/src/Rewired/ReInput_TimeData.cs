@@ -7,6 +7,8 @@ using UnhollowerRuntimeLib;
 using Rewired;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
+using Rewired.Utils.Interfaces;
 using Rewired.Data.Mapping;
 
 using IntPtr = System.IntPtr;

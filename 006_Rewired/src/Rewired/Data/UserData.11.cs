@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Rewired;
 using Rewired.Data;
 using Rewired.Utils;
+using Rewired.Interfaces;
 using UnityEngine;
 using Rewired.Data.Mapping;
 using UnhollowerBaseLib;

@@ -1,5 +1,6 @@
 using System;
 using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

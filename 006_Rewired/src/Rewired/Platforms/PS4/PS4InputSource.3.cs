@@ -1,7 +1,9 @@
 using System;
 using Rewired.Data.Mapping;
 using Rewired.Utils;
+using Rewired.Interfaces;
 using UnityEngine;
+using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Object = UnityEngine.Object;

@@ -1,6 +1,7 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
+using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 
 namespace Rewired.Platforms.PS4

@@ -1,4 +1,5 @@
 using System;
+using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnityEngine;
 

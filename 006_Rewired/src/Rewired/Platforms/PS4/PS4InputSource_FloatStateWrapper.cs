@@ -1,3 +1,4 @@
+using Rewired.Platforms.Custom;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

@@ -2,6 +2,7 @@ namespace Rewired.Platforms.XboxOne
 {
 	using System;
 	using System.Runtime.InteropServices;
+	using Rewired.Platforms.Custom;
 	using UnhollowerBaseLib;
 	using UnhollowerBaseLib.Attributes;
 

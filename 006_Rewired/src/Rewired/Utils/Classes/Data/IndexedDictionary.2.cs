@@ -2,6 +2,7 @@
 
 using Rewired;
 using System;
+using Rewired.Utils.Interfaces;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters;

@@ -1,4 +1,5 @@
 using Il2CppSystem.Collections.Generic;
+using Rewired.Utils.Interfaces;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
