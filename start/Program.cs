@@ -14,8 +14,10 @@ namespace Start
         /// <summary>The parts in the build, one assembly each.</summary>
         private static readonly Assembly[] Parts =
         {
+            typeof(Epic.OnlineServices.ProductUserId).Assembly,
             typeof(Il2CppSystem.Net.WebConnectionData).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
+            typeof(Zenject.DiContainer).Assembly,
         };
 
         public static int Main(string[] args)
@@ -23,6 +25,10 @@ namespace Start
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
             foreach (var part in Parts) failed += Bind(part);
+            // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
+            new GogGalaxyManager().Awake();
+            // Part 005: the scene's context, installers and kernel frames (Scene.cs).
+            Scene.Run();
             return failed == 0 ? 0 : 1;
         }
 

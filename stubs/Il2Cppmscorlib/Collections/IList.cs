@@ -1,4 +1,4 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IList: the wrapper of the native System.Collections.IList.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IList: the wrapper of the native interface (a class, as the interop layer writes interfaces).
 using System;
 using UnhollowerBaseLib;
 

@@ -1,12 +1,12 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue>: the wrapper of the native System.Collections.Generic.IDictionary`2, closed over the
-// wrapper types of its arguments.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue>: the wrapper
+// of a native object seen through the interface IDictionary`2.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IDictionary<TKey, TValue> : Il2CppSystem.Object
+    public class IDictionary<TKey, TValue> : Il2CppObjectBase
     {
         static IDictionary()
         {

@@ -1,12 +1,12 @@
-// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IEqualityComparer<T>: the wrapper of the native System.Collections.Generic.IEqualityComparer`1, closed over the
-// wrapper types of its arguments.
+// Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.IEqualityComparer<T>: the wrapper of a
+// native comparer seen through the interface IEqualityComparer`1.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEqualityComparer<T> : Il2CppSystem.Object
+    public class IEqualityComparer<T> : Il2CppObjectBase
     {
         static IEqualityComparer()
         {
