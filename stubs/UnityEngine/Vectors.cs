@@ -5,6 +5,8 @@ namespace UnityEngine
     public struct Vector2
     {
         public float x, y;
+
+        public static implicit operator Vector2(Vector3 v) => new Vector2 { x = v.x, y = v.y };
     }
 
     public struct Vector3

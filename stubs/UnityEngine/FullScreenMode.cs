@@ -1,0 +1,7 @@
+// Stand-in of the engine's UnityEngine.FullScreenMode enum.
+namespace UnityEngine
+{
+    public enum FullScreenMode
+    {
+    }
+}
