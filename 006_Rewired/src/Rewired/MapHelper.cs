@@ -423,6 +423,18 @@ namespace Rewired
 
                 private static readonly IntPtr NativeMethodInfoPtr_vLofrVCScgDFAGEpjKTrDcMuELyf_Private_Void_Controller_String_String_0;
 
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_QlaUUbslELbTIqxTlbInvsiQPig_Private_ZMgagRaacNZiFgRvNdSUJwUtWMhg_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_T_Controller_0;
+
                 static MapHelper()
                 {
                     Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
@@ -460,6 +472,22 @@ namespace Rewired
                     NativeMethodInfoPtr_MhkewNezKDHdWabhelNwHovxoSBr_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "MhkewNezKDHdWabhelNwHovxoSBr", "ControllerMap", "Controller", "String", "String");
                     NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "TKblxbzmzdgQpzpdPGIvBxbvWOD", "IList<ControllerMap>", "Controller");
                     NativeMethodInfoPtr_vLofrVCScgDFAGEpjKTrDcMuELyf_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "vLofrVCScgDFAGEpjKTrDcMuELyf", "Void", "Controller", "String", "String");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "IEnumerable<T>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "Int32", "List<T>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "IEnumerable<T>", "String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "Int32", "String", "List<T>");
+                    NativeMethodInfoPtr_QlaUUbslELbTIqxTlbInvsiQPig_Private_ZMgagRaacNZiFgRvNdSUJwUtWMhg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "QlaUUbslELbTIqxTlbInvsiQPig", "ZMgagRaacNZiFgRvNdSUJwUtWMhg");
+                    NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_T_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "TKblxbzmzdgQpzpdPGIvBxbvWOD", "IList<T>", "Controller");
+                }
+
+                private sealed class MethodInfoStoreGeneric_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_T_Controller_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(MapHelper.NativeMethodInfoPtr_TKblxbzmzdgQpzpdPGIvBxbvWOD_Private_IList_1_T_Controller_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                }
+
+                private sealed class MethodInfoStoreGeneric_QlaUUbslELbTIqxTlbInvsiQPig_Private_ZMgagRaacNZiFgRvNdSUJwUtWMhg_0<T>
+                {
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(MapHelper.NativeMethodInfoPtr_QlaUUbslELbTIqxTlbInvsiQPig_Private_ZMgagRaacNZiFgRvNdSUJwUtWMhg_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
             }
         }

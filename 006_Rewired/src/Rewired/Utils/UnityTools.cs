@@ -561,6 +561,38 @@ namespace Rewired.Utils
 
         private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Transform_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInSelfOrChildren_Public_Static_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Component_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Transform_0;
+
         static UnityTools()
         {
             Il2CppClassPointerStore<UnityTools>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils", "UnityTools");
@@ -571,10 +603,106 @@ namespace Rewired.Utils
             NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "Component");
             NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "GameObject");
             NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_Component_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<Component>", "Transform");
+            NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInParents", "T", "Component");
+            NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInParents", "T", "GameObject");
+            NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInParents", "T", "Transform");
+            NativeMethodInfoPtr_GetComponentInSelfOrChildren_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInSelfOrChildren", "T", "GameObject");
+            NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInSelfOrParents", "T", "Component");
+            NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInSelfOrParents", "T", "GameObject");
+            NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentInSelfOrParents", "T", "Transform");
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<T>", "Component");
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<T>", "GameObject");
+            NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponents", "List<T>", "Transform");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<T>", "Component");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<T>", "GameObject");
+            NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInChildren", "List<T>", "Transform");
+            NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInSelfAndChildren", "List<T>", "Component");
+            NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInSelfAndChildren", "List<T>", "GameObject");
+            NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTools>.NativeClassPtr, false, "GetComponentsInSelfAndChildren", "List<T>", "Transform");
         }
 
         public UnityTools(IntPtr pointer) : base(pointer)
         {
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInSelfAndChildren_Public_Static_List_1_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Component_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Component_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Transform_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInSelfAndChildren_Public_Static_List_1_T_Transform_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Static_List_1_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Static_List_1_T_Component_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Component_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Static_List_1_T_Transform_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentsInChildren_Public_Static_List_1_T_Transform_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Static_List_1_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Static_List_1_T_Component_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Component_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponents_Public_Static_List_1_T_Transform_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponents_Public_Static_List_1_T_Transform_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInSelfOrParents_Public_Static_T_Transform_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Transform_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInSelfOrParents_Public_Static_T_Component_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_Component_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInSelfOrParents_Public_Static_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInSelfOrParents_Public_Static_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParents_Public_Static_T_Transform_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Transform_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParents_Public_Static_T_Component_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_Component_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParents_Public_Static_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInParents_Public_Static_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInSelfOrChildren_Public_Static_T_GameObject_0<T>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityTools.NativeMethodInfoPtr_GetComponentInSelfOrChildren_Public_Static_T_GameObject_0, Il2CppClassPointerStore<UnityTools>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
