@@ -29,6 +29,10 @@ using Rewired.Utils.Classes.Utility;
 
             public sealed partial class PollingHelper : CodeHelper
             {
+                public PollingHelper(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Every read goes to the native getter, and nothing is cached on the managed side.
                 /// </summary>
@@ -278,19 +282,19 @@ using Rewired.Utils.Classes.Utility;
                 /// They are static readonly, so they can be set only during type initialization and
                 /// never swapped afterwards.
                 /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
 
                 /// <summary>
                 /// The name suffixes record the native return and parameter types (ControllerType,
@@ -316,15 +320,15 @@ using Rewired.Utils.Classes.Utility;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
 
@@ -336,9 +340,9 @@ using Rewired.Utils.Classes.Utility;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_ReadPrimaryPollingInfo_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ReadPrimaryPollingInfo_Private_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_ReadSecondaryPollingInfo_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ReadSecondaryPollingInfo_Private_ControllerPollingInfo_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollingInfoMethod03_Private_ControllerPollingInfo_0;
 

@@ -6,6 +6,10 @@ using UnhollowerRuntimeLib;
 namespace Rewired {
     public abstract partial class ReInput : Il2CppSystem.Object {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
+            public ControllerHelper(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
                 private static readonly IntPtr NativeFieldInfoPtr_Instance;
 
@@ -183,29 +187,29 @@ namespace Rewired {
 
                 private static readonly IntPtr NativeMethodInfoPtr_yyYgsFgDIKoEwOaqzcJbqNRNqoIU_Private_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
 
@@ -237,9 +241,9 @@ namespace Rewired {
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_ReadPrimaryPollingInfo_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ReadPrimaryPollingInfo_Private_ControllerPollingInfo_0;
 
-                private static readonly IntPtr NativeMethodInfoPtr_ReadSecondaryPollingInfo_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ReadSecondaryPollingInfo_Private_ControllerPollingInfo_0;
 
                 /// <summary>
                 /// Runs once, before any member of this wrapper is first used, and fills every

@@ -191,7 +191,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0;
 
-		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0;
 

@@ -19,7 +19,7 @@ namespace Rewired
 				/// one, two and three Boolean arguments.
 				/// </summary>
 				private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConflictCheckingHelper_0;
-				private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+				internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 				private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0;
 				private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_0;
 				private static readonly IntPtr NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_Boolean_Boolean_0;

@@ -324,7 +324,7 @@ namespace Rewired {
 			// Method data
 
 			private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0;
-			private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+			internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0;
 			private static readonly IntPtr NativeMethodInfoPtr_set_useXInput_Public_set_Void_Boolean_0;
 			private static readonly IntPtr NativeMethodInfoPtr_get_updateLoop_Public_get_UpdateLoopSetting_0;

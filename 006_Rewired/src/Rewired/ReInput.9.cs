@@ -40,7 +40,7 @@ namespace Rewired {
             private static readonly IntPtr NativeFieldInfoPtr_polling;
             private static readonly IntPtr NativeFieldInfoPtr_conflictChecking;
             private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetControllerCount_Public_Int32_ControllerType_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0;

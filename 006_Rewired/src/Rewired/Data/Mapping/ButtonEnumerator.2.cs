@@ -13,6 +13,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_WebGL_Base : Platform_Custom
         {
+            public Platform_WebGL_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class ButtonEnumerator : Il2CppSystem.Object
             {
 

@@ -11,8 +11,16 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
     public partial class Platform_SDL2_Base : HardwareJoystickMap.Platform
     {
+        public Platform_SDL2_Base(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class Elements : HardwareJoystickMap.Elements_Base
         {
+            public Elements(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class ButtonEnumerator : Il2CppSystem.Object
             {
                 /// <summary>

@@ -8,6 +8,10 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
     public partial class Platform_PS4_Base : HardwareJoystickMap.Platform_Custom
     {
+        public Platform_PS4_Base(IntPtr pointer) : base(pointer)
+        {
+        }
+
 
         public sealed partial class Axis : HardwareJoystickMap.Platform_Custom.Axis
         {

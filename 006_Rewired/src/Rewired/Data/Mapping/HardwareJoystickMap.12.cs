@@ -11,6 +11,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_NintendoSwitch_Base : HardwareJoystickMap.Platform_Custom
 		{
+		    public Platform_NintendoSwitch_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{
 				[CallerCount(8699)]

@@ -8,6 +8,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_Stadia_Base : HardwareJoystickMap.Platform_Custom
         {
+            public Platform_Stadia_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class AxisEnumerator : Il2CppSystem.Object
             {
                 public unsafe Platform_Custom.Axis CurrentAxis

@@ -8,6 +8,10 @@ using Attributes = UnhollowerBaseLib.Attributes;
 namespace Rewired.Data.Mapping {
     public sealed partial class HardwareJoystickMap : ScriptableObject {
         public partial class Platform_InternalDriver_Base : Platform_Custom {
+            public Platform_InternalDriver_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class AxisEnumerator : Il2CppSystem.Object {
                 /// <summary>
                 /// Wraps an existing native object. No native constructor runs here, so the

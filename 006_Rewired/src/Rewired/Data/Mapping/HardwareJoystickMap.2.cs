@@ -276,6 +276,10 @@ namespace Rewired.Data.Mapping
 		[System.Serializable]
 		public sealed partial class Platform_XInput : Platform_XInput_Base
 		{
+		    public Platform_XInput(System.IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			private static readonly nint NativeFieldInfoPtr_variants;
 
 			private static readonly nint NativeMethodInfoPtr_get_variants_base;

@@ -12,6 +12,10 @@ namespace Rewired.Data.Mapping
         {
             public sealed partial class Elements : HardwareJoystickMap.Elements_Base
             {
+                public Elements(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class AxisEnumerator : Il2CppSystem.Object
                 {
                     private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;

@@ -9,6 +9,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_OSX_Base : HardwareJoystickMap.Platform
 	{
+	    public Platform_OSX_Base(IntPtr pointer) : base(pointer)
+	    {
+	    }
+
 		public sealed partial class Axis : HardwareJoystickMap.Platform_OSX_Base.Element
 		{
 			public unsafe Il2CppReferenceArray<HardwareJoystickMap.AxisCalibrationInfoEntry> alternateCalibrations
@@ -148,6 +152,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		        NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
 		        NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
 		        NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+		    }
+
+		    public Axis(IntPtr pointer) : base(pointer)
+		    {
 		    }
 		}
 

@@ -11,6 +11,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_Linux_Base : Platform
         {
+            public Platform_Linux_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public new partial class Axis : Element
             {
                 /// <summary>
@@ -93,6 +97,10 @@ namespace Rewired.Data.Mapping
                     NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
                     NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
                     NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+                }
+
+                public Axis(IntPtr pointer) : base(pointer)
+                {
                 }
             }
 

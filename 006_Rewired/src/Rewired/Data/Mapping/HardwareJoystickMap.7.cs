@@ -13,6 +13,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_WindowsUWP_Base : HardwareJoystickMap.Platform
 		{
+		    public Platform_WindowsUWP_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public partial class Axis : Platform_WindowsUWP_Base.Element
 			{
 				/// <summary>

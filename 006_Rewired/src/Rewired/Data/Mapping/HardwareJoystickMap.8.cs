@@ -337,6 +337,10 @@ namespace Rewired.Data.Mapping
 		[Serializable]
 		public partial class Platform_Custom : HardwareJoystickMap.Platform
 		{
+		    public Platform_Custom(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public unsafe Il2CppReferenceArray<HardwareJoystickMap.Platform_Custom.Axis> Axes
 			{
 				[CallerCount(0)]

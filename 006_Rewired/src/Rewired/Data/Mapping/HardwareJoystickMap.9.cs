@@ -12,6 +12,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_Ouya_Base : HardwareJoystickMap.Platform_Custom
 		{
+		    public Platform_Ouya_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Button : HardwareJoystickMap.Platform_Custom.Button
 			{
 				[CallerCount(152)]

@@ -9,6 +9,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_Fallback_Base : HardwareJoystickMap.Platform
 	{
+	    public Platform_Fallback_Base(IntPtr pointer) : base(pointer)
+	    {
+	    }
+
 		public sealed partial class AxisEnumerator : Il2CppSystem.Object
 		{
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

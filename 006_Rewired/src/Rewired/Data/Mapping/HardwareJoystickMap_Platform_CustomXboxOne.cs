@@ -6,8 +6,16 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_XboxOne_Base : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom
 		{
+		    public Platform_XboxOne_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Button : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button
 			{
+			    public Button(IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				/// <summary>
 				/// The type is derived from the stored class pointer, so it is valid only after the
 				/// static constructor has run.

@@ -301,6 +301,10 @@ namespace Rewired.Data.Mapping
 		[Serializable]
 		public sealed partial class Platform_PS4 : HardwareJoystickMap.Platform_PS4_Base
 		{
+		    public Platform_PS4(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			private static readonly IntPtr NativeFieldInfoPtr_variants;
 
 			private static readonly IntPtr NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0;

@@ -9,6 +9,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_RawInput_Base : HardwareJoystickMap.Platform_RawOrDirectInput
 		{
+		    public Platform_RawInput_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Elements : HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base
 			{
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -291,6 +295,10 @@ namespace Rewired.Data.Mapping
 			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elements>.NativeClassPtr);
 			        NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
 			        NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
+			    }
+
+			    public Elements(IntPtr pointer) : base(pointer)
+			    {
 			    }
 			}
 		}

@@ -11,6 +11,10 @@ namespace Rewired.Data.Mapping
         {
             public sealed partial class Elements : HardwareJoystickMap.Elements_Base
             {
+                public Elements(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Managed proxy over a native enumerator that walks the Button entries of an
                 /// Elements instance. It holds no state of its own: every member reads or calls

@@ -355,6 +355,10 @@ namespace Rewired.Data.Mapping
                     NativeFieldInfoPtr_axes = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
                     NativeFieldInfoPtr_buttons = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
                 }
+
+                public Elements(System.IntPtr pointer) : base(pointer)
+                {
+                }
             }
         }
     }

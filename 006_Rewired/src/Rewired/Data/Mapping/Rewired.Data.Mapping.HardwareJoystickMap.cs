@@ -15,6 +15,10 @@ namespace Rewired.Data.Mapping
 
         public partial class Platform_DirectInput_Base : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput
         {
+            public Platform_DirectInput_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed unsafe partial class AxisEnumerator : Il2CppSystem.Object
             {
                 [CallerCount(0)]
