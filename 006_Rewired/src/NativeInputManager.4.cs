@@ -87,7 +87,7 @@ public partial class NativeInputManager : PlatformInputManager
         public unsafe void Shutdown() { InvokeNative(NativeMethodInfoPtr_Shutdown_Private_Void_0, null); }
         public unsafe void Start() { InvokeNative(NativeMethodInfoPtr_Start_Private_Void_0, null); }
         public unsafe void Stop() { InvokeNative(NativeMethodInfoPtr_Stop_Private_Void_0, null); }
-        public unsafe bool IsButtonSupported(Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button button)
+        public unsafe bool IsButtonSupported(Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button button)
         {
             IntPtr* args = stackalloc IntPtr[1];
             // Button and Axis are passed as object pointers, like any reference argument.
@@ -95,7 +95,7 @@ public partial class NativeInputManager : PlatformInputManager
             IntPtr result = InvokeNative(NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0, args);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
-        public unsafe float ReadAxisValue(Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis axis)
+        public unsafe float ReadAxisValue(Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis axis)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);

@@ -27,6 +27,10 @@ namespace UnhollowerBaseLib.Attributes
         public readonly string ObfuscatedName;
     }
 
+    /// <summary>Marks a class that the generator wrote from the runtime's metadata.</summary>
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class GeneratedByIl2CppAttribute : Attribute { }
+
     /// <summary>Marks a member of an injected class that the runtime is not told about.</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class HideFromIl2CppAttribute : Attribute { }

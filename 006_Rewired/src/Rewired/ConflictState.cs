@@ -8,6 +8,7 @@ using Rewired.Utils.Classes.Utility;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
+using Rewired.Config;
 
 namespace Rewired
 {

@@ -7,6 +7,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Rewired
 {

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Rewired;

@@ -2,6 +2,7 @@ namespace Rewired {
     using System;
     using Rewired;
     using Rewired.Data;
+    using Rewired.UI;
     using Rewired.Utils;
     public partial class ControllerMapWithAxes : Rewired.ControllerMap {
         public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object

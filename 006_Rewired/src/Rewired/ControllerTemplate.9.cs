@@ -1,5 +1,6 @@
 using System;
 using Il2CppSystem;
+using Il2CppSystem.Text.RegularExpressions;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using Rewired.Config;
 using Rewired.Platforms;
 using Rewired.Utils;
 using UnhollowerBaseLib;

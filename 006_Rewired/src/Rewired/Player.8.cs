@@ -7,6 +7,7 @@ using IntPtr = System.IntPtr;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 using Rewired;
+using Rewired.Config;
 using Rewired.Data.Mapping;
 using Rewired.Utils;
 

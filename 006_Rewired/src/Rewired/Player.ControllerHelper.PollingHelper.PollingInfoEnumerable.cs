@@ -3,6 +3,7 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Il2CppSystem.Runtime.InteropServices;
 using UnhollowerBaseLib.Runtime;
 
 namespace Rewired

@@ -3,10 +3,13 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using UnityEngine.UI;
 using System.Collections;
 
 using UnhollowerBaseLib.Runtime;
+using UnityEngine.EventSystems;
 using PollingHelper = Rewired.Player.ControllerHelper.PollingHelper;
+using UnityEngine.SceneManagement;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
 using Rewired.Utils.Classes;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Rewired;
+using Rewired.Config;
 using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

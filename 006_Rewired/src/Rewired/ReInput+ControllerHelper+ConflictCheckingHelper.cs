@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Rewired;
+using Rewired.Config;
 using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -7,6 +7,7 @@ using Rewired.Utils.Classes;
 using Rewired.Utils.Interfaces;
 
 using Rewired.Platforms.Custom;
+using Rewired.Config;
 namespace Rewired {
     public abstract partial class ReInput {
         public sealed partial class ControllerHelper : CodeHelper {

@@ -16,23 +16,16 @@ using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;
+using Rewired.Config;
+using Rewired.Utils.Classes.Utility;
 namespace Rewired
 {
     public abstract partial class ReInput : Il2CppSystem.Object
     {
-using Rewired.Utils.Classes.Utility;
         public sealed partial class ControllerHelper : CodeHelper
         {
-            public ControllerHelper(IntPtr pointer) : base(pointer)
-            {
-            }
-
             public sealed partial class PollingHelper : CodeHelper
             {
-                public PollingHelper(IntPtr pointer) : base(pointer)
-                {
-                }
-
                 /// <summary>
                 /// Every read goes to the native getter, and nothing is cached on the managed side.
                 /// </summary>
@@ -282,68 +275,10 @@ using Rewired.Utils.Classes.Utility;
                 /// They are static readonly, so they can be set only during type initialization and
                 /// never swapped afterwards.
                 /// </summary>
-                internal static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0;
-
                 /// <summary>
                 /// The name suffixes record the native return and parameter types (ControllerType,
                 /// Int32). This keeps handles for methods with the same base name distinct.
                 /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElementDown_Public_ControllerPollingInfo_ControllerType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_ReadPrimaryPollingInfo_Private_ControllerPollingInfo_0;
-
-                internal static readonly IntPtr NativeMethodInfoPtr_ReadSecondaryPollingInfo_Private_ControllerPollingInfo_0;
-
                 private static readonly IntPtr NativeMethodInfoPtr_PollingInfoMethod03_Private_ControllerPollingInfo_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_PollingInfoMethod04_Private_ControllerPollingInfo_0;

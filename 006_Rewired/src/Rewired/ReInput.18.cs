@@ -1,4 +1,5 @@
 using System;
+using Il2CppSystem.Diagnostics;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;

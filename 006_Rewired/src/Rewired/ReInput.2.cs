@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using Rewired.Config;
 using Rewired.Data;
 using Rewired.Utils;
 using UnityEngine;
@@ -10,6 +11,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
+using UnityEngine.UI;
 namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object

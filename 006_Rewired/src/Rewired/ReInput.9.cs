@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using Rewired;
 using Rewired.ComponentControls;
 using System.Collections;
+using Rewired.Config;
 using System.Collections.Generic;
 using Rewired.Interfaces;
 using UnityEngine;

@@ -4,6 +4,8 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
 using Rewired;
 using Rewired.Utils.Classes;
 

@@ -5,6 +5,8 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
 namespace Rewired
 {
     public abstract partial class ReInput : Il2CppSystem.Object

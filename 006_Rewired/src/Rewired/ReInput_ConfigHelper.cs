@@ -1,5 +1,6 @@
 using System;
 using UnhollowerBaseLib;
+using Rewired.Config;
 
 namespace Rewired
 {

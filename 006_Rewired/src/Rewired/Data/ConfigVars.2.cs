@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
+using UnityEngine.UI;
 namespace Rewired.Data
 {
     public sealed partial class ConfigVars : Il2CppSystem.Object

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using Il2CppSystem.Text;
 using UnhollowerBaseLib;
 
 

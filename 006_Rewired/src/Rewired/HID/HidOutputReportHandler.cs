@@ -4,6 +4,7 @@ using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
+using OutputReport = Rewired.HID.HIDDeviceDriver.OutputReport;
 
 namespace Rewired.HID
 {

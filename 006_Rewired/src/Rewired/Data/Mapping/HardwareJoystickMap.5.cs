@@ -12,7 +12,9 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using Type = Il2CppSystem.Type;
+using UnityEngine.SceneManagement;
 using String = Il2CppSystem.String;
+using UnityEngine.UI;
 using StringComparer = Il2CppSystem.StringComparer;
 using IntPtr = System.IntPtr;
 

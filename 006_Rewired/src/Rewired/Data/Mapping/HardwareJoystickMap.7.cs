@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Rewired.Data.Mapping
 {

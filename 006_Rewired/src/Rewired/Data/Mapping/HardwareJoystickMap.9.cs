@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using UnityEngine.UI;
 
 #nullable enable
 namespace Rewired.Data.Mapping

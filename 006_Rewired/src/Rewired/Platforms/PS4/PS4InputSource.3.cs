@@ -6,6 +6,7 @@ using UnityEngine;
 using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Rewired.Platforms.PS4.Internal;
 using Object = UnityEngine.Object;
 
 namespace Rewired.Platforms.PS4 {
