@@ -55,6 +55,13 @@ namespace UnhollowerBaseLib
             Buffer.MemoryCopy(value, (void*)data, size, size);
         }
 
+        /// <summary>Stores an object reference in a static field: the value is the object itself, as the runtime takes it.</summary>
+        public static void il2cpp_field_static_set_value(IntPtr field, IntPtr obj)
+        {
+            IntPtr data = Il2CppRuntime.StaticData(field, out _);
+            *(IntPtr*)data = obj;
+        }
+
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
             *(IntPtr*)targetAddress = gcObj;
 

@@ -24,6 +24,12 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
 
+					private static readonly IntPtr nativeFieldInt2;
+
+					private static readonly IntPtr nativeFieldInt3;
+
+					private static readonly IntPtr nativeFieldPollingInfo2;
+
 					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

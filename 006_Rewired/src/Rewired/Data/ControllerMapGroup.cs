@@ -127,7 +127,7 @@ namespace Rewired.Data
                         }
                     }
 
-                    private static readonly IntPtr nativeEditorMapItemsPtr;
+                    private static IntPtr nativeEditorMapItemsPtr;
 
                     private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
 

@@ -7,7 +7,7 @@ namespace Rewired.Data
 {
 	public sealed partial class UserData : Il2CppSystem.Object
 	{
-		public sealed partial class InputMapCategoryEnumerable : Il2CppSystem.Object
+		public sealed unsafe partial class InputMapCategoryEnumerable : Il2CppSystem.Object
 		{
 		    public InputMapCategoryEnumerable(IntPtr pointer) : base(pointer)
 		    {

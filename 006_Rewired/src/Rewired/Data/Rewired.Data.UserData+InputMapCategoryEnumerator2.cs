@@ -6,7 +6,7 @@ namespace Rewired.Data
 {
 	public sealed partial class UserData : Il2CppSystem.Object
 	{
-		public sealed partial class InputMapCategoryEnumerator2 : Il2CppSystem.Object
+		public sealed unsafe partial class InputMapCategoryEnumerator2 : Il2CppSystem.Object
 		{
 			public unsafe InputMapCategory CurrentCategory
 			{

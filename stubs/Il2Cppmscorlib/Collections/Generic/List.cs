@@ -82,6 +82,17 @@ namespace Il2CppSystem.Collections.Generic
 
         public IEnumerator<T> GetEnumerator() => NativeCall.Result<IEnumerator<T>>(NativeCall.Invoke(NativeMethodInfoPtr_GetEnumerator, Pointer));
 
+        /// <summary>The list's struct enumerator (System.Collections.Generic.List`1/Enumerator), boxed.</summary>
+        public sealed class Enumerator : ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
+
         public static implicit operator IList<T>(List<T> list) => list == null ? null : new IList<T>(list.Pointer);
 
         public static implicit operator ICollection<T>(List<T> list) => list == null ? null : new ICollection<T>(list.Pointer);

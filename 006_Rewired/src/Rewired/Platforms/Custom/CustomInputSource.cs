@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace Rewired.Platforms.Custom
 {
-    public abstract partial class CustomInputSource : Il2CppSystem.Object
+    public partial class CustomInputSource : Il2CppSystem.Object
     {
         static CustomInputSource()
         {
@@ -15,7 +15,7 @@ namespace Rewired.Platforms.Custom
         {
         }
 
-        public abstract partial class Joystick : Il2CppSystem.Object
+        public partial class Joystick : Il2CppSystem.Object
         {
             static Joystick()
             {
