@@ -109,6 +109,25 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator10.NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+
+				    private static readonly IntPtr NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG;
+
+				    private static readonly IntPtr NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB;
+
+				    static ActionElementMapEnumerator10()
+				    {
+				        Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator10");
+				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr);
+				        NativeFieldInfoPtr_dYWbOOncpDsQtuejdfQCfXCzflw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "dYWbOOncpDsQtuejdfQCfXCzflw");
+				        NativeFieldInfoPtr_MLyYcuHcCTWKvwkvmDtbuRMPGdG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "MLyYcuHcCTWKvwkvmDtbuRMPGdG");
+				        NativeFieldInfoPtr_zMMRvoEAhmoBajBJcdvxADguKgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr, "zMMRvoEAhmoBajBJcdvxADguKgB");
+				    }
+
+				    public ActionElementMapEnumerator10(IntPtr pointer) : base(pointer)
+				    {
+				    }
 				}
 
 				public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object
@@ -324,6 +343,26 @@ namespace Rewired
 					private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
 				}
 			}
+
+		    private sealed class MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<T>
+		    {
+		        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0, Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		    }
+
+		    private sealed class MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>
+		    {
+		        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0, Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		    }
+
+		    private sealed class MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>
+		    {
+		        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		    }
+
+		    private sealed class MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>
+		    {
+		        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerHelper.NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0, Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		    }
 		}
 	}
 }

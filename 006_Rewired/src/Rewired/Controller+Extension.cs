@@ -141,6 +141,8 @@ namespace Rewired
 				return (intPtr2 == IntPtr.Zero) ? null : new Extension(intPtr2);
 			}
 
+			private static readonly IntPtr nativeOwningControllerFieldPtr;
+
 			/// <summary>
 			/// Order matters: the nested class is found through the already resolved Controller
 			/// class, and it is initialized before any field or method info is read from it.

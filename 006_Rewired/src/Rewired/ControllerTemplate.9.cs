@@ -89,6 +89,24 @@ namespace Rewired {
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_NonaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_OctaveIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QuaternaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QuinaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SenaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SeptenaryIndex;
+
+            private static readonly IntPtr NativeFieldInfoPtr_TertiaryIndex;
+
             static DirectionalInput() {
                 UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "CsBKyjqVtDkQNrQXxrMXzoDrRkm");
                 UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr);

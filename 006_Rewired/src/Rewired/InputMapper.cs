@@ -5,6 +5,112 @@ namespace Rewired
 {
 	public sealed partial class InputMapper : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveContext;
+
+		private static readonly IntPtr NativeFieldInfoPtr_CachedHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FallbackHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GlobalErrorHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Handlers;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IdCounter;
+
+		private static readonly IntPtr NativeFieldInfoPtr_InstanceId;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IsListening;
+
+		private static readonly IntPtr NativeFieldInfoPtr_MappingOptions;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ReportHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RetryHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_SaveErrorHandler;
+
+		private static readonly IntPtr NativeFieldInfoPtr_SharedInstance;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ShutdownHandler;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback1_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback2_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback3_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback4_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback5_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback6_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback7_Private_Static_Void_Exception_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_id_Internal_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_options_Public_get_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_status_Public_get_Status_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_NextId_Private_Static_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListenersInternal_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveEventListenersInternal_Internal_Void_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_options_Public_set_Void_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Boolean_Context_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartMapping_Private_Boolean_Context_Options_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
+
 		static InputMapper()
 		{
 			// The class pointer must be resolved first, because every field and method lookup

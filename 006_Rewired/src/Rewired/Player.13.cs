@@ -246,6 +246,52 @@ namespace Rewired
                         }
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KPbnwwQiaEVLZmFLlBOqdXHhqlc;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ofUOrFVUdePQcwHviLXMzNLDXzC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_uXMWqqNoqsBLrCyPbKhoLwpzceth;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VPBfRLbpUgWsqkKxkyKEagzGhqF;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_ochikowScibTQGzXorUixyRmSzp_Private_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                     static ConflictInfoEnumerator4()
                     {
                         // The nested type is looked up by its native name under the parent class

@@ -11,6 +11,30 @@ namespace Rewired
 			{
 				public sealed partial class ControllerMapEnumerator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+					private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+					private static readonly IntPtr NativeFieldInfoPtr_eemJlzBwyGikeJBzwBZZMGXBwie;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FDodbKAJUibJVsmaNymeGNGHqcEy;
+
+					private static readonly IntPtr NativeFieldInfoPtr_fJrDQuOKkulHDCvreMxyFehBgGs;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+					private static readonly IntPtr NativeFieldInfoPtr_hXMrfwsKtCSTzvBvoZCoXsIegJe;
+
+					private static readonly IntPtr NativeFieldInfoPtr_MOPVJFSZZYCPQiHsXQqWdzjpTnG;
+
+					private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+					private static readonly IntPtr NativeFieldInfoPtr_UKsfoYnYVvLACfQRqBQFIkAlIEx;
+
+					private static readonly IntPtr NativeFieldInfoPtr_wWbomeRcNWZTpQrrzYniwmUfJrG;
+
+					private static readonly IntPtr NativeFieldInfoPtr_xZchFfSZMfLGRQHcIerXjCAjbzQe;
+
 					static ControllerMapEnumerator()
 					{
 						// Resolves the native nested class by its runtime name under MapHelper;
@@ -302,6 +326,10 @@ namespace Rewired
 
 				public sealed partial class GenericControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
 				{
+				    public GenericControllerMapEnumerator(IntPtr pointer) : base(pointer)
+				    {
+				    }
+
 					/// <summary>
 					/// These handles are declared for the generic variant but no static constructor
 					/// here assigns them, so as shown they keep their default of zero.

@@ -4,16 +4,12 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.Rendering;
-using UnityEngine.Playables;
-using UnityEngine.EventSystems;
 using System.Collections;
-using UnityEngine.SceneManagement;
-using Il2CppSystem.Xml.Serialization;
 
 using UnhollowerBaseLib.Runtime;
+using UnityEngine.EventSystems;
 using PollingHelper = Rewired.Player.ControllerHelper.PollingHelper;
+using UnityEngine.SceneManagement;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
 using Rewired.Utils.Classes;

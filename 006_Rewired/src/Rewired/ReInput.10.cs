@@ -5,17 +5,11 @@ using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Interfaces;
-using Rewired.Utils.Platforms.Mac;
-using Rewired.Platforms.Custom;
-using Rewired.Utils.Platforms.Windows;
-using Rewired.Internal;
-using Rewired.ComponentControls.Data;
-using Rewired.Config;
-using Rewired.Compatibility;
-using Rewired.Joysticks.Types;
 
+using Rewired.Platforms.Custom;
+using Rewired.Config;
 namespace Rewired {
-    public static partial class ReInput {
+    public abstract partial class ReInput {
         public sealed partial class ControllerHelper : CodeHelper {
             /// <summary>
             /// Shared through the type rather than an object; as a static reference it is null

@@ -8,6 +8,48 @@ namespace Rewired
             {
                 public sealed partial class ConflictInfoEnumerator4 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Count;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentConflict;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field16;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field17;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field18;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Field20;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FirstElementMap;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HasConflict;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_InnerIndex;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsBlocked;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDisposed;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsFinished;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsValid;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PrimaryMouseMap;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryMouseMap;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondElementMap;
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Step;
+
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     static ConflictInfoEnumerator4()
                     {
                         // Every lookup below keys off this class pointer, so it has to be resolved

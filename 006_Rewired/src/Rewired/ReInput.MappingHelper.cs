@@ -4,10 +4,9 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Events;
+
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
-
 namespace Rewired
 {
     public abstract partial class ReInput : Il2CppSystem.Object

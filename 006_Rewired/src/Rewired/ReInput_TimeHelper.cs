@@ -9,7 +9,6 @@ using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
 using Rewired.Utils.Interfaces;
 using Rewired.Data.Mapping;
-using Rewired.Components;
 
 using IntPtr = System.IntPtr;
 

@@ -2,9 +2,8 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
+using UnityEngine.UI;
 namespace Rewired.Data
 {
     public sealed partial class ConfigVars : Il2CppSystem.Object
@@ -68,6 +67,12 @@ namespace Rewired.Data
             public PlatformCallbacks(IntPtr a) : base(a)
             {
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_UvajyVDmuSGAqZmfmENRYWRWdbQ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WvXGWLdugGejBdamnHMUNDoUMBS;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_2_Platform_Object_Action_2_Platform_Object_0;
 
             /// <summary>
             /// Order matters: the class pointer must be resolved and the native class initialised

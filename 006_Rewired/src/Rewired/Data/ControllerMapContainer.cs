@@ -14,6 +14,10 @@ namespace Rewired.Data
 		{
 			public sealed partial class Bindings : Il2CppSystem.Object
 			{
+			    public Bindings(IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				public sealed partial class ControllerMapMatcher : Il2CppSystem.Object
 				{
 					public unsafe UserData.ControllerMapContainer.Bindings Parent
@@ -116,6 +120,18 @@ namespace Rewired.Data
 					{
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+					private static readonly IntPtr NativeFieldInfoPtr_lxQiREcQkmvNSqgdWaVSHHDngOTl;
+
+					private static readonly IntPtr NativeFieldInfoPtr_tXRRzyCQuCjrTuQJpbImmqGSEwR;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_CTBxlPjEvlWEPKyRmdoOvSmKRQd_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_FFqzjtXJyTwbdGvvdbxKKhlbSUt_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0;
+
 					static ControllerMapMatcher()
 					{
 						// The nested class must be resolved from its parent's class pointer first.
@@ -203,6 +219,10 @@ namespace Rewired.Data
 					{
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
+
+					private static readonly IntPtr NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy;
+
 					static ActionSet()
 					{
 						// The class pointer has to be set before class init and before the lookups
@@ -221,6 +241,8 @@ namespace Rewired.Data
 						// the matcher's.
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668653);
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_IsApplicable = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668654);
+					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+					    NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "YFEHyQhKmkaCDDUpfArBidJzxAzy");
 					}
 
 					[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -8,6 +8,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_Stadia_Base : HardwareJoystickMap.Platform_Custom
         {
+            public Platform_Stadia_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class AxisEnumerator : Il2CppSystem.Object
             {
                 public unsafe Platform_Custom.Axis CurrentAxis
@@ -136,6 +140,32 @@ namespace Rewired.Data.Mapping
                         return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Platform_Stadia_Base.AxisEnumerator>.NativeClassPtr));
                     }
                 }
+
+                private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                private static readonly IntPtr NativeFieldPointerFive;
+
+                private static readonly IntPtr NativeFieldPointerThree;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
                 /// <summary>
                 /// Order matters. The nested class pointer is resolved first, from the

@@ -13,6 +13,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_Ouya_Base : HardwareJoystickMap.Platform_Custom
 		{
+		    public Platform_Ouya_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Button : HardwareJoystickMap.Platform_Custom.Button
 			{
 				[CallerCount(152)]
@@ -26,6 +30,12 @@ namespace Rewired.Data.Mapping
 					// wrapper silently.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
 
 				static Button()
 				{

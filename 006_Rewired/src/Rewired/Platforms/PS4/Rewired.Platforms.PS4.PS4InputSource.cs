@@ -29,7 +29,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375588, XrefRangeEnd = 375591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetPrimaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetPrimaryDevice()
         {
             // These static calls have no instance, so IntPtr.Zero is passed as the object pointer.
             global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -37,7 +37,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             global::System.IntPtr return_value = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             // A zero handle from the native side becomes null. Callers must check for null before
             // use, because it can mean there is no device in that slot.
             if (return_value == global::System.IntPtr.Zero)
@@ -48,14 +48,14 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             {
                 // Each call creates a new wrapper around the same native object, so reference
                 // equality between results does not show that they point to the same device.
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375591, XrefRangeEnd = 375594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetSecondaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetSecondaryDevice()
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* ptr = null;
@@ -64,21 +64,21 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             // Same pattern as GetPrimaryDevice, but it binds a different method token. Zero
             // becomes null, and a nonzero value gets a new wrapper.
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             if (return_value == global::System.IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 375594, XrefRangeEnd = 375597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle GetTertiaryDevice()
+        public static unsafe PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle GetTertiaryDevice()
         {
             global::System.IntPtr intPtr = default(global::System.IntPtr);
             global::System.IntPtr* ptr = null;
@@ -87,17 +87,67 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             // Same pattern as GetPrimaryDevice, but it binds a different method token. Zero
             // becomes null, and a nonzero value gets a new wrapper.
             global::System.IntPtr intPtr2 = return_value;
-            PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle result;
+            PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle result;
             if (return_value == global::System.IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle(intPtr2);
+                result = new PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle(intPtr2);
             }
             return result;
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_aZiJnHNEwnCWSbIAGAoYpWiajXJ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cenorCFRSvFJnzjOsQHByfENoqm;
+
+        private static readonly IntPtr NativeFieldInfoPtr_CISDamkxAqbdFoTZqOgJTChzZYWa;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cJtbyYEhNeuqHEMjuxCksmznTLh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FJWmdduVYzNnetFMAXrQKOjYEfY;
+
+        private static readonly IntPtr NativeFieldInfoPtr_hEHJgkCaKXCbzzUToDYdXgbjBfY;
+
+        private static readonly IntPtr NativeFieldInfoPtr_JOEiWbeeoaYLMAkbKpNDnkXbtrB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_mjcEIZHglxKjbmEQmpcbCpCGFEbi;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PFamevuWdZLkpiinJFRJCuxtIoe;
+
+        private static readonly IntPtr NativeFieldInfoPtr_RJqsAVulNvJDLxNqADVpZSdQUlp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tzGuZqWpSZYXFWNlIZQXIAeRobQ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YPmfoEiZmGSxIYcAnFbPNipEjXQ;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_add_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_add_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_fCkAJDHJHUGITONVdmUMSzPArUG_Private_Void_Int32_PqdKPVTeaWamJbNelVSUQVRrbRXJ_Int32_Boolean_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_KVxeiGfPrlTKBonWOwjrkumlMnb_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_pRVkbfciiTkCOLStCGwmPjBPcaa_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_rem_Void_Action_1_DqBcylFOKQHMfGmtecurtvPnqjlD_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_rem_Void_Action_1_lZHMkpCMjYhxoeOZPqCcfpUNXLW_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UAMREOUtFouGCPnXpufDVlPbQuE_Private_Static_PqdKPVTeaWamJbNelVSUQVRrbRXJ_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_zFzYTbPEvNoRSUSAbbchDVNqhzE_Public_Void_0;
 
         static CLNXBlxbKoNQuRnPmZNjKOeVsxr()
         {
@@ -288,7 +338,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             }
         }
 
-        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> tzGuZqWpSZYXFWNlIZQXIAeRobQ
+        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> tzGuZqWpSZYXFWNlIZQXIAeRobQ
         {
             get
             {
@@ -296,7 +346,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 // Array of device handles. The array itself can be null, and individual elements
                 // may also be null.
                 IntPtr intPtr = *(global::System.IntPtr*)(void*)ptr;
-                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> result;
+                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> result;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
                     result = null;
@@ -305,7 +355,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 {
                     // The reference array wrapper converts its elements to handle wrappers on
                     // access, so the element objects stay native.
-                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle>(intPtr);
+                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle>(intPtr);
                 }
                 return result;
             }
@@ -316,7 +366,7 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
             }
         }
 
-        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> FJWmdduVYzNnetFMAXrQKOjYEfY
+        public unsafe global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> FJWmdduVYzNnetFMAXrQKOjYEfY
         {
             get
             {
@@ -324,14 +374,14 @@ public sealed partial class PS4InputSource : global::Rewired.Platforms.Custom.Cu
                 // Array of device handles, handled the same way as the other handle array. A zero
                 // pointer gives null.
                 IntPtr intPtr = *(global::System.IntPtr*)(void*)ptr;
-                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle> result;
+                global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle> result;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CLNXBlxbKoNQuRnPmZNjKOeVsxr.NativeDeviceHandle>(intPtr);
+                    result = new global::UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.ControllerConnectionEvents.NativeDeviceHandle>(intPtr);
                 }
                 return result;
             }

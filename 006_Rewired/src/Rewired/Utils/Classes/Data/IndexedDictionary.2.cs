@@ -1,9 +1,8 @@
 #region
 
 using Rewired;
-using Rewired.Serialization;
-using Rewired.Utils.Interfaces;
 using System;
+using Rewired.Utils.Interfaces;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters;
