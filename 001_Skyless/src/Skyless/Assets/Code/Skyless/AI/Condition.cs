@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Sirenix.OdinInspector;
 using Sirenix.Serialization;
-using Skyless.Assets.Scripts.Util;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.AI {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Node;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.AI

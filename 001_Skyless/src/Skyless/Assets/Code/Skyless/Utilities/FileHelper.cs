@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Skyless.Assets.Code.Skyless.Domains.Campaign.Lineages.Models.Starters;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using UnityEngine;
 

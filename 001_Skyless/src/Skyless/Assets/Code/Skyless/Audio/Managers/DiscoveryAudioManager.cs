@@ -1,7 +1,5 @@
 using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.Audio.ScriptableObjects;
-using Skyless.Assets.Code.Skyless.Debugging.Attributes;
-using Skyless.Assets.Code.Skyless.Debugging.Debuggers;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Managers

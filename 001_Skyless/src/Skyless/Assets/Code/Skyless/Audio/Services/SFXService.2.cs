@@ -7,7 +7,6 @@ using UnityEngine.Audio;
 using Zenject;
 using Skyless.Assets.Code.Skyless.Audio.Services;
 using System;
-using Skyless.Assets.Code.Skyless.Audio.Configs;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {

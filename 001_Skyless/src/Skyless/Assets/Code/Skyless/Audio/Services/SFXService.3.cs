@@ -7,7 +7,6 @@ using Zenject;
 using UniRx;
 using UnityEngine;
 using System.Threading;
-using Skyless.Assets.Code.Skyless.Utils;
 using DG.Tweening;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Services

@@ -1,20 +1,12 @@
 using System.Collections;
 using System.Linq;
-using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Audio.Pools;
 using Skyless.Assets.Code.Skyless.Audio.ScriptableObjects;
-using Skyless.Assets.Code.Skyless.Data.StateManagement;
-using Skyless.Assets.Code.Skyless.Data.StateManagement.Definitions;
-using Skyless.Assets.Code.Skyless.Input.Services;
-using Skyless.Assets.Code.Skyless.Utils;
 using DG.Tweening;
 using JetBrains.Annotations;
-using Skyless.Assets.Code.BehaviourOperators;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
-using static Skyless.Assets.Code.Skyless.Audio.Services.SFXService.SnapshotType;
-using Skyless.Extensions;
 using UniRx;
  
 namespace Skyless.Assets.Code.Skyless.Audio.Services

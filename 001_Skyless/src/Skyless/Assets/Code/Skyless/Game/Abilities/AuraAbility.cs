@@ -1,18 +1,8 @@
 using System.Collections.Generic;
-using Priderel.Core.Extensions;
 using Priderel.Core.Provider;
-using Priderel.Core.Services;
-using Skyless.Assets.Code.Skyless.Chassis.Services.Base;
-using Skyless.Assets.Code.Skyless.Chassis.Utils;
-using Skyless.Assets.Code.Skyless.Core;
-using Skyless.Assets.Code.Skyless.Game.Constants;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Game.EntityComponents;
-using Skyless.Assets.Code.Skyless.Game.EntityComponents.Characters;
 using Skyless.Assets.Code.Skyless.Game.Messages;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.Services.Base;
-using Skyless.Assets.Code.Skyless.Game.Services.UpdateHandlers;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using UnityEngine;
 

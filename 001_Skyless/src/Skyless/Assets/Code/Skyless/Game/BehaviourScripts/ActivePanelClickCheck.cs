@@ -1,9 +1,5 @@
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI;
-using Skyless.UI.Windows;
-using Skyless.UI.Windows.Loot;
-using Skyless.UI.Windows.Popup;
-using Skyless.UI.Windows.ZoneSelect;
 using TMPro;
 using UniRx;
 using UniRx.Triggers;

@@ -2,18 +2,12 @@ using System;
 using System.Collections;
 using Priderel.Core.Provider;
 using Skyless.Assets.Code.Skyless.Audio.Interfaces;
-using Skyless.Assets.Code.Skyless.Game.Clock;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Game.Data.Achievements;
-using Skyless.Assets.Code.Skyless.Game.Data.QualitiesHost;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.UI.HUD;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
-using Skyless.Assets.Code.Skyless.Utilities.Time;
-using Skyless.Content;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts

@@ -1,5 +1,4 @@
 using Priderel.Core;
-using Priderel.Core.Defs;
 using Priderel.Core.Provider;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnityEngine;

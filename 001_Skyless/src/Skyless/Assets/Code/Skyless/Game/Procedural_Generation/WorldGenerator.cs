@@ -7,7 +7,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
   using DG.Tweening;
   using Skyless.Assets.Code.Skyless.Audio.Interfaces;
   using Skyless.Assets.Code.Skyless.Game.Config;
-  using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Assets;
   using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
   using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
   using Skyless.Assets.Code.Skyless.Game.Services;
@@ -15,8 +14,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
   using Skyless.Assets.Code.Skyless.UI.Interfaces;
   using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
   using Skyless.Assets.Code.Skyless.UI.Presenters.Loading;
-  using Skyless.Assets.Code.Skyless.UI.Views.Generic;
-  using Skyless.Assets.Code.Skyless.UI.Views.Loading;
   using Skyless.Assets.Code.Skyless.Utilities.Logging;
   using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
   using UnityEngine;

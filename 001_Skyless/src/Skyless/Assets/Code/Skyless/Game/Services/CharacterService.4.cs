@@ -1,9 +1,7 @@
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation;
 using Skyless.Assets.Code.Skyless.UI;
-using Skyless.Assets.Code.Skyless.Web.Data;
 using Skyless.Game.Data;
-using Skyless.Utils;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services {
     public class CharacterService {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UniRx;
 using System.Linq;
 using Priderel.Core;
-using Priderel.Core.CoreUtils;
-using Priderel.Core.History;
 using Priderel.Core.Provider;
 using Priderel.Core.QAssoc;
 using Skyless.Assets.Code.Skyless.Game.Config;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Priderel.Core.Provider;
 using Skyless.Assets.Code.Skyless.Game.Enums;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Utils;
-using Assets.Code.Skyless.Character_Quality;
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     public class DlcService

@@ -3,28 +3,15 @@ using System.Linq;
 using Rewired;
 using Rewired.UI.ControlMapper;
 using I2.Loc;
-using Skyless.Assets.Code.Skyless.Events;
-using Skyless.Assets.Code.Skyless.Game.Controllers;
-using Skyless.Helpers;
 using UnityEngine;
 using UnityEngine.Events;
 using Zenject;
 using DG.Tweening;
 using UniRx;
-using Skyless.Assets.Code.Skyless.Constants;
 using Sirenix.OdinInspector;
-using Skyless.Config;
-using Skyless.Assets.Code.Sprites;
 using Unity.Anima2D;
-using Skyless.Assets.Code.Skyless.Character.Managers;
 using UnityEngine.Rendering.PostProcessing;
 using Steamworks;
-using Skyless.Game.Logic.Conditions;
-using Skyless.Factories.Game.Logic;
-using Skyless.Game.Characters;
-using Skyless.Animation;
-using Skyless.Assets.Code.Skyless.Game.Components;
-using Skyless.Assets.Code.Skyless.Localization;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

@@ -1,18 +1,3 @@
-using Code.Skyless.Game.ExteriorPathNodes;
-using Code.Skyless.Game.Locomotive;
-using Code.Skyless.Game.ScapeTable;
-using Code.Skyless.Game.Services.Tracking;
-using Code.Skyless.Game.Storylet;
-using Code.Skyless.Systems.Events;
-using Code.Skyless.Systems.Items;
-using Code.Skyless.Systems.Items.CargoPersistence;
-using Code.Skyless.Systems.Items.CargoPersistence.Interiors;
-using Code.Skyless.Systems.Items.CredstickPersistence;
-using Code.Skyless.Systems.Persistence;
-using Code.Skyless.Systems.Settings;
-using Code.Skyless.Systems.VictoryCondition;
-using Skyless.Assets.Code.Skyless.Systems.DLC;
-using Skyless.Framework.Services;
 using UniRx;
 using UnityEngine;
 

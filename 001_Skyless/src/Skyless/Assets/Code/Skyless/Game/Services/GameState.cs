@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using Skyless.Assets.Code.Skyless.Services;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

@@ -5,7 +5,6 @@ using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Provider;
 using Priderel.Presentation;
-using Priderel.Presentation.Data.Config;
 using Priderel.Presentation.Interfaces;
 using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.Data;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
-using Priderel.Core.Games.DataTypes;
 using Priderel.Core.Provider;
 using Priderel.Core.QAssoc;
 using Skyless.Assets.Code.Skyless.Audio.Interfaces;

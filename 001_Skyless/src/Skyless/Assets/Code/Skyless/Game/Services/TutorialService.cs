@@ -1,17 +1,10 @@
 using System;
 using UnityEngine;
 using UnityEngine.SocialPlatforms;
-using Skyless.Extensions.UnityExtensions;
-using Skyless.Extensions.SystemExtensions;
-using Skyless.Lib.Utils;
-using Skyless.Lib.Utils.Extensions;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Priderel.Core;
 using Priderel.Core.QAssoc;
-using Skyless.Assets.Code.Skyless.Integration;
 using UnityEngine.Events;
-using Skyless.Assets.Code.Skyless.Procgen.NodeZone;
-using Skyless.Assets.Code.Skyless.Services.Audio;
 using Il2CppSystem.Collections.Generic;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services

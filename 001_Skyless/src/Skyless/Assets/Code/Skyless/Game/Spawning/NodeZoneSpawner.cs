@@ -6,18 +6,11 @@ using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
 using Skyless.Assets.Code.Skyless.AI;
-using Skyless.Assets.Code.Skyless.Domain.Interfaces;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
-using Skyless.Assets.Code.Skyless.Game.PuzzleLib;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Controllers.Services;
-using Skyless.Assets.Code.Skyless.HelperClasses;
 using Skyless.Assets.Code.Skyless.Procgen;
-using Skyless.Assets.Code.Skyless.RefVariables;
-using Skyless.Assets.Code.Skyless.Scripts;
-using Skyless.Assets.Code.Skyless.Utilities.Extensions;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 using UniRx;
 using UnityEngine;
@@ -26,15 +19,6 @@ using Component = UnityEngine.Component;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
-using Skyless.Assets.Code.Skyless.Domain.Entities;
-using Skyless.Assets.Code.Skyless.Procgen.Pathfinding.Interfaces.Services;
-using Skyless.Assets.Code.Skyless.View.Components.Spawner;
-using Skyless.Assets.Code.Skyless.Audio.Services.Enums;
-using Skyless.Assets.Code.Skyless.Audio.Services.Interfaces;
-using Skyless.Audio.Services;
-using Skyless.Extensions;
-using Skyless.Localisation.Services.Interfaces;
-using Skyless.View.Components.Character;
 
 namespace Skyless.Assets.Code.Skyless.Game.Spawning
 {

@@ -7,11 +7,9 @@ using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.AI;
-using Skyless.Assets.Code.Skyless.Sim;
 using Skyless.Assets.Code.Skyless.Game;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
-using Skyless.Assets.Code.Skyless.Game.Actors;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {

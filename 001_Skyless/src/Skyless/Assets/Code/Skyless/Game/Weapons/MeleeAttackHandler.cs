@@ -1,4 +1,3 @@
-using Skyless.Assets.Code.Skyless.Game.Agents;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons

@@ -1,5 +1,3 @@
-using Client.Scripts.Common;
-using Skyless.Assets.Code.Skyless.Fights.Skills.Flocking;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.Rendering;

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Enums;
-using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Structs;
 using UnityEngine;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using UnityEngine.Assertions;
-using Skyless.Library;
-using Skyless.Library.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
 {

@@ -1,7 +1,6 @@
 using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.QAssoc.Requirements;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using System;
 using System.Collections.Generic;

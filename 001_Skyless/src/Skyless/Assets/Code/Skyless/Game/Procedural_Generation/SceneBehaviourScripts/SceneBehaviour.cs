@@ -1,13 +1,9 @@
 using System;
 using Skyless.Assets.Code.Skyless.AI;
-using Skyless.Assets.Code.Skyless.Config;
 using Skyless.Assets.Code.Skyless.Game.Config;
-using Skyless.Assets.Code.Skyless.Game.Platform;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Procgen;
-using Skyless.Assets.Code.Skyless.Scripts.ProceduralGeneration;
-using Skyless.Assets.Code.Skyless.Scripts.ProceduralGeneration.Classes;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,16 +1,5 @@
-using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Constants;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Enums;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
-using Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
-using Skyless.Game.States;
-using Skyless.Game.States.Manager.Model;
-using Skyless.Game.Tasks;
-using Skyless.Systems.Messaging.Notify.View_Controllers;
-using Skyless.Systems.Messaging.Notify.View_Controllers.Skyless.Systems.Messaging.Notify.View_Controllers.UI_Behaviours;
-using Skyless.Systems.Player.Behaviour;
-using Skyless.Systems.Player.Enums;
-using Skyless.Systems.Translations;
-using Skyless.Utilities.Helpers;
 using UniRx;
 using UnityEngine;
 using Zenject;
