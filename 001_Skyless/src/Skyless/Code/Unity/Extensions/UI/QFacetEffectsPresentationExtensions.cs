@@ -12,7 +12,7 @@ namespace Skyless.Code.Unity.Extensions.UI
 
         // Region: ExtensionMethod
         [UnhollowerBaseLib.Attributes.CallerCount(2)][UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 80878, RefRangeEnd = 80880, XrefRangeStart = 80875, XrefRangeEnd = 80878, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static unsafe string EffectLevelString(this Skyless.Assets.Code.Priderel.Presentation.PresentationData.QFacetEffectsPresentation facet)
+        public static unsafe string EffectLevelString(this global::Skyless.Assets.Code.Priderel.Presentation.PresentationData.QFacetEffectsPresentation facet)
         {
             // Receives a pointer to any native exception thrown. It stays zero when the call
             // succeeds.

@@ -224,7 +224,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
         /// The repository type comes from a separate core namespace but is handled the same way: a
         /// pointer read and a null check on zero.
         /// </summary>
-        public Priderel.Core.DataInterfaces.IQualityRepository QualityRepository
+        public global::Priderel.Core.DataInterfaces.IQualityRepository QualityRepository
         {
             get
             {

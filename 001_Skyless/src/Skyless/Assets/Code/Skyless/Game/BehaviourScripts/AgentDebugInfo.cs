@@ -30,7 +30,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
         private static readonly IntPtr NativeMethodInfoPtr_UpdateText_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-        public Skyless.Assets.Code.Skyless.Game.Services.IGameState _gameState
+        public global::Skyless.Assets.Code.Skyless.Game.Services.IGameState _gameState
         {
             get
             {
@@ -59,7 +59,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
             }
         }
 
-        public Skyless.Assets.Code.Skyless.Game.Config.IConfiguration _configuration
+        public global::Skyless.Assets.Code.Skyless.Game.Config.IConfiguration _configuration
         {
             get
             {

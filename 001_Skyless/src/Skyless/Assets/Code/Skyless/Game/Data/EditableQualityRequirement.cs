@@ -41,7 +41,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 
         [CallerCount(9)]
         [CachedScanResults(RefRangeStart = 117532, RefRangeEnd = 117541, XrefRangeStart = 117525, XrefRangeEnd = 117532, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe Priderel.Core.QAssoc.BaseClasses.BaseQRequirement AsQRequirement()
+        public unsafe global::Priderel.Core.QAssoc.BaseClasses.BaseQRequirement AsQRequirement()
         {
             var il2cpp_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* param = stackalloc IntPtr[0];

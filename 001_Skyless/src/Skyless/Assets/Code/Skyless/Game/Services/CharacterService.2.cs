@@ -252,7 +252,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107788, XrefRangeEnd = 107793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public unsafe bool _InvalidQualitiesOnCharacter_b__21_0(Priderel.Core.QAssoc.CharacterQPossession x)
+        public unsafe bool _InvalidQualitiesOnCharacter_b__21_0(global::Priderel.Core.QAssoc.CharacterQPossession x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;

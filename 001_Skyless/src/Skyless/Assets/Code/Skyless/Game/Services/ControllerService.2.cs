@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// read builds a fresh managed wrapper around the same native object, so compare results by
         /// their native pointer rather than by reference.
         /// </summary>
-        public unsafe Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput _playerInput
+        public unsafe global::Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput _playerInput
         {
             get
             {
@@ -83,7 +83,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// Wraps the native _runtimeInputHandler field with the same null handling and a new
         /// wrapper on each read.
         /// </summary>
-        public unsafe Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler _runtimeInputHandler
+        public unsafe global::Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler _runtimeInputHandler
         {
             get
             {
@@ -113,7 +113,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// views the native dictionary itself, so adding or removing entries through it changes the
         /// service's state directly. A null field reads back as null, not as an empty dictionary.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation> _activePanels
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation> _activePanels
         {
             get
             {
@@ -145,7 +145,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// one option can trigger several actions. Both the map and its lists are live native
         /// objects.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>> _traversalActions
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>> _traversalActions
         {
             get
             {
@@ -207,7 +207,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// Wraps the native _storyletController field with the same null-to-null mapping and a
         /// fresh wrapper per read.
         /// </summary>
-        public unsafe Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController _storyletController
+        public unsafe global::Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController _storyletController
         {
             get
             {
@@ -236,7 +236,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// Wraps the native _holdController field with the same pattern as the other reference
         /// fields.
         /// </summary>
-        public unsafe Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController _holdController
+        public unsafe global::Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController _holdController
         {
             get
             {

@@ -44,7 +44,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.Game.Services.DockingService>.NativeClassPtr));
 
         [CallerCount(0), CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=108776, XrefRangeEnd=108789, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
-        public unsafe DockingService(global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService characterService, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IIndexController indexController, Priderel.Core.Provider.IWellKnownQualityProvider wellKnownQualityProvider, Priderel.Core.DataInterfaces.IAreaRepository areaRepository, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController storyletController, global::Skyless.Assets.Code.Skyless.Game.Services.ILocomotiveService locomotiveService, global::Skyless.Assets.Code.Skyless.UI.Controllers.IShopController shopController, global::Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService musicService, global::Skyless.Assets.Code.Skyless.Game.Config.IConfiguration configuration, global::Skyless.Assets.Code.Skyless.Game.Services.IGameState gameState, Priderel.Core.DataInterfaces.ISettingRepository settingRepository, global::Skyless.Assets.Code.Skyless.Game.Services.IProspectsAndBargainsService prospectsAndBargainsService) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DockingService>.NativeClassPtr))
+        public unsafe DockingService(global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService characterService, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IIndexController indexController, global::Priderel.Core.Provider.IWellKnownQualityProvider wellKnownQualityProvider, global::Priderel.Core.DataInterfaces.IAreaRepository areaRepository, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController storyletController, global::Skyless.Assets.Code.Skyless.Game.Services.ILocomotiveService locomotiveService, global::Skyless.Assets.Code.Skyless.UI.Controllers.IShopController shopController, global::Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService musicService, global::Skyless.Assets.Code.Skyless.Game.Config.IConfiguration configuration, global::Skyless.Assets.Code.Skyless.Game.Services.IGameState gameState, global::Priderel.Core.DataInterfaces.ISettingRepository settingRepository, global::Skyless.Assets.Code.Skyless.Game.Services.IProspectsAndBargainsService prospectsAndBargainsService) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DockingService>.NativeClassPtr))
         {
             var exception = default(IntPtr);
             // The twelve slots must stay in the native parameter order. They are passed
@@ -238,7 +238,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             }
         }
 
-        public unsafe Priderel.Core.Provider.IWellKnownQualityProvider _wellKnownQualityProvider
+        public unsafe global::Priderel.Core.Provider.IWellKnownQualityProvider _wellKnownQualityProvider
         {
             get
             {
@@ -264,7 +264,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             }
         }
 
-        public unsafe Priderel.Core.DataInterfaces.IAreaRepository _areaRepository
+        public unsafe global::Priderel.Core.DataInterfaces.IAreaRepository _areaRepository
         {
             get
             {
@@ -446,7 +446,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             }
         }
 
-        public unsafe Priderel.Core.DataInterfaces.ISettingRepository _settingRepository
+        public unsafe global::Priderel.Core.DataInterfaces.ISettingRepository _settingRepository
         {
             get
             {

@@ -28,7 +28,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         private static readonly IntPtr GetExperienceForRegionMethod;
         private static readonly IntPtr UpgradeStatMethod;
 
-        public unsafe Il2CppSystem.Collections.Generic.List<Priderel.Core.Branch> AvailableFacets
+        public unsafe Il2CppSystem.Collections.Generic.List<global::Priderel.Core.Branch> AvailableFacets
         {
             [CallerCount(0)]
             get
@@ -48,7 +48,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
 
         [CallerCount(0)]
-        public unsafe bool CanCharacterUpgrade(Priderel.Core.Quality quality)
+        public unsafe bool CanCharacterUpgrade(global::Priderel.Core.Quality quality)
         {
             IntPtr* arguments = stackalloc IntPtr[1];
             // The quality is passed as an object pointer; a null quality becomes a zero pointer,
@@ -121,7 +121,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
 
         [CallerCount(0)]
-        public unsafe int StatUpgradesBoughtForQuality(Priderel.Core.Quality q)
+        public unsafe int StatUpgradesBoughtForQuality(global::Priderel.Core.Quality q)
         {
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(q);
@@ -129,7 +129,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
 
         [CallerCount(0)]
-        public unsafe void UpgradeStat(Priderel.Core.Quality quality)
+        public unsafe void UpgradeStat(global::Priderel.Core.Quality quality)
         {
             IntPtr* arguments = stackalloc IntPtr[1];
             // This changes native progression state, unlike the query members, so repeated calls

@@ -67,7 +67,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe Il2CppSystem.Collections.Generic.List<Priderel.Presentation.PresentationData.PossessionPresentation> CalculateInheritanceForAff(global::Skyless.Game.Data.SkylessCharacter oldCharacter, global::Skyless.Assets.Code.Skyless.Data.AffiliationQualities affiliationQualities)
+        public unsafe Il2CppSystem.Collections.Generic.List<global::Priderel.Presentation.PresentationData.PossessionPresentation> CalculateInheritanceForAff(global::Skyless.Game.Data.SkylessCharacter oldCharacter, global::Skyless.Assets.Code.Skyless.Data.AffiliationQualities affiliationQualities)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;

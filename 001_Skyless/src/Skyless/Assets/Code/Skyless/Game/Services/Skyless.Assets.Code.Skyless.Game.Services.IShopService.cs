@@ -16,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop> RemoveIneligibleShops(Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop> currentExchange)
+        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop> RemoveIneligibleShops(Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop> currentExchange)
         {
             // Throws here if this wrapper holds no native pointer, before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -40,7 +40,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop> GivenShopsFilterOutShipyards(Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop> shops)
+        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop> GivenShopsFilterOutShipyards(Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop> shops)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
@@ -56,7 +56,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe System.Boolean IsShopAShipyard(Priderel.Core.Shop shop)
+        public unsafe System.Boolean IsShopAShipyard(global::Priderel.Core.Shop shop)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
@@ -72,7 +72,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe System.Int32 ReturnCharactersWealthGivenPurchaseQuality(Priderel.Core.Quality purchaseQuality)
+        public unsafe System.Int32 ReturnCharactersWealthGivenPurchaseQuality(global::Priderel.Core.Quality purchaseQuality)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
@@ -89,7 +89,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe ShopService.ShipTradeStats ReturnShipTradeStats(Priderel.Core.Quality ship, Priderel.Core.Quality currentShip)
+        public unsafe ShopService.ShipTradeStats ReturnShipTradeStats(global::Priderel.Core.Quality ship, global::Priderel.Core.Quality currentShip)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
@@ -108,7 +108,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe Il2CppSystem.Collections.Generic.List<Priderel.Core.Availability> ReturnShipsInShop(Priderel.Core.Shop shop)
+        public unsafe Il2CppSystem.Collections.Generic.List<global::Priderel.Core.Availability> ReturnShipsInShop(global::Priderel.Core.Shop shop)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
@@ -123,7 +123,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         }
         
         [CallerCount(0)]
-        public unsafe System.Int32 ReturnCurrentTrainsValue(Priderel.Core.Quality currentTrain)
+        public unsafe System.Int32 ReturnCurrentTrainsValue(global::Priderel.Core.Quality currentTrain)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
