@@ -5,17 +5,17 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
   using System.Collections.Generic;
   using System.Linq;
   using DG.Tweening;
-  using Skyless.Assets.Code.Skyless.Audio.Interfaces;
-  using Skyless.Assets.Code.Skyless.Game.Config;
-  using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
-  using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
-  using Skyless.Assets.Code.Skyless.Game.Services;
-  using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-  using Skyless.Assets.Code.Skyless.UI.Interfaces;
-  using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
-  using Skyless.Assets.Code.Skyless.UI.Presenters.Loading;
-  using Skyless.Assets.Code.Skyless.Utilities.Logging;
-  using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
+  using global::Skyless.Assets.Code.Skyless.Audio.Interfaces;
+  using global::Skyless.Assets.Code.Skyless.Game.Config;
+  using global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
+  using global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
+  using global::Skyless.Assets.Code.Skyless.Game.Services;
+  using global::Skyless.Assets.Code.Skyless.UI.BaseClasses;
+  using global::Skyless.Assets.Code.Skyless.UI.Interfaces;
+  using global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
+  using global::Skyless.Assets.Code.Skyless.UI.Presenters.Loading;
+  using global::Skyless.Assets.Code.Skyless.Utilities.Logging;
+  using global::Skyless.Assets.Code.Skyless.Utilities.Randomisation;
   using UnityEngine;
   using UnityEngine.SceneManagement;
 

@@ -6,10 +6,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     using UnhollowerBaseLib.Attributes;
     using System.Runtime.CompilerServices;
     using System.Reflection;
-    using Skyless.Assets.Code;
-    using Skyless.Assets.Code.Skyless.Audio.Interfaces;
-    using Skyless.Assets.Code.Skyless.Game.Config;
-    using Skyless.Assets.Code.Skyless.Game.MemoryPools;
+    using global::Skyless.Assets.Code;
+    using global::Skyless.Assets.Code.Skyless.Audio.Interfaces;
+    using global::Skyless.Assets.Code.Skyless.Game.Config;
+    using global::Skyless.Assets.Code.Skyless.Game.MemoryPools;
 
     public class OnScreenMessageService : Il2CppSystem.Object
     {
