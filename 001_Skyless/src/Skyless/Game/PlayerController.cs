@@ -11,15 +11,12 @@ using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.UI.Controllers;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
-using Skyless.Game.Services;
 using Sirenix.Serialization;
 using Newtonsoft.Json;
 using UniRx;
 using UnityEngine;
-using UnityEngine.Rendering.PostProcessing;
+using Galdelio.Assets.Code.Galdelio.Game.Services;
 
-namespace Skyless.Game
-{
     public partial class PlayerController : Actor
     {
         /// <summary>
@@ -72,4 +69,3 @@ namespace Skyless.Game
         public IPlayerInput _playerInput;
         public IQualityRepository _qualityRepository;
     }
-}

@@ -5,6 +5,7 @@ using UnityEngine;
 using IntPtr = System.IntPtr;
 using Type = Il2CppSystem.Type;
 using Vector3 = UnityEngine.Vector3;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

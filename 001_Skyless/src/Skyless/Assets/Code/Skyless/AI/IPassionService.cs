@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

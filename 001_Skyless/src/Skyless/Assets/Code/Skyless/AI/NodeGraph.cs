@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

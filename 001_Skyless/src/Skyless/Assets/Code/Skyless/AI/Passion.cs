@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnityEngine;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

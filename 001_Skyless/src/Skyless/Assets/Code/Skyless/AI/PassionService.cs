@@ -4,6 +4,7 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 using UnityEngine;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

@@ -7,6 +7,8 @@ using Skyless.Assets.Code.Skyless.Game.Weapons;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using Galdelio.Assets.Code.Galdelio.Game.Services;
+using Skyless.Assets.Code.Skyless.Game.Abilities;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

@@ -16,6 +16,7 @@ using global::Skyless.Assets.Code.Skyless.Game.Services;
 using global::Skyless.Assets.Code.Skyless.Game.Spawning;
 using global::Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 using global::UnityEngine;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.Procgen
 {

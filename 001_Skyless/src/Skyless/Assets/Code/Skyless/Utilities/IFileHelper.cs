@@ -10,10 +10,8 @@ namespace Skyless.Assets.Code.Skyless.Utilities
         {
             Il2CppClassPointerStore<IFileHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Utilities", "IFileHelper");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IFileHelper>.NativeClassPtr);
-
         }
 
         public IFileHelper(IntPtr pointer) : base(pointer) { }
-
     }
 }

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using static UnhollowerBaseLib.IL2CPP;
+using Skyless.Assets.Code.Skyless.Game.BehaviourScripts;
 
 namespace Skyless.Assets.Code.Skyless.Art.Managers;
 

@@ -10,10 +10,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.Interfaces
         {
             Il2CppClassPointerStore<ISFXService>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Audio.Interfaces", "ISFXService");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISFXService>.NativeClassPtr);
-
         }
 
         public ISFXService(IntPtr pointer) : base(pointer) { }
-
     }
 }

@@ -288,13 +288,13 @@ public class ActorAudioManager : MonoBehaviour
 		}
 	}
 
-	public unsafe global::Skyless.Assets.Code.Skyless.Audio.Monobehaviors.SplitClip HornSFX
+	public unsafe global::Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors.SplitClip HornSFX
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HornSFX);
 			IntPtr intPtr2 = *(IntPtr*)(long)intPtr;
-			return (global::Skyless.Assets.Code.Skyless.Audio.Monobehaviors.SplitClip)((!(intPtr2 == IntPtr.Zero)) ? new global::Skyless.Assets.Code.Skyless.Audio.Monobehaviors.SplitClip(intPtr2) : null);
+			return (global::Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors.SplitClip)((!(intPtr2 == IntPtr.Zero)) ? new global::Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors.SplitClip(intPtr2) : null);
 		}
 		set
 		{

@@ -1,6 +1,7 @@
 using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.Audio.ScriptableObjects;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Debugging.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Managers
 {

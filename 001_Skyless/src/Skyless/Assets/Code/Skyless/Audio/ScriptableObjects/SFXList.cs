@@ -1,4 +1,5 @@
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
 
 namespace Skyless.Assets.Code.Skyless.Audio.ScriptableObjects
 {

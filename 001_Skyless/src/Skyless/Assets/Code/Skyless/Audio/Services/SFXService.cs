@@ -8,6 +8,9 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
 using UniRx;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
+using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Audio.Enums;
  
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Game.Services;
 
 namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
 {
@@ -408,20 +409,20 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
         /// The instantiator is read like the other injected services. A missing injection shows up
         /// as null, not as an exception.
         /// </summary>
-        public global::Skyless.Assets.Code.Skyless.Game.Services.IInstantiator _instantiator
+        public global::Galdelio.Assets.Code.Galdelio.Game.Services.IInstantiator _instantiator
         {
             get
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__instantiator);
                 IntPtr objectPointer = Marshal.ReadIntPtr(fieldAddress);
-                global::Skyless.Assets.Code.Skyless.Game.Services.IInstantiator result;
+                global::Galdelio.Assets.Code.Galdelio.Game.Services.IInstantiator result;
                 if (objectPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new global::Skyless.Assets.Code.Skyless.Game.Services.IInstantiator(objectPointer);
+                    result = new global::Galdelio.Assets.Code.Galdelio.Game.Services.IInstantiator(objectPointer);
                 }
                 return result;
             }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 
 namespace Skyless.Assets.Code.Skyless.Game.Config
 {

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Skyless.Assets.Code.Skyless.Game.Messages;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
 
 #nullable disable
 

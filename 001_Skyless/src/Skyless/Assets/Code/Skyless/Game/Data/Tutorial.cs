@@ -6,13 +6,13 @@ using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
 using Priderel.Interfaces.Enums;
-using Il2CppSystem.Runtime.CompilerServices;
 using Skyless.Assets.Code.Skyless.Game.Enums;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Procgen;
 
 namespace Skyless.Assets.Code.Skyless.Game.Data
 {

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.SceneManagement;
+using Skyless.Assets.Code.Skyless.Game.Services;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation;
 

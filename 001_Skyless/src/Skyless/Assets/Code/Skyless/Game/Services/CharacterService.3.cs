@@ -14,7 +14,7 @@ using Skyless.Assets.Code.Skyless.Utilities;
 using UnityEngine;
 using Zenject;
 using Object = System.Object;
-using SkylessCharacter = Skyless.Assets.Code.Skyless.Game.Cached_Data.Model.SkylessCharacter;
+using SkylessCharacter = Skyless.Game.Data.SkylessCharacter;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

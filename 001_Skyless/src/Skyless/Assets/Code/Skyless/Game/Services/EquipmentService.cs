@@ -186,21 +186,21 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			}
 		}
 
-		public unsafe global::Priderel.Core.Interactables.ICharacterObservable _charOb
+		public unsafe global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterObservable _charOb
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__charOb));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				global::Priderel.Core.Interactables.ICharacterObservable result;
+				global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterObservable result;
 				if (intPtr2 == (IntPtr)0)
 				{
-					global::Priderel.Core.Interactables.ICharacterObservable objectValue = null;
+					global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterObservable objectValue = null;
 					result = objectValue;
 				}
 				else
 				{
-					result = new global::Priderel.Core.Interactables.ICharacterObservable(intPtr2);
+					result = new global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterObservable(intPtr2);
 				}
 				return result;
 			}
@@ -211,21 +211,21 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			}
 		}
 
-		public unsafe global::Priderel.Core.Provider.IUIRedrawService _redrawService
+		public unsafe global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService _redrawService
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__redrawService));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				global::Priderel.Core.Provider.IUIRedrawService result;
+				global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService result;
 				if (intPtr2 == (IntPtr)0)
 				{
-					global::Priderel.Core.Provider.IUIRedrawService objectValue = null;
+					global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService objectValue = null;
 					result = objectValue;
 				}
 				else
 				{
-					result = new global::Priderel.Core.Provider.IUIRedrawService(intPtr2);
+					result = new global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService(intPtr2);
 				}
 				return result;
 			}
@@ -236,21 +236,21 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			}
 		}
 
-		public unsafe global::Priderel.Core.Interactables.ICharacterService _characterService
+		public unsafe global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService _characterService
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__characterService));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				global::Priderel.Core.Interactables.ICharacterService result;
+				global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService result;
 				if (intPtr2 == (IntPtr)0)
 				{
-					global::Priderel.Core.Interactables.ICharacterService objectValue = null;
+					global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService objectValue = null;
 					result = objectValue;
 				}
 				else
 				{
-					result = new global::Priderel.Core.Interactables.ICharacterService(intPtr2);
+					result = new global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService(intPtr2);
 				}
 				return result;
 			}

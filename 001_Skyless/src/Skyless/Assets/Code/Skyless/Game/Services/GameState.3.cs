@@ -1,16 +1,12 @@
 using System;
 using System.Linq;
 using Rewired;
-using Rewired.UI.ControlMapper;
-using I2.Loc;
 using UnityEngine;
 using UnityEngine.Events;
 using Zenject;
 using DG.Tweening;
 using UniRx;
 using Sirenix.OdinInspector;
-using Unity.Anima2D;
-using UnityEngine.Rendering.PostProcessing;
 using Steamworks;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services

@@ -1,6 +1,5 @@
 using System;
 using Priderel.Core;
-using Il2CppSystem.Runtime.CompilerServices;
 using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Game.Enums;
 using UnhollowerBaseLib;
@@ -8,6 +7,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

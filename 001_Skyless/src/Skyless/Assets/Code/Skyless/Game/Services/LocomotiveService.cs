@@ -83,7 +83,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
         private static readonly System.IntPtr NativeMethodInfoPtr_EnsureWeaponsAreEquipped_Public_Virtual_Final_New_Void_0;
 
-        public global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController PlayerActor
+        public global::PlayerController PlayerActor
         {
             // Each read asks the native side again, so two reads can return two distinct wrapper
             // objects for the same native controller.
@@ -104,7 +104,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 System.IntPtr result = ret;
                 // A zero native pointer maps to null rather than to a wrapper around nothing, so
                 // callers must null-check the result.
-                global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController intPtr = ret == System.IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController(result);
+                global::PlayerController intPtr = ret == System.IntPtr.Zero ? null : new global::PlayerController(result);
                 return intPtr;
             }
         }
@@ -316,7 +316,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// </summary>
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110320, XrefRangeEnd = 110337, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe LocomotiveService(global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService characterService, Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController> playerPrefabFactory, global::Priderel.Core.Provider.IWellKnownQualityProvider wellKnownQualityProvider, global::Priderel.Core.DataInterfaces.IQualityRepository qualityRepository, global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces.IWorldDataRepository wdr, global::Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility randomUtility, global::Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService musicService, Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.LocomotiveProperties> locoPrefabFactory, global::Skyless.Assets.Code.Skyless.Game.Services.MetaNodeGraph metaNodeGraph, global::Skyless.Assets.Code.Skyless.Game.Services.IPlayerShipService playerShipService, global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService redrawService, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IHUDController hudController) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.Game.Services.LocomotiveService>.NativeClassPtr))
+        public unsafe LocomotiveService(global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService characterService, Zenject.PrefabFactory<global::PlayerController> playerPrefabFactory, global::Priderel.Core.Provider.IWellKnownQualityProvider wellKnownQualityProvider, global::Priderel.Core.DataInterfaces.IQualityRepository qualityRepository, global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces.IWorldDataRepository wdr, global::Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility randomUtility, global::Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService musicService, Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.LocomotiveProperties> locoPrefabFactory, global::Skyless.Assets.Code.Skyless.Game.Services.MetaNodeGraph metaNodeGraph, global::Skyless.Assets.Code.Skyless.Game.Services.IPlayerShipService playerShipService, global::Skyless.Assets.Code.Skyless.Game.Services.IUIRedrawService redrawService, global::Skyless.Assets.Code.Skyless.UI.Interfaces.IHUDController hudController) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.Game.Services.LocomotiveService>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
             // Exactly twelve slots, one per constructor argument. The order must match the native
@@ -449,7 +449,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// </summary>
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110373, XrefRangeEnd = 110387, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe global::Skyless.Assets.Code.Skyless.AI.PathNode GetNearestNode()
+        public unsafe global::Galdelio.Assets.Code.Galdelio.AI.PathNode GetNearestNode()
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
@@ -458,7 +458,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             System.IntPtr result = ret;
             // Null here means no node was returned, so callers must check before using the result.
-            global::Skyless.Assets.Code.Skyless.AI.PathNode intPtr = ret == System.IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.AI.PathNode(result);
+            global::Galdelio.Assets.Code.Galdelio.AI.PathNode intPtr = ret == System.IntPtr.Zero ? null : new global::Galdelio.Assets.Code.Galdelio.AI.PathNode(result);
             return intPtr;
         }
 
@@ -558,12 +558,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// Same read and write pattern as the other reference fields: raw read at the offset, store
         /// through the write barrier.
         /// </summary>
-        public unsafe Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController> _playerPrefabFactory
+        public unsafe Zenject.PrefabFactory<global::PlayerController> _playerPrefabFactory
         {
             get
             {
                 System.IntPtr to = *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Skyless.Assets.Code.Skyless.Game.Services.LocomotiveService.NativeFieldInfoPtr__playerPrefabFactory));
-                Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController> intPtr = to == System.IntPtr.Zero ? null : new Zenject.PrefabFactory<global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController>(to);
+                Zenject.PrefabFactory<global::PlayerController> intPtr = to == System.IntPtr.Zero ? null : new Zenject.PrefabFactory<global::PlayerController>(to);
                 return intPtr;
             }
             set
@@ -738,12 +738,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// Holds the native player controller reference; it reads as null until the native side
         /// sets it.
         /// </summary>
-        public unsafe global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController _player
+        public unsafe global::PlayerController _player
         {
             get
             {
                 System.IntPtr to = *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Skyless.Assets.Code.Skyless.Game.Services.LocomotiveService.NativeFieldInfoPtr__player));
-                global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController intPtr = to == System.IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.Game.Player.PlayerController(to);
+                global::PlayerController intPtr = to == System.IntPtr.Zero ? null : new global::PlayerController(to);
                 return intPtr;
             }
             set

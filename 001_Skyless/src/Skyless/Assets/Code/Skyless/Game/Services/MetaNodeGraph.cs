@@ -11,10 +11,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         {
             Il2CppClassPointerStore<MetaNodeGraph>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "MetaNodeGraph");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetaNodeGraph>.NativeClassPtr);
-
         }
 
         public MetaNodeGraph(IntPtr pointer) : base(pointer) { }
-
     }
 }

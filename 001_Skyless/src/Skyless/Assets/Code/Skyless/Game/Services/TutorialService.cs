@@ -1,11 +1,11 @@
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Priderel.Core;
 using Priderel.Core.QAssoc;
 using UnityEngine.Events;
 using Il2CppSystem.Collections.Generic;
+using Skyless.Assets.Code.Skyless.Procgen;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

@@ -17,6 +17,7 @@ using Component = UnityEngine.Component;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.Game.Spawning
 {

@@ -6,6 +6,7 @@ using UniRx;
 using Skyless.Assets.Code.Skyless.Art.Animations.General;
 using Skyless.Assets.Code.Skyless.Art.Managers;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Galdelio.Assets.Code.Galdelio.Art.Animations.General;
 #pragma warning disable BH0005 // Do not use 'transform' property as en entity
 #pragma warning disable UNT0015 // Missing 'enabled' check in update
 

@@ -6,9 +6,9 @@ using DG.Tweening;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnityEngine.Rendering.PostProcessing;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.IO;
+using Galdelio.Assets.Code.Galdelio.Art.Animations.General;
 
 namespace Skyless.Assets.Code.Skyless.Art.Animations.General
 {

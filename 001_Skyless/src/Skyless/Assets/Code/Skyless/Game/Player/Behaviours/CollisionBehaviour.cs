@@ -3,6 +3,7 @@ using Skyless.Assets.Code.Skyless.Art.Animations.Triggers;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnityEngine;
+using Galdelio.Assets.Code.Galdelio.Art.Animations.Triggers;
 
 namespace Skyless.Assets.Code.Skyless.Game.Player.Behaviours
 {

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Assertions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
 {

@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Il2CppSystem.Collections.Generic;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes

@@ -4,7 +4,6 @@ using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Enums;
 using UnityEngine;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
-using UnityEngine.Assertions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
 {

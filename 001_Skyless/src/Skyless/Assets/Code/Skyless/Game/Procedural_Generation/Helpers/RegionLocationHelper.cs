@@ -3,6 +3,7 @@ using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using Unity.Mathematics;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Enums;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
 {

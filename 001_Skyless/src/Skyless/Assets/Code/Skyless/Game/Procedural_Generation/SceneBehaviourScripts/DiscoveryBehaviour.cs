@@ -21,6 +21,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using UniRx;
 using UnityEngine;
 using ILogger = Skyless.Assets.Code.Skyless.Utilities.Logging.ILogger;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
 {

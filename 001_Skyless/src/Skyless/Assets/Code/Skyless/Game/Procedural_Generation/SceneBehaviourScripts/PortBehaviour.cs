@@ -12,7 +12,6 @@ using DG.Tweening;
 using TMPro;
 
 using UniRx;
-using UniRx.Async;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;

@@ -1,0 +1,48 @@
+// Stand-in of the engine's UnityEngine.Mathf: the plain float math that the parts call, with the
+// engine's rules (Round rounds half to even, Lerp clamps its t to [0, 1]).
+using System;
+
+namespace UnityEngine
+{
+    public static class Mathf
+    {
+        public const float PI = (float)Math.PI;
+
+        public static float Abs(float f) => Math.Abs(f);
+
+        public static int Abs(int value) => Math.Abs(value);
+
+        public static bool Approximately(float a, float b) =>
+            Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8f);
+
+        public static float Atan(float f) => (float)Math.Atan(f);
+
+        public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
+
+        public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
+
+        public static float Clamp01(float value) => Clamp(value, 0f, 1f);
+
+        public static float Floor(float f) => (float)Math.Floor(f);
+
+        public static int FloorToInt(float f) => (int)Math.Floor(f);
+
+        public static float Round(float f) => (float)Math.Round(f);
+
+        public static int RoundToInt(float f) => (int)Math.Round(f);
+
+        public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
+
+        public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;
+
+        public static float Max(float a, float b) => a > b ? a : b;
+
+        public static int Max(int a, int b) => a > b ? a : b;
+
+        public static float Min(float a, float b) => a < b ? a : b;
+
+        public static int Min(int a, int b) => a < b ? a : b;
+
+        public static float Sqrt(float f) => (float)Math.Sqrt(f);
+    }
+}
