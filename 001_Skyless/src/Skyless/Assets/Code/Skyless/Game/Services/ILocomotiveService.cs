@@ -1,17 +1,13 @@
 using System;
 using Priderel.Core;
-using Il2CppSystem.Runtime.CompilerServices;
 using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Game.Enums;
-using Skyless.Assets.Code.Skyless.Game.Events;
-using Skyless.Assets.Code.Skyless.Game.Events.Delegates;
-using Skyless.Assets.Code.Skyless.Game.Events.Modals;
-using Skyless.Assets.Code.Skyless.Game.Events.PartyAndChatter;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

@@ -10,26 +10,18 @@ using Skyless.Assets.Code.Skyless.Audio;
 using Skyless.Assets.Code.Skyless.Audio.Interfaces;
 using Skyless.Assets.Code.Skyless.Audio.Managers;
 using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
-using Skyless.Assets.Code.Skyless.Audio.Scriptables;
-using Skyless.Assets.Code.Skyless.Controllers.ShipController;
 using Skyless.Assets.Code.Skyless.Data;
-using Skyless.Assets.Code.Skyless.Data.NarrativeTypes;
-using Skyless.Assets.Code.Skyless.EventSystem;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Game.Extensions;
-using Skyless.Assets.Code.Skyless.Game.NarrativeEngine.Data;
-using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Monobehaviours;
-using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Monobehaviours.Indicators;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI;
 using Skyless.Assets.Code.Skyless.UI.Enums;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
-using Skyless.Assets.Code.Skyless.Utilities.Extensions;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using UniRx;
 using UnityEngine;
 using ILogger = Skyless.Assets.Code.Skyless.Utilities.Logging.ILogger;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
 {
