@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Skyless.Assets.Code.General;
 
 namespace Skyless.Assets.Code.Skyless.UI
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Skyless.Assets.Code.Rendering;
 
 using Skyless.Assets.Code.Skyless.UI;
 using Skyless.Assets.Code.Skyless.UI.Presenters;

@@ -1,11 +1,6 @@
 using System;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
-using Skyless.Assets.Code.Skyless.Game.Quest;
-using Skyless.Assets.Code.Skyless.Game.Tools;
-using Skyless.Assets.Code.Skyless.Game.WorldSimulation.World;
-using Skyless.Assets.Code.Skyless.Game.WorldSimulation.World.Effect;
-using Skyless.Assets.Code.Skyless.Game.WorldSimulation.World.Movement;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
 using TMPro;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Rewired;
 
-using Skyless.Assets.Code.General.Utilities;
 
 namespace Skyless.Assets.Code.Skyless.UI.Enums
 {

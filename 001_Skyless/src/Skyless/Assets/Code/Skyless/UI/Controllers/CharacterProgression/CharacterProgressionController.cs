@@ -3,22 +3,16 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Provider;
-using Priderel.Core.UI.Extensions;
 using Priderel.Presentation;
 using Priderel.Presentation.Interfaces;
 using Priderel.Presentation.PresentationData;
-using Priderel.Presentation.Quality;
 using Il2CppSystem.Collections.Generic;
 using Skyless.Assets.Code.Priderel.Presentation.PresentationData;
-using Skyless.Assets.Code.Game.Common.Character;
-using Skyless.Assets.Code.Skyless.Game.Data.Qualities;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression;
 using Skyless.Assets.Code.Skyless.UI.Providers;
-using Skyless.Game.DataInterfaces.Ambitions;
-using Skyless.Game.DataInterfaces.Traits;
 using UnityEngine;
 using KnowledgeDict =
     System.Collections.Generic.Dictionary<

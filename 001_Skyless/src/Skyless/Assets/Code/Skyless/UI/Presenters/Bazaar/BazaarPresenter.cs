@@ -1,6 +1,4 @@
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.Panels.Overworld.Panels.Bazaar;
-using Skyless.Assets.Code.Unity.Extensions.Common;
 using Skyless.Assets.Code.Unity.Extensions.UI;
 using TMPro;
 using UnityEngine;

@@ -3,7 +3,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Sirenix.OdinInspector;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Helpers.Extensions;
 using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;

@@ -1,13 +1,9 @@
-using Skyless.Assets.Skyless.UI.Framework;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using UnityEngine;
 using EnhancedUI.EnhancedScroller;
 
 using TMPro;
 
-using Skyless.Assets.Skyless.Constants;
-using Skyless.Assets.Code.Skyless.UI.Scrolling;
-using Skyless.Assets.Core;
 
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Game.Event;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.ServiceLocatorCS;
-using Skyless.Assets.Code.Skyless.UI.Components;
-using Skyless.Assets.Code.Skyless.UI.Signals;
 using EnhancedUI.EnhancedScroller;
 using UniRx;
 using UniRx.Triggers;

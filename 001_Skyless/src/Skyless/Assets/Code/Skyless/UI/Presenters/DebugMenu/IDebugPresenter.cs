@@ -6,16 +6,7 @@ using UnityEngine.UI;
 using UniRx;
 using Priderel.Core;
 using Skyless.Game.Data;
-using Skyless.Simulation;
-using Skyless.Game.Data.SkylessAction;
-using Skyless.UI.Extension.Components;
-using Skyless.Common.Core.Database;
-using Skyless.Game.Data.Repository;
-using Skyless.UI.Extension.DataForView;
-using Skyless.Core.System;
 using Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu;
-using Skyless.Assets.Code.Skyless.Simulation.System;
-using Skyless.Game.Data.SkylessCharacter;
 using Il2CppSystem.Collections.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using Skyless.Assets.Code.Skyless.Game.BaseClasses;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
-using Skyless.Assets.Code.Skyless.UI.Presenters.Inventory;
-using Skyless.Core;
 using Il2CppSystem.Collections.Generic;
 using TMPro;
 using UnityEngine;

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Skyless.Assets.Code.Skyless.Game.Events;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.Surfaces;
-using Skyless.Assets.Code.Skyless.Game.Utils;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
-using Skyless.Assets.Code.Skyless.UI.Models.Index;
 using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using TMPro;

@@ -1,8 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using Rewired;
-using Skyless.Assets.Code.Skyless.Configs;
-using Skyless.Assets.Code.Skyless.Entities;
-using Skyless.Assets.Code.Skyless.Utils;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

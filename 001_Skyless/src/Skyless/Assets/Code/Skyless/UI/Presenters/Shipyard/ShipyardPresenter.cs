@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using DG.Tweening;
-using Skyless.Assets.Code.Skyless.Game.Data.Shop;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
-using Skyless.Assets.Code.Skyless.UI.Presenters.MainPanel;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Priderel.Core;
-using Skyless.Assets.Code.Skyless.Core;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;

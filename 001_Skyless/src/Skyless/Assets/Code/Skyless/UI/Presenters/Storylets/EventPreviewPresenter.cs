@@ -4,8 +4,6 @@ using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
-using Skyless.Assets.Code.Skyless.UI.Presenters.Managers;
-using Skyless.Assets.Scripts.Skyless.Audio;
 using Sirenix.OdinInspector;
 using TMPro;
 using UniRx;

@@ -1,10 +1,6 @@
 using System;
 using Priderel.Core;
-using Priderel.Core.Stories;
 using Priderel.Presentation.PresentationData;
-using Ink;
-using Skyless.Assets.Code.Skyless.Stories.QBindings;
-using Skyless.Assets.Code.Skyless.UBindings;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Priderel.Core;
-using Priderel.Core.Configuration;
 using Priderel.Presentation.PresentationData;
-using Skyless.Assets.Code.Skyless.Managers;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using TMPro;
