@@ -11,6 +11,7 @@ using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.BaseClasses
 {

@@ -16,6 +16,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities;
 using Logger = Skyless.Assets.Code.Skyless.Utilities.Logging.Logger;
 using UniRx;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {

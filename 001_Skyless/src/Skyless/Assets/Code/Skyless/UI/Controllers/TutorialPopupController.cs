@@ -13,6 +13,7 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.HUD;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.HUD;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {

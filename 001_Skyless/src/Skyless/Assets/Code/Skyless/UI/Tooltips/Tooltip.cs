@@ -11,6 +11,7 @@ using Skyless.Assets.Code.Unity.Extensions.RX;
 using UniRx;
 using UnityEngine;
 using Zenject;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 {

@@ -14,6 +14,7 @@ using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression;
 using Skyless.Assets.Code.Skyless.UI.Providers;
 using UnityEngine;
+using Priderel.Core.QAssoc;
 using KnowledgeDict =
     System.Collections.Generic.Dictionary<
         Skyless.Game.DataInterfaces.Traits.IDisciplineData,

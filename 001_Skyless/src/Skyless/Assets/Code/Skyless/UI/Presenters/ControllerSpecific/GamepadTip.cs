@@ -3,6 +3,7 @@ using UnityEngine;
 using EnhancedUI.EnhancedScroller;
 
 using TMPro;
+using Skyless.Assets.Code.Skyless.Game.Services;
 
 
 

@@ -9,6 +9,7 @@ using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Credits;
 using Object = UnityEngine.Object;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Credits

@@ -8,6 +8,7 @@ using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using UnityEngine;
 using UnityEngine.UI;
 using Zenject;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
 {

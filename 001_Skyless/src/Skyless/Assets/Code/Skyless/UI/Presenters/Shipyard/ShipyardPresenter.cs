@@ -6,6 +6,7 @@ using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Priderel.Core;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {

@@ -17,6 +17,8 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
 using TMPro;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {

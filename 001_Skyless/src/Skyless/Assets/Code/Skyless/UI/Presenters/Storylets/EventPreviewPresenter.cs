@@ -10,6 +10,7 @@ using UniRx;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 using Event = Priderel.Presentation.PresentationData.EventPreviewPresentation;
 using ImageData = UnityEngine.UI.Image;
 

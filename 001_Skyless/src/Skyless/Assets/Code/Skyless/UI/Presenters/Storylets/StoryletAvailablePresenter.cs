@@ -7,6 +7,7 @@ using TMPro;
 using UniRx;
 using UnityEngine;
 using Zenject;
+using Priderel.Core;
 using Observable = UniRx.Observable;
 using Physics2DExtensions = DG.Tweening.Physics2DExtensions;
 using Random = UnityEngine.Random;

@@ -3,6 +3,7 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Skyless.Assets.Code.Skyless.UI.Providers;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 {

@@ -1,0 +1,65 @@
+// Stand-in of the engine's UnityEngine.Events.UnityEvent classes (the Unity player is not rebuilt): wrappers over the runtime stand-in's objects, closed over the wrapper types of their arguments.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace UnityEngine.Events
+{
+    public class UnityEvent : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class UnityEvent<T> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr = Il2CppRuntime.MakeGenericClass(
+                IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`1"),
+                new[] { Il2CppClassPointerStore<T>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class UnityEvent<T0, T1> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr = Il2CppRuntime.MakeGenericClass(
+                IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`2"),
+                new[] { Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr = Il2CppRuntime.MakeGenericClass(
+                IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`3"),
+                new[] { Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class UnityEvent<T0, T1, T2, T3> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0, T1, T2, T3>>.NativeClassPtr = Il2CppRuntime.MakeGenericClass(
+                IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`4"),
+                new[] { Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+    }
+}

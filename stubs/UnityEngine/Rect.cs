@@ -1,0 +1,8 @@
+// Stand-in of the engine's value type UnityEngine.Rect: a plain struct laid out as the engine's.
+namespace UnityEngine
+{
+    public struct Rect
+    {
+        public float m_XMin, m_YMin, m_Width, m_Height;
+    }
+}

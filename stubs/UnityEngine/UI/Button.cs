@@ -1,0 +1,17 @@
+// Stand-in of the engine's UnityEngine.UI.Button (the host is not rebuilt): a wrapper over the runtime stand-in's
+// object, with the members that the parts call.
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine.UI
+{
+    public class Button : Selectable
+    {
+        static Button()
+        {
+            Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
+        }
+
+        public Button(IntPtr pointer) : base(pointer) { }
+    }
+}
