@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
-    public class PromptsAwareController : Skyless.Assets.Code.Skyless.UI.BaseClasses.Controller
+    public class PromptsAwareController : global::Skyless.Assets.Code.Skyless.UI.BaseClasses.Controller
     {
         public bool IsActivePanel
         {

@@ -1,14 +1,36 @@
+// IOfficersController: the wrapper of the native interface Skyless.Assets.Code.Skyless.UI.Interfaces.IOfficersController; its calls go to the implementing native class.
+using System;
+using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.UI.Interfaces
 {
-	/// <summary>
-	/// Officer panel contract; the redraw is named as taking effect only while the panel is open.
-	/// </summary>
-	public interface IOfficersController
-	{
-		[CallerCount(0)]
-		void RedrawOfficersIfOpen();
+    /// <summary>
+    /// Officer panel contract; the redraw is named as taking effect only while the panel is open.
+    /// </summary>
+    public class IOfficersController : Il2CppObjectBase
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_RedrawOfficersIfOpen_Public_Void_0;
 
-	}
+        static IOfficersController()
+        {
+            Il2CppClassPointerStore<IOfficersController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Interfaces", "IOfficersController");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IOfficersController>.NativeClassPtr);
+            NativeMethodInfoPtr_RedrawOfficersIfOpen_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IOfficersController>.NativeClassPtr, "RedrawOfficersIfOpen", 0);
+        }
+
+        public IOfficersController(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IOfficersController>.NativeClassPtr));
+
+        [CallerCount(0)]
+        public unsafe void RedrawOfficersIfOpen()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_RedrawOfficersIfOpen_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
 }

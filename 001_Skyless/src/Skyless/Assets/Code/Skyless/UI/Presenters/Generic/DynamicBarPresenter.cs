@@ -7,7 +7,7 @@ using DG.Tweening;
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
     // Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter
-    public class DynamicBarPresenter : Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter
+    public class DynamicBarPresenter : global::Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter
     {
         static DynamicBarPresenter()
         {

@@ -88,7 +88,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms
         /// pointer is passed on and the native side decides what null means.
         /// </summary>
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
-        public unsafe void MapVerticalNavigation(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.ITMPCyclerField upper)
+        public unsafe void MapVerticalNavigation(global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.ITMPCyclerField upper)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
