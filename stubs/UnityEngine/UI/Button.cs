@@ -13,5 +13,16 @@ namespace UnityEngine.UI
         }
 
         public Button(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The event a button raises when it is clicked.</summary>
+        public class ButtonClickedEvent : UnityEngine.Events.UnityEvent
+        {
+            static ButtonClickedEvent()
+            {
+                Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Button>.NativeClassPtr, "ButtonClickedEvent");
+            }
+
+            public ButtonClickedEvent(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

@@ -6,6 +6,7 @@ using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScrip
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
+using Skyless.Assets.Code.Skyless.UI.Chart;
 
 namespace Skyless.Assets.Code.Skyless.UI.Interfaces
 {

@@ -49,7 +49,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
         }
 
         [CallerCount(0)]
-        public unsafe void Show(List<Tuple<string, ControlOption>> contentPairs)
+        public unsafe void Show(List<Il2CppSystem.Tuple<string, ControlOption>> contentPairs)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(contentPairs);

@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.UIElements;
 using TMPro;
 using UnityEngine.SceneManagement;
 namespace Skyless.Assets.Code.Skyless.UI.Utility_Scripts

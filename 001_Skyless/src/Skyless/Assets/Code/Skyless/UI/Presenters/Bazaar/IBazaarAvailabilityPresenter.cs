@@ -233,7 +233,7 @@ public unsafe class IBazaarAvailabilityPresenter : Il2CppObjectBase
         }
     }
 
-    public Priderel.Core.Quality Quality
+    public global::Priderel.Core.Quality Quality
     {
         [CallerCount(0)]
         get

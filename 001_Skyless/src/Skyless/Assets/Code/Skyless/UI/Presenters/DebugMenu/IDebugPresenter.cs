@@ -527,7 +527,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 		/// Hands the menu the current setting, area and event to display.
 		/// </summary>
 		[CallerCount(0)]
-		public unsafe void SetupDetails(Setting setting, Area area, Priderel.Core.Event theEvent)
+		public unsafe void SetupDetails(Setting setting, Area area, global::Priderel.Core.Event theEvent)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;

@@ -11,6 +11,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
 	public class ScrollPanelPresenter : PanelPresenter
 	{
+		public ScrollPanelPresenter(IntPtr pointer) : base(pointer) { }
+
 		public RectTransform ContentContainer;
 
 		public RectTransform ButtonContainer;

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Storylets;
 using TMPro;

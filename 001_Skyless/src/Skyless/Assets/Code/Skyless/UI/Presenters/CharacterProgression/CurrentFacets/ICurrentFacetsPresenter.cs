@@ -16,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
         }
         public ICurrentFacetsPresenter(IntPtr ptr) : base(ptr) {}
         [CallerCount(0)]
-        public unsafe void Initialise(Il2CppSystem.Action onSubmit, Il2CppSystem.Action onGoBack, Priderel.Core.Quality mostRecentlyBoughtFacet, Il2CppSystem.Func<System.Boolean> canReadInput) {
+        public unsafe void Initialise(Il2CppSystem.Action onSubmit, Il2CppSystem.Action onGoBack, global::Priderel.Core.Quality mostRecentlyBoughtFacet, Il2CppSystem.Func<System.Boolean> canReadInput) {
             // Fails early when this wrapper holds no native object, before any arguments are
             // marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

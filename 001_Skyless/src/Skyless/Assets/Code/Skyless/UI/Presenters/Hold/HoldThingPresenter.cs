@@ -1,0 +1,23 @@
+// HoldThingPresenter: the wrapper of the native Skyless.Assets.Code.Skyless.UI.Presenters.Hold.HoldThingPresenter, a thing shown in the hold.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
+{
+    public class HoldThingPresenter : Presenter
+    {
+
+        static HoldThingPresenter()
+        {
+            Il2CppClassPointerStore<HoldThingPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Hold", "HoldThingPresenter");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HoldThingPresenter>.NativeClassPtr);
+        }
+
+        public HoldThingPresenter(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<HoldThingPresenter>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,23 @@
+// IntReactiveProperty: the wrapper of the native UniRx.IntReactiveProperty, an int reactive property
+// (written for part 001's UI, which holds some in its presenters' fields).
+using System;
+using UnhollowerBaseLib;
+
+namespace UniRx
+{
+    [Serializable]
+    public class IntReactiveProperty : ReactiveProperty<int>
+    {
+        static IntReactiveProperty()
+        {
+            Il2CppClassPointerStore<IntReactiveProperty>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "IntReactiveProperty");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IntReactiveProperty>.NativeClassPtr);
+        }
+
+        /// <summary>Wraps an existing native object and runs no native constructor.</summary>
+        public IntReactiveProperty(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IntReactiveProperty>.NativeClassPtr));
+    }
+}
