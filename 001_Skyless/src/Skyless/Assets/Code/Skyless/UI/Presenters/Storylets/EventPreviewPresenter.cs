@@ -4,14 +4,13 @@ using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
-using Skyless.Assets.Code.Skyless.UI.Presenters.Managers;
-using Skyless.Assets.Scripts.Skyless.Audio;
 using Sirenix.OdinInspector;
 using TMPro;
 using UniRx;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 using Event = Priderel.Presentation.PresentationData.EventPreviewPresentation;
 using ImageData = UnityEngine.UI.Image;
 
