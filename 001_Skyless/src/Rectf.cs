@@ -68,6 +68,14 @@ public struct Rectf
 		}
 	}
 	
+	public float xMin => x;
+
+	public float xMax => x + width;
+
+	public float yMin => y;
+
+	public float yMax => y + height;
+
 	[FieldOffset(0)]
 	public float x;
 	

@@ -80,6 +80,32 @@ public struct Vector2f
 		}
 	}
 
+	public Vector2f(float x, float y)
+	{
+		this.x = x;
+		this.y = y;
+	}
+
+	public static float Distance(Vector2f a, Vector2f b)
+	{
+		return (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y));
+	}
+
+	public static bool operator ==(Vector2f a, Vector2f b)
+	{
+		return a.x == b.x && a.y == b.y;
+	}
+
+	public static bool operator !=(Vector2f a, Vector2f b)
+	{
+		return !(a == b);
+	}
+
+	public override string ToString()
+	{
+		return "(" + x + ", " + y + ")";
+	}
+
 	static Vector2f()
 	{
 		// This must run before every lookup below, since each one uses this class pointer.

@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnhollowerRuntimeLib;
 
 namespace csDelaunay
 {
-	public class Site : ICoord
+	public class Site : Il2CppSystem.Object, ICoord
 	{
 		public static Queue<Site> pool = new Queue<Site>();
 		public const float EPSILON = .005f;
@@ -129,8 +130,13 @@ namespace csDelaunay
 			}
 		}
 		
-		public Site(Vector2f p, int index, float weigth)
+		public Site(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		public Site(Vector2f p, int index, float weigth) : base(ClassInjector.DerivedConstructorPointer<Site>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
 			Init (p, index, weigth);
 		}
 		
@@ -283,6 +289,7 @@ namespace csDelaunay
 			_edges.Sort((e1, e2) => {
 			    return e1.Compare(e2);
             });
+			_edgeOrientations = _edges.ConvertAll(e => e.leftSite == this ? LR.LEFT : LR.RIGHT);
 		}
 		
 		public List<Vector2f> Region(Rectf clippingBounds)
