@@ -17,6 +17,8 @@ using Skyless.Assets.Code.Skyless.Game.Entities;
 /// </summary>
 public class BankThingPresenter : MonoBehaviour, IBoundingRectTransformPresenter
 {
+	public BankThingPresenter(System.IntPtr pointer) : base(pointer) { }
+
 	public Image Icon;
 
 	public TextMeshProUGUI QuantityText;

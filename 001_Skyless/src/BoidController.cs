@@ -5,6 +5,8 @@ using UnityEngine;
 /// </summary>
 public class BoidController : MonoBehaviour
 {
+    public BoidController(System.IntPtr pointer) : base(pointer) { }
+
     public float minVelocity;
 
     public float maxVelocity;

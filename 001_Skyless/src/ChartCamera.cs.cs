@@ -13,6 +13,8 @@ using Vector2 = UnityEngine.Vector2;
 /// </summary>
 public class ChartCamera : MonoBehaviour
 {
+	public ChartCamera(System.IntPtr pointer) : base(pointer) { }
+
 	[SerializeField]
 	private RawImage _targetRawImage;
 

@@ -3,6 +3,8 @@ using UnityEngine;
 
 public partial class RammingController : MonoBehaviour
 {
+    public RammingController(System.IntPtr pointer) : base(pointer) { }
+
     public bool ramActive;
     public GameObject _target;
     public AgentController _agentController;

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using Skyless.Assets.Code.Skyless.Art.Animations.General;
+using Galdelio.Assets.Code.Galdelio.Art.Animations.General;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

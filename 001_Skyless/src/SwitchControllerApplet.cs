@@ -5,6 +5,8 @@ using uOS_controls;
 
 public partial class SwitchControllerApplet : MonoBehaviour
 {
+	public SwitchControllerApplet(System.IntPtr pointer) : base(pointer) { }
+
 	private void Start()
 	{
 		// If subscribing throws, initialized stays false and Update never opens the applet.

@@ -6,6 +6,8 @@ namespace LetterboxCamera
 {
     public class FoodTracker : MonoBehaviour
     {
+        public FoodTracker(System.IntPtr pointer) : base(pointer) { }
+
         public DragonClass dragon;
         public Text[] textPieces;
 

@@ -5,6 +5,8 @@ namespace LetterboxCamera
 {
     public class GameManager : MonoBehaviour
     {
+        public GameManager(System.IntPtr pointer) : base(pointer) { }
+
         public DragonClass player;
         public int meatToWin;
         public int fruitToWin;

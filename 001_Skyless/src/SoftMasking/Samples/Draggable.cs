@@ -7,6 +7,8 @@ namespace SoftMasking.Samples {
     /// </summary>
     [AddComponentMenu("CanvasUI/Sample/Draggable")]
     public class Draggable : UIBehaviour, IDragHandler {
+        public Draggable(System.IntPtr pointer) : base(pointer) { }
+
         private RectTransform _rectTransform = default!;
 
         protected override void Awake() {

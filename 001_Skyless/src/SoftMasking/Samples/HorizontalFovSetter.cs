@@ -5,6 +5,8 @@ namespace SoftMasking.Samples {
     /// Keeps FOV horizontal. Used for any camera background to avoid stretching on different aspect ratios.
     /// </summary>
     public class HorizontalFovSetter : MonoBehaviour {
+        public HorizontalFovSetter(System.IntPtr pointer) : base(pointer) { }
+
         public float horizontalFov = 70f;
 
         private Camera _camera = default!;

@@ -69,7 +69,7 @@ namespace Galdelio.Assets.Scenes {
         
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(128)]
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 81507, RefRangeEnd = 81635, XrefRangeStart = 81505, XrefRangeEnd = 81507, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void BindPresenterFactory<T, TInterface>() where T : Galdelio.Assets.Code.Galdelio.UI.BaseClasses.Presenter, TInterface, new() {
+        public unsafe void BindPresenterFactory<T, TInterface>() where T : Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter, TInterface, new() {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             nint* param = null;
@@ -204,13 +204,13 @@ namespace Galdelio.Assets.Scenes {
             }
         }
         
-        public unsafe Galdelio.Assets.Code.Galdelio.UI.Providers.WellKnownSpriteProvider SpriteLibrary {
+        public unsafe Skyless.Assets.Code.Skyless.UI.Providers.WellKnownSpriteProvider SpriteLibrary {
             get {
                 // Reads the object reference straight from the native object at the field's
                 // offset; a null reference gives null, otherwise a new wrapper around the same
                 // native object.
                 nint val = *(nint*)(((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpriteLibrary));
-                return (val != ((System.IntPtr)(void*)0)) ? new Galdelio.Assets.Code.Galdelio.UI.Providers.WellKnownSpriteProvider(val) : null;
+                return (val != ((System.IntPtr)(void*)0)) ? new Skyless.Assets.Code.Skyless.UI.Providers.WellKnownSpriteProvider(val) : null;
             }
             set {
                 nint obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -220,10 +220,10 @@ namespace Galdelio.Assets.Scenes {
             }
         }
         
-        public unsafe Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.MusicTracks Music {
+        public unsafe Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.MusicTracks Music {
             get {
                 nint val = *(nint*)(((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Music));
-                return (val != ((System.IntPtr)(void*)0)) ? new Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.MusicTracks(val) : null;
+                return (val != ((System.IntPtr)(void*)0)) ? new Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.MusicTracks(val) : null;
             }
             set {
                 nint obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -231,10 +231,10 @@ namespace Galdelio.Assets.Scenes {
             }
         }
         
-        public unsafe Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.SFXList SFX {
+        public unsafe Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.SFXList SFX {
             get {
                 nint val = *(nint*)(((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SFX));
-                return (val != ((System.IntPtr)(void*)0)) ? new Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.SFXList(val) : null;
+                return (val != ((System.IntPtr)(void*)0)) ? new Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.SFXList(val) : null;
             }
             set {
                 nint obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -242,10 +242,10 @@ namespace Galdelio.Assets.Scenes {
             }
         }
         
-        public unsafe Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.SnapshotList Snapshots {
+        public unsafe Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.SnapshotList Snapshots {
             get {
                 nint val = *(nint*)(((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Snapshots));
-                return (val != ((System.IntPtr)(void*)0)) ? new Galdelio.Assets.Code.Galdelio.Audio.ScriptableObjects.SnapshotList(val) : null;
+                return (val != ((System.IntPtr)(void*)0)) ? new Skyless.Assets.Code.Skyless.Audio.ScriptableObjects.SnapshotList(val) : null;
             }
             set {
                 nint obj = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -4,6 +4,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.AI;
 
 namespace Galdelio.Assets.Code.Galdelio.AI
 {

@@ -2,6 +2,7 @@ using System;
 using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Skyless.Assets.Code.Skyless.AI;
 
 namespace Galdelio.Assets.Code.Galdelio.AI
 {

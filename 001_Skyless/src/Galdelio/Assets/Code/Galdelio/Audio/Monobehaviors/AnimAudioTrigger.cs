@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 
 namespace Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors
 {

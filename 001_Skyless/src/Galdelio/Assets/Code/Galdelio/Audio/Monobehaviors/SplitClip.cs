@@ -411,13 +411,13 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors
         /// Held as the native interface object. The wrapper exposes only what its own type
         /// declares.
         /// </summary>
-        public unsafe global::Galdelio.Assets.Code.Galdelio.Game.Services.IGameState _gameState
+        public unsafe global::Skyless.Assets.Code.Skyless.Game.Services.IGameState _gameState
         {
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SplitClip.NativeFieldInfoPtr__gameState));
                 IntPtr intPtr = *(IntPtr*)(void*)ptr;
-                global::Galdelio.Assets.Code.Galdelio.Game.Services.IGameState result;
+                global::Skyless.Assets.Code.Skyless.Game.Services.IGameState result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
@@ -426,7 +426,7 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Monobehaviors
                 {
                     // Wraps the raw pointer as an interface wrapper and does not check the
                     // object's type.
-                    result = new global::Galdelio.Assets.Code.Galdelio.Game.Services.IGameState(intPtr);
+                    result = new global::Skyless.Assets.Code.Skyless.Game.Services.IGameState(intPtr);
                 }
                 return result;
             }

@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using Galdelio.Assets.Code.Galdelio.Game.PlayerInput;
+using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using UnhollowerBaseLib;
 using UnityEngine;
 namespace Galdelio.Assets.Code.Galdelio.Game.BehaviourScripts

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Il2CppSystem.Collections.Generic;
+using Skyless.Assets.Code.Skyless.Game.Spawning;
 
 namespace Galdelio.Assets.Code.Galdelio.Game.Spawning
 {

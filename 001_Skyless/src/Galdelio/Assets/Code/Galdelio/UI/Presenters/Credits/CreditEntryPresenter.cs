@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using TMPro;
-using Galdelio.Assets.Code.Galdelio.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 
 namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Credits
 {

@@ -55,7 +55,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic {
         }
         
         // ControllerPrompts ControllerPromptsBar
-        public unsafe global::Galdelio.Assets.Code.Galdelio.UI.Presenters.ControllerSpecific.ControllerPrompts ControllerPromptsBar {
+        public unsafe global::Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.ControllerPrompts ControllerPromptsBar {
             [CallerCount(0)]
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -63,7 +63,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic {
                 void** __args = null;
                 var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ControllerPromptsBar_Public_Abstract_Virtual_New_get_ControllerPrompts_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var __result = ret; return __result == IntPtr.Zero ? null : new global::Galdelio.Assets.Code.Galdelio.UI.Presenters.ControllerSpecific.ControllerPrompts(__result);
+                var __result = ret; return __result == IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.ControllerPrompts(__result);
             }
         }
         
@@ -84,7 +84,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic {
         
         // Void StorePanel
         [CallerCount(0)]
-        public unsafe void StorePanel(Il2CppSystem.Collections.Generic.List<global::Galdelio.Assets.Code.Galdelio.UI.Presenters.TitleScreen.IMenuButtonPresenter> items) {
+        public unsafe void StorePanel(Il2CppSystem.Collections.Generic.List<global::Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen.IMenuButtonPresenter> items) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             // One slot per native parameter; the stack buffer is only valid for this call, which

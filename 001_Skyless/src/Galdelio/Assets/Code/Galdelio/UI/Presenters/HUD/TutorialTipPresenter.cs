@@ -1,5 +1,5 @@
 using System;
-using Galdelio.Assets.Code.Galdelio.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -2,9 +2,8 @@ using System;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using Galdelio.Assets.Code.Galdelio.Audio.Interfaces;
-using Galdelio.Assets.Code.Galdelio.Resources.Services;
-using Galdelio.Assets.Code.Galdelio.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.Audio.Interfaces;
+using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 
 namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
 {

@@ -1,4 +1,4 @@
-using Galdelio.Assets.Code.Galdelio.UI.Presenters.TitleScreen;
+using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
 using UnityEngine.UI;
 
 namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons

@@ -1,0 +1,12 @@
+namespace Galdelio.Assets.Code.Galdelio.Art.Animations.General
+{
+	public partial class RotationAnimationNonCulling
+	{
+		/// <summary>
+		/// Read from the native field as its raw value.
+		/// </summary>
+		public enum RotDir
+		{
+		}
+	}
+}
