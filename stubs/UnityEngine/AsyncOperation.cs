@@ -1,11 +1,11 @@
-// Stand-in of the engine's UnityEngine.AsyncOperation (the Unity player is not rebuilt): a wrapper over
-// the runtime stand-in's object, with the members that the parts call.
+// Stand-in of the engine's UnityEngine.AsyncOperation (the Unity player is not rebuilt): a wrapper over the runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 
 namespace UnityEngine
 {
-    public class AsyncOperation : Il2CppSystem.Object
+    public class AsyncOperation : YieldInstruction
     {
         static AsyncOperation()
         {
