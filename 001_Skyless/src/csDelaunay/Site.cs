@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 
 namespace csDelaunay
@@ -39,21 +40,19 @@ namespace csDelaunay
 			    int returnValue = Voronoi.CompareByYThenX(s0, s1);
 			    int tempIndex;
 
-			    // Only indices that disagree with the coordinate order are exchanged, and the
-			    // result is flipped to move the pair; matching pairs keep the plain comparison.
+			    // Only indices that disagree with the coordinate order are exchanged; the pair is
+			    // always ordered by the plain comparison.
 			    if (returnValue == -1) { // Swap in position
 			        if (s0.siteIndex > s1.siteIndex) {
 			            tempIndex = s0.siteIndex;
 			            s0.siteIndex = s1.siteIndex;
 			            s1.siteIndex = tempIndex;
-			            return 1;
 			        }
 			    } else if (returnValue == 1) { // Swap in position
-			        if (s1.siteIndex < s0.siteIndex) {
+			        if (s1.siteIndex > s0.siteIndex) {
 			            tempIndex = s1.siteIndex;
 			            s1.siteIndex = s0.siteIndex;
 			            s0.siteIndex = tempIndex;
-			            return -1;
 			        }
 			    }
 
@@ -130,6 +129,11 @@ namespace csDelaunay
 			}
 		}
 		
+		static Site()
+		{
+			Il2CppClassPointerStore<Site>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "csDelaunay", "Site");
+		}
+
 		public Site(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BinarySerializer;
+using csDelaunay;
+using Priderel.Core;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 001 (Assembly-CSharp), the files directly in src/ and its smaller folders.</summary>
+    public unsafe class RestTests
+    {
+        private static T New<T>() where T : Il2CppObjectBase =>
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        // ---- BinarySerializer: the native serializers write a named entity as its id and name ----
+
+        /// <summary>Plays the native Serialize/Deserialize of one serializer over the host's byte streams, keyed by the native writer/reader.</summary>
+        private static IDisposable[] NativeSerializer<TSerializer, TEntity>(Dictionary<IntPtr, MemoryStream> streams) where TEntity : EntityWithName =>
+            new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(TSerializer), "Serialize", (self, args) =>
+                {
+                    var entity = Il2CppRuntime.Arg<TEntity>(args, 1);
+                    var writer = new BinaryWriter(streams[args[0]]);
+                    writer.Write(entity._Id_k__BackingField);
+                    writer.Write(entity._Name_k__BackingField);
+                    return IntPtr.Zero;
+                }),
+                Il2CppRuntime.RegisterMethod(typeof(TSerializer), "Deserialize", (self, args) =>
+                {
+                    var reader = new BinaryReader(streams[args[0]]);
+                    if (reader.BaseStream.Position == reader.BaseStream.Length) throw new EndOfStreamException("nothing left to read");
+                    var entity = New<TEntity>();
+                    entity._Id_k__BackingField = reader.ReadInt32();
+                    entity._Name_k__BackingField = reader.ReadString();
+                    return entity.Pointer;
+                }),
+            };
+
+        [Fact]
+        public void TheBinarySerializerWritesTheModelsObjectsAndReadsThemBackEqual()
+        {
+            var streams = new Dictionary<IntPtr, MemoryStream>();
+            var hooks = NativeSerializer<BinarySerializer_Quality, Quality>(streams)
+                .Concat(NativeSerializer<BinarySerializer_World, World>(streams)).ToArray();
+            try
+            {
+                var writer = New<Il2CppSystem.IO.BinaryWriter>();
+                var stream = streams[writer.Pointer] = new MemoryStream();
+                var hull = New<Quality>();
+                hull._Id_k__BackingField = 102;
+                hull._Name_k__BackingField = "Hull";
+                var world = New<World>();
+                world._Id_k__BackingField = 7;
+                world._Name_k__BackingField = "The Reach";
+
+                BinarySerializer_Quality.Serialize(writer, hull);
+                BinarySerializer_World.Serialize(writer, world);
+
+                var reader = New<Il2CppSystem.IO.BinaryReader>();
+                stream.Position = 0;
+                streams[reader.Pointer] = stream;
+                Quality readHull = BinarySerializer_Quality.Deserialize(reader);
+                World readWorld = BinarySerializer_World.Deserialize(reader);
+                Assert.NotEqual(hull.Pointer, readHull.Pointer);
+                Assert.Equal((102, "Hull"), (readHull._Id_k__BackingField, readHull._Name_k__BackingField));
+                Assert.Equal((7, "The Reach"), (readWorld._Id_k__BackingField, readWorld._Name_k__BackingField));
+                // Past the end, the native reader's failure comes back as an exception.
+                Assert.Throws<Il2CppException>(() => BinarySerializer_Quality.Deserialize(reader));
+            }
+            finally
+            {
+                foreach (var hook in hooks) hook.Dispose();
+            }
+        }
+
+        // ---- csDelaunay: plain geometry ----
+
+        private static Edge EdgeOf(Site site, Site neighbour, float x0, float y0, float x1, float y1) =>
+            new Edge { leftSite = site, rightSite = neighbour, leftVertex = new Vector2f(x0, y0), rightVertex = new Vector2f(x1, y1) };
+
+        /// <summary>A site at (4,5) in the cell [2,6.5]x[2.5,6.5], walled off by the sites west, east, south and north of it.</summary>
+        private static (Site centre, Site[] neighbours) Cell(bool clockwise)
+        {
+            var centre = Site.Create(new Vector2f(4, 5), 0, 1);
+            var west = Site.Create(new Vector2f(0, 5), 1, 1);
+            var east = Site.Create(new Vector2f(9, 5), 2, 1);
+            var south = Site.Create(new Vector2f(4, 0), 3, 1);
+            var north = Site.Create(new Vector2f(4, 8), 4, 1);
+            var corners = new[] { new Vector2f(2, 2.5f), new Vector2f(6.5f, 2.5f), new Vector2f(6.5f, 6.5f), new Vector2f(2, 6.5f) };
+            var sides = new[] { south, east, north, west };
+            var edges = new List<Edge>();
+            for (int i = 0; i < 4; i++)
+            {
+                Vector2f a = corners[i], b = corners[(i + 1) % 4];
+                edges.Add(clockwise ? EdgeOf(centre, sides[i], b.x, b.y, a.x, a.y) : EdgeOf(centre, sides[i], a.x, a.y, b.x, b.y));
+            }
+            // Added out of order: the site puts them in order itself.
+            foreach (int i in new[] { 2, 3, 0, 1 }) centre.AddEdge(edges[i]);
+            return (centre, new[] { west, east, south, north });
+        }
+
+        [Fact]
+        public void CsDelaunayOrdersTheSitesAndFindsTheEdgesAndRegionOfACell()
+        {
+            var (centre, n) = Cell(clockwise: false);
+            Site west = n[0], east = n[1], south = n[2], north = n[3];
+
+            var sites = new List<Site> { centre, west, east, south, north };
+            Site.SortSites(sites);
+            Assert.Equal(new[] { south, west, centre, east, north }, sites);
+            Assert.Equal(new[] { 0, 1, 2, 3, 4 }, sites.Select(s => s.SiteIndex));
+
+            Edge nearest = centre.NearestEdge();
+            Assert.Same(north, nearest.rightSite);
+            Assert.Equal(1.5f * 1.5f, nearest.DistSqr(centre), 3);
+
+            var bounds = new Rectf { x = 0, y = 0, width = 10, height = 10 };
+            var region = centre.Region(bounds);
+            Assert.Equal(new[] { (2f, 6.5f), (2f, 2.5f), (6.5f, 2.5f), (6.5f, 6.5f) },
+                region.Select(p => (p.x, p.y)).Distinct());
+            Assert.Equal(Winding.COUNTERCLOCKWISE, Delaunay.winding(region));
+            Assert.Equal(new[] { west, south, east, north }, centre.NeighborSites());
+        }
+
+        [Fact]
+        public void CsDelaunayGivesAClockwiseOutlineBackCounterClockwise()
+        {
+            var (centre, _) = Cell(clockwise: true);
+            var region = centre.Region(new Rectf { x = 0, y = 0, width = 10, height = 10 });
+            Assert.Equal(Winding.COUNTERCLOCKWISE, Delaunay.winding(region));
+            Assert.Empty(Site.Create(new Vector2f(1, 1), 9, 1).Region(new Rectf { width = 10, height = 10 }));
+        }
+    }
+}
