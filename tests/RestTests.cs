@@ -136,5 +136,89 @@ namespace Tests
             Assert.Equal(Winding.COUNTERCLOCKWISE, Delaunay.winding(region));
             Assert.Empty(Site.Create(new Vector2f(1, 1), 9, 1).Region(new Rectf { width = 10, height = 10 }));
         }
+
+        // ---- the debug console, the FPS display and the console platform's save helper ----
+
+        [Fact]
+        public void TheDebugConsoleLogsTogglesAndClearsThroughItsWrapper()
+        {
+            var lines = new List<string>();
+            bool shown = false;
+            using var log = Il2CppRuntime.RegisterMethod(typeof(BlitDebugConsole), "Log", (self, args) =>
+            {
+                lines.Add(Il2CppRuntime.Arg<string>(args, 0));
+                return IntPtr.Zero;
+            });
+            using var toggle = Il2CppRuntime.RegisterMethod(typeof(BlitDebugConsole), "ToggleConsole", (self, args) =>
+            {
+                shown = !shown;
+                return IntPtr.Zero;
+            });
+            using var clear = Il2CppRuntime.RegisterMethod(typeof(BlitDebugConsole), "Clear", (self, args) =>
+            {
+                lines.Clear();
+                return IntPtr.Zero;
+            });
+
+            BlitDebugConsole.Log("hull breach");
+            BlitDebugConsole.Log(null);
+            Assert.Equal(new[] { "hull breach", null }, lines);
+            BlitDebugConsole.ToggleConsole();
+            Assert.True(shown);
+            BlitDebugConsole.ToggleConsole();
+            Assert.False(shown);
+            BlitDebugConsole.Clear();
+            Assert.Empty(lines);
+        }
+
+        [Fact]
+        public void TheFpsDisplayAnswersItsFrames()
+        {
+            var display = New<BlitFPSDisplay>();
+            var counter = New<BlitFPSCounter>();
+            var frames = new List<string>();
+            using var awake = Il2CppRuntime.RegisterMethod(typeof(BlitFPSDisplay), "Awake", (self, args) =>
+            {
+                ((BlitFPSDisplay)Il2CppRuntime.Wrap(typeof(BlitFPSDisplay), self)).fpsCounter = counter;
+                frames.Add("Awake");
+                return IntPtr.Zero;
+            });
+            using var update = Il2CppRuntime.RegisterMethod(typeof(BlitFPSDisplay), "Update", (self, args) =>
+            {
+                frames.Add(self == display.Pointer && ((BlitFPSDisplay)Il2CppRuntime.Wrap(typeof(BlitFPSDisplay), self)).fpsCounter != null ? "Update" : "Update without its counter");
+                return IntPtr.Zero;
+            });
+
+            display.Awake();
+            display.Update();
+            display.Update();
+            Assert.Equal(new[] { "Awake", "Update", "Update" }, frames);
+            Assert.Equal(counter.Pointer, display.fpsCounter.Pointer);
+        }
+
+        [Fact]
+        public void TheConsoleSaveHelperInitializesThroughItsWrapper()
+        {
+            using var ctor = Il2CppRuntime.RegisterMethod(typeof(PS4SaveLoadHelper), "_ctor", (self, args) =>
+            {
+                PS4SaveLoadHelper._instance = (PS4SaveLoadHelper)Il2CppRuntime.Wrap(typeof(PS4SaveLoadHelper), self);
+                return IntPtr.Zero;
+            });
+            int inits = 0;
+            using var init = Il2CppRuntime.RegisterMethod(typeof(PS4SaveLoadHelper), "Init", (self, args) =>
+            {
+                if (self != PS4SaveLoadHelper._instance.Pointer) throw new InvalidOperationException("not the current helper");
+                inits++;
+                return IntPtr.Zero;
+            });
+
+            var helper = new PS4SaveLoadHelper();
+            Assert.Equal(helper.Pointer, PS4SaveLoadHelper._instance.Pointer);
+            helper.Init();
+            Assert.Equal(1, inits);
+            // A native failure in Init reaches the caller.
+            Assert.Throws<Il2CppException>(() => New<PS4SaveLoadHelper>().Init());
+            PS4SaveLoadHelper._instance = null;
+        }
     }
 }

@@ -52,7 +52,9 @@ namespace UnhollowerBaseLib
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             IntPtr data = Il2CppRuntime.StaticData(field, out int size);
-            Buffer.MemoryCopy(value, (void*)data, size, size);
+            // As the runtime takes it, a reference field is given the object itself.
+            if (Il2CppRuntime.IsReferenceField(field)) *(IntPtr*)data = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)data, size, size);
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>

@@ -457,6 +457,27 @@ namespace UnhollowerBaseLib.Runtime
             return fallback;
         }
 
+        /// <summary>
+        /// Whether a field holds an object reference, by its wrapper property's type: a static store
+        /// into one takes the object itself, not the address of a value.
+        /// </summary>
+        internal static bool IsReferenceField(IntPtr field)
+        {
+            var f = Field(field);
+            Type managed = f.Owner.Managed;
+            if (managed == null || managed.ContainsGenericParameters) return false;
+            string member = WrapperMemberName(managed, f.Ptr, "NativeFieldInfoPtr_");
+            if (member == null) return false;
+            const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (Type t = managed; t != null; t = t.BaseType)
+            {
+                foreach (var p in t.GetProperties(all))
+                    if (p.Name == member)
+                        return p.PropertyType == typeof(string) || (!p.PropertyType.IsValueType && !p.PropertyType.IsPointer && !IsValueTypeWrapper(p.PropertyType));
+            }
+            return false;
+        }
+
         internal static int FieldOffset(IntPtr field)
         {
             var f = Field(field);
