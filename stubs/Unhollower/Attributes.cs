@@ -34,6 +34,9 @@ namespace UnhollowerBaseLib.Attributes
         public Il2CppImportAttribute(string assembly) { Assembly = assembly; }
         public readonly string Assembly;
     }
+    /// <summary>Marks a class that the generator wrote from the runtime's metadata.</summary>
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class GeneratedByIl2CppAttribute : Attribute { }
 
     /// <summary>Marks a member of an injected class that the runtime is not told about.</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]

@@ -9,7 +9,6 @@ using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Config;
-using Rewired.Components;
 
 namespace Rewired
 {
@@ -17,6 +16,48 @@ namespace Rewired
     {
         public sealed partial class ConflictState : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_atSZFKsvUcacsECiLBVxwQlOnDi;
+
+            private static readonly IntPtr NativeFieldInfoPtr_AxRmXEmlAieLKFJdKGbBfkBKeZb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+            private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dbPPoMtuDCzXgAxWQqQpSOTLvjI;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FiYsLnaGGrByaFGLkiYMbqzMXmN;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MZvUVIAFqBHspsjhuAQnBqhxNfYu;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+            private static readonly IntPtr NativeFieldInfoPtr_YijBhcgCpiAXLxrVcoEHlbfgkhx;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_FaDriHHawXmMwwgqlEMqiWWmrCI_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
             /// <summary>
             /// Resolves the native class and caches every field and method handle once per process,
             /// so each accessor below only has to add an offset to the object pointer. The order

@@ -19,6 +19,40 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_AhmDeVjtbHMCTHTojDiKknBtJleT;
+
+			private static readonly IntPtr NativeFieldInfoPtr_fTOwLNPvCumranVMBCBWjzXIXnA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_GYThdKpmaLaRbXNlaetTOxMqPfs;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KlTEFobMgvWmcWIrBaWqEPSDVgHP;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KtUFWuBaTMqwewwhZvWuXaZaDYo;
+
+			private static readonly IntPtr NativeFieldInfoPtr_OewGdRbWNrEFukwuFKFRFJmztRO;
+
+			private static readonly IntPtr NativeFieldInfoPtr_QuSqrJLPmeQKHZnbpdNLGXxeEAGd;
+
+			private static readonly IntPtr NativeFieldInfoPtr_qvIMhDrblPbAATWPafKSeVFbjrV;
+
+			private static readonly IntPtr NativeFieldInfoPtr_ryFfTJisqwVzLmzTEprjjLCSMxi;
+
+			private static readonly IntPtr NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy;
+
+			private static readonly IntPtr NativeFieldInfoPtr_vbaDnjSUISALHdGvWcBihHgtktiJ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz;
+
+			private static readonly IntPtr NativeFieldInfoPtr_xcBsqBjdsZIupUTVrKepcFHzFNs;
+
+			private static readonly IntPtr NativeFieldInfoPtr_YuuYygNkbqOOvlcMewKNFxXAles;
+
+			private static readonly IntPtr NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
 			static Hat()
 			{
 				// The class pointer must be resolved first, because every field and method lookup
@@ -212,36 +246,6 @@ namespace Rewired
 					// garbage collector sees the new reference. A null value is stored as a zero
 					// pointer, because ToPtr, unlike ToPtrNotNull, accepts null.
 					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_UApiyrhTHZGRVdGQcDfLdPJaSpZy), IL2CPP.Il2CppObjectBaseToPtr(value));
-				}
-			}
-
-			/// <summary>
-			/// A read-only view held in its own native field. Setting ButtonArray does not update
-			/// it, so the two can disagree unless both are set.
-			/// </summary>
-			public unsafe ReadOnlyCollection<Button> Buttons
-			{
-				get
-				{
-					IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz);
-					IntPtr collectionPtr = *(IntPtr*)fieldPtr.ToPointer();
-					ReadOnlyCollection<Button> result;
-					if (collectionPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = new ReadOnlyCollection<Button>(collectionPtr);
-					}
-					return result;
-				}
-				set
-				{
-					IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// Uses the same write-barrier rule as ButtonArray: a raw pointer store here
-					// could let the collector free the collection.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Hat.NativeFieldInfoPtr_vPfNjzupvCZNQNqSJaFOayPLkKz), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

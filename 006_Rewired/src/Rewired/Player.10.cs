@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 using Rewired.Config;
 using Rewired.Platforms;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 

@@ -14,6 +14,44 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoEnumerable2 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr CustomControllers2FieldPtr;
+
+					private static readonly IntPtr LastPollingInfoFieldPtr;
+
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+					private static readonly IntPtr OwnerFieldPtr;
+
+					private static readonly IntPtr PendingPollingInfoFieldPtr;
+
+					private static readonly IntPtr PollIndexFieldPtr;
+
+					private static readonly IntPtr PollingEnumeratorFieldPtr;
+
+					private static readonly IntPtr PollingInfoFieldPtr;
+
+					private static readonly IntPtr PositionFieldPtr;
+
+					private static readonly IntPtr SourceIndexFieldPtr;
+
+					private static readonly IntPtr VersionFieldPtr;
+
 					static PollingInfoEnumerable2()
 					{
 						// Resolves the nested native class by its metadata name under the already

@@ -8,6 +8,10 @@ using Attributes = UnhollowerBaseLib.Attributes;
 namespace Rewired.Data.Mapping {
     public sealed partial class HardwareJoystickMap : ScriptableObject {
         public partial class Platform_InternalDriver_Base : Platform_Custom {
+            public Platform_InternalDriver_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class AxisEnumerator : Il2CppSystem.Object {
                 /// <summary>
                 /// Wraps an existing native object. No native constructor runs here, so the
@@ -20,6 +24,32 @@ namespace Rewired.Data.Mapping {
                 public static Il2CppSystem.Type Il2CppType {
                     get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Platform_InternalDriver_Base.AxisEnumerator>.NativeClassPtr)); }
                 }
+
+                private static readonly IntPtr countFieldPtr;
+
+                private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr stateFieldPtr;
 
                 static AxisEnumerator() {
                     // Resolves the native class as a nested type of Platform_InternalDriver_Base

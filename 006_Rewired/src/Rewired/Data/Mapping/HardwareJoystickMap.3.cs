@@ -12,8 +12,44 @@ namespace Rewired.Data.Mapping
         {
             public sealed partial class Elements : HardwareJoystickMap.Elements_Base
             {
+                public Elements(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public sealed partial class AxisEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dzKAhYEsxZJqCqGSgssmqELZYXCf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_iqgPNEdaTwdWGospsnEObIKMtpM;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_tCVFrmgTaCdEzKAkFmkIzeLFeJSn;
+
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_wooIiLOxSkOibMumzFDIimjDmHg_Private_Void_0;
+
                     static AxisEnumerator()
                     {
                         // The nested type is looked up by its native name under the Elements

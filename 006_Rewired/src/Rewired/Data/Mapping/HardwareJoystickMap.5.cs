@@ -11,12 +11,10 @@ using Il2CppSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
-using UnityEngine.UI;
 using Type = Il2CppSystem.Type;
+using UnityEngine.SceneManagement;
 using String = Il2CppSystem.String;
+using UnityEngine.UI;
 using StringComparer = Il2CppSystem.StringComparer;
 using IntPtr = System.IntPtr;
 

@@ -9,6 +9,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_Fallback_Base : HardwareJoystickMap.Platform
 	{
+	    public Platform_Fallback_Base(IntPtr pointer) : base(pointer)
+	    {
+	    }
+
 		public sealed partial class AxisEnumerator : Il2CppSystem.Object
 		{
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -102,6 +106,32 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KxnaPhfDwWTAMpHhGuoRvyDsWOI)) = value;
 				}
 			}
+
+			private static readonly IntPtr axisFieldPtrC;
+
+			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+			private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+			private static readonly IntPtr NativeFieldInfoPtr_KxnaPhfDwWTAMpHhGuoRvyDsWOI;
+
+			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Fallback_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Fallback_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
 			static AxisEnumerator()
 			{
