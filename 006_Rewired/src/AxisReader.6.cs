@@ -7,6 +7,124 @@ public sealed partial class AxisReader : Il2CppSystem.Object
     {
         public partial class InputBehaviorProxy : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_aEQlnXCkJJgaJDwtxWSrSWQUdSW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_awJXGtOEnMjRPmqtsACysoKYFnq;
+
+            private static readonly IntPtr NativeFieldInfoPtr_AxisMode;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Behavior;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonSource;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CoordinateMode;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CTyjFexameGtmJDJrYCjEpcmkJFv;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DeadZone;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DownFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dQbhDzjeWCwMfNVjSIUoVbWMIuvk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_EfkKPrzHtbpRGHCpPdbznQxPCEVF;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GOAfAJVgfpkUUhoygOmrWcdAdKb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_GsupctMHbEMuoxyNOTBuhaPBqNc;
+
+            private static readonly IntPtr NativeFieldInfoPtr_IHlAbiGZTfvsOQGywqskgEsBiFp;
+
+            private static readonly IntPtr NativeFieldInfoPtr_jwIVfJNEpZXwojisdpaobyHCgGa;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ldyMJbtWazvVTucUKFnouPehvwS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_lwINkTjKQDpoEvcZepaCiyHoPjR;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MaxValue;
+
+            private static readonly IntPtr NativeFieldInfoPtr_MinValue;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PressedFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PressRecorder;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryState;
+
+            private static readonly IntPtr NativeFieldInfoPtr_QQkSlmmloIoMJVLbgYgppistVPm;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ReleasedFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ReleaseRecorder;
+
+            private static readonly IntPtr NativeFieldInfoPtr_RRwGYxvAGCoQMLhnTBlEpnvvUEz;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryState;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SKETWngnwHQBUKWJQKHVviWpbyw;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Smoothing;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ttDSKLrPvHuJikJDfiFHlesHHva;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UpFlags;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vDfAjeiTVlCCvwvGRklEkRyNdVWJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vFOfUfdHeDzjgAEWAaesgTULptC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_voRAICjxuxwfxEDrmsHmkRhbJyJ;
+
+            private static readonly IntPtr NativeFieldInfoPtr_VtbzDYtafEExwaQaOCsPIoiNjeS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_VuAwKSpUYvlmFaalhhBkmopDTSS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_vygzchhFfufIXpbUGGjqHQAQOhIW;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Weight;
+
+            private static readonly IntPtr NativeFieldInfoPtr_xkXXQMKqxCqjxgjFIZEgXawRPNb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_zBbjftENAZscGVFRoZHiqvOqPRN;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ZpJYkxfvgbuSEEjayNaBswwwnCy;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_BAGgENPUeLQBDWKANCRWWuSCBxQ_Internal_Void_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_DHSSAZSwuveWSSxmjLGuzhvrSPG_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_eHAGpSaCGxnZCYpuRUpqimLqGiXE_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_fddDMdHVaHQdIsaWPVUaEAfGCFyN_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_fWjvYbiZeOlTEWqnIFQkctcTVJPg_Internal_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_IaXtHGnmMuiOnUPTEjQWcdpBBuZ_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UsWAIsITWZhMkFNbjulQEQcYEtsz_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_vnUgkFehxaKdFhQBfuJXKOTZTuSx_Internal_Void_0;
+
+            private static readonly IntPtr secondTimerFieldInfo;
+
             /// <summary>
             /// Static constructor runs once, before first use of this type, so every pointer below
             /// is resolved before any member can read it.
@@ -75,6 +193,23 @@ public sealed partial class AxisReader : Il2CppSystem.Object
                 InputBehaviorProxy.NativeMethodInfoPtr_fddDMdHVaHQdIsaWPVUaEAfGCFyN_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669765);
                 InputBehaviorProxy.NativeMethodInfoPtr_vnUgkFehxaKdFhQBfuJXKOTZTuSx_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669766);
                 InputBehaviorProxy.NativeMethodInfoPtr_eHAGpSaCGxnZCYpuRUpqimLqGiXE_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisReader.InputWrappers.InputBehaviorProxy>.NativeClassPtr, 100669767);
+                NativeFieldInfoPtr_AxisMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AxisMode");
+                NativeFieldInfoPtr_Behavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Behavior");
+                NativeFieldInfoPtr_ButtonSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ButtonSource");
+                NativeFieldInfoPtr_CoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "CoordinateMode");
+                NativeFieldInfoPtr_DeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "DeadZone");
+                NativeFieldInfoPtr_DownFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "DownFlags");
+                NativeFieldInfoPtr_MaxValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "MaxValue");
+                NativeFieldInfoPtr_MinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "MinValue");
+                NativeFieldInfoPtr_PressedFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PressedFlags");
+                NativeFieldInfoPtr_PressRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PressRecorder");
+                NativeFieldInfoPtr_PrimaryState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PrimaryState");
+                NativeFieldInfoPtr_ReleasedFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ReleasedFlags");
+                NativeFieldInfoPtr_ReleaseRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ReleaseRecorder");
+                NativeFieldInfoPtr_SecondaryState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "SecondaryState");
+                NativeFieldInfoPtr_Smoothing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Smoothing");
+                NativeFieldInfoPtr_UpFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "UpFlags");
+                NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Weight");
             }
             /// <summary>
             /// Kept for older callers; it builds the type object from the same class pointer set in

@@ -7,7 +7,6 @@ using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Config;
-using Rewired.Components;
 
 namespace Rewired
 {
@@ -15,6 +14,10 @@ namespace Rewired
     {
         public sealed partial class ConflictEnumerator : Il2CppSystem.Object
         {
+            public ConflictEnumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each handle stays zero until something assigns it, because this class has no static
             /// constructor to fill them in. Any accessor built on one of these must not be called

@@ -72,6 +72,12 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeMethodInfoPtr_BhdcnOfkwLQMSMvkIQLxzAuZmNw_Private_Vector2_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_DELghxhmlCNuqMgXkfBKRBRagL_Private_Vector2_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_0;
+
             /// <summary>
             /// Order matters here. The nested type is found through Controller's class pointer, and
             /// every field and method lookup below needs the Axis2D class pointer set on this line.

@@ -7,6 +7,110 @@ namespace Rewired
 {
     public partial class Controller : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_cBjrRmxjUULNCSIjtuzKavbXxcM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cMGzlwvjXfWIDIkBxFmTSmuxknd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cNMGIOzhjgYwfzChZbCmQPbPZVV;
+
+        private static readonly IntPtr NativeFieldInfoPtr_cWwLVnqsCeKsDDNhaPMPfdBPxyA;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DataUpdater;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Elements3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_fFNkNYVfsZfjZLwgTjxwJUYlfotH;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FNOAGPrTKmgCEkJDvNmHIRDOupyp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GuidFilter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_gyujtIUZSgyILWvMUtnnhmrXGWI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Identity;
+
+        private static readonly IntPtr NativeFieldInfoPtr_iKmlgEcsghSjuMkwNhhOGcJnovW;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Index;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lswRswrnrXawjDJrQhsKXNtqbsT;
+
+        private static readonly IntPtr NativeFieldInfoPtr_LwRdqeikNkGzOeGumPScRFwnbPNs;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Mask;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qfnNvXzANnAyEtSEZhrBKiQzkTPo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Revision;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rLcCftIPllJjdbaBbtEbmXKhzYbl;
+
+        private static readonly IntPtr NativeFieldInfoPtr_rYJWEymQGGcsoNqOnMBRdSgzrfc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Source;
+
+        private static readonly IntPtr NativeFieldInfoPtr_StateChanged;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TbYakOzsOGEJMnZgaPLZZhycfYFd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Templates;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TemplatesReadOnly;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TLJqkFZSieuZofkZOMdghpMerEt;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TypeFilter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UniqueId;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vWsLfEUiGJoYZQejkyVyloXcCDK;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+        private static readonly IntPtr NativeFieldInfoPtr_yykcqufAefRXZrBPBBxljZVGQAyM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zgaoEWSyiLFTPwFFfTCqyZOSCZc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZnxHwXvGkyBdbCXBqagPgQOOmTT;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddExtension_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_fGOxEkPzzabiwUVJgkWpUIskmwm_Internal_Virtual_New_Guid_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_gCseohBZCdlkopjPBHCNpsmSpzwh_Private_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetGuid_Internal_Virtual_New_Guid_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_gNFhoZmqnStYtkQnogNjtXzHYNL_Private_Static_Boolean_Controller_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_HCfecqEZDXAXfNkSyiWIJDVjQzn_Internal_Virtual_New_ButtonStateFlags_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IrYQDvuoPiIEHTEaJEfAuOysaRt_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_kPpHPFQfloERpScOfbAEbeDTAPA_Private_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LTaBvSyDmdxJKgPOGfqRwATclII_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_NRIAfDjDZnOGNKtUTUOMfUqvPqO_Internal_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OuyGKcbCYKqtBFoJeABCVZdcYApw_Internal_Void_ArrayOf_IControllerTemplate_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunVirtualUpdate_Internal_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TqvrPfUWnOVaUjsoqwwmSnokNWG_Internal_Void_Extension_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_VxjRcNVzlpwzfnjPBjLVnjbRkpI_Internal_Void_Element_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_WmticmMdTmgATrwZdVprKglLScb_Private_Static_Boolean_Controller_Guid_0;
+
         /// <summary>
         /// Static constructor: the runtime runs it once, before the first use of any Controller
         /// member, so every native pointer below is filled in before a wrapper property or method
@@ -208,6 +312,25 @@ namespace Rewired
             // here, and only if the native assembly declares a method at that position.
             Controller.NativeMethodInfoPtr_WmticmMdTmgATrwZdVprKglLScb_Private_Static_Boolean_Controller_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Controller>.NativeClassPtr, 100665219);
             Controller.NativeMethodInfoPtr_gNFhoZmqnStYtkQnogNjtXzHYNL_Private_Static_Boolean_Controller_Type_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Controller>.NativeClassPtr, 100665220);
+            NativeFieldInfoPtr_DataUpdater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "DataUpdater");
+            NativeFieldInfoPtr_Elements3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Elements3");
+            NativeFieldInfoPtr_GuidFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "GuidFilter");
+            NativeFieldInfoPtr_Identity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Identity");
+            NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Index");
+            NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "IsEnabled");
+            NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Mask");
+            NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Revision");
+            NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Source");
+            NativeFieldInfoPtr_StateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "StateChanged");
+            NativeFieldInfoPtr_Templates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Templates");
+            NativeFieldInfoPtr_TemplatesReadOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TemplatesReadOnly");
+            NativeFieldInfoPtr_TypeFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "TypeFilter");
+            NativeFieldInfoPtr_UniqueId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "UniqueId");
+            NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Version");
+            NativeMethodInfoPtr_AddExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AddExtension", "Void", "Extension");
+            NativeMethodInfoPtr_GetGuid_Internal_Virtual_New_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetGuid", "Guid");
+            NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RemoveExtension", "Void", "Extension");
+            NativeMethodInfoPtr_RunVirtualUpdate_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RunVirtualUpdate", "Void");
         }
     }
 }

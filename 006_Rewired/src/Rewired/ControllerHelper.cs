@@ -14,6 +14,38 @@ namespace Rewired
 		{
 			public sealed partial class ControllerCollection<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_clQCrDgwuyPHuoPieTCBtnthZYK;
+
+				private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+				private static readonly IntPtr NativeFieldInfoPtr_khbXKeHViltHqTtQPRGGgCrzvmI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ThcvdhMkhzBAnwNgNjEZhuAlEWhC;
+
+				private static readonly IntPtr NativeMethodInfoPtr_bVAohsZahCobgwZSrkfPfBJRvAV_Public_Boolean_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_CYrajNBRQeKMwqjVjGCuIOrFAqKT_Public_TController_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_ehnEDktmUVCMMAAnOPLAgcyDUuWX_Public_Void_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_FsmajEZxaKmayctOsLzjynaAPhp_Public_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_TController_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_get_UyuBzyPAPngmfztnjfqEIvuyFTtA_TController_TMap_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_AeMrtTRdLnbUBSUibKVOGOqUJjg_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Controller_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_AeMrtTRdLnbUBSUibKVOGOqUJjg_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_taZCSxVJAmMUtiJCTuDAnoqCDmmC_Public_Int32_TController_0;
+
+				private static readonly IntPtr RemoveEntryPtr;
+
 				static ControllerCollection()
 				{
 					// The native generic definition is found by its nested name under

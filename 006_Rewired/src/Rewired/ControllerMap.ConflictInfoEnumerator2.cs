@@ -9,6 +9,50 @@ namespace Rewired
 	{
 		public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr hasPendingMoveFieldPtr;
+
+			private static readonly IntPtr initialThreadIdFieldPtr;
+
+			private static readonly IntPtr isFinishedFieldPtr;
+
+			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+			private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+			private static readonly IntPtr NativeFieldInfoPtr_GKHXsAJevEsigBoAEeLxzwfXavE;
+
+			private static readonly IntPtr NativeFieldInfoPtr_LTTmCvxJEPKNUQfOWFUcgPnqceC;
+
+			private static readonly IntPtr NativeFieldInfoPtr_PvtUIkjrtAJiQWbbtBqfUUxmsSC;
+
+			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_tOlQpAHDwYcAENxHoPcsHjFYWsP;
+
+			private static readonly IntPtr NativeFieldInfoPtr_truedEdRdaSNOAWYJnRWBFsahayD;
+
+			private static readonly IntPtr NativeFieldInfoPtr_VKPAsWUQHrbKDISillYAZafSxQTH;
+
+			private static readonly IntPtr NativeFieldInfoPtr_wNolDfEDJAfSQyecncPeQwozqpA;
+
+			private static readonly IntPtr NativeFieldInfoPtr_wOWtfSEtuUPvjHtQyuglLFdACSz;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 			static ConflictInfoEnumerator2()
 			{
 				// The nested type and its fields are looked up by their native names, so a rename

@@ -357,6 +357,10 @@ namespace Rewired
 
 		public sealed partial class TemplateDescriptor : ControllerTemplate.TemplateElementBase
 		{
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_HvLbjNnaAisrisSIUBnBOTIvpGc_IList_1_OObHMbrPDyTHaZhdAKHofqddVCr_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Internal_Static_nWQHzepIbdbnlyTFctzktqrFNWZ_IControllerTemplate_0;
+
 			/// <summary>
 			/// Resolves this nested class and its two method handles by token; the tokens must
 			/// match the loaded assembly.

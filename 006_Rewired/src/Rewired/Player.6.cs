@@ -6,6 +6,26 @@ namespace Rewired
 {
     public sealed partial class Player : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_bkEhgVshLBJoxeAZJpXoIBAkKAD;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OYkYhOxlVnCBZygRYLKtfgMkbvh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PaCqHlZEWrEMDYTlEREkuQfBHvL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_peqxMlntWNSdBiioeGRWadFncDnI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_QXFeYcIuqvBAIKsvFJDZHqjneFL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_wHIGHfgINOAOAtUAUZfSqalWEkq;
+
+        private static readonly IntPtr NativeFieldInfoPtr_YsknudaYhSVwHhMvPHcblbJoBAy;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_gHhSRAykaIfMEHcWIxeNPXgEqvf_StartingSettings_aRuoVlxjnnMwJpqKEIjqErzTHoB_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0;
+
         /// <summary>
         /// Runs once, before the first use of Player from managed code, and fills every native
         /// handle the wrappers use. A wrapper called before its handle is assigned here would have

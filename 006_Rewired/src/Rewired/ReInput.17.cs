@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Collections.Generic;
-using Rewired.Utils.Platforms.Windows;
 using Rewired.Utils.Classes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -18,6 +17,24 @@ namespace Rewired
             {
                 public sealed partial class PollingDataEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Counter;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentPollingInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CustomControllers;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     /// <summary>
                     /// Resolves the native class and every field and method handle once, before any
                     /// instance member runs; each accessor below reads these handles, so a lookup

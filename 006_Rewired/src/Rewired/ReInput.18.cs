@@ -110,6 +110,18 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+					private static readonly IntPtr NativeFieldInfoPtr_qNVAdqacsatiJDfTIMiQzbGYDJpc;
+
+					private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+					private static readonly IntPtr NativeFieldInfoPtr_vtUYHEGJZrZtnpouBUeNwnGrmOT;
+
+					private static readonly IntPtr NativeMethodInfoPtr_DrIJRqfUKCoEhFLEGzZLfOuxGKG_Private_Void_0;
+
 					static ControllerPollingInfoEnumerator()
 					{
 						// The class pointer has to be resolved first; every field and method

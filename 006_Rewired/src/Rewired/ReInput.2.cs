@@ -2,17 +2,16 @@ using System;
 using System.Runtime.CompilerServices;
 using Rewired.Config;
 using Rewired.Data;
-using Rewired.Internal;
-using Rewired.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
+using Rewired.Interfaces;
 using UnhollowerBaseLib;
+using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnityEngine.UI;
 
+using UnityEngine.UI;
 namespace Rewired;
 
 public abstract partial class ReInput : Il2CppSystem.Object

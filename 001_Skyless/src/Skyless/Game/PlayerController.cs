@@ -5,45 +5,18 @@ using DG.Tweening;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using RewiredConsts;
-using Skyless.Assets.Code.Skyless.Assets.Animation;
-using Skyless.Assets.Code.Skyless.Assets.Animation.Controllers;
-using Skyless.Assets.Code.Skyless.EventLoggingService;
-using Skyless.GameLogic;
-using Skyless.Assets.Code.Skyless.Assets.Scripts.SimpleExtensions;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
-using Skyless.Assets.Code.Skyless.Game.Quicksaving;
-using Skyless.Assets.Code.Skyless.GameLogic.Controller;
 using Skyless.Assets.Code.Skyless.UI.Controllers;
-using Skyless.Assets.Code.Skyless.UI.Events.Stats;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
-using Skyless.Assets.Code.Skyless.UI.Stats;
-using Skyless.Assets.Scripts.Orbit.Sprites;
-using Skyless.Assets.Scripts.SimpleExtensions;
-using Skyless.Code.Skyless.UI.Components.UIArtefacts;
-using Skyless.Core;
-using Skyless.Core.ApplicationManagement;
-using Skyless.Core.Cameras;
-using Skyless.Core.GameState;
-using Skyless.Core.Services;
-using Skyless.Game.CelestialBodies;
-using Skyless.Game.Services;
-using Skyless.Game.Tracking;
-using Skyless.UI.CentralInformationDisplay;
 using Sirenix.Serialization;
-using Sluggards.Code.Loaders;
-using Skyless.Assets.Code.Skyless.Game.ActiveElements;
-using Skyless.Game.Config;
-using Skyless.UI.Controllers;
 using Newtonsoft.Json;
 using UniRx;
 using UnityEngine;
-using UnityEngine.Rendering.PostProcessing;
+using Galdelio.Assets.Code.Galdelio.Game.Services;
 
-namespace Skyless.Game
-{
     public partial class PlayerController : Actor
     {
         /// <summary>
@@ -96,4 +69,3 @@ namespace Skyless.Game
         public IPlayerInput _playerInput;
         public IQualityRepository _qualityRepository;
     }
-}

@@ -6,6 +6,12 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class ButtonEnumerator : global::Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
 				/// <summary>
 				/// Resolves the native class and every field and method handle once. The accessors
 				/// below rely on these handles, so the class pointer has to be set first, because

@@ -67,6 +67,60 @@ namespace Rewired.Platforms.PS4
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_bderRBtrMdfcCOUPiivRYNVXemzD;
+
+			private static readonly IntPtr NativeFieldInfoPtr_CWODyxxNvCEnmurmJzrDItMqSUI;
+
+			private static readonly IntPtr NativeFieldInfoPtr_DwnRpbSjLpZisijuBrMrLEKRuue;
+
+			private static readonly IntPtr NativeFieldInfoPtr_dXGCakjTZOAvPpTUJQSlCGljHkzF;
+
+			private static readonly IntPtr NativeFieldInfoPtr_FBNtUkIuHTxwoWudUdRQaFDePiE;
+
+			private static readonly IntPtr NativeFieldInfoPtr_gghjrLqWwTlmdkCeAEWJgdVHoKx;
+
+			private static readonly IntPtr NativeFieldInfoPtr_gkqAGrGQvGgghdfoAYiSVcpKcjtf;
+
+			private static readonly IntPtr NativeFieldInfoPtr_grMSLXauoHfGOOBCQHbTJmnTwUr;
+
+			private static readonly IntPtr NativeFieldInfoPtr_hZpKMGpoPdBkJiKehhCxSpzIXca;
+
+			private static readonly IntPtr NativeFieldInfoPtr_IiFxqWHTqLlxzZHFLWDGEZqGMFo;
+
+			private static readonly IntPtr NativeFieldInfoPtr_JngquLXswcEkNSEwzWfCsLWyRvk;
+
+			private static readonly IntPtr NativeFieldInfoPtr_lFduSpuoHZVhVJQkRUBpVKgxJop;
+
+			private static readonly IntPtr NativeFieldInfoPtr_oKLqQvwgIVGWCaDpHQYvRbWRzxij;
+
+			private static readonly IntPtr NativeFieldInfoPtr_PpHuPBYPpFKsztGJTPCuvSxWFpO;
+
+			private static readonly IntPtr NativeFieldInfoPtr_RinhYWYzrjMAscpSMzDKxfYsfht;
+
+			private static readonly IntPtr NativeFieldInfoPtr_TRrcvCSDVAGOKWDFtXPmVWBlyAx;
+
+			private static readonly IntPtr NativeFieldInfoPtr_wwLgTIdkGobpuvhZCSjXrAOsaMOQ;
+
+			private static readonly IntPtr NativeFieldInfoPtr_XLKojfcvPHAXvCNjeCCDZUibggv;
+
+			private static readonly IntPtr NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE;
+
+			private static readonly IntPtr NativeFieldInfoPtr_zbmTwDzIZKdaszuJnpoqkscNOxd;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_ControllerType_BaseControllerType_String_Int32_Int32_Int32_uloTweaVGiiujOqvvQeaVwqMOXb_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_FMhKGujaLsEsbdzgrrHkKehCenU_Public_Static_Void_byref_Vector3_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_luhSeHhBfVAUggrQcfSwGfeYaUj_Public_Static_Int32_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_tUbRFcVfJyutgFjXtOfzILwtgPh_Protected_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_UZBNvnbQPdNKfaCDbaxfNGfEJhO_Public_Static_Boolean_Int32_byref_ControllerType_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_xBiEWJZHmpgFbSGAsgrrEnrXtLL_Public_Static_RSKOFOVtaEKqiZtcsAtQYHHnbir_ControllerType_Int32_Int32_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ZBhicHAmHwMMlRSKQtabaNNUKrUd_Public_Static_Void_byref_Vector3_0;
+
 			/// <summary>
 			/// Runs once, before first use of the type. Every native pointer used by this wrapper
 			/// is set here, so if this constructor fails, every member that relies on those

@@ -8,6 +8,10 @@ namespace Rewired.Utils.Classes.Data
 	{
 		public sealed partial class ValueCollection : Il2CppSystem.Object
 		{
+		    public ValueCollection(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -80,6 +84,26 @@ namespace Rewired.Utils.Classes.Data
 						return IL2CPP.PointerToValueGeneric<TKey>(obj, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}
+
+				private static readonly IntPtr NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI;
+
+				private static readonly IntPtr NativeFieldInfoPtr_MANdSabEGbbKOXinXEPjqJJvgSuf;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VGMwQAAUsEtRoZoGTGmdiZBzEkMh;
+
+				private static readonly IntPtr NativeFieldInfoPtr_VozGOOusEuODYVCJeqPSliMVnqc;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ADictionary_2_TKey_TValue_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 				static Enumerator()
 				{

@@ -178,6 +178,8 @@ namespace Rewired.Utils.Classes.Data
 				}
 			}
 
+			private static readonly System.IntPtr NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI;
+
 			static ValueCollection()
 			{
 				// The static constructor must finish before any member below runs, since every
@@ -259,6 +261,10 @@ namespace Rewired.Utils.Classes.Data
 			[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
+			    public Enumerator(System.IntPtr pointer) : base(pointer)
+			    {
+			    }
+
 				[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(11)]
 				public unsafe void Dispose()
 				{

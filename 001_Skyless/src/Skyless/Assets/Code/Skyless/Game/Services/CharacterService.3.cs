@@ -2,32 +2,19 @@ using System;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Provider;
-using Priderel.Presentation.Core;
 using Priderel.Presentation.Interfaces;
-using Infrastructure.Administration.Queues;
 using JetBrains.Annotations;
 using Rewired;
 using Skyless;
-using Skyless.Assets.Code.Gaia;
-using Skyless.Assets.Code.Gaia.Data.Config;
-using Skyless.Assets.Code.Gaia.Data.Model.Item;
-using Skyless.Assets.Code.Gaia.Data.Model.Item.Equipment;
-using Skyless.Assets.Code.Gaia.Game.Overworld_Map.Backend.Conditions;
-using Skyless.Assets.Code.Gaia.Game.SaveSystem;
-using Skyless.Assets.Code.Gaia.Utility;
 using Skyless.Assets.Code.Skyless.Game;
-using Skyless.Assets.Code.Skyless.Game.Cached_Data.Model;
-using Skyless.Assets.Code.Skyless.Game.Cached_Data.Repository;
 using Skyless.Assets.Code.Skyless.Game.Config;
-using Skyless.Assets.Code.Skyless.Game.Exceptions.Configuration;
-using Skyless.Assets.Code.Skyless.Game.Overworld_UI.Overworld_UI_Control;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Utilities;
 using UnityEngine;
 using Zenject;
 using Object = System.Object;
-using SkylessCharacter = Skyless.Assets.Code.Skyless.Game.Cached_Data.Model.SkylessCharacter;
+using SkylessCharacter = Skyless.Game.Data.SkylessCharacter;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

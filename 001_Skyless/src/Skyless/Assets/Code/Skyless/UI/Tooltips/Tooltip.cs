@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Interfaces.Enums;
-using Skyless.Assets.Code.Skyless.Content;
-using Skyless.Assets.Code.Skyless.Content.Services;
-using Skyless.Assets.Code.Skyless.Content.StringPanel;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.General.Context;
 using Skyless.Assets.Code.Skyless.UI.Chart;
-using Skyless.Assets.Code.Skyless.UI.Chart.LandmarkPresenters;
-using Skyless.Assets.Code.Skyless.UI.Panels;
-using Skyless.Assets.Code.Skyless.UI.Panels.Categories;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.Tooltips;
 using Skyless.Assets.Code.Unity.Extensions;
@@ -18,6 +11,7 @@ using Skyless.Assets.Code.Unity.Extensions.RX;
 using UniRx;
 using UnityEngine;
 using Zenject;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 {

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using DG.Tweening;
-using Skyless.Assets.Code.Skyless.Game.Data.Shop;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
-using Skyless.Assets.Code.Skyless.UI.Presenters.MainPanel;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Priderel.Core;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
