@@ -1,7 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Priderel.Core;
+using Priderel.Core.DataInterfaces;
+using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc;
+using Priderel.Core.QAssoc.BaseClasses;
+using Priderel.Core.QAssoc.Interfaces;
+using Priderel.Core.Result;
+using Priderel.Core.Utility;
+using Priderel.Presentation.ExtensionMethods;
+using Priderel.Presentation.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
@@ -14,23 +22,26 @@ namespace Tests
         private static T New<T>() where T : Il2CppObjectBase =>
             (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
+        private static IDisposable Native(Type wrapper, string method, Il2CppMethodBody body) =>
+            Il2CppRuntime.RegisterMethod(wrapper, method, body);
+
         [Fact]
         public void ACharactersQualityLevelsAreReadSetAndChangedThroughTheNativeCharacter()
         {
             var character = New<Character>();
             var hull = New<Quality>();
             var levels = new Dictionary<IntPtr, int> { [hull.Pointer] = 3 };
-            using var level = Il2CppRuntime.RegisterMethod(typeof(Character), "GetEffectiveQualityLevel",
+            using var level = Native(typeof(Character), "GetEffectiveQualityLevel",
                 (self, args) => Il2CppRuntime.Box(levels.TryGetValue(args[0], out int l) ? l : 0));
-            using var has = Il2CppRuntime.RegisterMethod(typeof(Character), "HasQualityAtAll",
+            using var has = Native(typeof(Character), "HasQualityAtAll",
                 (self, args) => Il2CppRuntime.Box(levels.ContainsKey(args[0])));
             IntPtr mantelpiece = IntPtr.Zero;
-            using var set = Il2CppRuntime.RegisterMethod(typeof(Character), "SetMantelpieceItem", (self, args) =>
+            using var set = Native(typeof(Character), "SetMantelpieceItem", (self, args) =>
             {
                 mantelpiece = args[0];
                 return IntPtr.Zero;
             });
-            using var get = Il2CppRuntime.RegisterMethod(typeof(Character), "GetMantelpieceItem", (self, args) => mantelpiece);
+            using var get = Native(typeof(Character), "GetMantelpieceItem", (self, args) => mantelpiece);
 
             Assert.Equal(3, character.GetEffectiveQualityLevel(hull));
             Assert.True(character.HasQualityAtAll(hull));
@@ -61,5 +72,159 @@ namespace Tests
             Assert.Equal(second.Pointer, list[0].Pointer);
             Assert.Throws<Il2CppException>(() => list[1]);
         }
+
+        [Fact]
+        public void ACharacterBeginsAnEventWithItsBranchAttemptsAndTheChosenBranchsEffectChangesAQuality()
+        {
+            var character = New<Character>();
+            var start = New<Event>();
+            var branch = New<Branch>();
+            var hull = New<Quality>();
+            var attempts = new Dictionary<IntPtr, (IntPtr who, IntPtr branch)>();
+            using var attempt = Native(typeof(CharacterBranchAttempt), "_ctor", (self, args) =>
+            {
+                attempts[self] = (args[0], args[1]);
+                return IntPtr.Zero;
+            });
+            using var chosen = Native(typeof(CharacterBranchAttempt), "get_Branch", (self, args) => attempts[self].branch);
+            (IntPtr ev, IntPtr list) begun = default;
+            using var begin = Native(typeof(Character), "TryBeginStorylet", (self, args) =>
+            {
+                begun = (args[0], args[1]);
+                return Il2CppRuntime.Return(New<CoreResultInfo>());
+            });
+            int level = 2;
+            using var enact = Native(typeof(Character), "EnactQEffect", (self, args) =>
+            {
+                level += 3;
+                return IntPtr.Zero;
+            });
+            using var read = Native(typeof(Character), "GetEffectiveQualityLevel", (self, args) => Il2CppRuntime.Box(level));
+
+            var tried = new CharacterBranchAttempt(character, branch);
+            var list = new Il2CppSystem.Collections.Generic.List<CharacterBranchAttempt>();
+            list.Add(tried);
+            Assert.NotNull(character.TryBeginStorylet(start, new Il2CppSystem.Collections.Generic.IList<CharacterBranchAttempt>(list.Pointer)));
+            Assert.Equal((start.Pointer, list.Pointer), begun);
+            Assert.Equal((character.Pointer, branch.Pointer), attempts[tried.Pointer]);
+            Assert.Equal(branch.Pointer, tried.Branch.Pointer);
+
+            character.EnactQEffect(new IQEffect(New<EventQEffect>().Pointer));
+            Assert.Equal(5, character.GetEffectiveQualityLevel(hull));
+        }
+
+        [Fact]
+        public void ABargainIsOpenOnlyToAPossessorThatMeetsEveryRequirementItKeeps()
+        {
+            var hull = New<Quality>();
+            var crew = New<Quality>();
+            var ids = new Dictionary<IntPtr, int> { [hull.Pointer] = 1, [crew.Pointer] = 2 };
+            var levels = new Dictionary<IntPtr, int> { [hull.Pointer] = 4, [crew.Pointer] = 9 };
+            var bounds = new Dictionary<IntPtr, (IntPtr quality, int min, int max)>();
+            Il2CppRuntime.AddInterface(Il2CppClassPointerStore<BargainQRequirement>.NativeClassPtr, Il2CppClassPointerStore<IQRequirement>.NativeClassPtr);
+            using var id = Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(ids[self]));
+            using var made = Native(typeof(BargainQRequirement), "_ctor", (self, args) =>
+            {
+                bounds[self] = (args[1], *(int*)args[2], *(int*)args[3]);
+                return IntPtr.Zero;
+            });
+            using var quality = Native(typeof(BaseQAssoc), "get_AssociatedQuality", (self, args) => bounds[self].quality);
+            using var met = Native(typeof(IQRequirement), "SatifiesRequirements", (self, args) =>
+            {
+                var (q, min, max) = bounds[self];
+                return Il2CppRuntime.Box(levels[q] >= min && levels[q] <= max);
+            });
+            var bargain = new Bargain();
+            var captain = New<IPossessesQualities>();
+
+            Assert.True(bargain.OpenFor(captain));
+            bargain.AddQualityRequired(hull, 3, null);
+            Assert.Empty(bargain.QualitiesRequired);
+            bargain.AddQualityRequired(hull, 3, 5);
+            bargain.AddQualityRequired(crew, 1, 10);
+            Assert.True(bargain.OpenFor(captain));
+            levels[crew.Pointer] = 11;
+            Assert.False(bargain.OpenFor(captain));
+            bargain.RemoveQualityRequired(crew);
+            Assert.True(bargain.OpenFor(captain));
+            Assert.Equal(hull.Pointer, Assert.Single(bargain.QualitiesRequired).AssociatedQuality.Pointer);
+        }
+
+        [Fact]
+        public void AProspectOpensOnlyWhenItHasRequirementsAndAllAreMetAndFiresEachEffectOnceIntoOneResult()
+        {
+            var prospect = new Prospect
+            {
+                QualitiesRequired = new List<ProspectQRequirement>(),
+                QualitiesAffected = new List<ProspectQEffect> { New<ProspectQEffect>(), New<ProspectQEffect>() },
+            };
+            var captain = New<IPossessesQualities>();
+            var met = new HashSet<IntPtr>();
+            using var satisfies = Native(typeof(ProspectQRequirement), "Satisfies", (self, args) => Il2CppRuntime.Box(met.Contains(self)));
+            var fired = new List<(IntPtr effect, IntPtr who, int count, IntPtr result)>();
+            using var fire = Native(typeof(BaseQEffect), "OnFire", (self, args) =>
+            {
+                fired.Add((self, args[0], *(int*)args[1], args[2]));
+                return IntPtr.Zero;
+            });
+
+            Assert.False(prospect.OpenFor(captain));
+            var cargo = New<ProspectQRequirement>();
+            var port = New<ProspectQRequirement>();
+            prospect.QualitiesRequired.Add(cargo);
+            prospect.QualitiesRequired.Add(port);
+            met.Add(cargo.Pointer);
+            Assert.False(prospect.OpenFor(captain));
+            met.Add(port.Pointer);
+            Assert.True(prospect.OpenFor(captain));
+
+            var result = prospect.BestowQualityEffects(captain);
+            Assert.Equal(new[] { prospect.QualitiesAffected[0].Pointer, prospect.QualitiesAffected[1].Pointer }, fired.ConvertAll(f => f.effect));
+            Assert.All(fired, f => Assert.Equal((captain.Pointer, 1, result.Pointer), (f.who, f.count, f.result)));
+        }
+
+        [Fact]
+        public void QualitiesAndWorldsAreLookedUpFromTheirRepositoriesAndAnUnknownNameFails()
+        {
+            var qualities = New<IRepositoryWithNameGet<Quality>>();
+            var worlds = New<IWorldRepository>();
+            var hull = New<Quality>();
+            var sky = New<World>();
+            using var byName = Native(typeof(IRepositoryWithNameGet<Quality>), "GetByName", (self, args) =>
+                Il2CppRuntime.Arg<string>(args, 0) == "Hull" ? hull.Pointer : throw new KeyNotFoundException(Il2CppRuntime.Arg<string>(args, 0)));
+            using var names = Native(typeof(IRepositoryWithNameGet<Quality>), "GetNamesAndIds", (self, args) =>
+            {
+                var all = new Il2CppSystem.Collections.Generic.Dictionary<int, string>();
+                all.Add(7, "Hull");
+                return all.Pointer;
+            });
+            using var byDomain = Native(typeof(IWorldRepository), "GetByDomain", (self, args) => Il2CppRuntime.Arg<string>(args, 0) == "sky" ? sky.Pointer : IntPtr.Zero);
+
+            Assert.Equal(hull.Pointer, qualities.GetByName("Hull").Pointer);
+            Assert.Equal("Hull", qualities.GetNamesAndIds()[7]);
+            Assert.Equal(sky.Pointer, worlds.GetByDomain("sky").Pointer);
+            Assert.Null(worlds.GetByDomain("sea"));
+            Assert.Contains("Crew", Assert.Throws<Il2CppException>(() => qualities.GetByName("Crew")).Message);
+        }
+
+        [Fact]
+        public void AQualitysNameAndTheStoryFormattersTokensTurnIntoText()
+        {
+            var hull = New<Quality>();
+            using var name = Native(typeof(EntityWithName), "get_Name", (self, args) => Il2CppRuntime.Return(":Hull: plating:"));
+            using var tokens = Native(typeof(IStoryFormatter), "ReplaceDynamicVariableNameTokens", (self, args) =>
+                Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(args, 0).Replace("[qvd:Hull]", "battered")));
+
+            Assert.Equal("Hull: plating", hull.RemoveTrailingColon());
+            Assert.Equal("Your hull is battered.", New<IStoryFormatter>().ReplaceDynamicVariableNameTokens("Your hull is [qvd:Hull].", New<Character>()));
+        }
+
+        [Theory]
+        [InlineData("engine", "an")]
+        [InlineData("unicorn", "a")]
+        [InlineData("a lot of rum", "a")]
+        [InlineData("hull", "a")]
+        public void TheIndefiniteArticleFollowsTheWordsStartWithItsExceptions(string word, string article) =>
+            Assert.Equal(article, word.CorrectIndefiniteArticleFor());
     }
 }

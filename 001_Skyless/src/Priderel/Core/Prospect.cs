@@ -19,6 +19,8 @@ namespace Priderel.Core
         /// </summary>
         public Prospect(System.IntPtr pointer) : base(pointer) { }
 
+        public Prospect() { }
+
         public virtual World World { get; set; }
         public virtual string Tags { get; set; }
         public virtual string Description { get; set; }
