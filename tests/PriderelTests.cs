@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Priderel;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Interfaces;
@@ -12,6 +15,7 @@ using Priderel.Presentation.ExtensionMethods;
 using Priderel.Presentation.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
@@ -217,6 +221,40 @@ namespace Tests
 
             Assert.Equal("Hull: plating", hull.RemoveTrailingColon());
             Assert.Equal("Your hull is battered.", New<IStoryFormatter>().ReplaceDynamicVariableNameTokens("Your hull is [qvd:Hull].", New<Character>()));
+        }
+
+        [Fact]
+        public void PriderelLogWritesTheEnginesMessagesWithTheirLevelsAfterItsHeaders()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "priderel-log-" + Guid.NewGuid());
+            using var path = Native(typeof(Application), "get_persistentDataPath", (self, args) => Il2CppRuntime.Return(data));
+            using var product = Native(typeof(Application), "get_productName", (self, args) => Il2CppRuntime.Return("Skyless"));
+            using var display = Native(typeof(Display), "get_main", (self, args) => New<Display>().Pointer);
+            using var cpu = Native(typeof(SystemInfo), "get_processorType", (self, args) => Il2CppRuntime.Return("x86-64"));
+            using var frame = Native(typeof(UnityEngine.Time), "get_frameCount", (self, args) => Il2CppRuntime.Box(42));
+            using var clock = Native(typeof(UnityEngine.Time), "get_realtimeSinceStartup", (self, args) => Il2CppRuntime.Box(3.14159f));
+            MethodInfo Hook(string name) => typeof(PriderelLog).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.NotNull(Hook("OnGameStarted").GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>());
+            try
+            {
+                Hook("OnGameStarted").Invoke(null, null);
+                Debug.LogWarning("Hull breached");
+                Debug.LogError("Crew lost");
+                PriderelLog.Flush();
+
+                string log = File.ReadAllText(PriderelLog.FILE_NAME);
+                Assert.StartsWith(Path.Combine(data, "Skyless", "Priderel"), PriderelLog.FILE_NAME);
+                Assert.Contains("\n----------------Application Info\n---------------\n", log);
+                Assert.Contains("\nProduct Name: Skyless\n", log);
+                Assert.DoesNotContain("Company Name", log);
+                Assert.EndsWith("Initialization\n---------------\n" +
+                    "Hull breached\n(Warning at 000042)<3.14 seconds>\nCrew lost\n(Error at 000042)<3.14 seconds>\n", log);
+            }
+            finally
+            {
+                Hook("OnApplicationQuit").Invoke(null, null);
+                Directory.Delete(data, true);
+            }
         }
 
         [Theory]

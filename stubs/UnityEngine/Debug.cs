@@ -1,16 +1,32 @@
 // Stand-in of the engine's UnityEngine.Debug: the log calls that the parts make, written to the
-// console (the engine's log is not rebuilt).
+// console (the engine's log is not rebuilt) and handed to Application.logMessageReceived, as the
+// engine does.
 using System;
 
 namespace UnityEngine
 {
     public static class Debug
     {
-        public static void Log(object message) => Console.WriteLine(message);
+        public static void Log(object message)
+        {
+            Console.WriteLine(message);
+            Application.CallLogCallback(message?.ToString(), "", LogType.Log);
+        }
 
-        public static void LogWarning(object message) => Console.WriteLine("warning: " + message);
+        public static void LogWarning(object message)
+        {
+            Console.WriteLine("warning: " + message);
+            Application.CallLogCallback(message?.ToString(), "", LogType.Warning);
+        }
 
-        public static void LogError(object message) => Console.WriteLine("error: " + message);
+        public static void LogError(object message)
+        {
+            Console.WriteLine("error: " + message);
+            Application.CallLogCallback(message?.ToString(), "", LogType.Error);
+        }
+
+        /// <summary>The engine's default logger.</summary>
+        public static ILogger unityLogger { get; } = new Logger();
 
         public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
 

@@ -8,11 +8,13 @@ namespace UnityEngine
     public class GameObject : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_activeInHierarchy;
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren;
 
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
             NativeMethodInfoPtr_get_activeInHierarchy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_activeInHierarchy", 0);
+            NativeMethodInfoPtr_GetComponentsInChildren = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentsInChildren", 2);
         }
 
         public GameObject(IntPtr pointer) : base(pointer) { }
@@ -26,6 +28,22 @@ namespace UnityEngine
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
+        }
+
+        /// <summary>The components of type T on this object and its children (the inactive ones too if asked).</summary>
+        public unsafe T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
+        {
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.Il2CppType.Of<T>());
+            args[1] = &includeInactive;
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetComponentsInChildren, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            if (result == IntPtr.Zero) return new T[0];
+            var found = new Il2CppReferenceArray<Component>(result);
+            var components = new T[found.Length];
+            for (int i = 0; i < components.Length; i++) components[i] = found[i].Cast<T>();
+            return components;
         }
     }
 }

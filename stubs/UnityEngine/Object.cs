@@ -8,11 +8,13 @@ namespace UnityEngine
     public class Object : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
 
         static Object()
         {
             Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
             NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
+            NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Object>.NativeClassPtr, "get_name", 0);
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
@@ -20,6 +22,13 @@ namespace UnityEngine
         /// <summary>The object's name.</summary>
         public unsafe string name
         {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
             set
             {
                 void** args = stackalloc void*[1];

@@ -22,13 +22,18 @@ namespace Priderel
         public static string PATH { get => Application.productName + Path.DirectorySeparatorChar + "Priderel"; }
         public static string PATH_PREV { get => Application.productName + Path.DirectorySeparatorChar + "PriderelPrev"; }
 
-        private static int BUFFER_LENGTH;
-        private static LogEntry[] _buffer;
+        /// <summary>
+        /// The buffer holds as many entries as the log takes in all (300), so it is written when
+        /// full or when Flush is called.
+        /// </summary>
+        private static int BUFFER_LENGTH = 300;
+        private static LogEntry[] _buffer = new LogEntry[BUFFER_LENGTH];
         private static int _pending, _totalLogs;
         private static bool _preventFlush;
 
         public static string FILE_NAME, FILE_NAME_PREV;
 
+        [RuntimeInitializeOnLoadMethod]
         private static void OnGameStarted()
         {
             //Log information
@@ -329,6 +334,7 @@ namespace Priderel
             // This header closes the startup sections. Buffered messages are appended below it by
             // Flush.
             LogHeader(log, sb, "Initialization");
+            log.Write(sb.ToString());
 
             log.Flush();
             log.Close();
