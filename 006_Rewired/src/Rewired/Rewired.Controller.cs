@@ -197,7 +197,7 @@ namespace Rewired
 			}
 		}
 
-		public unsafe event Il2CppSystem.Action<bool> EnabledStateChangedEvent
+		public unsafe event System.Action<bool> EnabledStateChangedEvent
 		{
 			[CallerCount(1)]
 			[CachedScanResults(RefRangeStart = 329595, RefRangeEnd = 329596, XrefRangeStart = 329592, XrefRangeEnd = 329595, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -209,7 +209,7 @@ namespace Rewired
 				// this array of pointers. It lives only until this accessor returns, which is long
 				// enough because the invoke is synchronous.
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<bool>)value);
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_add_EnabledStateChangedEvent_Internal_add_Void_Action_1_Boolean_0,
 				                                                  IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -221,7 +221,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<bool>)value);
 				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_remove_EnabledStateChangedEvent_Internal_rem_Void_Action_1_Boolean_0,
 				                                                  IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -9,8 +9,12 @@ using UnityEngine;
 namespace Rewired.ComponentControls;
 
 [Serializable]
-public class CustomController : ComponentController
+public partial class CustomController : ComponentController
 {
+    public CustomController(IntPtr pointer) : base(pointer)
+    {
+    }
+
 	/// <summary>
 	/// The explicit layout spans 12 bytes, with the element type at 0, the index at 4 and the value
 	/// at 8. It must match the native struct byte for byte.

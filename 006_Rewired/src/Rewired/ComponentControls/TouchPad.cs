@@ -7,6 +7,10 @@ namespace Rewired.ComponentControls
 {
     public sealed partial class TouchPad : TouchInteractable
     {
+        public TouchPad(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public float _touchStartTime;
         public Vector3 _currentCenter;
         public Vector2 _previousTouchPosition;

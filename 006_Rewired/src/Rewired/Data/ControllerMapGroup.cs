@@ -129,6 +129,8 @@ namespace Rewired.Data
 
                     private static IntPtr nativeEditorMapItemsPtr;
 
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
                     private static readonly IntPtr NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM;
 
                     private static readonly IntPtr NativeFieldInfoPtr_oxpjvkQTYhIyPdpobEJUiIBOWUB;

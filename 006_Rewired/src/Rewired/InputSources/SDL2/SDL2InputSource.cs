@@ -7,7 +7,7 @@ using Type = System.Type;
 
 namespace Rewired.InputSources.SDL2
 {
-    public class SDL2InputSource : Il2CppSystem.Object
+    public partial class SDL2InputSource : Il2CppSystem.Object
     {
         /// <summary>
         /// Reads the value through the native getter, not from a field, so any logic in the getter
