@@ -174,6 +174,38 @@ public partial class JoystickPlatformInputManager : PlatformInputManager
         NativeMethodInfoPtr_kovgpMmcnxtyNIaEUqfmjkDPfqy_Private_Void_List_1_DKOjGqthJzyHszHUesczWNOwwsH_List_1_DKOjGqthJzyHszHUesczWNOwwsH_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, 100674090);
         NativeMethodInfoPtr_GCJUvVobWnvfhhYRheXgXCiuGIaG_Private_Void_DKOjGqthJzyHszHUesczWNOwwsH_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, 100674091);
         NativeMethodInfoPtr_wTUZbORyGSeiBFqdrYScjndbujW_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, 100674092);
+        CachedFieldPointer1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer1");
+        CachedFieldPointer2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer2");
+        CachedFieldPointer3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer3");
+        CachedFieldPointer4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer4");
+        CachedFieldPointer5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer5");
+        CachedFieldPointer6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer6");
+        CachedFieldPointer7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer7");
+        CachedFieldPointer8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer8");
+        CachedFieldPointer9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer9");
+        CachedFieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer10");
+        CachedFieldPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer11");
+        CachedFieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer12");
+        CachedFieldPointer13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, "CachedFieldPointer13");
+        NativeMethodInfoPtr_ResetElements_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ResetElements", "Void");
+        NativeMethodInfoPtr_ResetElements_Private_Void_IList_1_InputElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ResetElements", "Void", "IList<InputElement>");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "RefreshDevices", "Void");
+        NativeMethodInfoPtr_MatchesFilter_Private_Boolean_DeviceIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "MatchesFilter", "Boolean", "DeviceIdentifier");
+        NativeMethodInfoPtr_GetElementList_Private_IList_1_InputElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "GetElementList", "IList<InputElement>");
+        NativeMethodInfoPtr_UpdateControllerLists_Private_Void_Int32_Int32_List_1_ControllerHardwareSettings_List_1_ControllerHardwareSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "UpdateControllerLists", "Void", "Int32", "Int32", "List<ControllerHardwareSettings>", "List<ControllerHardwareSettings>");
+        NativeMethodInfoPtr_SetControllerIds_Private_Void_List_1_ControllerHardwareSettings_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "SetControllerIds", "Void", "List<ControllerHardwareSettings>", "Int32", "Int32");
+        NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_ControllerHardwareSettings_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ContainsController", "Boolean", "List<ControllerHardwareSettings>", "Int32");
+        NativeMethodInfoPtr_CountMatchingControllers_Private_Int32_List_1_ControllerHardwareSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "CountMatchingControllers", "Int32", "List<ControllerHardwareSettings>");
+        NativeMethodInfoPtr_HasControllerAt_Private_Boolean_List_1_ControllerHardwareSettings_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "HasControllerAt", "Boolean", "List<ControllerHardwareSettings>", "Int32");
+        NativeMethodInfoPtr_TransferController_Private_Void_Int32_List_1_ControllerHardwareSettings_Int32_List_1_ControllerHardwareSettings_ChangeType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "TransferController", "Void", "Int32", "List<ControllerHardwareSettings>", "Int32", "List<ControllerHardwareSettings>", "ChangeType");
+        NativeMethodInfoPtr_ProcessController_Private_Void_Int32_List_1_ControllerHardwareSettings_ChangeType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ProcessController", "Void", "Int32", "List<ControllerHardwareSettings>", "ChangeType");
+        NativeMethodInfoPtr_ClearControllers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ClearControllers", "Void");
+        NativeMethodInfoPtr_HasElements_Private_Boolean_IList_1_InputElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "HasElements", "Boolean", "IList<InputElement>");
+        NativeMethodInfoPtr_IsKnownGuid_Private_Boolean_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "IsKnownGuid", "Boolean", "Guid");
+        NativeMethodInfoPtr_ContainsGuid_Private_Boolean_IList_1_InputElement_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ContainsGuid", "Boolean", "IList<InputElement>", "Guid");
+        NativeMethodInfoPtr_MergeControllerLists_Private_Void_List_1_ControllerHardwareSettings_List_1_ControllerHardwareSettings_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "MergeControllerLists", "Void", "List<ControllerHardwareSettings>", "List<ControllerHardwareSettings>", "Boolean");
+        NativeMethodInfoPtr_ApplyControllerSettings_Private_Void_ControllerHardwareSettings_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ApplyControllerSettings", "Void", "ControllerHardwareSettings", "Boolean");
+        NativeMethodInfoPtr_ClearDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickPlatformInputManager>.NativeClassPtr, false, "ClearDevices", "Void");
     }
 
     /// <summary>

@@ -237,5 +237,35 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
         NativeMethodInfoPtr_kovgpMmcnxtyNIaEUqfmjkDPfqy_Private_Void_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_List_1_eAzgHMHksPOPyvZePCkdxLGFmDgO_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100670042);
         NativeMethodInfoPtr_GCJUvVobWnvfhhYRheXgXCiuGIaG_Private_Void_eAzgHMHksPOPyvZePCkdxLGFmDgO_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100670043);
         NativeMethodInfoPtr_bhtKnWCPMzLEybJDsqoDOHXPiSo_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100670044);
+        nativeField01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field01");
+        nativeField02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field02");
+        nativeField03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field03");
+        nativeField04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field04");
+        nativeField05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field05");
+        nativeField06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field06");
+        nativeField07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field07");
+        nativeField08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field08");
+        nativeField09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field09");
+        nativeFieldBaseInputManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "FieldBaseInputManager");
+        nativeField11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field11");
+        nativeFieldMouseSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "FieldMouseSource");
+        nativeFieldIsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "FieldIsEnabled");
+        nativeField14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "Field14");
+        NativeMethodInfoPtr_RunPrivateSetup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "RunPrivateSetup", "Void");
+        NativeMethodInfoPtr_ResetInputState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "ResetInputState", "Void");
+        NativeMethodInfoPtr_ApplyNames_Private_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "ApplyNames", "Void", "[]");
+        NativeMethodInfoPtr_UpdateDevices_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "UpdateDevices", "Void", "UpdateLoopType");
+        NativeMethodInfoPtr_MoveControllers_Private_Void_Int32_Int32_List_1_BridgedController2_List_1_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "MoveControllers", "Void", "Int32", "Int32", "List<BridgedController2>", "List<BridgedController2>");
+        NativeMethodInfoPtr_AssignControllerIds_Private_Void_List_1_BridgedController2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "AssignControllerIds", "Void", "List<BridgedController2>", "Int32", "Int32");
+        NativeMethodInfoPtr_ContainsControllerId_Private_Boolean_List_1_BridgedController2_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "ContainsControllerId", "Boolean", "List<BridgedController2>", "Int32");
+        NativeMethodInfoPtr_CountMatchingElements_Private_Int32_List_1_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "CountMatchingElements", "Int32", "List<BridgedController2>");
+        NativeMethodInfoPtr_HasControllerAt_Private_Boolean_List_1_BridgedController2_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "HasControllerAt", "Boolean", "List<BridgedController2>", "Int32");
+        NativeMethodInfoPtr_TransferControllers_Private_Void_Int32_List_1_BridgedController2_Int32_List_1_BridgedController2_ControllerSourceKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "TransferControllers", "Void", "Int32", "List<BridgedController2>", "Int32", "List<BridgedController2>", "ControllerSourceKind");
+        NativeMethodInfoPtr_AddControllers_Private_Void_Int32_List_1_BridgedController2_ControllerSourceKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "AddControllers", "Void", "Int32", "List<BridgedController2>", "ControllerSourceKind");
+        NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "PollDevices", "Void");
+        NativeMethodInfoPtr_HasAllNames_Private_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "HasAllNames", "Boolean", "[]");
+        NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_BridgedController2_List_1_BridgedController2_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "SyncControllerLists", "Void", "List<BridgedController2>", "List<BridgedController2>", "Boolean");
+        NativeMethodInfoPtr_SetControllerConnected_Private_Void_BridgedController2_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "SetControllerConnected", "Void", "BridgedController2", "Boolean");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, false, "RefreshDevices", "Void");
     }
 }

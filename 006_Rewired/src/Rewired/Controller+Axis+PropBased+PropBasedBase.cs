@@ -81,6 +81,18 @@ namespace Rewired
                         // override the native object has.
                         NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, 100665271);
                         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, 100665272);
+                        fieldPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr1");
+                        fieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr2");
+                        fieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr3");
+                        fieldPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr4");
+                        fieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr5");
+                        fieldPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr6");
+                        fieldPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr7");
+                        fieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr8");
+                        fieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr9");
+                        fieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, "fieldPtr10");
+                        NativeMethodInfoPtr_UpdateActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, false, "UpdateActive", "Void", "Boolean");
+                        NativeMethodInfoPtr_UpdateTime_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisTimingData>.NativeClassPtr, false, "UpdateTime", "Void", "Single");
                     }
 
                     /// <summary>

@@ -105,6 +105,9 @@ namespace Rewired
                 Controller.Axis2D.NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665332);
                 Controller.Axis2D.NativeMethodInfoPtr_DELghxhmlCNuqMgXkfBKRBRagL_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665333);
                 Controller.Axis2D.NativeMethodInfoPtr_BhdcnOfkwLQMSMvkIQLxzAuZmNw_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665334);
+                NativeMethodInfoPtr_Refresh2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "Refresh2", "Void");
+                NativeMethodInfoPtr_ComputeRawDelta_Private_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeRawDelta", "Vector2");
+                NativeMethodInfoPtr_ComputeFilteredValue_Private_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeFilteredValue", "Vector2");
             }
 
             /// <summary>

@@ -331,6 +331,39 @@ namespace Rewired
             NativeMethodInfoPtr_GetGuid_Internal_Virtual_New_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetGuid", "Guid");
             NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RemoveExtension", "Void", "Extension");
             NativeMethodInfoPtr_RunVirtualUpdate_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RunVirtualUpdate", "Void");
+            NativeFieldInfoPtr_hardwareTypeGuidField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "hardwareTypeGuidField");
+            NativeFieldInfoPtr_deviceInstanceGuidField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "deviceInstanceGuidField");
+            NativeFieldInfoPtr_inputSourceField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "inputSourceField");
+            NativeFieldInfoPtr_elementsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementsField");
+            NativeFieldInfoPtr_elementsReadOnlyField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementsReadOnlyField");
+            NativeFieldInfoPtr_extensionField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "extensionField");
+            NativeFieldInfoPtr_elementIdentifiersField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementIdentifiersField");
+            NativeFieldInfoPtr_elementIdentifiersReadOnlyField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementIdentifiersReadOnlyField");
+            NativeFieldInfoPtr_buttonElementIdentifiersField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "buttonElementIdentifiersField");
+            NativeFieldInfoPtr_lastPollingFrameField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "lastPollingFrameField");
+            NativeFieldInfoPtr_enabledField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "enabledField");
+            NativeFieldInfoPtr_enabledStateChangedEventField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "enabledStateChangedEventField");
+            NativeFieldInfoPtr_templatesField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "templatesField");
+            NativeFieldInfoPtr_templatesReadOnlyField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "templatesReadOnlyField");
+            NativeFieldInfoPtr_gameField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "gameField");
+            NativeFieldInfoPtr_hardwareButtonInfoField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "hardwareButtonInfoField");
+            NativeFieldInfoPtr_wasPollingPrevField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "wasPollingPrevField");
+            NativeFieldInfoPtr_pollingFrameTrackedField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "pollingFrameTrackedField");
+            NativeFieldInfoPtr_controllerMapField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "controllerMapField");
+            NativeFieldInfoPtr_dataUpdaterField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "dataUpdaterField");
+            NativeMethodInfoPtr_Initialize_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "Initialize", "Void");
+            NativeMethodInfoPtr_TryGetElementIndexById_Private_Boolean_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "TryGetElementIndexById", "Boolean", "Int32", "Int32&");
+            NativeMethodInfoPtr_TryGetButtonIndexById_Private_Boolean_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "TryGetButtonIndexById", "Boolean", "Int32", "Int32&");
+            NativeMethodInfoPtr_SetTemplates_Internal_Void_ArrayOf_IControllerTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "SetTemplates", "Void", "IControllerTemplate[]");
+            NativeMethodInfoPtr_GetButtonStateFlags_Internal_Virtual_New_ButtonStateFlags_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetButtonStateFlags", "ButtonStateFlags", "Int32");
+            NativeMethodInfoPtr_AttachExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AttachExtension", "Void", "Extension");
+            NativeMethodInfoPtr_DetachExtension_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "DetachExtension", "Void", "Extension");
+            NativeMethodInfoPtr_GetActionElementMapValue_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetActionElementMapValue", "Boolean", "ActionElementMap", "Int32", "Single&", "Boolean&");
+            NativeMethodInfoPtr_GetActionElementMapValue_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetActionElementMapValue", "Boolean", "ActionElementMap", "Int32", "Boolean", "Single&");
+            NativeMethodInfoPtr_AddElement_Internal_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AddElement", "Void", "Element");
+            NativeMethodInfoPtr_GetDeviceInstanceGuid_Internal_Virtual_New_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GetDeviceInstanceGuid", "Guid");
+            NativeMethodInfoPtr_ImplementsTemplateByGuid_Private_Static_Boolean_Controller_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "ImplementsTemplateByGuid", "Boolean", "Controller", "Guid");
+            NativeMethodInfoPtr_ImplementsTemplateByType_Private_Static_Boolean_Controller_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "ImplementsTemplateByType", "Boolean", "Controller", "Type");
         }
     }
 }

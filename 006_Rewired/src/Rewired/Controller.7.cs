@@ -234,6 +234,15 @@ namespace Rewired
                     NativeMethodInfoPtr_set_updateLoop_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBase>.NativeClassPtr, 100665228);
                     NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBase>.NativeClassPtr, 100665229);
                     NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element.ElementBase>.NativeClassPtr, 100665230);
+                    nativeFieldInfoPtrLoopFieldA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldA");
+                    nativeFieldInfoPtrLoopFieldB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldB");
+                    nativeFieldInfoPtrLoopFieldC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldC");
+                    nativeFieldInfoPtrLoopFieldD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldD");
+                    nativeFieldInfoPtrLoopFieldE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldE");
+                    nativeFieldInfoPtrLoopFieldF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldF");
+                    nativeFieldInfoPtrLoopFieldG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "FieldInfoPtrLoopFieldG");
+                    NativeMethodInfoPtr_get_Data_Public_get_IList_1_ElementEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "get_Data", "IList<ElementEntry>");
+                    NativeMethodInfoPtr_Apply_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "Apply", "Void");
                 }
 
                 /// <summary>

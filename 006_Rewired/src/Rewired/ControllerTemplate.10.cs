@@ -41,6 +41,9 @@ namespace Rewired
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_get_floatValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665884);
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665885);
                 ControllerTemplate.ElementState.NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Public_Static_OObHMbrPDyTHaZhdAKHofqddVCr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ElementState>.NativeClassPtr, 100665886);
+                NativeFieldInfoPtr_PrimaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementState>.NativeClassPtr, "PrimaryField");
+                NativeFieldInfoPtr_SecondaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementState>.NativeClassPtr, "SecondaryField");
+                NativeMethodInfoPtr_GetInstance_Public_Static_ElementState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementState>.NativeClassPtr, false, "GetInstance", "ElementState");
             }
 
             /// <summary>

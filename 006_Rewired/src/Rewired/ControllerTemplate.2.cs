@@ -54,6 +54,20 @@ namespace Rewired {
             NativeMethodInfoPtr_FindElement_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665767);
             NativeMethodInfoPtr_CreateElement_Private_Static_TemplateElementBase_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665768);
             NativeMethodInfoPtr_AddElement_Private_Static_TemplateElementBase_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665769);
+            NativeFieldPointerOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerOne");
+            NativeFieldPointerTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerTwo");
+            NativeFieldPointerThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerThree");
+            NativeFieldPointerFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerFour");
+            NativeFieldPointerFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerFive");
+            NativeFieldPointerSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerSix");
+            NativeFieldPointerSeven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerSeven");
+            NativeFieldPointerEight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "FieldPointerEight");
+            NativeMethodInfoPtr_CollectElementTargets_Private_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "CollectElementTargets", "Int32", "ControllerElementTarget", "IList<ControllerTemplateElementTarget>&");
+            NativeMethodInfoPtr_FindAxisTemplates_Private_Static_IList_1_ElementState_Controller_IControllerTemplateAxisSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "FindAxisTemplates", "IList<ElementState>", "Controller", "IControllerTemplateAxisSource");
+            NativeMethodInfoPtr_FindButtonTemplates_Private_Static_IList_1_ElementState_Controller_IControllerTemplateButtonSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "FindButtonTemplates", "IList<ElementState>", "Controller", "IControllerTemplateButtonSource");
+            NativeMethodInfoPtr_FindTargetTemplates_Private_Static_IList_1_ElementState_Controller_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "FindTargetTemplates", "IList<ElementState>", "Controller", "IControllerElementTarget");
+            NativeMethodInfoPtr_FindElementById_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "FindElementById", "IControllerTemplateElement", "List<IControllerTemplateElement>", "Int32");
+            NativeMethodInfoPtr_CreateAlternateElement_Private_Static_TemplateElementBase_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "CreateAlternateElement", "TemplateElementBase", "IControllerTemplate", "ADictionary<Int32,IControllerTemplateElement>", "Int32");
         }
         public ControllerTemplate(IntPtr pointer) : base(pointer) { }
         [global::System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -222,6 +222,11 @@ namespace Rewired
                 NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0 =
                     IL2CPP.GetIl2CppMethodByToken(
                         Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, 100665779);
+                NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, "Field1");
+                NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, "Field2");
+                NativeFieldInfoPtr_DescriptiveName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, "DescriptiveName");
+                NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, "Field4");
+                NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElement>.NativeClassPtr, "Id");
             }
 
             /// <summary>

@@ -121,6 +121,11 @@ namespace Rewired
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665805);
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665806);
                 ControllerTemplate.TemplateElementBase.NativeMethodInfoPtr_AreSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElementBase>.NativeClassPtr, 100665807);
+                NativeFieldInfoPtr_PositiveDescriptiveName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "PositiveDescriptiveName");
+                NativeFieldInfoPtr_NegativeDescriptiveName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "NegativeDescriptiveName");
+                NativeFieldInfoPtr_ElementSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, "ElementSource");
+                NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_ElementSource_IList_1_ElementState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "String", "String", "ControllerTemplateElementType", "ElementSource", "IList<ElementState>");
+                NativeMethodInfoPtr_MatchesTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementBase>.NativeClassPtr, false, "MatchesTarget", "Boolean", "ControllerElementTarget", "IControllerElementTarget");
             }
 
             /// <summary>
@@ -301,6 +306,14 @@ namespace Rewired
                     result = new ControllerTemplate.TemplateElementWrapper(ptr2);
                 }
                 return result;
+            }
+
+            static TemplateElementWrapper()
+            {
+                Il2CppClassPointerStore<TemplateElementWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "TemplateElementWrapper");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TemplateElementWrapper>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementSource_IList_1_ElementState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementWrapper>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "String", "String", "ControllerTemplateElementSource", "IList<ElementState>");
+                NativeMethodInfoPtr_FromTemplate_Internal_Static_TemplateElementWrapper_IControllerTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TemplateElementWrapper>.NativeClassPtr, false, "FromTemplate", "TemplateElementWrapper", "IControllerTemplate");
             }
         }
     }

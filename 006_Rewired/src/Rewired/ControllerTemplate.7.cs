@@ -141,6 +141,13 @@ namespace Rewired
                 NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerSubsetBase>.NativeClassPtr, 100665837);
                 NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerSubsetBase>.NativeClassPtr, 100665838);
                 NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerSubsetBase>.NativeClassPtr, 100665839);
+                nativeFieldOnePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldOne");
+                nativeFieldTwoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldTwo");
+                nativeFieldFourPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldFour");
+                nativeFieldFivePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldFive");
+                nativeFieldSixPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldSix");
+                nativeFieldSevenPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, "FieldSeven");
+                NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_TemplateElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerSubsetBase>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "ControllerTemplateElementType", "TemplateElement[]");
             }
 
             // Constructors

@@ -108,6 +108,10 @@ namespace Rewired
                 NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665858);
                 NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665859);
                 NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665860);
+                nativeSlotTwoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "SlotTwo");
+                nativeSlotThreeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, "SlotThree");
+                NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_ArrayOf_TemplateElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "TemplateElement[]");
+                NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_TemplateElementBase_TemplateElementBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrottleTemplate>.NativeClassPtr, false, ".ctor", "Void", "IControllerTemplate", "Int32", "String", "TemplateElementBase", "TemplateElementBase");
             }
 
             /// <summary>

@@ -131,6 +131,15 @@ namespace Rewired {
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665870);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665871);
                 ControllerTemplate.DirectionalInput.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.DirectionalInput>.NativeClassPtr, 100665872);
+                nativeSlotOneFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotOne");
+                nativeSlotTwoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotTwo");
+                nativeSlotThreeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotThree");
+                nativeSlotFourFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotFour");
+                nativeSlotFiveFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotFive");
+                nativeSlotSixFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotSix");
+                nativeSlotSevenFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotSeven");
+                nativeSlotEightFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "SlotEight");
+                nativeNonaryIndexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DirectionalInput>.NativeClassPtr, "NonaryIndex");
             }
         }
 

@@ -242,6 +242,31 @@ namespace Rewired
                         NativeFieldInfoPtr_XCcevYswWhkBqNdGMbudbnOOlZCc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "XCcevYswWhkBqNdGMbudbnOOlZCc");
                         NativeFieldInfoPtr_YSdjCTNWRbiPshKqcUlclSQPoiP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "YSdjCTNWRbiPshKqcUlclSQPoiP");
                         NativeFieldInfoPtr_ZZPHxPTWswmzfwYxLBZaUDKdcAsB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "ZZPHxPTWswmzfwYxLBZaUDKdcAsB");
+                        EnumeratorSlot01FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot01");
+                        EnumeratorSlot02FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot02");
+                        EnumeratorSlot03FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot03");
+                        EnumeratorSlot04FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot04");
+                        EnumeratorSlot05FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot05");
+                        EnumeratorSlot06FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot06");
+                        EnumeratorSlot07FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot07");
+                        EnumeratorSlot08FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot08");
+                        EnumeratorSlot09FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot09");
+                        EnumeratorSlot10FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot10");
+                        EnumeratorSlot11FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot11");
+                        EnumeratorSlot12FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot12");
+                        IsAssigningFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "IsAssigning");
+                        IsRemovingFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "IsRemoving");
+                        IsPendingFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "IsPending");
+                        IsAssignedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "IsAssigned");
+                        ParentHandleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "ParentHandle");
+                        ChildHandleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "ChildHandle");
+                        EnumeratorSlot13FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot13");
+                        EnumeratorSlot20FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot20");
+                        EnumeratorSlot21FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot21");
+                        EnumeratorSlot22FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot22");
+                        EnumeratorSlot23FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot23");
+                        EnumeratorSlot18FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, "EnumeratorSlot18");
+                        NativeMethodInfoPtr_RunFinally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator<T>>.NativeClassPtr, false, "RunFinally", "Void");
                     }
                 }
             }

@@ -425,6 +425,35 @@ namespace Rewired
 								        NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceMap");
 								        NativeFieldInfoPtr_TargetConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetConflict");
 								        NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetMap");
+								        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+								        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+								        SlotFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "Slot");
+								        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+								        NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PLviThbRyHNQaKgyzAetRwAJKtg");
+								        NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OTkagNendsLPvIYGnnqbsrUQQGcs");
+								        IsSuppressedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsSuppressed");
+								        IsResolvedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsResolved");
+								        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+								        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+								        NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRNbDFCfPsuIysvicbucSMozgAw");
+								        NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
+								        NativeFieldInfoPtr_cZgIMbnngQFxIdQjgmWnmyHegLc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "cZgIMbnngQFxIdQjgmWnmyHegLc");
+								        NativeFieldInfoPtr_VZSaEaylqlIeCwRTrYJHwTzomtF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VZSaEaylqlIeCwRTrYJHwTzomtF");
+								        NativeFieldInfoPtr_ONatdiABHQhwGEeLntfmqpfBnnNS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ONatdiABHQhwGEeLntfmqpfBnnNS");
+								        NativeFieldInfoPtr_oCAVMJGOozcdgffOtNYnFOwcgQGi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "oCAVMJGOozcdgffOtNYnFOwcgQGi");
+								        NativeFieldInfoPtr_gVqHoVAMOsYzQDTNKhgfqQtYbtB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "gVqHoVAMOsYzQDTNKhgfqQtYbtB");
+								        NativeFieldInfoPtr_lCEIlHzrCqRBQfOWBEtKeHWldxj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "lCEIlHzrCqRBQfOWBEtKeHWldxj");
+								        NativeFieldInfoPtr_VmBgpVunxXBXXXmlZXpAbtveScS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VmBgpVunxXBXXXmlZXpAbtveScS");
+								        NativeFieldInfoPtr_utkmbEmnteeRYrkMucfJGMmqAIKC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "utkmbEmnteeRYrkMucfJGMmqAIKC");
+								        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
+								        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+								        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
+								        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
+								        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+								        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+								        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+								        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+								        NativeMethodInfoPtr_ixdGLFQSGQSTwHbBCIRTAdyZNi_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "ixdGLFQSGQSTwHbBCIRTAdyZNi", "Void");
 								    }
 
 								    public ConflictCheckingData(System.IntPtr pointer) : base(pointer)

@@ -102,6 +102,25 @@ namespace Rewired {
                         NativeFieldInfoPtr_QXUscRyHdOidIqKlVKrCuObbRSh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "QXUscRyHdOidIqKlVKrCuObbRSh");
                         NativeFieldInfoPtr_tofeXxIbMXrsipwZvnPDicCpiXo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "tofeXxIbMXrsipwZvnPDicCpiXo");
                         NativeFieldInfoPtr_YtknjbaCrHZJSIEipbpokItXtXO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "YtknjbaCrHZJSIEipbpokItXtXO");
+                        nativeFieldPtrSlot01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot01");
+                        nativeFieldPtrSlot02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot02");
+                        nativeFieldPtrSlot03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot03");
+                        nativeFieldPtrSlot04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot04");
+                        nativeFieldPtrSlot05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot05");
+                        nativeFieldPtrSlot06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot06");
+                        nativeFieldPtrSlot07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot07");
+                        nativeFieldPtrSlot08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot08");
+                        nativeFieldPtrSlot09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot09");
+                        nativeFieldPtrSlot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot10");
+                        nativeFieldPtrSlot11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot11");
+                        nativeFieldPtrSlot12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot12");
+                        nativeFieldPtrSlot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot13");
+                        nativeFieldPtrSlot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot14");
+                        nativeFieldPtrSlot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot15");
+                        nativeFieldPtrSlot16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot16");
+                        nativeFieldPtrSlot17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot17");
+                        nativeFieldPtrSlot18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, "FieldPtrSlot18");
+                        NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, false, "ReleaseResources", "Void");
                     }
 
                     /// <summary>

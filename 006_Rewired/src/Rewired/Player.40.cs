@@ -278,6 +278,16 @@ namespace Rewired {
                         // this file; wrappers here are only built from existing native pointers.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr, 100672577);
                         NativeMethodInfoPtr_fvflOKjwJLJzomYDKNZDVPZxGTJ_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr, 100672578);
+                        NativeFieldInfoPtr_PollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "PollingInfo");
+                        NativeFieldInfoPtr_PollIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "PollIndex");
+                        NativeFieldInfoPtr_OwnerHelper = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "OwnerHelper");
+                        NativeFieldInfoPtr_Local1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local1");
+                        NativeFieldInfoPtr_Local2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local2");
+                        NativeFieldInfoPtr_Local3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local3");
+                        NativeFieldInfoPtr_Local4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local4");
+                        NativeFieldInfoPtr_Local5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local5");
+                        NativeFieldInfoPtr_Local6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "Local6");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, false, "Cleanup", "Void");
                     }
                     
                     /// <summary>

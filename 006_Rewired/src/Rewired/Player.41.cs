@@ -361,6 +361,31 @@ namespace Rewired
                         // returning a box when no exception was raised.
                         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
                     }
+
+                    static NativePollingInfoEnumerator()
+                    {
+                        Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "NativePollingInfoEnumerator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr);
+                        NativeFieldInfoPtr_CurrentInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "CurrentInfo");
+                        NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "PollIndex");
+                        NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "PollCount");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "Controllers");
+                        NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "ControllerIndex");
+                        NativeFieldInfoPtr_ControllerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "ControllerCount");
+                        NativeFieldInfoPtr_LastControllerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "LastControllerInfo");
+                        NativeFieldInfoPtr_PreviousControllerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "PreviousControllerInfo");
+                        NativeFieldInfoPtr_ControllerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, "ControllerEnumerator");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+                        NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativePollingInfoEnumerator>.NativeClassPtr, false, "Finally", "Void");
+                    }
                 }
             }
         }

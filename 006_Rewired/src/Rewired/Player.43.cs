@@ -181,6 +181,17 @@ namespace Rewired
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672630);
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672631);
                         ControllerHelper.PollingHelper.PollingInfoSequence.NativeMethodInfoPtr_iyggYOUSGrRgVOzdCOHDLKBZmuu_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingInfoSequence>.NativeClassPtr, 100672632);
+                        NativeFieldInfoPtr_CurrentPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "CurrentPollingInfo");
+                        NativeFieldInfoPtr_StateIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "StateIndex");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "Index");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "Position");
+                        NativeFieldInfoPtr_Remaining = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "Remaining");
+                        NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "Controller");
+                        NativeFieldInfoPtr_SavedPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "SavedPollingInfo");
+                        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "LastPollingInfo");
+                        NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, "InnerEnumerator");
+                        NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoSequence>.NativeClassPtr, false, "Finally", "Void");
                     }
 
                     /// <summary>

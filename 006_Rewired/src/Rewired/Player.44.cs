@@ -70,6 +70,17 @@ namespace Rewired
                         // The constructor takes one int argument.
                         PollingInfoStateMachine.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, 100672649);
                         PollingInfoStateMachine.NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, 100672650);
+                        stateFieldPtrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrA");
+                        stateFieldPtrB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrB");
+                        stateFieldPtrC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrC");
+                        stateFieldPtrD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrD");
+                        statePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "state");
+                        currentIndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "currentIndex");
+                        stateFieldPtrE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrE");
+                        stateFieldPtrF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrF");
+                        stateFieldPtrG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrG");
+                        stateFieldPtrH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, "stateFieldPtrH");
+                        NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoStateMachine>.NativeClassPtr, false, "ReleaseState", "Void");
                     }
 
                     /// <summary>

@@ -165,6 +165,17 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672657);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672658);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_ReAtQbYzCETxCJznsjuKQPzklLF_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672659);
+                        NativeFieldInfoPtr_PollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "PollingInfo");
+                        NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "Index");
+                        nativePollCountFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "PollCount");
+                        NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_Version = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "Version");
+                        NativeFieldInfoPtr_Count = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "Count");
+                        NativeFieldInfoPtr_Controller = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "Controller");
+                        NativeFieldInfoPtr_LastPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "LastPollingInfo");
+                        NativeFieldInfoPtr_CurrentInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "CurrentInfo");
+                        NativeFieldInfoPtr_InnerEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "InnerEnumerator");
+                        NativeMethodInfoPtr_CleanUp_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, false, "CleanUp", "Void");
                     }
 
                     /// <summary>

@@ -301,6 +301,16 @@ namespace Rewired
             // the public ones.
             Player.NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100671636);
             Player.NativeMethodInfoPtr_jCRhHrTFzUzmZVYkEtuvsCUBEHg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100671637);
+            NativeFieldInfoPtr_field0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field0");
+            NativeFieldInfoPtr_field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field1");
+            NativeFieldInfoPtr_field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field2");
+            NativeFieldInfoPtr_field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field3");
+            NativeFieldInfoPtr_field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field4");
+            NativeFieldInfoPtr_field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field5");
+            NativeFieldInfoPtr_field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field6");
+            NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_MapCollection_StartingSettings_PlayerSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, ".ctor", "Void", "Boolean", "Int32", "String", "String", "MapCollection", "StartingSettings", "PlayerSettings");
+            NativeMethodInfoPtr_Initialize_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Initialize", "Void");
+            NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Reset", "Void");
         }
     }
 }

@@ -114,6 +114,25 @@ namespace Rewired
                         NativeFieldInfoPtr_GUkrhNXiFueDmBiesulqGCkVZkwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "GUkrhNXiFueDmBiesulqGCkVZkwt");
                         NativeFieldInfoPtr_SWZkGXWlPSCidqjZmdAdJdVEkwaf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "SWZkGXWlPSCidqjZmdAdJdVEkwaf");
                         NativeFieldInfoPtr_vxejbSjBUAbnELtRiejBkvvwpLg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "vxejbSjBUAbnELtRiejBkvvwpLg");
+                        fieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr01");
+                        fieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr02");
+                        fieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr03");
+                        fieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr04");
+                        fieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr05");
+                        fieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr06");
+                        fieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr07");
+                        fieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr08");
+                        fieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr09");
+                        fieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr10");
+                        fieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr11");
+                        fieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr12");
+                        fieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr13");
+                        NativeIndexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "Index");
+                        fieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr15");
+                        fieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr16");
+                        fieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr17");
+                        fieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "fieldInfoPtr18");
+                        NativeMethodInfoPtr_ClearEnumeration_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "ClearEnumeration", "Void");
                     }
                     /// <summary>
                     /// Wraps an existing native object at this address and allocates nothing. The

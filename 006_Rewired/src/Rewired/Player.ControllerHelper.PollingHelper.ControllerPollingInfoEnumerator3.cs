@@ -320,6 +320,13 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, 100672549);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, 100672550);
                         NativeMethodInfoPtr_kiFvAJjRwaMoTtJzjqlvtfPkPcm_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, 100672551);
+                        NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "PollingInfo");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "Index");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "Helper");
+                        NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "Mode");
+                        NativeFieldInfoPtr_Extra2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "Extra2");
+                        NativeFieldInfoPtr_Extra3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "Extra3");
+                        NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, false, "ReleaseEnumerator", "Void");
                     }
 
                     #endregion

@@ -118,6 +118,37 @@ namespace Rewired {
                         NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
                         NativeFieldInfoPtr_WVQattJsUMQPWSFqNdcQIEopnBhH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "WVQattJsUMQPWSFqNdcQIEopnBhH");
                         NativeFieldInfoPtr_ZZzmYUQaTpDGcafEMlLVMshScxz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "ZZzmYUQaTpDGcafEMlLVMshScxz");
+                        FieldInfoPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr1");
+                        FieldInfoPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr2");
+                        FieldInfoPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr3");
+                        FieldInfoPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr4");
+                        FieldInfoPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr5");
+                        FieldInfoPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr6");
+                        FieldInfoPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr7");
+                        FieldInfoPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr8");
+                        FieldInfoPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr9");
+                        FieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr10");
+                        FieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr11");
+                        FieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr12");
+                        FieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr13");
+                        FieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr14");
+                        FieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr15");
+                        FieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr16");
+                        FieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr17");
+                        FieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr18");
+                        FieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr19");
+                        FieldInfoPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr20");
+                        FieldInfoPtr21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr21");
+                        FieldInfoPtr22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, "FieldInfoPtr22");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+                        NativeMethodInfoPtr_InvokeNativeAction_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator5<T>>.NativeClassPtr, false, "InvokeNativeAction", "Void");
                     }
 
                     public ConflictInfoEnumerator5(IntPtr pointer) : base(pointer)

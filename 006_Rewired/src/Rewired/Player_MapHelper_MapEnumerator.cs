@@ -92,6 +92,16 @@ namespace Rewired
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapEnumerator>.NativeClassPtr, 100672317);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapEnumerator>.NativeClassPtr, 100672318);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.MapEnumerator>.NativeClassPtr, 100672319);
+                        NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "CurrentValue");
+                        enumeratorFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "enumeratorFieldPtr3");
+                        NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field5");
+                        NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field6");
+                        NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field7");
+                        NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field8");
+                        enumeratorFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "enumeratorFieldPtr9");
+                        NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field10");
+                        NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field11");
+                        NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MapEnumerator>.NativeClassPtr, "Field12");
                     }
 
                     /// <summary>

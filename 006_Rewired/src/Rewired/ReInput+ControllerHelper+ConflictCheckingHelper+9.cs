@@ -110,6 +110,9 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100673542);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100673543);
                         NativeMethodInfoPtr_iHmGpAkAHgfqwoKYhcZjgdLKCSnh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100673544);
+                        currentIndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, "currentIndex");
+                        isAssignmentAllowedCachePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, "isAssignmentAllowedCache");
+                        isConflictIgnoredCachePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, "isConflictIgnoredCache");
                     }
 
                     /// <summary>

@@ -281,6 +281,36 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNativeVoidD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
+
+                    static PollingState2()
+                    {
+                        Il2CppClassPointerStore<PollingState2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingState2");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingState2>.NativeClassPtr);
+                        stateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "state");
+                        currentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "current");
+                        pollingCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "pollingCount");
+                        firstPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "firstPollingInfo");
+                        secondPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "secondPollingInfo");
+                        thirdPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "thirdPollingInfo");
+                        fourthPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "fourthPollingInfo");
+                        fifthPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "fifthPollingInfo");
+                        sixthPollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "sixthPollingInfo");
+                        activePollingsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "activePollings");
+                        queuedPollingsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "queuedPollings");
+                        pollingIndexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, "pollingIndex");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "MoveNext", "Boolean");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+                        NativeMethodInfoPtr_InvokeNativeVoidA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "InvokeNativeVoidA", "Void");
+                        NativeMethodInfoPtr_InvokeNativeVoidB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "InvokeNativeVoidB", "Void");
+                        NativeMethodInfoPtr_InvokeNativeVoidC_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "InvokeNativeVoidC", "Void");
+                        NativeMethodInfoPtr_InvokeNativeVoidD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingState2>.NativeClassPtr, false, "InvokeNativeVoidD", "Void");
+                    }
                 }
             }
         }

@@ -70,6 +70,15 @@ namespace Rewired
                         PollingDataEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673427);
                         PollingDataEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673428);
                         PollingDataEnumerator.NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, 100673429);
+                        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+                        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+                        NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "cGUFFHxjlMGYRwPVTAZMVbBlZBk");
+                        NativeFieldInfoPtr_cYDLkNipvCezfBkFKqbkuCGdjRd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "cYDLkNipvCezfBkFKqbkuCGdjRd");
+                        NativeFieldInfoPtr_onPDaQkueOQsVxnQnhLYdcHinEgj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "onPDaQkueOQsVxnQnhLYdcHinEgj");
+                        NativeFieldInfoPtr_UOiOjbpdmkkCAqspWXOrdsIZtjm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "UOiOjbpdmkkCAqspWXOrdsIZtjm");
+                        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                        NativeFieldInfoPtr_gsijseeTHJFLRrhCnTHAEZqwure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, "gsijseeTHJFLRrhCnTHAEZqwure");
+                        NativeMethodInfoPtr_eSubAHqDkCAubFVjkVCFhSINICVs_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingDataEnumerator>.NativeClassPtr, false, "eSubAHqDkCAubFVjkVCFhSINICVs", "Void");
                     }
 
                     /// <summary>

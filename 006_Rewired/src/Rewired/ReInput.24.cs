@@ -99,6 +99,27 @@ namespace Rewired
                         // compiler-built iterator object.
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100673570);
                         ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4.NativeMethodInfoPtr_Finally_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator4>.NativeClassPtr, 100673571);
+                        NativeFieldInfoPtrState = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrState");
+                        NativeFieldInfoPtrCurrent = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrCurrent");
+                        nativeFieldInfoPtr3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtr3");
+                        NativeFieldInfoPtrField4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField4");
+                        NativeFieldInfoPtrField5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField5");
+                        NativeFieldInfoPtrField6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField6");
+                        NativeFieldInfoPtrField7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField7");
+                        NativeFieldInfoPtrField8 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField8");
+                        NativeFieldInfoPtrField9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField9");
+                        nativeFieldInfoPtr10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtr10");
+                        NativeFieldInfoPtrHasConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrHasConflict");
+                        NativeFieldInfoPtrField12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField12");
+                        NativeFieldInfoPtrField13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField13");
+                        NativeFieldInfoPtrField14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField14");
+                        NativeFieldInfoPtrField15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField15");
+                        NativeFieldInfoPtrPlayers = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrPlayers");
+                        NativeFieldInfoPtrConflictCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrConflictCount");
+                        NativeFieldInfoPtrField18 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrField18");
+                        NativeFieldInfoPtrNextHelper = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrNextHelper");
+                        NativeFieldInfoPtrConflicts = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, "FieldInfoPtrConflicts");
+                        NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoEnumerator4>.NativeClassPtr, false, "ReleaseEnumerator", "Void");
                     }
 
                     /// <summary>

@@ -185,12 +185,20 @@ namespace Rewired
                 actionIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "actionId");
                 NativeFieldInfoPtr_defaultActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "defaultActionId");
             }
+
+            public ElementWithSource(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public unsafe partial class Axis : ElementWithSource
         {
             public partial class Definition : ElementWithSource.Definition
             {
+                public Definition(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Allocates and constructs a native Axis.Definition; its static handles come from
                 /// its own partial declaration.
@@ -243,6 +251,16 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0;
+
+                static Definition()
+                {
+                    Il2CppClassPointerStore<Definition>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Axis>.NativeClassPtr, "Definition");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Definition>.NativeClassPtr);
+                    NativeFieldInfoPtr_coordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Definition>.NativeClassPtr, "coordinateMode");
+                    NativeFieldInfoPtr_absoluteToRelativeSensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Definition>.NativeClassPtr, "absoluteToRelativeSensitivity");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Definition>.NativeClassPtr, false, ".ctor", "Void");
+                    NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Definition>.NativeClassPtr, false, "CreateElement", "Element", "PlayerController");
+                }
             }
 
             static Axis()

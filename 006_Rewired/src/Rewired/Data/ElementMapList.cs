@@ -320,6 +320,18 @@ public sealed partial class UserData : Il2CppSystem.Object
                     private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_ElementKey_0;
 
                     private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_ElementKey_0;
+
+                    static MappingValidator()
+                    {
+                        Il2CppClassPointerStore<MappingValidator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActionMapList>.NativeClassPtr, "MappingValidator");
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr);
+                        NativeFieldInfoPtr_Keys = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, "Keys");
+                        NativeFieldInfoPtr_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, "Group");
+                        NativeFieldInfoPtr_Mappings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, "Mappings");
+                        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, false, ".ctor", "Void");
+                        NativeMethodInfoPtr_Contains_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, false, "Contains", "Boolean", "ElementKey");
+                        NativeMethodInfoPtr_IsValid_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingValidator>.NativeClassPtr, false, "IsValid", "Boolean", "ElementKey");
+                    }
                 }
             }
         }

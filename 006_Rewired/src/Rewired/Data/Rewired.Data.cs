@@ -46,6 +46,10 @@ namespace Rewired.Data
                         // loaded game assembly exactly.
                         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, 100668607);
                         NativeMethodInfoPtr_JVCujxNPYIvGjjJZDZGVPoaihqI_Public_Boolean_VCLSIdAPSziFXSXtWSJYIAdpcMr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, 100668608);
+                        NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, "Target");
+                        NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, "Parent");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, "Priority");
+                        NativeMethodInfoPtr_IsPermitted_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapValidator>.NativeClassPtr, false, "IsPermitted", "Boolean", "ElementKey");
                     }
 
                     /// <summary>

@@ -295,6 +295,19 @@ namespace Rewired.Data
                         }
                     }
                 }
+
+                static ControllerProfiles()
+                {
+                    Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, "ControllerProfiles");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr);
+                    nativeEditorMapListFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, "EditorMapList");
+                    NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, "Field2");
+                    NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, "Field3");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, false, ".ctor", "Void");
+                    NativeMethodInfoPtr_IndexOfEditorMap_Public_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, false, "IndexOfEditorMap", "Int32", "ControllerMap", "Editor", "IList<ControllerMap>", "Editor");
+                    NativeMethodInfoPtr_GetEditorMap_Public_ControllerMap_Editor_ActionSet_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, false, "GetEditorMap", "ControllerMap", "Editor", "ActionSet", "ControllerMap", "Editor");
+                    NativeMethodInfoPtr_IndexOfActionElementMap_Private_Static_Int32_ActionElementMap_IList_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProfiles>.NativeClassPtr, false, "IndexOfActionElementMap", "Int32", "ActionElementMap", "IList<ActionElementMap>");
+                }
             }
         }
     }

@@ -409,6 +409,27 @@ namespace Rewired.Data
                     return o;
                 }
             }
+
+            static InputCategoryEnumerator()
+            {
+                Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputCategoryEnumerator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr);
+                NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+                NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+                versionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "version");
+                NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+                NativeFieldInfoPtr_orgpvfVegBcxzjaQiguiJJrzoFI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "orgpvfVegBcxzjaQiguiJJrzoFI");
+                NativeFieldInfoPtr_JtNGigGYJqwgAWlrwoWUdkArRRcj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "JtNGigGYJqwgAWlrwoWUdkArRRcj");
+                NativeFieldInfoPtr_zHWKvPPoyruHTiXPRbOFdUAtcGW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, "zHWKvPPoyruHTiXPRbOFdUAtcGW");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator", "IEnumerator<InputCategory>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current", "InputCategory");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+            }
         }
     }
 }

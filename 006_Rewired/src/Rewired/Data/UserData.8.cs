@@ -383,6 +383,27 @@ namespace Rewired.Data
                     return num == 0 ? null : new Il2CppSystem.Object(num);
                 }
             }
+
+            static InputCategoryEnumeratorProxy()
+            {
+                Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputCategoryEnumeratorProxy");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr);
+                NativeCategoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "Category");
+                NativePositionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "Position");
+                NativeSizeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "Size");
+                NativeOwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "Owner");
+                NativeExtraFieldPtrA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "ExtraFieldPtrA");
+                NativeExtraFieldPtrB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "ExtraFieldPtrB");
+                NativeExtraFieldPtrC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, "ExtraFieldPtrC");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_InputCategory__GetEnumerator", "IEnumerator<InputCategory>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "MoveNext", "Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current", "InputCategory");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputCategoryEnumeratorProxy>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+            }
         }
     }
 }

@@ -63,6 +63,14 @@ namespace Rewired.Data
                 // This method is invoked directly below rather than through the virtual table,
                 // because it is a private, non-virtual native method.
                 NativeMethodInfoPtr_ExecuteNativeCall_Private_Void_0 = (IntPtr) UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Data.UserData.InputActionEnumerable>.NativeClassPtr, 100668759);
+                NativeFieldInfoPtr_CapturedValue1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue1");
+                NativeFieldInfoPtr_CapturedValue2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue2");
+                NativeFieldInfoPtr_CapturedValue3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue3");
+                NativeFieldInfoPtr_CapturedValue4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue4");
+                NativeFieldInfoPtr_CapturedValue5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue5");
+                NativeFieldInfoPtr_CapturedValue6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue6");
+                NativeFieldInfoPtr_CapturedValue7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, "CapturedValue7");
+                NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActionEnumerable>.NativeClassPtr, false, "Cleanup", "Void");
             }
             
             /// <summary>

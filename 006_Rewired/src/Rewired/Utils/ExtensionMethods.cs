@@ -18,5 +18,12 @@ namespace Rewired.Utils {
             return *(bool*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
         }
         private static readonly IntPtr NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0;
+
+        static ExtensionMethods()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils", "ExtensionMethods");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsNullOrDestroyed", "Boolean", "Object");
+        }
     }
 }

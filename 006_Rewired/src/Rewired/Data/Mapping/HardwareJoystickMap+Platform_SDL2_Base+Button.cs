@@ -106,6 +106,29 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 // Rethrows any native exception as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+
+            static Button()
+            {
+                Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_SDL2_Base>.NativeClassPtr, "Button");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Button>.NativeClassPtr);
+                NativeFieldInfoPtr_elementIdentifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "elementIdentifier");
+                NativeFieldInfoPtr_sourceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceType");
+                NativeFieldInfoPtr_sourceButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceButton");
+                NativeFieldInfoPtr_sourceAxis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceAxis");
+                NativeFieldInfoPtr_sourceAxisPole = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceAxisPole");
+                NativeFieldInfoPtr_axisDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "axisDeadZone");
+                NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceHat");
+                NativeFieldInfoPtr_sourceHatType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceHatType");
+                NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "sourceHatDirection");
+                NativeFieldInfoPtr_requireMultipleButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "requireMultipleButtons");
+                NativeFieldInfoPtr_requiredButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "requiredButtons");
+                NativeFieldInfoPtr_ignoreIfButtonsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "ignoreIfButtonsActive");
+                NativeFieldInfoPtr_ignoreIfButtonsActiveButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "ignoreIfButtonsActiveButtons");
+                NativeFieldInfoPtr_buttonInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "buttonInfo");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, ".ctor", "Void");
+                NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "DeepClone", "Object");
+                NativeMethodInfoPtr_ImportVars_Protected_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "ImportVars", "Void", "Element");
+            }
         }
     }
 }

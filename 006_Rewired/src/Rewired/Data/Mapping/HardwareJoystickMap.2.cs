@@ -311,6 +311,18 @@ namespace Rewired.Data.Mapping
 					return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<Platform>(result);
 				}
 			}
+
+      static Platform_XInput()
+      {
+          Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_XInput");
+          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr);
+		        NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, "variants");
+		        NativeMethodInfoPtr_get_variants_base = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "get_variants_base", "");
+		        NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Matches", "");
+		        NativeMethodInfoPtr_DeepClone = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "DeepClone", "");
+		        NativeMethodInfoPtr_CopyVars = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "CopyVars", "");
+		        NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Constructor", "");
+      }
 		}
 	}
 }

@@ -406,6 +406,18 @@ namespace Rewired.Data.Mapping
 			private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+      static Platform_Custom()
+      {
+          Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
+          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr);
+		        NativeMethodInfoPtr_get_Axes_Internal_Abstract_Virtual_New_get_ArrayOf_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Axes", "Axis[]");
+		        NativeMethodInfoPtr_get_Buttons_Internal_Abstract_Virtual_New_get_ArrayOf_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Buttons", "Button[]");
+		        NativeMethodInfoPtr_IterateAxes_Internal_Abstract_Virtual_New_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateAxes", "IEnumerable<Axis>");
+		        NativeMethodInfoPtr_IterateButtons_Internal_Abstract_Virtual_New_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateButtons", "IEnumerable<Button>");
+		        NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
+		        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, ".ctor", "Void");
+      }
 		}
 	}
 }

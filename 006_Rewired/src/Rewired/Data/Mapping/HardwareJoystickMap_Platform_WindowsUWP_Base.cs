@@ -299,6 +299,15 @@ namespace Rewired.Data.Mapping
                 private static readonly IntPtr NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+                static Element()
+                {
+                    Il2CppClassPointerStore<Element>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_WindowsUWP_Base>.NativeClassPtr, "Element");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Element>.NativeClassPtr);
+                    NativeMethodInfoPtr_DeepClone_Public_Abstract_Virtual_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, "DeepClone", "Object");
+                    NativeMethodInfoPtr_ImportVars_Protected_Virtual_New_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, "ImportVars", "Void", "Element");
+                    NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Element>.NativeClassPtr, false, ".ctor", "Void");
+                }
             }
         }
     }

@@ -302,6 +302,31 @@ namespace Rewired.Platforms.PS4
                 NativeFieldInfoPtr_FcIgdKcVMGUmTBajFqLjBybqoRL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FcIgdKcVMGUmTBajFqLjBybqoRL");
                 NativeFieldInfoPtr_vwKvqtshIeKSIdObUbRhAGdJeVu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "vwKvqtshIeKSIdObUbRhAGdJeVu");
                 NativeFieldInfoPtr_WanxlwdJpflVCJHGGOyxyRDHXre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "WanxlwdJpflVCJHGGOyxyRDHXre");
+                nativeFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr01");
+                nativeFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr02");
+                nativeFieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr03");
+                nativeFieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr04");
+                nativeFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr05");
+                nativeFieldPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr06");
+                nativeFieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr07");
+                nativeFieldPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr08");
+                nativeChangesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "Changes");
+                nativeFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr10");
+                nativeFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr11");
+                nativeInfoCallbackFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "InfoCallback");
+                nativeFieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr13");
+                nativeFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr14");
+                nativeFieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, "FieldPtr15");
+                NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_add_Void_Action_1_ConnectedControllerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "add_ControllerConnectedEvent", "add", "Void", "Action<ConnectedControllerInfo>");
+                NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_rem_Void_Action_1_ConnectedControllerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "remove_ControllerConnectedEvent", "rem", "Void", "Action<ConnectedControllerInfo>");
+                NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_add_Void_Action_1_ControllerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "add_ControllerDisconnectedEvent", "add", "Void", "Action<ControllerInfo>");
+                NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_rem_Void_Action_1_ControllerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "remove_ControllerDisconnectedEvent", "rem", "Void", "Action<ControllerInfo>");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+                NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "Refresh", "Void");
+                NativeMethodInfoPtr_HandleDevice_Private_Void_Int32_NativeDeviceHandle_Int32_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "HandleDevice", "Void", "Int32", "NativeDeviceHandle", "Int32", "Boolean", "String");
+                NativeMethodInfoPtr_CreateHandleFirst_Private_Static_NativeDeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "CreateHandleFirst", "NativeDeviceHandle");
+                NativeMethodInfoPtr_CreateHandleSecond_Private_Static_NativeDeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "CreateHandleSecond", "NativeDeviceHandle");
+                NativeMethodInfoPtr_CreateHandleThird_Private_Static_NativeDeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerConnectionEvents>.NativeClassPtr, false, "CreateHandleThird", "NativeDeviceHandle");
             }
 
             public ControllerConnectionEvents(IntPtr pointer) : base(pointer)

@@ -206,6 +206,33 @@ namespace Rewired.Platforms.PS4
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_ZBhicHAmHwMMlRSKQtabaNNUKrUd_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672905);
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_FMhKGujaLsEsbdzgrrHkKehCenU_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672906);
 				PS4InputSource.PS4Joystick.NativeMethodInfoPtr_UZBNvnbQPdNKfaCDbaxfNGfEJhO_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.PS4Joystick>.NativeClassPtr, 100672907);
+			    NativeFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr01");
+			    NativeFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr02");
+			    NativeFieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr03");
+			    NativeFieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr04");
+			    NativeFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr05");
+			    NativeFieldPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr06");
+			    NativeFieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr07");
+			    NativeFieldPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr08");
+			    NativeFieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr09");
+			    NativeFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr10");
+			    NativeFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr11");
+			    NativeFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr12");
+			    NativeFieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr13");
+			    NativeFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr14");
+			    NativeFieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr15");
+			    NativeFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr16");
+			    NativeFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr17");
+			    NativeFieldPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr18");
+			    NativeFieldPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr19");
+			    NativeFieldPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "FieldPtr20");
+			    NativeMethodInfoPtr_Create_Public_Static_PS4Joystick_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "Create", "PS4Joystick", "ControllerType", "Int32", "Int32", "Int32");
+			    NativeMethodInfoPtr__ctor_Protected_Void_ControllerType_BaseControllerType_String_Int32_Int32_Int32_JoystickStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, ".ctor", "Void", "ControllerType", "BaseControllerType", "String", "Int32", "Int32", "Int32", "JoystickStateData");
+			    NativeMethodInfoPtr_RefreshState_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "RefreshState", "Void");
+			    NativeMethodInfoPtr_ConvertLevel_Public_Static_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ConvertLevel", "Int32", "Single");
+			    NativeMethodInfoPtr_AdjustVectorFirst_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "AdjustVectorFirst", "Void", "Vector3&");
+			    NativeMethodInfoPtr_AdjustVectorSecond_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "AdjustVectorSecond", "Void", "Vector3&");
+			    NativeMethodInfoPtr_TryGetControllerType_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "TryGetControllerType", "Boolean", "Int32", "ControllerType&");
 			}
 
 			/// <summary>

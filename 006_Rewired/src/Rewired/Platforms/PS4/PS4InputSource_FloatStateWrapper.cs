@@ -67,6 +67,8 @@ namespace Rewired.Platforms.PS4
                 PS4InputSource.FloatStateWrapper.NativeMethodInfoPtr_PrivateHelper_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.FloatStateWrapper>.NativeClassPtr, 100672927);
                 PS4InputSource.FloatStateWrapper.NativeMethodInfoPtr_PrivateLookup_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4InputSource.FloatStateWrapper>.NativeClassPtr, 100672928);
                 NativeFieldInfoPtr_eavXyLoSzQBsXnPscchoTfjrhYka = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, "eavXyLoSzQBsXnPscchoTfjrhYka");
+                NativeMethodInfoPtr_ProcessTouchInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, false, "ProcessTouchInput", "Void");
+                NativeMethodInfoPtr_ResolveTouchIndex_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FloatStateWrapper>.NativeClassPtr, false, "ResolveTouchIndex", "Int32", "Int32");
             }
             /// <summary>
             /// This wraps an existing native object by its pointer and allocates nothing. Every

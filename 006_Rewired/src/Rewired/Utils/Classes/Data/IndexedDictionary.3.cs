@@ -56,6 +56,11 @@ namespace Rewired.Utils.Classes.Data
                 NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Entry_Private_Virtual_Final_New_get_DictionaryEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674579);
                 NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Key_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674580);
                 NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Value_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674581);
+                NativeFieldInfoPtr_Version = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Version");
+                NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Index");
+                NativeFieldInfoPtr_Dictionary = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Dictionary");
+                NativeFieldInfoPtr_Stamp = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Stamp");
+                NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "State");
             }
 
             /// <summary>

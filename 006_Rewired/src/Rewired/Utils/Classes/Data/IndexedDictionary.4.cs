@@ -37,6 +37,7 @@ namespace Rewired.Utils.Classes.Data
                 NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100674593);
                 NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100674594);
                 NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100674595);
+                NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
             }
 
             /// <summary>
