@@ -201,6 +201,7 @@ namespace Rewired.Utils.Classes.Data
 			// mismatched key shows up on the native side, not at compile time.
 			NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674453);
 			NativeMethodInfoPtr_ValidateArgument_Private_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674454);
+			NativeMethodInfoPtr_GenerateHashCodes_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GenerateHashCodes", "System.Void", "System.Boolean");
 		    nativeComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "Comparer");
 		    NativeFieldInfoPtr_eDKRkbEcZysostdADyZAohzKKUX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "eDKRkbEcZysostdADyZAohzKKUX");
 		    NativeFieldInfoPtr_FaXBTfvVeDAmSupbPmpwfiplcUPG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FaXBTfvVeDAmSupbPmpwfiplcUPG");

@@ -9,7 +9,7 @@ namespace Rewired.Utils.Classes.Data {
 	/// Represents a generic collection of key/value pairs with the added benefit of constant access to the keys and values as lists
 	/// via Keys and Values properties.
 	/// </summary>
-	public partial class ADictionary<TKey, TValue> : IDictionary<TKey, TValue>, IDictionary {
+	public partial class ADictionary<TKey, TValue> {
 
 		#region Constructors
 
@@ -44,7 +44,7 @@ namespace Rewired.Utils.Classes.Data {
 		/// Initializes a new instance of the ADictionary class that contains elements copied from the specified IDictionary 
 		/// and uses the specified IEqualityComparer.
 		/// </summary>
-		public ADictionary(IDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) {
+		public ADictionary(IDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr)) {
             // Both comparers are assigned before any entries are copied, so the copied keys are
             // hashed with the supplied key comparer. A null comparer leaves the field's existing
             // value in place.
@@ -86,8 +86,8 @@ namespace Rewired.Utils.Classes.Data {
 			get { 
                 // The collection is created on first use, and every later call returns that same
                 // instance.
-                if(_keyCollection == null) _keyCollection = new KeyCollection(this);
-                return _keyCollection;
+                if(Keys2 == null) Keys2 = new KeyCollection(this);
+                return Keys2;
             }
 		}
 
@@ -98,8 +98,8 @@ namespace Rewired.Utils.Classes.Data {
 			get {
                 // The collection is created on first use, and every later call returns that same
                 // instance.
-                if(_valueCollection == null) _valueCollection = new ValueCollection(this);
-                return _valueCollection;
+                if(Values2 == null) Values2 = new ValueCollection(this);
+                return Values2;
             }
 		}
 
