@@ -27,6 +27,13 @@ namespace UnhollowerBaseLib.Attributes
         public readonly string ObfuscatedName;
     }
 
+    /// <summary>Names the native assembly that a wrapper class was generated from.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = false)]
+    public class Il2CppImportAttribute : Attribute
+    {
+        public Il2CppImportAttribute(string assembly) { Assembly = assembly; }
+        public readonly string Assembly;
+    }
     /// <summary>Marks a class that the generator wrote from the runtime's metadata.</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class GeneratedByIl2CppAttribute : Attribute { }

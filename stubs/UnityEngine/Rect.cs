@@ -1,4 +1,4 @@
-// Stand-in of the engine's UnityEngine.Rect: a plain struct laid out as the engine's (x, y, width, height).
+// Stand-in of the engine's value type UnityEngine.Rect: a plain struct laid out as the engine's.
 namespace UnityEngine
 {
     public struct Rect

@@ -1,4 +1,4 @@
-// Stand-in of the engine's UnityEngine.Vector4: a plain struct laid out as the engine's.
+// Stand-in of the engine's value type UnityEngine.Vector4: a plain struct laid out as the engine's.
 namespace UnityEngine
 {
     public struct Vector4

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 namespace csDelaunay
 {
-	public class Site : ICoord
+	public class Site : Il2CppSystem.Object, ICoord
 	{
 		public static Queue<Site> pool = new Queue<Site>();
 		public const float EPSILON = .005f;
@@ -38,21 +40,19 @@ namespace csDelaunay
 			    int returnValue = Voronoi.CompareByYThenX(s0, s1);
 			    int tempIndex;
 
-			    // Only indices that disagree with the coordinate order are exchanged, and the
-			    // result is flipped to move the pair; matching pairs keep the plain comparison.
+			    // Only indices that disagree with the coordinate order are exchanged; the pair is
+			    // always ordered by the plain comparison.
 			    if (returnValue == -1) { // Swap in position
 			        if (s0.siteIndex > s1.siteIndex) {
 			            tempIndex = s0.siteIndex;
 			            s0.siteIndex = s1.siteIndex;
 			            s1.siteIndex = tempIndex;
-			            return 1;
 			        }
 			    } else if (returnValue == 1) { // Swap in position
-			        if (s1.siteIndex < s0.siteIndex) {
+			        if (s1.siteIndex > s0.siteIndex) {
 			            tempIndex = s1.siteIndex;
 			            s1.siteIndex = s0.siteIndex;
 			            s0.siteIndex = tempIndex;
-			            return -1;
 			        }
 			    }
 
@@ -129,8 +129,18 @@ namespace csDelaunay
 			}
 		}
 		
-		public Site(Vector2f p, int index, float weigth)
+		static Site()
 		{
+			Il2CppClassPointerStore<Site>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "csDelaunay", "Site");
+		}
+
+		public Site(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Site(Vector2f p, int index, float weigth) : base(ClassInjector.DerivedConstructorPointer<Site>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
 			Init (p, index, weigth);
 		}
 		
@@ -283,6 +293,7 @@ namespace csDelaunay
 			_edges.Sort((e1, e2) => {
 			    return e1.Compare(e2);
             });
+			_edgeOrientations = _edges.ConvertAll(e => e.leftSite == this ? LR.LEFT : LR.RIGHT);
 		}
 		
 		public List<Vector2f> Region(Rectf clippingBounds)

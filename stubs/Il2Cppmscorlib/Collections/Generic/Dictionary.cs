@@ -1,8 +1,8 @@
 // Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>: the native
 // System.Collections.Generic.Dictionary`2. Its entries live in two native arrays that the object holds
 // (_keys, _values, _count); its methods are the runtime's own, whose bodies this stand-in registers on
-// the closed class. Keys compare as the runtime's default comparer does for them: by value for value
-// types and strings, else by object.
+// the closed class. Keys compare by the comparer given to the constructor, else as the runtime's default
+// comparer does for them: by value for value types and strings, else by object.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -24,6 +24,13 @@ namespace Il2CppSystem.Collections.Generic
         private static readonly IntPtr NativeMethodInfoPtr_TryGetValue;
         private static readonly IntPtr NativeMethodInfoPtr_Remove;
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator;
+        private static readonly IntPtr NativeFieldInfoPtr__comparer;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Comparer;
+        private static readonly IntPtr NativeMethodInfoPtr_Clear;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Keys;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Values;
+        private static readonly IntPtr NativeMethodInfoPtr_GetObjectData;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDeserialization;
 
         static Dictionary()
         {
@@ -42,6 +49,21 @@ namespace Il2CppSystem.Collections.Generic
             NativeMethodInfoPtr_TryGetValue = IL2CPP.il2cpp_class_get_method_from_name(klass, "TryGetValue", 2);
             NativeMethodInfoPtr_Remove = IL2CPP.il2cpp_class_get_method_from_name(klass, "Remove", 1);
             NativeMethodInfoPtr_GetEnumerator = IL2CPP.il2cpp_class_get_method_from_name(klass, "GetEnumerator", 0);
+            NativeFieldInfoPtr__comparer = IL2CPP.GetIl2CppField(klass, "_comparer");
+            NativeMethodInfoPtr__ctor_Comparer = IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", 1);
+            NativeMethodInfoPtr_Clear = IL2CPP.il2cpp_class_get_method_from_name(klass, "Clear", 0);
+            NativeMethodInfoPtr_get_Keys = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_Keys", 0);
+            NativeMethodInfoPtr_get_Values = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_Values", 0);
+            NativeMethodInfoPtr_GetObjectData = IL2CPP.il2cpp_class_get_method_from_name(klass, "GetObjectData", 2);
+            NativeMethodInfoPtr_OnDeserialization = IL2CPP.il2cpp_class_get_method_from_name(klass, "OnDeserialization", 1);
+            foreach (IntPtr iface in new[]
+            {
+                Il2CppClassPointerStore<IDictionary<TKey, TValue>>.NativeClassPtr,
+                Il2CppClassPointerStore<ICollection<KeyValuePair<TKey, TValue>>>.NativeClassPtr,
+                Il2CppClassPointerStore<IEnumerable<KeyValuePair<TKey, TValue>>>.NativeClassPtr,
+                Il2CppClassPointerStore<Collections.IEnumerable>.NativeClassPtr,
+            })
+                Il2CppRuntime.AddInterface(klass, iface);
             RegisterBodies();
         }
 
@@ -52,7 +74,45 @@ namespace Il2CppSystem.Collections.Generic
             NativeCall.Invoke(NativeMethodInfoPtr__ctor, Pointer);
         }
 
+        /// <summary>A new empty native collection whose keys compare by the comparer given.</summary>
+        public Dictionary(IEqualityComparer<TKey> comparer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr))
+        {
+            NativeCall.Invoke(NativeMethodInfoPtr__ctor_Comparer, Pointer, comparer);
+        }
+
         public int Count => NativeCall.Result<int>(NativeCall.Invoke(NativeMethodInfoPtr_get_Count, Pointer));
+
+        public void Clear() => NativeCall.Invoke(NativeMethodInfoPtr_Clear, Pointer);
+
+        public KeyCollection Keys => NativeCall.Result<KeyCollection>(NativeCall.Invoke(NativeMethodInfoPtr_get_Keys, Pointer));
+
+        public ValueCollection Values => NativeCall.Result<ValueCollection>(NativeCall.Invoke(NativeMethodInfoPtr_get_Values, Pointer));
+
+        public void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) =>
+            NativeCall.Invoke(NativeMethodInfoPtr_GetObjectData, Pointer, info, context);
+
+        public void OnDeserialization(Object sender) => NativeCall.Invoke(NativeMethodInfoPtr_OnDeserialization, Pointer, sender);
+
+        /// <summary>The native view of a dictionary's keys (or values): an object that holds its dictionary.</summary>
+        public class KeyCollection : Object
+        {
+            static KeyCollection()
+            {
+                Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection");
+            }
+
+            public KeyCollection(IntPtr pointer) : base(pointer) { }
+        }
+
+        public class ValueCollection : Object
+        {
+            static ValueCollection()
+            {
+                Il2CppClassPointerStore<ValueCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "ValueCollection");
+            }
+
+            public ValueCollection(IntPtr pointer) : base(pointer) { }
+        }
 
         public TValue this[TKey key]
         {
@@ -91,12 +151,25 @@ namespace Il2CppSystem.Collections.Generic
                 Store(self, NativeSlots<TKey>.NewArray(4), NativeSlots<TValue>.NewArray(4), 0);
                 return IntPtr.Zero;
             });
+            Il2CppRuntime.Register(NativeMethodInfoPtr__ctor_Comparer, (self, args) =>
+            {
+                Store(self, NativeSlots<TKey>.NewArray(4), NativeSlots<TValue>.NewArray(4), 0);
+                *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__comparer)) = args[0];
+                return IntPtr.Zero;
+            });
+            Il2CppRuntime.Register(NativeMethodInfoPtr_Clear, (self, args) =>
+            {
+                Store(self, NativeSlots<TKey>.NewArray(4), NativeSlots<TValue>.NewArray(4), 0);
+                return IntPtr.Zero;
+            });
+            Il2CppRuntime.Register(NativeMethodInfoPtr_get_Keys, (self, args) => View(self, Il2CppClassPointerStore<KeyCollection>.NativeClassPtr));
+            Il2CppRuntime.Register(NativeMethodInfoPtr_get_Values, (self, args) => View(self, Il2CppClassPointerStore<ValueCollection>.NativeClassPtr));
             Il2CppRuntime.Register(NativeMethodInfoPtr_get_Count, (self, args) => Il2CppRuntime.Box(CountOf(self)));
             Il2CppRuntime.Register(NativeMethodInfoPtr_get_Item, (self, args) =>
             {
                 int index = Find(self, args[0]);
                 if (index < 0) throw new KeyNotFoundException("The given key was not present in the dictionary.");
-                return NativeSlots<TValue>.Get(Values(self), index);
+                return NativeSlots<TValue>.Get(ValueArray(self), index);
             });
             Il2CppRuntime.Register(NativeMethodInfoPtr_set_Item, (self, args) =>
             {
@@ -117,7 +190,7 @@ namespace Il2CppSystem.Collections.Generic
                 else
                 {
                     IntPtr temp = NativeSlots<TValue>.NewArray(1);
-                    NativeSlots<TValue>.Copy(Values(self), index, temp, 0, 1);
+                    NativeSlots<TValue>.Copy(ValueArray(self), index, temp, 0, 1);
                     Buffer.MemoryCopy((void*)(temp + Il2CppRuntime.ArrayDataOffset), (void*)args[1], size, size);
                 }
                 return Il2CppRuntime.Box(index >= 0);
@@ -127,20 +200,20 @@ namespace Il2CppSystem.Collections.Generic
                 int index = Find(self, args[0]);
                 if (index < 0) return Il2CppRuntime.Box(false);
                 int count = CountOf(self);
-                NativeSlots<TKey>.Copy(Keys(self), index + 1, Keys(self), index, count - index - 1);
-                NativeSlots<TValue>.Copy(Values(self), index + 1, Values(self), index, count - index - 1);
-                NativeSlots<TKey>.Clear(Keys(self), count - 1);
-                NativeSlots<TValue>.Clear(Values(self), count - 1);
-                Store(self, Keys(self), Values(self), count - 1);
+                NativeSlots<TKey>.Copy(KeyArray(self), index + 1, KeyArray(self), index, count - index - 1);
+                NativeSlots<TValue>.Copy(ValueArray(self), index + 1, ValueArray(self), index, count - index - 1);
+                NativeSlots<TKey>.Clear(KeyArray(self), count - 1);
+                NativeSlots<TValue>.Clear(ValueArray(self), count - 1);
+                Store(self, KeyArray(self), ValueArray(self), count - 1);
                 return Il2CppRuntime.Box(true);
             });
             Il2CppRuntime.Register(NativeMethodInfoPtr_GetEnumerator, (self, args) =>
                 NativeEnumerator.New(Il2CppClassPointerStore<IEnumerator<KeyValuePair<TKey, TValue>>>.NativeClassPtr, CountOf(self), index => Pair(self, index)));
         }
 
-        private static unsafe IntPtr Keys(IntPtr self) => *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__keys));
+        private static unsafe IntPtr KeyArray(IntPtr self) => *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__keys));
 
-        private static unsafe IntPtr Values(IntPtr self) => *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__values));
+        private static unsafe IntPtr ValueArray(IntPtr self) => *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__values));
 
         private static unsafe int CountOf(IntPtr self) => *(int*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__count));
 
@@ -151,12 +224,25 @@ namespace Il2CppSystem.Collections.Generic
             *(int*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__count)) = count;
         }
 
-        private static int Find(IntPtr self, IntPtr keySlot)
+        private static unsafe int Find(IntPtr self, IntPtr keySlot)
         {
             if (keySlot == IntPtr.Zero && !typeof(TKey).IsValueType) throw new ArgumentNullException("key");
+            IntPtr comparer = *(IntPtr*)(self + Il2CppRuntime.FieldOffset(NativeFieldInfoPtr__comparer));
             for (int i = 0, n = CountOf(self); i < n; i++)
-                if (NativeSlots<TKey>.Equal(Keys(self), i, keySlot)) return i;
+            {
+                if (comparer == IntPtr.Zero ? NativeSlots<TKey>.Equal(KeyArray(self), i, keySlot)
+                    : new IEqualityComparer<TKey>(comparer).Equals(NativeCall.Result<TKey>(NativeSlots<TKey>.Get(KeyArray(self), i)), IL2CPP.PointerToValueGeneric<TKey>(keySlot, false, false)))
+                    return i;
+            }
             return -1;
+        }
+
+        /// <summary>A new keys or values object over the dictionary.</summary>
+        private static unsafe IntPtr View(IntPtr self, IntPtr klass)
+        {
+            IntPtr view = IL2CPP.il2cpp_object_new(klass);
+            *(IntPtr*)(view + Il2CppRuntime.FieldOffset(IL2CPP.GetIl2CppField(klass, "_dictionary"))) = self;
+            return view;
         }
 
         private static void Put(IntPtr self, IntPtr keySlot, IntPtr valueSlot, bool adding)
@@ -165,10 +251,10 @@ namespace Il2CppSystem.Collections.Generic
             if (index >= 0)
             {
                 if (adding) throw new ArgumentException("An item with the same key has already been added.");
-                NativeSlots<TValue>.Set(Values(self), index, valueSlot);
+                NativeSlots<TValue>.Set(ValueArray(self), index, valueSlot);
                 return;
             }
-            IntPtr keys = Keys(self), values = Values(self);
+            IntPtr keys = KeyArray(self), values = ValueArray(self);
             int count = CountOf(self);
             if (count == Il2CppRuntime.ArrayLength(keys))
             {
@@ -190,9 +276,9 @@ namespace Il2CppSystem.Collections.Generic
             IntPtr box = IL2CPP.il2cpp_object_new(pairClass);
             int keySize = Il2CppRuntime.ValueSize(Il2CppClassPointerStore<TKey>.NativeClassPtr);
             int valueSize = Il2CppRuntime.ValueSize(Il2CppClassPointerStore<TValue>.NativeClassPtr);
-            Buffer.MemoryCopy((void*)(Keys(self) + Il2CppRuntime.ArrayDataOffset + index * keySize),
+            Buffer.MemoryCopy((void*)(KeyArray(self) + Il2CppRuntime.ArrayDataOffset + index * keySize),
                 (void*)(box + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(pairClass, "key"))), keySize, keySize);
-            Buffer.MemoryCopy((void*)(Values(self) + Il2CppRuntime.ArrayDataOffset + index * valueSize),
+            Buffer.MemoryCopy((void*)(ValueArray(self) + Il2CppRuntime.ArrayDataOffset + index * valueSize),
                 (void*)(box + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(pairClass, "value"))), valueSize, valueSize);
             return box;
         }

@@ -12,6 +12,7 @@ namespace Il2CppSystem.Collections.Generic
         private static readonly IntPtr NativeMethodInfoPtr_Add;
         private static readonly IntPtr NativeMethodInfoPtr_Contains;
         private static readonly IntPtr NativeMethodInfoPtr_Remove;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsReadOnly;
         static ICollection()
         {
             IntPtr klass = Il2CppRuntime.MakeGenericClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "ICollection`1"),
@@ -21,6 +22,7 @@ namespace Il2CppSystem.Collections.Generic
             NativeMethodInfoPtr_Add = IL2CPP.il2cpp_class_get_method_from_name(klass, "Add", 1);
             NativeMethodInfoPtr_Contains = IL2CPP.il2cpp_class_get_method_from_name(klass, "Contains", 1);
             NativeMethodInfoPtr_Remove = IL2CPP.il2cpp_class_get_method_from_name(klass, "Remove", 1);
+            NativeMethodInfoPtr_get_IsReadOnly = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_IsReadOnly", 0);
         }
 
         public ICollection(IntPtr pointer) : base(pointer) { }
@@ -32,5 +34,7 @@ namespace Il2CppSystem.Collections.Generic
         public bool Contains(T item) => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_Contains, Pointer, item));
 
         public bool Remove(T item) => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_Remove, Pointer, item));
+
+        public bool IsReadOnly => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_IsReadOnly, Pointer));
     }
 }

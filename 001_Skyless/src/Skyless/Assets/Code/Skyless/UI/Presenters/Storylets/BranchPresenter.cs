@@ -3,35 +3,22 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Core;
-using Priderel.Core.ChallengeManagement;
-using Priderel.Interfaces.APIInterfaces;
 using Priderel.Interfaces.PresentationInterfaces;
-using Priderel.Presentation.PresentationControllers;
 using Priderel.Presentation.PresentationData;
 using Newtonsoft.Json;
 using Skyless.Assets.Code.Skyless.Game;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
-using Skyless.Assets.Code.Skyless.Game.Handlers.Messaging;
-using Skyless.Assets.Code.Skyless.Game.Persistence;
-using Skyless.Assets.Code.Skyless.Game.UserData;
-using Skyless.Assets.Code.Skyless.UI.Factories;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Cases.AppUIStateMachine;
-using Skyless.Assets.Code.Skyless.CommonVars;
-using Skyless.Assets.Code.Skyless.Game.CommonVars;
-using Skyless.Cases.StoryletEncounterView;
-using Skyless.Assets.Code.Skyless.Game.ModularArchitecture;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
-using Skyless.Assets.Code.Skyless.UI.Presenters.SettingsScreen;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.UserData.Persistence;
-using Skyless.Assets.Code.Skyless.UI.Controllers.ScreenTransitions;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
 using TMPro;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
