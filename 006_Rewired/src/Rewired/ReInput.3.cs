@@ -141,27 +141,27 @@ namespace Rewired {
         /// <summary>
         /// Interface to all Players.
         /// </summary>
-        public static PlayerHelper players { get { return PlayerHelper.instance; } }
+        public static PlayerHelper players { get { return PlayerHelper.Instance; } }
 
         /// <summary>
         /// Interface to all Controllers.
         /// </summary>
-        public static ControllerHelper controllers { get { return ControllerHelper.instance; } }
+        public static ControllerHelper controllers { get { return ControllerHelper.Instance; } }
 
         /// <summary>
         /// Interface to mapping Controllers to game actions.
         /// </summary>
-        public static MappingHelper mapping { get { return MappingHelper.instance; } }
+        public static MappingHelper mapping { get { return MappingHelper.Instance; } }
         
         /// <summary>
         /// Interface to touch input.
         /// </summary>
-        public static UnityTouch touch { get { return UnityTouch.instance; } }
+        public static UnityTouch touch { get { return UnityTouch.Instance; } }
 
         /// <summary>
         /// Interface to Input timing functions.
         /// </summary>
-        public static TimeHelper time { get { return TimeHelper.instance; } }
+        public static TimeHelper time { get { return TimeHelper.Instance; } }
 
         /// <summary>
         /// Gets the data store used for loading and saving user data.
@@ -171,7 +171,7 @@ namespace Rewired {
         /// <summary>
         /// Interface for setup/loading/realtime API access of input configuration.
         /// </summary>
-        public static ConfigHelper configuration { get { return ConfigHelper.instance; } }
+        public static ConfigHelper configuration { get { return ConfigHelper.Instance; } }
 
         /// <summary>
         /// Gets the program version.
@@ -191,7 +191,7 @@ namespace Rewired {
         /// <summary>
         /// Has Rewired finished loading and initializing? (read-only)
         /// </summary>
-        public static bool isReady { get { return _INTERNAL_isReady; } }
+        public static bool isReady { get { return IsReady; } }
 
         #region Internal
 
@@ -207,7 +207,7 @@ namespace Rewired {
         /// <summary>
         /// Gets the static object ID of ReInput.
         /// </summary>
-        public static int id { get { return INTERNAL_id; }}
+        public static int id { get { return _id; }}
 
         /// <summary>
         /// (Internal use only) Has ReInput been initialized? (read-only)
@@ -217,12 +217,12 @@ namespace Rewired {
         /// <summary>
         /// (Internal use only) Gets the current update loop. (read-only)
         /// </summary>
-        public static UpdateLoopType currentUpdateLoop { get { return CurrentUpdateLoop; } }
+        public static UpdateLoopType currentUpdateLoop { get { return UpdateLoop; } }
 
         /// <summary>
         /// (Internal use only) Gets the configuration variables. (read-only)
         /// </summary>
-        public static ConfigVars configVars { get { return INTERNAL_configVars; } }
+        public static ConfigVars configVars { get { return ConfigSettings; } }
 
         #endregion
 

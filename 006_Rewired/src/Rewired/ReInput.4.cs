@@ -7,7 +7,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System.Runtime.InteropServices;
 
-
 namespace Rewired
 {
 	public abstract unsafe partial class ReInput : Il2CppSystem.Object
@@ -513,7 +512,6 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
-
 	    private static readonly IntPtr nativeExceptionFilterPtr;
 
 	    private static readonly IntPtr nativeExceptionLoggedPtr;
@@ -695,6 +693,10 @@ namespace Rewired
 	    private static readonly IntPtr nativeUnhandledErrorHandlerPtr;
 
 	    private static readonly IntPtr nativeVisibilityChangedCallbackPtr;
+
+	    private static readonly IntPtr NativeMethodInfoPtr__INTERNAL_Reset_Public_Static_Void_0;
+
+	    private static readonly IntPtr NativeMethodInfoPtr_get_INTERNAL_initialized_Public_Static_get_Boolean_0;
 
 	    static ReInput()
 	    {
@@ -1014,6 +1016,42 @@ namespace Rewired
 	        NativeMethodInfoPtr_Method47_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Method47", "Void", "Exception");
 	        NativeMethodInfoPtr_Method48_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Method48", "Void", "Exception");
 	        NativeMethodInfoPtr_Method49_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "Method49", "Boolean");
+
+	        NativeMethodInfoPtr__INTERNAL_Reset_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "_INTERNAL_Reset", "Void");
+
+	        NativeMethodInfoPtr_get_INTERNAL_initialized_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput>.NativeClassPtr, false, "get_INTERNAL_initialized", "Boolean");
+	    }
+
+	    public static unsafe void _INTERNAL_Reset()
+
+	    {
+
+	        IntPtr exc = IntPtr.Zero;
+
+	        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__INTERNAL_Reset_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+
+	        Il2CppException.RaiseExceptionIfNecessary(exc);
+
+	    }
+
+	    public static unsafe bool INTERNAL_initialized
+
+	    {
+
+	        get
+
+	        {
+
+	            IntPtr exc = IntPtr.Zero;
+
+	            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_INTERNAL_initialized_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+
+	            Il2CppException.RaiseExceptionIfNecessary(exc);
+
+	            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+
+	        }
+
 	    }
 	}
 		

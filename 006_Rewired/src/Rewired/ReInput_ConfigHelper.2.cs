@@ -18,6 +18,8 @@ namespace Rewired
 			/// accessor below relies on these being resolved, so a failed lookup shows up later as
 			/// a failure inside a property rather than at this point.
 			/// </summary>
+			private static readonly IntPtr NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0;
+
 			static ConfigHelper() {
 				// The nested type is resolved through the outer ReInput class pointer, so the
 				// ReInput wrapper's static setup must have run first. If the name does not match a
@@ -111,6 +113,18 @@ namespace Rewired
 			    NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field1");
 			    NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field2");
 			    NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field3");
+			    NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "get_userDataStore", "IUserDataStore");
+			}
+
+			public unsafe Rewired.IUserDataStore userDataStore
+			{
+			    get
+			    {
+			        IntPtr exc = IntPtr.Zero;
+			        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			        Il2CppException.RaiseExceptionIfNecessary(exc);
+			        return result == IntPtr.Zero ? null : new Rewired.IUserDataStore(result);
+			    }
 			}
 
 			/// <summary>

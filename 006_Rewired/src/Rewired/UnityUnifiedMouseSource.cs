@@ -101,6 +101,14 @@ namespace Rewired
 			this.Dispose(true);
 		}
 
+		/// <summary>
+		/// Releases the buffered data; the finalizer passes false, Dispose passes true.
+		/// </summary>
+		private void Dispose(bool disposing)
+		{
+			this.Clear();
+		}
+
 		private void RefreshInternal()
 		{
 			// The first refresh lazily builds three data points and the shared hardware map; after
