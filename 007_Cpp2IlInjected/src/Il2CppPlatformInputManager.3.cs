@@ -220,6 +220,54 @@ public partial class Il2CppPlatformInputManager : PlatformInputManager
 
         private static readonly IntPtr CompareByIndexMethodPtr;
 
+        private static readonly IntPtr NativeFieldInfoPtr_CpsXiZgeRhkisjamZRGCcWOjgEH;
+
+        private static readonly IntPtr NativeFieldInfoPtr_czsoHGCGZnrfiGTzOWiCtNnWSLS;
+
+        private static readonly IntPtr NativeFieldInfoPtr_HaaBJobFqpRTgZwmNlBTeRfNDdX;
+
+        private static readonly IntPtr NativeFieldInfoPtr_HzebftEWndEpBaHrscJMdYBjcFi;
+
+        private static readonly IntPtr NativeFieldInfoPtr_iHNKaGfDVsZuYouSVnpynygHWic;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IRxrgWfQZsquWXStvcZZzoHzfl;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ixCTEgdNmdUTkuMkGtyXmViNhPD;
+
+        private static readonly IntPtr NativeFieldInfoPtr_JTwfFsIqvycEjDgnroUsbwdLJaDw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_LSmPNMSmOyvLAfWsIIClRaAbmET;
+
+        private static readonly IntPtr NativeFieldInfoPtr_miVMGUfdvndUKrjHKuUsUXPNSez;
+
+        private static readonly IntPtr NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PAebJvRhNelSvPoVpBWAYioQTKu;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qOAnBDOdJkONOPaPpwOwlThqea;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qzeeshDgXVCOBoCDhmoeQzfMfJwM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tdoNGEKSJujvsDanriSyuSvEeYzc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_uYxygLyOZZMeSRBpxcColdOjacL;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vSleWjdnoExqPeqckKTaBhzpHqAB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WjTEDIcpXLsWSJvcTlRNsKXHxBVj;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WNrqSPzGYSjJQLfyFTWAdsqcRDp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_wPXxqNhmlABJudMdFjVRRxogqYN;
+
+        private static readonly IntPtr NativeFieldInfoPtr_wVYasIaACpcyYbztekIvGrcabFKG;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zHrQSgsEdMaGNcEdEwxrAyaPaQwV;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZPlqIsEaJogSEEgiQuvfDxLAVPE;
+
+        private static readonly IntPtr nativeFieldInfoPtrVersion;
+
         /// <summary>
         /// Runs once, on the first use of ControllerProxy. Every handle is assigned here and only
         /// here, because readonly statics cannot be set anywhere else. If this throws, the type
@@ -331,6 +379,30 @@ public partial class Il2CppPlatformInputManager : PlatformInputManager
             DisposeManagedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100663582);
             CompareByIdMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100663583);
             CompareByIndexMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100663584);
+            NativeFieldInfoPtr_CpsXiZgeRhkisjamZRGCcWOjgEH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "CpsXiZgeRhkisjamZRGCcWOjgEH");
+            NativeFieldInfoPtr_czsoHGCGZnrfiGTzOWiCtNnWSLS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "czsoHGCGZnrfiGTzOWiCtNnWSLS");
+            NativeFieldInfoPtr_HaaBJobFqpRTgZwmNlBTeRfNDdX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HaaBJobFqpRTgZwmNlBTeRfNDdX");
+            NativeFieldInfoPtr_HzebftEWndEpBaHrscJMdYBjcFi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HzebftEWndEpBaHrscJMdYBjcFi");
+            NativeFieldInfoPtr_iHNKaGfDVsZuYouSVnpynygHWic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "iHNKaGfDVsZuYouSVnpynygHWic");
+            NativeFieldInfoPtr_IRxrgWfQZsquWXStvcZZzoHzfl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IRxrgWfQZsquWXStvcZZzoHzfl");
+            NativeFieldInfoPtr_ixCTEgdNmdUTkuMkGtyXmViNhPD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ixCTEgdNmdUTkuMkGtyXmViNhPD");
+            NativeFieldInfoPtr_JTwfFsIqvycEjDgnroUsbwdLJaDw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JTwfFsIqvycEjDgnroUsbwdLJaDw");
+            NativeFieldInfoPtr_LSmPNMSmOyvLAfWsIIClRaAbmET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LSmPNMSmOyvLAfWsIIClRaAbmET");
+            NativeFieldInfoPtr_miVMGUfdvndUKrjHKuUsUXPNSez = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "miVMGUfdvndUKrjHKuUsUXPNSez");
+            NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "nEXeoRHznoZduBYWnQKBjPyLcGo");
+            NativeFieldInfoPtr_PAebJvRhNelSvPoVpBWAYioQTKu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PAebJvRhNelSvPoVpBWAYioQTKu");
+            NativeFieldInfoPtr_qOAnBDOdJkONOPaPpwOwlThqea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "qOAnBDOdJkONOPaPpwOwlThqea");
+            NativeFieldInfoPtr_qzeeshDgXVCOBoCDhmoeQzfMfJwM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "qzeeshDgXVCOBoCDhmoeQzfMfJwM");
+            NativeFieldInfoPtr_tdoNGEKSJujvsDanriSyuSvEeYzc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "tdoNGEKSJujvsDanriSyuSvEeYzc");
+            NativeFieldInfoPtr_uYxygLyOZZMeSRBpxcColdOjacL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "uYxygLyOZZMeSRBpxcColdOjacL");
+            NativeFieldInfoPtr_vSleWjdnoExqPeqckKTaBhzpHqAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "vSleWjdnoExqPeqckKTaBhzpHqAB");
+            NativeFieldInfoPtr_WjTEDIcpXLsWSJvcTlRNsKXHxBVj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "WjTEDIcpXLsWSJvcTlRNsKXHxBVj");
+            NativeFieldInfoPtr_WNrqSPzGYSjJQLfyFTWAdsqcRDp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "WNrqSPzGYSjJQLfyFTWAdsqcRDp");
+            NativeFieldInfoPtr_wPXxqNhmlABJudMdFjVRRxogqYN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wPXxqNhmlABJudMdFjVRRxogqYN");
+            NativeFieldInfoPtr_wVYasIaACpcyYbztekIvGrcabFKG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "wVYasIaACpcyYbztekIvGrcabFKG");
+            NativeFieldInfoPtr_zHrQSgsEdMaGNcEdEwxrAyaPaQwV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "zHrQSgsEdMaGNcEdEwxrAyaPaQwV");
+            NativeFieldInfoPtr_ZPlqIsEaJogSEEgiQuvfDxLAVPE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ZPlqIsEaJogSEEgiQuvfDxLAVPE");
+            nativeFieldInfoPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PtrVersion");
         }
     }
 }

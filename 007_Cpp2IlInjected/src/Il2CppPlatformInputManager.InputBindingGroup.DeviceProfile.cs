@@ -9,6 +9,10 @@ public partial class Il2CppPlatformInputManager : Rewired.PlatformInputManager
 {
 	public partial class InputBindingGroup : Il2CppSystem.Object
 	{
+	    public InputBindingGroup(IntPtr pointer) : base(pointer)
+	    {
+	    }
+
 		public partial class DeviceProfile : Il2CppSystem.Object
 		{
 			/// <summary>
@@ -31,6 +35,32 @@ public partial class Il2CppPlatformInputManager : Rewired.PlatformInputManager
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			
+			private static readonly IntPtr NativeFieldInfoPtr_HaaBJobFqpRTgZwmNlBTeRfNDdX;
+
+			private static readonly IntPtr NativeFieldInfoPtr_hEAMiisiyvYnyhltyytzUglJYZC;
+
+			private static readonly IntPtr NativeFieldInfoPtr_HzebftEWndEpBaHrscJMdYBjcFi;
+
+			private static readonly IntPtr NativeFieldInfoPtr_qzeeshDgXVCOBoCDhmoeQzfMfJwM;
+
+			private static readonly IntPtr NativeFieldInfoPtr_WjTEDIcpXLsWSJvcTlRNsKXHxBVj;
+
+			private static readonly IntPtr NativeFieldInfoPtr_WNrqSPzGYSjJQLfyFTWAdsqcRDp;
+
+			private static readonly IntPtr NativeFieldInfoPtr_xbTmjsgxgeStiipxpVODKQegXHv;
+
+			private static readonly IntPtr NativeFieldInfoPtr_xOobOIqpNOFHjoxaUBfDDKRynaq;
+
+			private static readonly IntPtr NativeFieldInfoPtr_zHrQSgsEdMaGNcEdEwxrAyaPaQwV;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_nJtFBIaDSaDkTInXHhdRIBaIPltw_Public_Boolean_GWeEsNOClkPHJYryRfqRIUhmCGZ_zEmkBOzkCzULFLWvZCoTzBCfqOw_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+			private static readonly IntPtr slotFieldInfoPtr;
+
 			/// <summary>
 			/// Static constructor resolves the native class, then every field and method handle
 			/// once; the accessors below assume these handles are already set and read them without

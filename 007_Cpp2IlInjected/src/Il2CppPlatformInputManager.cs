@@ -118,6 +118,40 @@ public partial class Il2CppPlatformInputManager : Rewired.PlatformInputManager
 
     public static readonly IntPtr XUxzMethodPtr;
 
+    private static readonly IntPtr activeStateFieldInfoPtr;
+
+    private static readonly IntPtr connectedFlagFieldInfoPtr;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cMMgoWFheRGNGNKkivhhiUyLAvio;
+
+    private static readonly IntPtr NativeFieldInfoPtr_CYGtsHgiHliemxsERcEyFRTrThd;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dyMhxvjCPExbolFhKUBcdUkWPdi;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FRDlZJHETXdcNlKHRRfHxsLSilW;
+
+    private static readonly IntPtr NativeFieldInfoPtr_KKKZfiZzeSSAjbmAKcSDSxFJcqn;
+
+    private static readonly IntPtr NativeFieldInfoPtr_MVaAhqloCzXUCijbYtnhTDkJRCk;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nDOgSqFJjwJCJFouFZnSaIBOfyLO;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nfXChfeLkNUnyuQoPDaWsjZjBrwe;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PcWfLvalronJidlgAQcRSPuhWNPT;
+
+    private static readonly IntPtr NativeFieldInfoPtr_RaeuyLAsDBMCNOwtMiAqVckyTBN;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SVFIKboVNRuwfkiGRXEVSLnfIMM;
+
+    private static readonly IntPtr NativeFieldInfoPtr_TOrtIEknHoktHJXWVEKPIVTtchT;
+
+    private static readonly IntPtr NativeFieldInfoPtr_wuyBsqkdQLMOgPeSmBMZEpAQRpfU;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zTqdVICISonxPfypGuVQIXhboalh;
+
+    private static readonly IntPtr primaryHandleFieldInfoPtr;
+
     /// <summary>
     /// Runs once, before first use of any member. Resolves the native class by its assembly, empty
     /// namespace and name, then every field and method handle; each later accessor depends on these
@@ -191,6 +225,23 @@ public partial class Il2CppPlatformInputManager : Rewired.PlatformInputManager
         IwEpMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, 100663530);
         KasjMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, 100663531);
         XUxzMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, 100663532);
+        activeStateFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "activeState");
+        connectedFlagFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "connectedFlag");
+        NativeFieldInfoPtr_cMMgoWFheRGNGNKkivhhiUyLAvio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "cMMgoWFheRGNGNKkivhhiUyLAvio");
+        NativeFieldInfoPtr_CYGtsHgiHliemxsERcEyFRTrThd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "CYGtsHgiHliemxsERcEyFRTrThd");
+        NativeFieldInfoPtr_dyMhxvjCPExbolFhKUBcdUkWPdi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "dyMhxvjCPExbolFhKUBcdUkWPdi");
+        NativeFieldInfoPtr_FRDlZJHETXdcNlKHRRfHxsLSilW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "FRDlZJHETXdcNlKHRRfHxsLSilW");
+        NativeFieldInfoPtr_KKKZfiZzeSSAjbmAKcSDSxFJcqn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "KKKZfiZzeSSAjbmAKcSDSxFJcqn");
+        NativeFieldInfoPtr_MVaAhqloCzXUCijbYtnhTDkJRCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "MVaAhqloCzXUCijbYtnhTDkJRCk");
+        NativeFieldInfoPtr_nDOgSqFJjwJCJFouFZnSaIBOfyLO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "nDOgSqFJjwJCJFouFZnSaIBOfyLO");
+        NativeFieldInfoPtr_nfXChfeLkNUnyuQoPDaWsjZjBrwe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "nfXChfeLkNUnyuQoPDaWsjZjBrwe");
+        NativeFieldInfoPtr_PcWfLvalronJidlgAQcRSPuhWNPT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "PcWfLvalronJidlgAQcRSPuhWNPT");
+        NativeFieldInfoPtr_RaeuyLAsDBMCNOwtMiAqVckyTBN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "RaeuyLAsDBMCNOwtMiAqVckyTBN");
+        NativeFieldInfoPtr_SVFIKboVNRuwfkiGRXEVSLnfIMM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "SVFIKboVNRuwfkiGRXEVSLnfIMM");
+        NativeFieldInfoPtr_TOrtIEknHoktHJXWVEKPIVTtchT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "TOrtIEknHoktHJXWVEKPIVTtchT");
+        NativeFieldInfoPtr_wuyBsqkdQLMOgPeSmBMZEpAQRpfU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "wuyBsqkdQLMOgPeSmBMZEpAQRpfU");
+        NativeFieldInfoPtr_zTqdVICISonxPfypGuVQIXhboalh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "zTqdVICISonxPfypGuVQIXhboalh");
+        primaryHandleFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppPlatformInputManager>.NativeClassPtr, "primaryHandle");
     }
 
     /// <summary>

@@ -4,6 +4,10 @@ using UnhollowerBaseLib;
 
 public partial class InputLoopManager : PlatformInputManager
 {
+    public InputLoopManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
 	public partial class InputLoopState : Il2CppSystem.Object
 	{
 		public unsafe SampleBuffer CurrentSampleBuffer
@@ -100,6 +104,92 @@ public partial class InputLoopManager : PlatformInputManager
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InputLoopState>.NativeClassPtr));
+
+		private static readonly IntPtr nativeFieldInfoAuxiliaryBuffer;
+
+		private static readonly IntPtr nativeFieldInfoButtonLoopSet;
+
+		private static readonly IntPtr nativeFieldInfoCurrentEventSlot;
+
+		private static readonly IntPtr nativeFieldInfoCurrentSampleBuffer;
+
+		private static readonly IntPtr nativeFieldInfoCurrentState;
+
+		private static readonly IntPtr nativeFieldInfoEventBuffer;
+
+		private static readonly IntPtr nativeFieldInfoIsConnected;
+
+		private static readonly IntPtr nativeFieldInfoIsEnabled;
+
+		private static readonly IntPtr nativeFieldInfoIsLoopActive;
+
+		private static readonly IntPtr nativeFieldInfoLastEvent;
+
+		private static readonly IntPtr nativeFieldInfoLowLevelEventQueue;
+
+		private static readonly IntPtr nativeFieldInfoOwner;
+
+		private static readonly IntPtr nativeFieldInfoPendingEventBuffer;
+
+		private static readonly IntPtr nativeFieldInfoSource;
+
+		private static readonly IntPtr nativeFieldInfoThreshold;
+
+		private static readonly IntPtr nativeMethodInfoCompareIds;
+
+		private static readonly IntPtr nativeMethodInfoConstructor;
+
+		private static readonly IntPtr nativeMethodInfoCopyFromRingBuffer;
+
+		private static readonly IntPtr nativeMethodInfoCopyToSample;
+
+		private static readonly IntPtr nativeMethodInfoDispose;
+
+		private static readonly IntPtr nativeMethodInfoDisposeCore;
+
+		private static readonly IntPtr nativeMethodInfoFinalize;
+
+		private static readonly IntPtr nativeMethodInfoGetCurrentButtonValues;
+
+		private static readonly IntPtr nativeMethodInfoGetStaticValue1;
+
+		private static readonly IntPtr nativeMethodInfoGetStaticValue2;
+
+		private static readonly IntPtr nativeMethodInfoPrivateStep1;
+
+		private static readonly IntPtr nativeMethodInfoPrivateStep2;
+
+		private static readonly IntPtr nativeMethodInfoPrivateStep3;
+
+		private static readonly IntPtr nativeMethodInfoPrivateStep4;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep1;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep2;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep3;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep4;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep5;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep6;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep7;
+
+		private static readonly IntPtr nativeMethodInfoPublicStep8;
+
+		private static readonly IntPtr nativeMethodInfoReadSlot;
+
+		private static readonly IntPtr nativeMethodInfoResetSlot;
+
+		private static readonly IntPtr nativeMethodInfoSlotsEqual;
+
+		private static readonly IntPtr nativeMethodInfoTryHandle;
+
+		private static readonly IntPtr nativeMethodInfoUpdateValue;
+
+		private static readonly IntPtr nativeMethodInfoWriteSlot;
 
 		/// <summary>
 		/// Runs once, before the first use of any member. The native class pointer must be resolved

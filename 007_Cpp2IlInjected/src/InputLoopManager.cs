@@ -4,10 +4,8 @@ using Rewired;
 using Rewired.Data;
 using Rewired.HID;
 using Rewired.Interfaces;
-using Rewired.Internal;
-using Rewired.JoystickParsers;
-using Rewired.Libraries.SharpDX.XInput;
 using Rewired.Platforms;
+using Rewired.Libraries.SharpDX.XInput;
 
         public partial class InputLoopManager    : PlatformInputManager { 
               public partial class ControllerProxy    { 

@@ -216,5 +216,80 @@ public partial class NativeInputManager : PlatformInputManager
             get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo));
             set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo)) = value;
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_czsoHGCGZnrfiGTzOWiCtNnWSLS;
+
+        private static readonly IntPtr NativeFieldInfoPtr_HaaBJobFqpRTgZwmNlBTeRfNDdX;
+
+        private static readonly IntPtr NativeFieldInfoPtr_HzebftEWndEpBaHrscJMdYBjcFi;
+
+        private static readonly IntPtr NativeFieldInfoPtr_iHNKaGfDVsZuYouSVnpynygHWic;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IRxrgWfQZsquWXStvcZZzoHzfl;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ixCTEgdNmdUTkuMkGtyXmViNhPD;
+
+        private static readonly IntPtr NativeFieldInfoPtr_JTwfFsIqvycEjDgnroUsbwdLJaDw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_LSmPNMSmOyvLAfWsIIClRaAbmET;
+
+        private static readonly IntPtr NativeFieldInfoPtr_miVMGUfdvndUKrjHKuUsUXPNSez;
+
+        private static readonly IntPtr NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_NZboOYaPTzEmXbelHylVQsdRUQf;
+
+        private static readonly IntPtr NativeFieldInfoPtr_NzUumZQbCCYdLkhrlOlEGnyOEyK;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PcQNbquwpvEVhuWGonBkFVxdAao;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qOAnBDOdJkONOPaPpwOwlThqea;
+
+        private static readonly IntPtr NativeFieldInfoPtr_qzeeshDgXVCOBoCDhmoeQzfMfJwM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tdoNGEKSJujvsDanriSyuSvEeYzc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TfITHJaINQAkGjTDakOXLBlvEgRd;
+
+        private static readonly IntPtr NativeFieldInfoPtr_vSleWjdnoExqPeqckKTaBhzpHqAB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WjTEDIcpXLsWSJvcTlRNsKXHxBVj;
+
+        private static readonly IntPtr NativeFieldInfoPtr_WNrqSPzGYSjJQLfyFTWAdsqcRDp;
+
+        private static readonly IntPtr NativeFieldInfoPtr_XjTlYKEHxKsQkUhLFbgjknrfBGb;
+
+        private static readonly IntPtr NativeFieldInfoPtr_zHrQSgsEdMaGNcEdEwxrAyaPaQwV;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ZPlqIsEaJogSEEgiQuvfDxLAVPE;
+
+        static ControllerProxy()
+        {
+            Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "ControllerProxy");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr);
+            NativeFieldInfoPtr_czsoHGCGZnrfiGTzOWiCtNnWSLS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "czsoHGCGZnrfiGTzOWiCtNnWSLS");
+            NativeFieldInfoPtr_HaaBJobFqpRTgZwmNlBTeRfNDdX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HaaBJobFqpRTgZwmNlBTeRfNDdX");
+            NativeFieldInfoPtr_HzebftEWndEpBaHrscJMdYBjcFi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "HzebftEWndEpBaHrscJMdYBjcFi");
+            NativeFieldInfoPtr_iHNKaGfDVsZuYouSVnpynygHWic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "iHNKaGfDVsZuYouSVnpynygHWic");
+            NativeFieldInfoPtr_IRxrgWfQZsquWXStvcZZzoHzfl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IRxrgWfQZsquWXStvcZZzoHzfl");
+            NativeFieldInfoPtr_ixCTEgdNmdUTkuMkGtyXmViNhPD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ixCTEgdNmdUTkuMkGtyXmViNhPD");
+            NativeFieldInfoPtr_JTwfFsIqvycEjDgnroUsbwdLJaDw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JTwfFsIqvycEjDgnroUsbwdLJaDw");
+            NativeFieldInfoPtr_LSmPNMSmOyvLAfWsIIClRaAbmET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "LSmPNMSmOyvLAfWsIIClRaAbmET");
+            NativeFieldInfoPtr_miVMGUfdvndUKrjHKuUsUXPNSez = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "miVMGUfdvndUKrjHKuUsUXPNSez");
+            NativeFieldInfoPtr_nEXeoRHznoZduBYWnQKBjPyLcGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "nEXeoRHznoZduBYWnQKBjPyLcGo");
+            NativeFieldInfoPtr_NZboOYaPTzEmXbelHylVQsdRUQf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "NZboOYaPTzEmXbelHylVQsdRUQf");
+            NativeFieldInfoPtr_NzUumZQbCCYdLkhrlOlEGnyOEyK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "NzUumZQbCCYdLkhrlOlEGnyOEyK");
+            NativeFieldInfoPtr_PcQNbquwpvEVhuWGonBkFVxdAao = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "PcQNbquwpvEVhuWGonBkFVxdAao");
+            NativeFieldInfoPtr_qOAnBDOdJkONOPaPpwOwlThqea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "qOAnBDOdJkONOPaPpwOwlThqea");
+            NativeFieldInfoPtr_qzeeshDgXVCOBoCDhmoeQzfMfJwM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "qzeeshDgXVCOBoCDhmoeQzfMfJwM");
+            NativeFieldInfoPtr_tdoNGEKSJujvsDanriSyuSvEeYzc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "tdoNGEKSJujvsDanriSyuSvEeYzc");
+            NativeFieldInfoPtr_TfITHJaINQAkGjTDakOXLBlvEgRd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TfITHJaINQAkGjTDakOXLBlvEgRd");
+            NativeFieldInfoPtr_vSleWjdnoExqPeqckKTaBhzpHqAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "vSleWjdnoExqPeqckKTaBhzpHqAB");
+            NativeFieldInfoPtr_WjTEDIcpXLsWSJvcTlRNsKXHxBVj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "WjTEDIcpXLsWSJvcTlRNsKXHxBVj");
+            NativeFieldInfoPtr_WNrqSPzGYSjJQLfyFTWAdsqcRDp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "WNrqSPzGYSjJQLfyFTWAdsqcRDp");
+            NativeFieldInfoPtr_XjTlYKEHxKsQkUhLFbgjknrfBGb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "XjTlYKEHxKsQkUhLFbgjknrfBGb");
+            NativeFieldInfoPtr_zHrQSgsEdMaGNcEdEwxrAyaPaQwV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "zHrQSgsEdMaGNcEdEwxrAyaPaQwV");
+            NativeFieldInfoPtr_ZPlqIsEaJogSEEgiQuvfDxLAVPE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ZPlqIsEaJogSEEgiQuvfDxLAVPE");
+        }
     }
 }

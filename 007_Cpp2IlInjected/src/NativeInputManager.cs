@@ -1,6 +1,150 @@
 using System;
 
 public partial class NativeInputManager : Rewired.PlatformInputManager {
+    private static readonly IntPtr configurationFieldInfo;
+
+    private static readonly IntPtr controllerDataUpdatedFieldInfo;
+
+    private static readonly IntPtr countProviderFieldInfo;
+
+    private static readonly IntPtr directInputObjectFieldInfo;
+
+    private static readonly IntPtr fallbackManagerFieldInfo;
+
+    private static readonly IntPtr gateFieldInfo;
+
+    private static readonly IntPtr groupsFieldInfo;
+
+    private static readonly IntPtr indexFieldInfo;
+
+    private static readonly IntPtr isActiveFieldInfo;
+
+    private static readonly IntPtr isEnabledFieldInfo;
+
+    private static readonly IntPtr itemsFieldInfo;
+
+    private static readonly IntPtr mapFactoryFieldInfo;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dyMhxvjCPExbolFhKUBcdUkWPdi;
+
+    private static readonly IntPtr NativeFieldInfoPtr_eAJQmXqFSPESMQchwFYkUAedFgy;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FRDlZJHETXdcNlKHRRfHxsLSilW;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LIjEUcHQiUMjCFdwIgUzdOtFisBt;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lwPxkdGySYxrFaAxTfMLpCuVbEI;
+
+    private static readonly IntPtr NativeFieldInfoPtr_MVaAhqloCzXUCijbYtnhTDkJRCk;
+
+    private static readonly IntPtr NativeFieldInfoPtr_nTsmFUdnGLLRddInyjUJKuxqutM;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pERmfmkYRBSYnLgQKfiFgjGWeHN;
+
+    private static readonly IntPtr NativeFieldInfoPtr_RaeuyLAsDBMCNOwtMiAqVckyTBN;
+
+    private static readonly IntPtr NativeFieldInfoPtr_vTiYyHzvdSVkHiiUlSOMdrhMEmY;
+
+    private static readonly IntPtr NativeFieldInfoPtr_wiiLqIQhmXuDBqFvYleCAyuehmS;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zTqdVICISonxPfypGuVQIXhboalh;
+
+    private static readonly IntPtr nativeHandleFieldInfo;
+
+    private static readonly IntPtr realTimerFieldInfo;
+
+    private static readonly IntPtr retriesFieldInfo;
+
+    private static readonly IntPtr settingsFieldInfo;
+
+    private static readonly IntPtr sourceFieldInfo;
+
+    private static readonly IntPtr timeoutFieldInfo;
+
+    private static readonly IntPtr updateLoopFieldInfo;
+
+    private static readonly IntPtr checkDevicesMethodInfo;
+
+    private static readonly IntPtr clearDevicesMethodInfo;
+
+    private static readonly IntPtr connectDevicesMethodInfo;
+
+    private static readonly IntPtr constructorMethodInfo;
+
+    private static readonly IntPtr containsControllerMethodInfo;
+
+    private static readonly IntPtr containsDeviceMethodInfo;
+
+    private static readonly IntPtr countControllersMethodInfo;
+
+    private static readonly IntPtr createInputGroupsMethodInfo;
+
+    private static readonly IntPtr disconnectDevicesMethodInfo;
+
+    private static readonly IntPtr enumerateDevicesMethodInfo;
+
+    private static readonly IntPtr getControllerNameMethodInfo;
+
+    private static readonly IntPtr getDeviceCountMethodInfo;
+
+    private static readonly IntPtr getDeviceInstancesMethodInfo;
+
+    private static readonly IntPtr getInputDataUpdateDelegateMethodInfo;
+
+    private static readonly IntPtr getInputGroupsMethodInfo;
+
+    private static readonly IntPtr getInputSourceMethodInfo;
+
+    private static readonly IntPtr getInputSourceTypeMethodInfo;
+
+    private static readonly IntPtr getPrimaryInputManagerMethodInfo;
+
+    private static readonly IntPtr getUnifiedKeyboardSourceMethodInfo;
+
+    private static readonly IntPtr getUnifiedMouseSourceMethodInfo;
+
+    private static readonly IntPtr hasControllerMethodInfo;
+
+    private static readonly IntPtr hasDeviceListChangedMethodInfo;
+
+    private static readonly IntPtr initializeMethodInfo;
+
+    private static readonly IntPtr isKnownDeviceMethodInfo;
+
+    private static readonly IntPtr mergeControllersMethodInfo;
+
+    private static readonly IntPtr moveControllersMethodInfo;
+
+    private static readonly IntPtr onDestroyMethodInfo;
+
+    private static readonly IntPtr processGroupsMethodInfo;
+
+    private static readonly IntPtr refreshGroupsMethodInfo;
+
+    private static readonly IntPtr releaseGroupsMethodInfo;
+
+    private static readonly IntPtr removeControllerMethodInfo;
+
+    private static readonly IntPtr setControllerConnectedMethodInfo;
+
+    private static readonly IntPtr setUnityJoystickIdMethodInfo;
+
+    private static readonly IntPtr setUseXInputMethodInfo;
+
+    private static readonly IntPtr syncControllersMethodInfo;
+
+    private static readonly IntPtr systemDeviceConnectedMethodInfo;
+
+    private static readonly IntPtr systemDeviceDisconnectedMethodInfo;
+
+    private static readonly IntPtr transferControllerMethodInfo;
+
+    private static readonly IntPtr updateControllerDataMethodInfo;
+
+    private static readonly IntPtr updateDevicesMethodInfo;
+
+    private static readonly IntPtr updateMethodInfo;
+
     /// <summary>
     /// Binds this managed proxy to its native class, then caches every field and method handle
     /// once, so each later accessor depends on these lookups having found the names and tokens they
@@ -79,6 +223,18 @@ public partial class NativeInputManager : Rewired.PlatformInputManager {
         NativeInputManager.checkDevicesMethodInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100663397);
         NativeInputManager.mergeControllersMethodInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100663398);
         NativeInputManager.createInputGroupsMethodInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, 100663399);
+        NativeFieldInfoPtr_dyMhxvjCPExbolFhKUBcdUkWPdi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "dyMhxvjCPExbolFhKUBcdUkWPdi");
+        NativeFieldInfoPtr_eAJQmXqFSPESMQchwFYkUAedFgy = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "eAJQmXqFSPESMQchwFYkUAedFgy");
+        NativeFieldInfoPtr_FRDlZJHETXdcNlKHRRfHxsLSilW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "FRDlZJHETXdcNlKHRRfHxsLSilW");
+        NativeFieldInfoPtr_LIjEUcHQiUMjCFdwIgUzdOtFisBt = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "LIjEUcHQiUMjCFdwIgUzdOtFisBt");
+        NativeFieldInfoPtr_lwPxkdGySYxrFaAxTfMLpCuVbEI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "lwPxkdGySYxrFaAxTfMLpCuVbEI");
+        NativeFieldInfoPtr_MVaAhqloCzXUCijbYtnhTDkJRCk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "MVaAhqloCzXUCijbYtnhTDkJRCk");
+        NativeFieldInfoPtr_nTsmFUdnGLLRddInyjUJKuxqutM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "nTsmFUdnGLLRddInyjUJKuxqutM");
+        NativeFieldInfoPtr_pERmfmkYRBSYnLgQKfiFgjGWeHN = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "pERmfmkYRBSYnLgQKfiFgjGWeHN");
+        NativeFieldInfoPtr_RaeuyLAsDBMCNOwtMiAqVckyTBN = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "RaeuyLAsDBMCNOwtMiAqVckyTBN");
+        NativeFieldInfoPtr_vTiYyHzvdSVkHiiUlSOMdrhMEmY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "vTiYyHzvdSVkHiiUlSOMdrhMEmY");
+        NativeFieldInfoPtr_wiiLqIQhmXuDBqFvYleCAyuehmS = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "wiiLqIQhmXuDBqFvYleCAyuehmS");
+        NativeFieldInfoPtr_zTqdVICISonxPfypGuVQIXhboalh = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager>.NativeClassPtr, "zTqdVICISonxPfypGuVQIXhboalh");
     }
 
     /// <summary>

@@ -7,8 +7,126 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
 {
     public partial class NativeInputStructs : Il2CppSystem.Object
     {
+        public NativeInputStructs(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class NativeInputEvent : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_aiucYeFozGcExnxyvwmnmpOyWIjT;
+
+            private static readonly IntPtr NativeFieldInfoPtr_bjcBLUWDMXwiXAsyAaYuQcqMqdC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ckjyQBaqQbNbRORAcHtCNusFIyl;
+
+            private static readonly IntPtr NativeFieldInfoPtr_DlQnYaeTovvYvzdMeuJemLjJFZn;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dMSVLQbksmzDprELaTEGJTBgfyi;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ExtraFieldFour;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ExtraFieldOne;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ExtraFieldThree;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ExtraFieldTwo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FirstAxis;
+
+            private static readonly IntPtr NativeFieldInfoPtr_FourthAxis;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hfeaUQbrdgacvfOteMKvgPVIsHbM;
+
+            private static readonly IntPtr NativeFieldInfoPtr_hnDXbmPTfVHFStdZgbyTcaRgNPYc;
+
+            private static readonly IntPtr NativeFieldInfoPtr_HRwHuMtPAnbWaWElZqtUMdSiqET;
+
+            private static readonly IntPtr NativeFieldInfoPtr_khCGveAkVRGaMdxLaAKMqFNuheKo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeBoolArray;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatArrayOne;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatArrayThree;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatArrayTwo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatEight;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatEleven;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatFifteen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatFive;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatFour;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatFourteen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatNine;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatOne;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatSeven;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatSeventeen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatSix;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatSixteen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatTen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatThirteen;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatThree;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatTwelve;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeFloatTwo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NativeIntArray;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NTYxfLJlOKkcHCNSZFWoKOaNqmx;
+
+            private static readonly IntPtr NativeFieldInfoPtr_NWjGpgTdzBDaYgYqcxckCbvyvbPI;
+
+            private static readonly IntPtr NativeFieldInfoPtr_oJbGQghOEobubTJYUsdoKqismnm;
+
+            private static readonly IntPtr NativeFieldInfoPtr_OqAoWHjVZGcsXSyAsvMgDPXPeiPE;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ptUWhTdfvxLiRsunZLNFglAlrjd;
+
+            private static readonly IntPtr NativeFieldInfoPtr_PYjVUuohhNHTRHhYyrKWxYsOOLh;
+
+            private static readonly IntPtr NativeFieldInfoPtr_SecondAxis;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ThirdAxis;
+
+            private static readonly IntPtr NativeFieldInfoPtr_tOCSmPYepEPTKjDCBrWcGYjhfYK;
+
+            private static readonly IntPtr NativeFieldInfoPtr_TtlPEEMUphbOfWrdmrTlvsUyKTY;
+
+            private static readonly IntPtr NativeFieldInfoPtr_UpNmYsHUqOhzxjBSSOqocqEEapfH;
+
+            private static readonly IntPtr NativeFieldInfoPtr_wbaXBzebBrfLrDCErYnDcHXoQFuH;
+
+            private static readonly IntPtr NativeFieldInfoPtr_wzcsSKecddLltInuYDjGhZMjadi;
+
+            private static readonly IntPtr NativeFieldInfoPtr_yIDeAWJUzlQPmhKbIKWlxHXmqXo;
+
+            private static readonly IntPtr NativeFieldInfoPtr_zzHMKoBNiixczqoZkKQlyHzfmIb;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Static_Void_InputState_Single_LowLevelInputEvent_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_byref_LowLevelInputEvent_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_NativeInputEvent_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+
             static NativeInputEvent()
             {
                 // The nested class is found by name inside the already resolved parent class, so
@@ -60,6 +178,28 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
                 NativeInputManager.NativeInputStructs.NativeInputEvent.NativeMethodInfoPtr_CopyFrom_Public_Void_NativeInputEvent_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager.NativeInputStructs.NativeInputEvent>.NativeClassPtr, 100663463);
                 NativeInputManager.NativeInputStructs.NativeInputEvent.NativeMethodInfoPtr_CopyFrom_Public_Void_byref_LowLevelInputEvent_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager.NativeInputStructs.NativeInputEvent>.NativeClassPtr, 100663464);
                 NativeInputManager.NativeInputStructs.NativeInputEvent.NativeMethodInfoPtr_Apply_Public_Static_Void_InputState_Single_LowLevelInputEvent_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputManager.NativeInputStructs.NativeInputEvent>.NativeClassPtr, 100663465);
+                NativeFieldInfoPtr_aiucYeFozGcExnxyvwmnmpOyWIjT = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "aiucYeFozGcExnxyvwmnmpOyWIjT");
+                NativeFieldInfoPtr_bjcBLUWDMXwiXAsyAaYuQcqMqdC = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "bjcBLUWDMXwiXAsyAaYuQcqMqdC");
+                NativeFieldInfoPtr_ckjyQBaqQbNbRORAcHtCNusFIyl = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "ckjyQBaqQbNbRORAcHtCNusFIyl");
+                NativeFieldInfoPtr_DlQnYaeTovvYvzdMeuJemLjJFZn = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "DlQnYaeTovvYvzdMeuJemLjJFZn");
+                NativeFieldInfoPtr_dMSVLQbksmzDprELaTEGJTBgfyi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "dMSVLQbksmzDprELaTEGJTBgfyi");
+                NativeFieldInfoPtr_hfeaUQbrdgacvfOteMKvgPVIsHbM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "hfeaUQbrdgacvfOteMKvgPVIsHbM");
+                NativeFieldInfoPtr_hnDXbmPTfVHFStdZgbyTcaRgNPYc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "hnDXbmPTfVHFStdZgbyTcaRgNPYc");
+                NativeFieldInfoPtr_HRwHuMtPAnbWaWElZqtUMdSiqET = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "HRwHuMtPAnbWaWElZqtUMdSiqET");
+                NativeFieldInfoPtr_khCGveAkVRGaMdxLaAKMqFNuheKo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "khCGveAkVRGaMdxLaAKMqFNuheKo");
+                NativeFieldInfoPtr_NTYxfLJlOKkcHCNSZFWoKOaNqmx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "NTYxfLJlOKkcHCNSZFWoKOaNqmx");
+                NativeFieldInfoPtr_NWjGpgTdzBDaYgYqcxckCbvyvbPI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "NWjGpgTdzBDaYgYqcxckCbvyvbPI");
+                NativeFieldInfoPtr_oJbGQghOEobubTJYUsdoKqismnm = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "oJbGQghOEobubTJYUsdoKqismnm");
+                NativeFieldInfoPtr_OqAoWHjVZGcsXSyAsvMgDPXPeiPE = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "OqAoWHjVZGcsXSyAsvMgDPXPeiPE");
+                NativeFieldInfoPtr_ptUWhTdfvxLiRsunZLNFglAlrjd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "ptUWhTdfvxLiRsunZLNFglAlrjd");
+                NativeFieldInfoPtr_PYjVUuohhNHTRHhYyrKWxYsOOLh = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "PYjVUuohhNHTRHhYyrKWxYsOOLh");
+                NativeFieldInfoPtr_tOCSmPYepEPTKjDCBrWcGYjhfYK = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "tOCSmPYepEPTKjDCBrWcGYjhfYK");
+                NativeFieldInfoPtr_TtlPEEMUphbOfWrdmrTlvsUyKTY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "TtlPEEMUphbOfWrdmrTlvsUyKTY");
+                NativeFieldInfoPtr_UpNmYsHUqOhzxjBSSOqocqEEapfH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "UpNmYsHUqOhzxjBSSOqocqEEapfH");
+                NativeFieldInfoPtr_wbaXBzebBrfLrDCErYnDcHXoQFuH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "wbaXBzebBrfLrDCErYnDcHXoQFuH");
+                NativeFieldInfoPtr_wzcsSKecddLltInuYDjGhZMjadi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "wzcsSKecddLltInuYDjGhZMjadi");
+                NativeFieldInfoPtr_yIDeAWJUzlQPmhKbIKWlxHXmqXo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "yIDeAWJUzlQPmhKbIKWlxHXmqXo");
+                NativeFieldInfoPtr_zzHMKoBNiixczqoZkKQlyHzfmIb = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativeInputEvent>.NativeClassPtr, "zzHMKoBNiixczqoZkKQlyHzfmIb");
             }
 
             /// <summary>

@@ -1,0 +1,9 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired.Windows.RawInput
+{
+    public enum DeviceType
+    {
+    }
+}
