@@ -19,6 +19,8 @@ namespace Start
             typeof(UniRx.Subject<>).Assembly,
             typeof(Zenject.InjectAttribute).Assembly,
             typeof(Zenject.DiContainer).Assembly,
+            typeof(Rewired.ReInput).Assembly,
+            typeof(InputLoopManager).Assembly,
         };
 
         public static int Main(string[] args)

@@ -233,11 +233,6 @@ namespace Rewired
             }
         }
 
-        /// <summary>
-        /// Pack = 1 applies only to the managed wrapper's own layout; native field access below
-        /// goes through runtime offsets, so that layout is not used for them.
-        /// </summary>
-        [StructLayout(LayoutKind.Sequential, Pack = 1)]
         public class ControllerTemplateBinding : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_TargetController;
