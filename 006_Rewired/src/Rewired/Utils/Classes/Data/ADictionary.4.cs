@@ -145,13 +145,6 @@ namespace Rewired.Utils.Classes.Data
 		private sealed class MethodInfoStoreGeneric_StaticVoidObjectString<TKey>
 		{
 			internal static IntPtr Pointer;
-
-      static MethodInfoStoreGeneric_StaticVoidObjectString()
-      {
-          Il2CppClassPointerStore<MethodInfoStoreGeneric_StaticVoidObjectString<TKey>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "MethodInfoStoreGeneric_StaticVoidObjectString`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) })).TypeHandle.value);
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MethodInfoStoreGeneric_StaticVoidObjectString<TKey>>.NativeClassPtr);
-		        Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MethodInfoStoreGeneric_StaticVoidObjectString<TKey>>.NativeClassPtr, "Pointer");
-      }
 		}
 	}
 }

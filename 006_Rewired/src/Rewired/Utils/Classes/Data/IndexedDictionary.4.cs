@@ -78,7 +78,6 @@ namespace Rewired.Utils.Classes.Data
 
             // Rewired.Utils.Classes.Data.IndexedDictionary`2/KeyCollection/Enumerator
             [System.Serializable]
-            [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
             public sealed class Enumerator : Il2CppSystem.ValueType
             {
                 /// <summary>

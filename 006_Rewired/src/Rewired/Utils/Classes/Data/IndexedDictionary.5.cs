@@ -259,7 +259,6 @@ namespace Rewired.Utils.Classes.Data
 			}
 
 			[global::System.Serializable]
-			[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
 			    public Enumerator(System.IntPtr pointer) : base(pointer)

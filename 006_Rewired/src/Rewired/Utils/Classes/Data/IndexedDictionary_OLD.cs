@@ -95,7 +95,6 @@ namespace Rewired.Utils.Classes.Data
 		/// Managed view of one stored key/value pair in the Entries list. It wraps a boxed native
 		/// struct, so it exposes read-only Key and Value accessors.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential)]
 		public sealed class KeyValueEntry : Il2CppSystem.ValueType
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_Key;
@@ -173,7 +172,6 @@ namespace Rewired.Utils.Classes.Data
 		}
 
 		[Serializable]
-		[StructLayout(LayoutKind.Sequential)]
 		public sealed partial class Enumerator : Il2CppSystem.ValueType
 		{
 			/// <summary>

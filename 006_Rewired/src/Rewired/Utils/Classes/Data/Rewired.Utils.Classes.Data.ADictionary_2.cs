@@ -148,7 +148,6 @@ namespace Rewired.Utils.Classes.Data
             get { bool ret; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XclQSprXkReNxvAkqhNYdTamKre, (void*)(&ret)); return ret; }
         }
 
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class Entry : Il2CppSystem.ValueType
         {
             private static readonly IntPtr NativeFieldInfoPtr_hashCode;
@@ -212,7 +211,6 @@ namespace Rewired.Utils.Classes.Data
         }
 
         [Serializable]
-        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class Enumerator : Il2CppSystem.ValueType
         {
             [CallerCount(0)]
