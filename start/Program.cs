@@ -32,6 +32,11 @@ namespace Start
             new GogGalaxyManager().Awake();
             // Part 005: the scene's context, installers and kernel frames (Scene.cs).
             Scene.Run();
+            // Parts 006 and 007: the input system is reset and initialized by the host, which then
+            // holds its readiness, players and controllers.
+            Rewired.ReInput.Reset();
+            Console.WriteLine("input: ready " + Rewired.ReInput.isReady + ", players " + (Rewired.ReInput.players?.playerCount ?? 0)
+                + ", controllers " + (Rewired.ReInput.controllers?.controllerCount ?? 0));
             return failed == 0 ? 0 : 1;
         }
 

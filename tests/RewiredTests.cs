@@ -1,10 +1,16 @@
+extern alias Windows;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Rewired;
+using Rewired.HID;
+using Rewired.HID.Drivers;
+using Rewired.Platforms.PS4;
 using Rewired.Data;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
@@ -61,11 +67,12 @@ namespace Tests
                 return Il2CppRuntime.Box(Il2CppRuntime.Arg<string>(args, 0) == "Fire");
             });
             using var axis = Il2CppRuntime.RegisterMethod(typeof(Player), "GetAxis", (self, args) =>
-                Il2CppRuntime.Box(Il2CppRuntime.Arg<string>(args, 0) == "Move Horizontal" ? -0.75f : 0f));
+                Il2CppRuntime.Arg<string>(args, 0) == "Move Horizontal" ? Il2CppRuntime.Box(-0.75f) : throw new ArgumentException("no such action"));
 
             Assert.True(player.GetButton("Fire"));
             Assert.False(player.GetButton("Jump"));
             Assert.Equal(-0.75f, player.GetAxis("Move Horizontal"));
+            Assert.Contains("no such action", Assert.Throws<Il2CppException>(() => player.GetAxis("Nothing")).Message);
             Assert.Equal(new[] { "Fire", "Jump" }, asked);
         }
 
@@ -123,6 +130,91 @@ namespace Tests
             dictionary.KeyComparer = comparer;
             Assert.Same(comparer, dictionary.KeyComparer);
             Assert.Equal(1, hashed);
+        }
+
+        [Fact]
+        public void ConflictChecksAndElementMapEnumeratorsReachTheHost()
+        {
+            var helper = New<ReInput.ControllerHelper.ConflictCheckingHelper>();
+            var maps = new[] { New<ActionElementMap>(), New<ActionElementMap>() };
+            var enumerator = New<ControllerMap.ElementMapEnumerator>();
+            int at = -1;
+            using var i = Returns(typeof(ReInput.ControllerHelper.ConflictCheckingHelper), "get_Instance", () => helper.Pointer);
+            using var c = Il2CppRuntime.RegisterMethod(typeof(ReInput.ControllerHelper.ConflictCheckingHelper), "DoesAnyElementAssignmentConflict",
+                (self, args) => Il2CppRuntime.Box(self == helper.Pointer));
+            using var m = Returns(typeof(ControllerMap.ElementMapEnumerator), "MoveNext", () => Il2CppRuntime.Box(++at < maps.Length));
+            using var cur = Returns(typeof(ControllerMap.ElementMapEnumerator), "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", () => maps[at].Pointer);
+
+            Assert.True(ReInput.ControllerHelper.ConflictCheckingHelper.Instance.DoesAnyElementAssignmentConflict());
+            var seen = new List<IntPtr>();
+            while (enumerator.MoveNext()) seen.Add(enumerator.Current.Pointer);
+            Assert.Equal(maps.Select(x => x.Pointer), seen);
+        }
+
+        [Fact]
+        public void TheUnityMouseSourceBuildsItsDataOnceAndPushesOnlyActiveValues()
+        {
+            int legacyMaps = 0, points = 0, updates = 0;
+            var pushed = new List<string>();
+            var updater = New<ControllerDataUpdater>();
+            using var l = Returns(typeof(ControllerMap_Game), "LegacyMouse", () => { legacyMaps++; return New<ControllerMap_Game>().Pointer; });
+            using var a = Returns(typeof(UpdateLoopDataSet<UnityUnifiedMouseSource.InputDataBuffer>), "AddDataPoint", () => { points++; return IntPtr.Zero; });
+            using var u = Returns(typeof(UpdateLoopDataSet<UnityUnifiedMouseSource.InputDataBuffer>), "Update", () => { updates++; return IntPtr.Zero; });
+            using var sa = Il2CppRuntime.RegisterMethod(typeof(ControllerDataUpdater), "SetAxisValue", (self, args) =>
+            {
+                pushed.Add("axis " + Il2CppRuntime.Arg<int>(args, 0) + "=" + Il2CppRuntime.Arg<float>(args, 1));
+                return IntPtr.Zero;
+            });
+            using var sb = Il2CppRuntime.RegisterMethod(typeof(ControllerDataUpdater), "SetButtonValue", (self, args) =>
+            {
+                pushed.Add("button " + Il2CppRuntime.Arg<int>(args, 0));
+                return IntPtr.Zero;
+            });
+            var source = new UnityUnifiedMouseSource();
+
+            source.UpdateInputData(updater);
+            source.UpdateInputData(updater);
+            Assert.Equal((1, 3, 2), (legacyMaps, points, updates));
+            Assert.Same(source.hardwareMap, source.hardwareMap);
+
+            var buffer = new UnityUnifiedMouseSource.InputDataBuffer(3, 2);
+            buffer.LoadValues(new[] { false, true }, new[] { 0f, 0.5f, -1f });
+            buffer.UpdateFromData(updater);
+            Assert.Equal(new[] { "axis 1=0.5", "axis 2=-1", "button 1" }, pushed);
+        }
+
+        [Fact]
+        public void PS4AndHidDevicesAndTheNativeInputManagerAreThoseOfTheHost()
+        {
+            var joystick = New<PS4InputSource.PS4Joystick>();
+            using var n = Returns(typeof(PS4InputSource.PS4Joystick), "GetUserName", () => Il2CppRuntime.Return("Player 1"));
+            using var g = Returns(typeof(PS4InputSource.PS4Joystick), "GetLastAcceleration", () => Il2CppRuntime.Box(new Vector3(0f, -1f, 0f)));
+            Assert.Equal("Player 1", joystick.GetUserName());
+            Assert.Equal(-1f, joystick.GetLastAcceleration().y);
+
+            // The device writes each queued report through the handler's callback.
+            IntPtr callback = IntPtr.Zero;
+            int written = 0;
+            using var ctor = Il2CppRuntime.RegisterMethod(typeof(HidOutputReportHandler), "_ctor", (self, args) => { callback = args[0]; return IntPtr.Zero; });
+            using var q = Returns(typeof(HidOutputReportHandler), "ProcessQueue",
+                () => Il2CppRuntime.Box((bool)Il2CppRuntime.DelegateOf(callback).DynamicInvoke(new HIDDeviceDriver.OutputReport())));
+            new HidOutputReportHandler((Func<HIDDeviceDriver.OutputReport, bool>)(report => ++written > 0)).ProcessQueue();
+            Assert.Equal(1, written);
+            using var s = Returns(typeof(RailDriverDriver), "get_SpeakerEnabled", () => Il2CppRuntime.Box(true));
+            Assert.True(new RailDriverDriver(New<HIDDeviceDriver.InitArgs>()).SpeakerEnabled);
+
+            // Part 007: the manager's controllers and count provider, and the input loop's flag, live in the host object.
+            var manager = New<Windows::NativeInputManager>();
+            var proxies = new Il2CppSystem.Collections.Generic.List<Windows::NativeInputManager.ControllerProxy>();
+            proxies.Add(New<Windows::NativeInputManager.ControllerProxy>());
+            manager.Items = proxies;
+            manager.CountProvider = (Func<int>)(() => 4);
+            Assert.Equal(1, manager.Items.Count);
+            Assert.Equal(4, manager.CountProvider.Invoke());
+            var loop = New<Windows::InputLoopManager.InputLoopState>();
+            loop.isLoopActive = true;
+            Assert.True(loop.isLoopActive);
+            Assert.Null(loop.buttonLoopSet);
         }
     }
 }
