@@ -357,349 +357,349 @@ public sealed partial class AxisReader : Il2CppSystem.Object
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
 
-    private static readonly IntPtr NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR;
+	private static readonly IntPtr NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR;
 
-    private static readonly IntPtr NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru;
+	private static readonly IntPtr NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru;
 
-    private static readonly IntPtr NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs;
+	private static readonly IntPtr NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs;
 
-    private static readonly IntPtr NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi;
+	private static readonly IntPtr NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi;
 
-    private static readonly IntPtr NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv;
+	private static readonly IntPtr NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv;
 
-    private static readonly IntPtr NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE;
+	private static readonly IntPtr NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE;
 
-    private static readonly IntPtr NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt;
+	private static readonly IntPtr NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt;
 
-    private static readonly IntPtr NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0;
+	private static readonly IntPtr NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetDeadZone_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDeadZone_Public_Single_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetGravity_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetGravity_Public_Single_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Single_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetMinValue_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetMinValue_Public_Single_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetSensitivity_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSensitivity_Public_Single_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsDisabled_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsDisabled_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsInverted_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsInverted_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsLocked_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsLocked_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsMapped_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsMapped_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsNormalized_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsNormalized_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsReversed_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsReversed_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsSelected_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsSelected_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsSnapping_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsSnapping_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsUpdating_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsUpdating_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadScale01_Public_Single_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadScale02_Public_Single_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadScale03_Public_Single_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ReadScale04_Public_Single_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0;
-
-    static AxisReader()
-    {
-        Il2CppClassPointerStore<AxisReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "AxisReader");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisReader>.NativeClassPtr);
-        NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "buFugIFbKGnZFdjKWBausafWPmR");
-        NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ExTdtCdLvLELQeowiBEbpyiUtru");
-        NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "gHGcwZYiciFNkfnuqMRhOBYFNPTs");
-        NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HaNtcJUEKlYibpgItSeWNmpOfgvi");
-        NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "LfOBkSSMQJLYcFYCSMIdYhLECOv");
-        NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "QlmTTmrvhvpCmYxxhOMuFPKHfiE");
-        NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SNRRRNSzeMMBpeQBQrKJFEwUbAt");
-        NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "bsTtbdPDHfrxQxblighkhtzfjXL", "Void");
-        NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CxQZabztxFDHvvhUnUCnEtZQqJO", "Void");
-        NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "eyKgLhTvUasZGXFGPaxgKlulvvi", "Void", "Controller", "ControllerMap", "ActionElementMap");
-        NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "FbaeqEGKFEfDrRMBmoRBHuJwTmU", "Boolean", "Controller");
-        NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCurrentCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetDeadZone_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDeadZone", "Single");
-        NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDefaultCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetGravity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetGravity", "Single");
-        NativeMethodInfoPtr_GetMaxValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMaxValue", "Single");
-        NativeMethodInfoPtr_GetMinValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMinValue", "Single");
-        NativeMethodInfoPtr_GetSensitivity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSensitivity", "Single");
-        NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "hTTTiTlbfFvhgaYFtdBhyTRphLy", "IList<InputActionSourceData>");
-        NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAutoCentering", "Boolean");
-        NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAxisPressed", "Boolean");
-        NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsCalibrated", "Boolean");
-        NativeMethodInfoPtr_IsDisabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDisabled", "Boolean");
-        NativeMethodInfoPtr_IsEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsEnabled", "Boolean");
-        NativeMethodInfoPtr_IsInverted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsInverted", "Boolean");
-        NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLocked", "Boolean");
-        NativeMethodInfoPtr_IsMapped_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsMapped", "Boolean");
-        NativeMethodInfoPtr_IsNormalized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNormalized", "Boolean");
-        NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsRecenterEnabled", "Boolean");
-        NativeMethodInfoPtr_IsReversed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsReversed", "Boolean");
-        NativeMethodInfoPtr_IsSelected_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSelected", "Boolean");
-        NativeMethodInfoPtr_IsSnapping_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSnapping", "Boolean");
-        NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTouchActive", "Boolean");
-        NativeMethodInfoPtr_IsUpdating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsUpdating", "Boolean");
-        NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "KfgnDivOrahUrKQRUwbilFZNBld", "Void");
-        NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "MofKDePCGbBihPOwOCuMCuNphQCA", "Void");
-        NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "oWmQpAvNorIVXfNuxgpjTRqKUIW", "Void");
-        NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rddMURkcIVfgShHUrOmHbDlcIAqA", "Void");
-        NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag01", "Boolean");
-        NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag02", "Boolean");
-        NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag03", "Boolean");
-        NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag04", "Boolean");
-        NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag05", "Boolean");
-        NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag06", "Boolean");
-        NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag07", "Boolean");
-        NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag08", "Boolean");
-        NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag09", "Boolean");
-        NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag10", "Boolean");
-        NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag11", "Boolean");
-        NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag12", "Boolean");
-        NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag13", "Boolean");
-        NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag14", "Boolean");
-        NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag15", "Boolean");
-        NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag16", "Boolean");
-        NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag17", "Boolean");
-        NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag18", "Boolean");
-        NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag19", "Boolean");
-        NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag20", "Boolean");
-        NativeMethodInfoPtr_ReadScale01_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale01", "Single");
-        NativeMethodInfoPtr_ReadScale02_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale02", "Single");
-        NativeMethodInfoPtr_ReadScale03_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale03", "Single");
-        NativeMethodInfoPtr_ReadScale04_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale04", "Single");
-        NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rzMgUxGdeoRJfAkJankpOVregIAB", "Void");
-        NativeInputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "InputAction");
-        NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Label");
-        NativeControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ControllerMap");
-        NativeActionElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ActionElementMap");
-        NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Count");
-        NativeFieldInfoPtr_ActiveBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ActiveBehavior");
-        NativeUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "UpdateLoop");
-        NativeEnabledState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "EnabledState");
-        NativeFieldInfoPtr_SharedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SharedHandler");
-        NativeFieldInfoPtr_DefaultUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "DefaultUpdateLoop");
-        NativeInvertFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "InvertFlag");
-        NativeControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ControllerType");
-        NativeNodeCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "NodeCount");
-        NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Sensitivity");
-        NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Threshold");
-        NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Scale");
-        NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Offset");
-        NativeFieldInfoPtr_ButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ButtonState");
-        NativeFieldInfoPtr_HeldState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HeldState");
-        NativeFieldInfoPtr_Gravity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Gravity");
-        NativeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Target");
-        NativeFieldInfoPtr_HorizontalMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HorizontalMode");
-        NativeFieldInfoPtr_VerticalMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "VerticalMode");
-        NativeMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Multiplier");
-        NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Mask");
-        NativeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Scale");
-        NativeFieldInfoPtr_IsLocked2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "IsLocked2");
-        NativeFieldInfoPtr_Bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Bounds");
-        NativeLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Limit");
-        NativeBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Behavior");
-        NativeSourceData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SourceData");
-        NativeSourceList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SourceList");
-        NativeValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Value");
-        NativePreviousValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousValue");
-        NativeButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ButtonState");
-        NativePreviousButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousButtonState");
-        NativeRawValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "RawValue");
-        NativePreviousRawValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousRawValue");
-        NativeCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "CoordinateMode");
-        NativePreviousCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousCoordinateMode");
-        NativeTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Timer");
-        NativeDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "DeadZone");
-        NativeSensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Sensitivity");
-        NativeOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Offset");
-        NativeMinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "MinValue");
-        NativeMaxValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "MaxValue");
-        NativeLastTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "LastTime");
-        NativeSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Settings");
-        NativeUpdateCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "UpdateCount");
-        NativeFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Frame");
-        NativeIsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "IsActive");
-        NativeLayout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Layout");
-        NativeWrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Wrapper");
-        NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputAction_InputBehavior_ConfigVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, ".ctor", "Void", "Int32", "InputAction", "InputBehavior", "ConfigVars");
-        NativeMethodInfoPtr_ProcessConfigVars_Internal_Static_Void_ConfigVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ProcessConfigVars", "Void", "ConfigVars");
-        NativeMethodInfoPtr_SetUpdateLoop_Internal_Static_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetUpdateLoop", "Void", "UpdateLoopType");
-        NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ResetStatics", "Void");
-        NativeMethodInfoPtr_RunPrivateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "RunPrivateUpdate", "Void");
-        NativeMethodInfoPtr_SetEnabled_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetEnabled", "Void", "Boolean");
-        NativeMethodInfoPtr_ApplyAxisValue_Private_Void_AxisSource_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ApplyAxisValue", "Void", "AxisSource", "Single");
-        ApplyAxisValueWithFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ApplyAxisValueWithFlag");
-        NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Refresh", "Void");
-        NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Reset", "Void");
-        NativeMethodInfoPtr_GetSensitivity2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSensitivity2", "Single");
-        NativeMethodInfoPtr_GetDeadZone2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDeadZone2", "Single");
-        NativeMethodInfoPtr_GetOffset_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetOffset", "Single");
-        NativeMethodInfoPtr_GetScale_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetScale", "Single");
-        NativeMethodInfoPtr_GetMinValue2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMinValue2", "Single");
-        NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetPrevAxisCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevAxisCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetAxisValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisValue", "Single");
-        NativeMethodInfoPtr_GetPrevAxisValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevAxisValue", "Single");
-        NativeMethodInfoPtr_GetRawValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetRawValue", "Single");
-        NativeMethodInfoPtr_GetPrevRawValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevRawValue", "Single");
-        NativeMethodInfoPtr_GetAxisDelta_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisDelta", "Single");
-        NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetRawCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_GetPrevRawCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevRawCoordinateMode", "AxisCoordinateMode");
-        NativeMethodInfoPtr_IsPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressed", "Boolean");
-        NativeMethodInfoPtr_IsPressedDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressedDown", "Boolean");
-        NativeMethodInfoPtr_IsPressedUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressedUp", "Boolean");
-        NativeMethodInfoPtr_WasPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "WasPressed", "Boolean");
-        NativeMethodInfoPtr_IsDoublePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDoublePressHeld", "Boolean");
-        NativeMethodInfoPtr_IsDoublePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDoublePressDown", "Boolean");
-        NativeMethodInfoPtr_IsTimedPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPress", "Boolean");
-        NativeMethodInfoPtr_IsTimedPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPress", "Boolean", "Single");
-        NativeMethodInfoPtr_IsTimedPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressDown", "Boolean");
-        NativeMethodInfoPtr_IsTimedPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressDown", "Boolean", "Single");
-        NativeMethodInfoPtr_IsTimedPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressUp", "Boolean");
-        NativeMethodInfoPtr_IsTimedPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressUp", "Boolean", "Single");
-        NativeMethodInfoPtr_IsShortPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPress", "Boolean", "Single");
-        NativeMethodInfoPtr_IsShortPress_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPress", "Boolean", "Single", "Single");
-        NativeMethodInfoPtr_IsShortPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressDown", "Boolean", "Single");
-        NativeMethodInfoPtr_IsShortPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressUp", "Boolean", "Single");
-        NativeMethodInfoPtr_IsShortPressUp_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressUp", "Boolean", "Single", "Single");
-        NativeMethodInfoPtr_IsLongPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPress", "Boolean");
-        NativeMethodInfoPtr_IsLongPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPressDown", "Boolean");
-        NativeMethodInfoPtr_IsLongPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPressUp", "Boolean");
-        NativeMethodInfoPtr_IsRepeating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsRepeating", "Boolean");
-        NativeMethodInfoPtr_IsSinglePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressHeld", "Boolean");
-        NativeMethodInfoPtr_IsSinglePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressDown", "Boolean");
-        NativeMethodInfoPtr_IsSinglePressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressUp", "Boolean");
-        NativeMethodInfoPtr_HasChanged_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "HasChanged", "Boolean");
-        NativeMethodInfoPtr_GetPressedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPressedTime", "Single");
-        NativeMethodInfoPtr_GetReleasedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetReleasedTime", "Single");
-        NativeMethodInfoPtr_CheckDoublePress_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CheckDoublePress", "Boolean");
-        NativeMethodInfoPtr_IsNegativePressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressed", "Boolean");
-        NativeMethodInfoPtr_IsNegativePressedDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressedDown", "Boolean");
-        NativeMethodInfoPtr_IsNegativePressedUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressedUp", "Boolean");
-        NativeMethodInfoPtr_WasNegativePressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "WasNegativePressed", "Boolean");
-        NativeMethodInfoPtr_IsNegativeDoublePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeDoublePressHeld", "Boolean");
-        NativeMethodInfoPtr_IsNegativeDoublePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeDoublePressDown", "Boolean");
-        NativeMethodInfoPtr_IsNegativeTimedPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPress", "Boolean");
-        NativeMethodInfoPtr_IsNegativeTimedPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPress", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeTimedPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressDown", "Boolean");
-        NativeMethodInfoPtr_IsNegativeTimedPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressDown", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeTimedPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressUp", "Boolean");
-        NativeMethodInfoPtr_IsNegativeTimedPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressUp", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeShortPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPress", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeShortPress_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPress", "Boolean", "Single", "Single");
-        NativeMethodInfoPtr_IsNegativeShortPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressDown", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeShortPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressUp", "Boolean", "Single");
-        NativeMethodInfoPtr_IsNegativeShortPressUp_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressUp", "Boolean", "Single", "Single");
-        NativeMethodInfoPtr_IsNegativeLongPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPress", "Boolean");
-        NativeMethodInfoPtr_IsNegativeLongPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPressDown", "Boolean");
-        NativeMethodInfoPtr_IsNegativeLongPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPressUp", "Boolean");
-        NativeMethodInfoPtr_IsNegativeRepeating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeRepeating", "Boolean");
-        NativeMethodInfoPtr_IsNegativeSinglePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressHeld", "Boolean");
-        NativeMethodInfoPtr_IsNegativeSinglePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressDown", "Boolean");
-        NativeMethodInfoPtr_IsNegativeSinglePressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressUp", "Boolean");
-        NativeMethodInfoPtr_HasNegativeChanged_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "HasNegativeChanged", "Boolean");
-        NativeMethodInfoPtr_GetNegativePressedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetNegativePressedTime", "Single");
-        NativeMethodInfoPtr_GetNegativeReleasedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetNegativeReleasedTime", "Single");
-        NativeMethodInfoPtr_CheckNegativeDoublePress_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CheckNegativeDoublePress", "Boolean");
-        NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Clear", "Void");
-        NativeMethodInfoPtr_CreateEventData_Internal_InputActionEventData_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CreateEventData", "InputActionEventData", "UpdateLoopType");
-        NativeMethodInfoPtr_GetSourceData_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSourceData", "IList<InputActionSourceData>");
-        NativeMethodInfoPtr_IsContributedBy_Public_Boolean_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "ControllerType");
-        NativeMethodInfoPtr_IsContributedBy_Public_Boolean_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "ControllerType", "Int32");
-        NativeMethodInfoPtr_IsContributedBy_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "Controller");
-        NativeMethodInfoPtr_UpdateState_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateState", "Void");
-        NativeMethodInfoPtr_UpdateValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateValues", "Void");
-        NativeMethodInfoPtr_UpdateButtons_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateButtons", "Void", "Boolean");
-        NativeMethodInfoPtr_UpdateTimers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateTimers", "Void");
-        NativeMethodInfoPtr_ClearSources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ClearSources", "Void");
-        NativeMethodInfoPtr_AddSource_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "AddSource", "Void", "Controller", "ControllerMap", "ActionElementMap");
-        NativeMethodInfoPtr_FinishUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "FinishUpdate", "Void");
-        NativeMethodInfoPtr_ResetValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ResetValues", "Void");
-        NativeMethodInfoPtr_SetButtonFlags_Private_Static_Void_byref_ButtonStateFlags_ButtonStateFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetButtonFlags", "Void", "ButtonStateFlags&", "ButtonStateFlags");
-    }
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadScale01_Public_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadScale02_Public_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadScale03_Public_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadScale04_Public_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0;
+
+	static AxisReader()
+	{
+		Il2CppClassPointerStore<AxisReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "AxisReader");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisReader>.NativeClassPtr);
+		NativeFieldInfoPtr_buFugIFbKGnZFdjKWBausafWPmR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "buFugIFbKGnZFdjKWBausafWPmR");
+		NativeFieldInfoPtr_ExTdtCdLvLELQeowiBEbpyiUtru = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ExTdtCdLvLELQeowiBEbpyiUtru");
+		NativeFieldInfoPtr_gHGcwZYiciFNkfnuqMRhOBYFNPTs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "gHGcwZYiciFNkfnuqMRhOBYFNPTs");
+		NativeFieldInfoPtr_HaNtcJUEKlYibpgItSeWNmpOfgvi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HaNtcJUEKlYibpgItSeWNmpOfgvi");
+		NativeFieldInfoPtr_LfOBkSSMQJLYcFYCSMIdYhLECOv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "LfOBkSSMQJLYcFYCSMIdYhLECOv");
+		NativeFieldInfoPtr_QlmTTmrvhvpCmYxxhOMuFPKHfiE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "QlmTTmrvhvpCmYxxhOMuFPKHfiE");
+		NativeFieldInfoPtr_SNRRRNSzeMMBpeQBQrKJFEwUbAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SNRRRNSzeMMBpeQBQrKJFEwUbAt");
+		NativeMethodInfoPtr_bsTtbdPDHfrxQxblighkhtzfjXL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "bsTtbdPDHfrxQxblighkhtzfjXL", "Void");
+		NativeMethodInfoPtr_CxQZabztxFDHvvhUnUCnEtZQqJO_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CxQZabztxFDHvvhUnUCnEtZQqJO", "Void");
+		NativeMethodInfoPtr_eyKgLhTvUasZGXFGPaxgKlulvvi_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "eyKgLhTvUasZGXFGPaxgKlulvvi", "Void", "Controller", "ControllerMap", "ActionElementMap");
+		NativeMethodInfoPtr_FbaeqEGKFEfDrRMBmoRBHuJwTmU_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "FbaeqEGKFEfDrRMBmoRBHuJwTmU", "Boolean", "Controller");
+		NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetCurrentCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetDeadZone_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDeadZone", "Single");
+		NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDefaultCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetGravity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetGravity", "Single");
+		NativeMethodInfoPtr_GetMaxValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMaxValue", "Single");
+		NativeMethodInfoPtr_GetMinValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMinValue", "Single");
+		NativeMethodInfoPtr_GetSensitivity_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSensitivity", "Single");
+		NativeMethodInfoPtr_hTTTiTlbfFvhgaYFtdBhyTRphLy_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "hTTTiTlbfFvhgaYFtdBhyTRphLy", "IList<InputActionSourceData>");
+		NativeMethodInfoPtr_IsAutoCentering_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAutoCentering", "Boolean");
+		NativeMethodInfoPtr_IsAxisPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsAxisPressed", "Boolean");
+		NativeMethodInfoPtr_IsCalibrated_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsCalibrated", "Boolean");
+		NativeMethodInfoPtr_IsDisabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDisabled", "Boolean");
+		NativeMethodInfoPtr_IsEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsEnabled", "Boolean");
+		NativeMethodInfoPtr_IsInverted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsInverted", "Boolean");
+		NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLocked", "Boolean");
+		NativeMethodInfoPtr_IsMapped_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsMapped", "Boolean");
+		NativeMethodInfoPtr_IsNormalized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNormalized", "Boolean");
+		NativeMethodInfoPtr_IsRecenterEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsRecenterEnabled", "Boolean");
+		NativeMethodInfoPtr_IsReversed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsReversed", "Boolean");
+		NativeMethodInfoPtr_IsSelected_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSelected", "Boolean");
+		NativeMethodInfoPtr_IsSnapping_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSnapping", "Boolean");
+		NativeMethodInfoPtr_IsTouchActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTouchActive", "Boolean");
+		NativeMethodInfoPtr_IsUpdating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsUpdating", "Boolean");
+		NativeMethodInfoPtr_KfgnDivOrahUrKQRUwbilFZNBld_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "KfgnDivOrahUrKQRUwbilFZNBld", "Void");
+		NativeMethodInfoPtr_MofKDePCGbBihPOwOCuMCuNphQCA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "MofKDePCGbBihPOwOCuMCuNphQCA", "Void");
+		NativeMethodInfoPtr_oWmQpAvNorIVXfNuxgpjTRqKUIW_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "oWmQpAvNorIVXfNuxgpjTRqKUIW", "Void");
+		NativeMethodInfoPtr_rddMURkcIVfgShHUrOmHbDlcIAqA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rddMURkcIVfgShHUrOmHbDlcIAqA", "Void");
+		NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag01", "Boolean");
+		NativeMethodInfoPtr_ReadFlag02_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag02", "Boolean");
+		NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag03", "Boolean");
+		NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag04", "Boolean");
+		NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag05", "Boolean");
+		NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag06", "Boolean");
+		NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag07", "Boolean");
+		NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag08", "Boolean");
+		NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag09", "Boolean");
+		NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag10", "Boolean");
+		NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag11", "Boolean");
+		NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag12", "Boolean");
+		NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag13", "Boolean");
+		NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag14", "Boolean");
+		NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag15", "Boolean");
+		NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag16", "Boolean");
+		NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag17", "Boolean");
+		NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag18", "Boolean");
+		NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag19", "Boolean");
+		NativeMethodInfoPtr_ReadFlag20_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadFlag20", "Boolean");
+		NativeMethodInfoPtr_ReadScale01_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale01", "Single");
+		NativeMethodInfoPtr_ReadScale02_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale02", "Single");
+		NativeMethodInfoPtr_ReadScale03_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale03", "Single");
+		NativeMethodInfoPtr_ReadScale04_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ReadScale04", "Single");
+		NativeMethodInfoPtr_rzMgUxGdeoRJfAkJankpOVregIAB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "rzMgUxGdeoRJfAkJankpOVregIAB", "Void");
+		NativeInputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "InputAction");
+		NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Label");
+		NativeControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ControllerMap");
+		NativeActionElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ActionElementMap");
+		NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Count");
+		NativeFieldInfoPtr_ActiveBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ActiveBehavior");
+		NativeUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "UpdateLoop");
+		NativeEnabledState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "EnabledState");
+		NativeFieldInfoPtr_SharedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SharedHandler");
+		NativeFieldInfoPtr_DefaultUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "DefaultUpdateLoop");
+		NativeInvertFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "InvertFlag");
+		NativeControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ControllerType");
+		NativeNodeCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "NodeCount");
+		NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Sensitivity");
+		NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Threshold");
+		NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Scale");
+		NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Offset");
+		NativeFieldInfoPtr_ButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ButtonState");
+		NativeFieldInfoPtr_HeldState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HeldState");
+		NativeFieldInfoPtr_Gravity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Gravity");
+		NativeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Target");
+		NativeFieldInfoPtr_HorizontalMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "HorizontalMode");
+		NativeFieldInfoPtr_VerticalMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "VerticalMode");
+		NativeMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Multiplier");
+		NativeFieldInfoPtr_Mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Mask");
+		NativeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Scale");
+		NativeFieldInfoPtr_IsLocked2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "IsLocked2");
+		NativeFieldInfoPtr_Bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Bounds");
+		NativeLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Limit");
+		NativeBehavior = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Behavior");
+		NativeSourceData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SourceData");
+		NativeSourceList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "SourceList");
+		NativeValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Value");
+		NativePreviousValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousValue");
+		NativeButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ButtonState");
+		NativePreviousButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousButtonState");
+		NativeRawValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "RawValue");
+		NativePreviousRawValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousRawValue");
+		NativeCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "CoordinateMode");
+		NativePreviousCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "PreviousCoordinateMode");
+		NativeTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Timer");
+		NativeDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "DeadZone");
+		NativeSensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Sensitivity");
+		NativeOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Offset");
+		NativeMinValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "MinValue");
+		NativeMaxValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "MaxValue");
+		NativeLastTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "LastTime");
+		NativeSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Settings");
+		NativeUpdateCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "UpdateCount");
+		NativeFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Frame");
+		NativeIsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "IsActive");
+		NativeLayout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Layout");
+		NativeWrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "Wrapper");
+		NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputAction_InputBehavior_ConfigVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, ".ctor", "Void", "Int32", "InputAction", "InputBehavior", "ConfigVars");
+		NativeMethodInfoPtr_ProcessConfigVars_Internal_Static_Void_ConfigVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ProcessConfigVars", "Void", "ConfigVars");
+		NativeMethodInfoPtr_SetUpdateLoop_Internal_Static_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetUpdateLoop", "Void", "UpdateLoopType");
+		NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ResetStatics", "Void");
+		NativeMethodInfoPtr_RunPrivateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "RunPrivateUpdate", "Void");
+		NativeMethodInfoPtr_SetEnabled_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetEnabled", "Void", "Boolean");
+		NativeMethodInfoPtr_ApplyAxisValue_Private_Void_AxisSource_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ApplyAxisValue", "Void", "AxisSource", "Single");
+		ApplyAxisValueWithFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, "ApplyAxisValueWithFlag");
+		NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Refresh", "Void");
+		NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Reset", "Void");
+		NativeMethodInfoPtr_GetSensitivity2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSensitivity2", "Single");
+		NativeMethodInfoPtr_GetDeadZone2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetDeadZone2", "Single");
+		NativeMethodInfoPtr_GetOffset_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetOffset", "Single");
+		NativeMethodInfoPtr_GetScale_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetScale", "Single");
+		NativeMethodInfoPtr_GetMinValue2_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetMinValue2", "Single");
+		NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetPrevAxisCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevAxisCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetAxisValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisValue", "Single");
+		NativeMethodInfoPtr_GetPrevAxisValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevAxisValue", "Single");
+		NativeMethodInfoPtr_GetRawValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetRawValue", "Single");
+		NativeMethodInfoPtr_GetPrevRawValue_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevRawValue", "Single");
+		NativeMethodInfoPtr_GetAxisDelta_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetAxisDelta", "Single");
+		NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetRawCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_GetPrevRawCoordinateMode_Public_AxisCoordinateMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPrevRawCoordinateMode", "AxisCoordinateMode");
+		NativeMethodInfoPtr_IsPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressed", "Boolean");
+		NativeMethodInfoPtr_IsPressedDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressedDown", "Boolean");
+		NativeMethodInfoPtr_IsPressedUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsPressedUp", "Boolean");
+		NativeMethodInfoPtr_WasPressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "WasPressed", "Boolean");
+		NativeMethodInfoPtr_IsDoublePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDoublePressHeld", "Boolean");
+		NativeMethodInfoPtr_IsDoublePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsDoublePressDown", "Boolean");
+		NativeMethodInfoPtr_IsTimedPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPress", "Boolean");
+		NativeMethodInfoPtr_IsTimedPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPress", "Boolean", "Single");
+		NativeMethodInfoPtr_IsTimedPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressDown", "Boolean");
+		NativeMethodInfoPtr_IsTimedPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressDown", "Boolean", "Single");
+		NativeMethodInfoPtr_IsTimedPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressUp", "Boolean");
+		NativeMethodInfoPtr_IsTimedPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsTimedPressUp", "Boolean", "Single");
+		NativeMethodInfoPtr_IsShortPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPress", "Boolean", "Single");
+		NativeMethodInfoPtr_IsShortPress_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPress", "Boolean", "Single", "Single");
+		NativeMethodInfoPtr_IsShortPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressDown", "Boolean", "Single");
+		NativeMethodInfoPtr_IsShortPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressUp", "Boolean", "Single");
+		NativeMethodInfoPtr_IsShortPressUp_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsShortPressUp", "Boolean", "Single", "Single");
+		NativeMethodInfoPtr_IsLongPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPress", "Boolean");
+		NativeMethodInfoPtr_IsLongPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPressDown", "Boolean");
+		NativeMethodInfoPtr_IsLongPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsLongPressUp", "Boolean");
+		NativeMethodInfoPtr_IsRepeating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsRepeating", "Boolean");
+		NativeMethodInfoPtr_IsSinglePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressHeld", "Boolean");
+		NativeMethodInfoPtr_IsSinglePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressDown", "Boolean");
+		NativeMethodInfoPtr_IsSinglePressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsSinglePressUp", "Boolean");
+		NativeMethodInfoPtr_HasChanged_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "HasChanged", "Boolean");
+		NativeMethodInfoPtr_GetPressedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetPressedTime", "Single");
+		NativeMethodInfoPtr_GetReleasedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetReleasedTime", "Single");
+		NativeMethodInfoPtr_CheckDoublePress_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CheckDoublePress", "Boolean");
+		NativeMethodInfoPtr_IsNegativePressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressed", "Boolean");
+		NativeMethodInfoPtr_IsNegativePressedDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressedDown", "Boolean");
+		NativeMethodInfoPtr_IsNegativePressedUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativePressedUp", "Boolean");
+		NativeMethodInfoPtr_WasNegativePressed_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "WasNegativePressed", "Boolean");
+		NativeMethodInfoPtr_IsNegativeDoublePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeDoublePressHeld", "Boolean");
+		NativeMethodInfoPtr_IsNegativeDoublePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeDoublePressDown", "Boolean");
+		NativeMethodInfoPtr_IsNegativeTimedPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPress", "Boolean");
+		NativeMethodInfoPtr_IsNegativeTimedPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPress", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeTimedPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressDown", "Boolean");
+		NativeMethodInfoPtr_IsNegativeTimedPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressDown", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeTimedPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressUp", "Boolean");
+		NativeMethodInfoPtr_IsNegativeTimedPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeTimedPressUp", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeShortPress_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPress", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeShortPress_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPress", "Boolean", "Single", "Single");
+		NativeMethodInfoPtr_IsNegativeShortPressDown_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressDown", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeShortPressUp_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressUp", "Boolean", "Single");
+		NativeMethodInfoPtr_IsNegativeShortPressUp_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeShortPressUp", "Boolean", "Single", "Single");
+		NativeMethodInfoPtr_IsNegativeLongPress_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPress", "Boolean");
+		NativeMethodInfoPtr_IsNegativeLongPressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPressDown", "Boolean");
+		NativeMethodInfoPtr_IsNegativeLongPressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeLongPressUp", "Boolean");
+		NativeMethodInfoPtr_IsNegativeRepeating_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeRepeating", "Boolean");
+		NativeMethodInfoPtr_IsNegativeSinglePressHeld_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressHeld", "Boolean");
+		NativeMethodInfoPtr_IsNegativeSinglePressDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressDown", "Boolean");
+		NativeMethodInfoPtr_IsNegativeSinglePressUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsNegativeSinglePressUp", "Boolean");
+		NativeMethodInfoPtr_HasNegativeChanged_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "HasNegativeChanged", "Boolean");
+		NativeMethodInfoPtr_GetNegativePressedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetNegativePressedTime", "Single");
+		NativeMethodInfoPtr_GetNegativeReleasedTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetNegativeReleasedTime", "Single");
+		NativeMethodInfoPtr_CheckNegativeDoublePress_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CheckNegativeDoublePress", "Boolean");
+		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "Clear", "Void");
+		NativeMethodInfoPtr_CreateEventData_Internal_InputActionEventData_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "CreateEventData", "InputActionEventData", "UpdateLoopType");
+		NativeMethodInfoPtr_GetSourceData_Public_IList_1_InputActionSourceData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "GetSourceData", "IList<InputActionSourceData>");
+		NativeMethodInfoPtr_IsContributedBy_Public_Boolean_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "ControllerType");
+		NativeMethodInfoPtr_IsContributedBy_Public_Boolean_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "ControllerType", "Int32");
+		NativeMethodInfoPtr_IsContributedBy_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "IsContributedBy", "Boolean", "Controller");
+		NativeMethodInfoPtr_UpdateState_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateState", "Void");
+		NativeMethodInfoPtr_UpdateValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateValues", "Void");
+		NativeMethodInfoPtr_UpdateButtons_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateButtons", "Void", "Boolean");
+		NativeMethodInfoPtr_UpdateTimers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "UpdateTimers", "Void");
+		NativeMethodInfoPtr_ClearSources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ClearSources", "Void");
+		NativeMethodInfoPtr_AddSource_Private_Void_Controller_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "AddSource", "Void", "Controller", "ControllerMap", "ActionElementMap");
+		NativeMethodInfoPtr_FinishUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "FinishUpdate", "Void");
+		NativeMethodInfoPtr_ResetValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "ResetValues", "Void");
+		NativeMethodInfoPtr_SetButtonFlags_Private_Static_Void_byref_ButtonStateFlags_ButtonStateFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisReader>.NativeClassPtr, false, "SetButtonFlags", "Void", "ButtonStateFlags&", "ButtonStateFlags");
+	}
 }

@@ -58,12 +58,12 @@ public partial class NativeInputManager : Rewired.PlatformInputManager
 			NativeMethodInfoPtr_rVaRUEVrQCBFJgSdnGDObLSCcHjj_Public_FAuCzkiuaiDAvlqdGvDxJtOoOPuj_eAzgHMHksPOPyvZePCkdxLGFmDgO_HLReCJyEiYApdzzjOFbXJgiYOdf_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, 100670093);
 			NativeMethodInfoPtr_taZCSxVJAmMUtiJCTuDAnoqCDmmC_Public_Int32_FAuCzkiuaiDAvlqdGvDxJtOoOPuj_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, 100670094);
 			NativeMethodInfoPtr_iaFFFsWturGYFqoxYDraKwhsHeY_Private_Void_Int32_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, 100670095);
-		    NativeFieldInfoPtr_Bindings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, "Bindings");
-		    NativeMethodInfoPtr_Add_Public_Void_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Add", "Void", "BridgedController2");
-		    NativeMethodInfoPtr_Contains_Public_Boolean_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Contains", "Boolean", "BridgedController2");
-		    NativeMethodInfoPtr_Find_Public_Binding_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Find", "Binding", "BridgedController2");
-		    NativeMethodInfoPtr_IndexOf_Public_Int32_Binding_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "IndexOf", "Int32", "Binding");
-		    NativeMethodInfoPtr_Move_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Move", "Void", "Int32", "Int32");
+			NativeFieldInfoPtr_Bindings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, "Bindings");
+			NativeMethodInfoPtr_Add_Public_Void_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Add", "Void", "BridgedController2");
+			NativeMethodInfoPtr_Contains_Public_Boolean_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Contains", "Boolean", "BridgedController2");
+			NativeMethodInfoPtr_Find_Public_Binding_BridgedController2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Find", "Binding", "BridgedController2");
+			NativeMethodInfoPtr_IndexOf_Public_Int32_Binding_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "IndexOf", "Int32", "Binding");
+			NativeMethodInfoPtr_Move_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BindingSet>.NativeClassPtr, false, "Move", "Void", "Int32", "Int32");
 		}
 
 		/// <summary>

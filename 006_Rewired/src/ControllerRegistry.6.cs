@@ -412,9 +412,9 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			ControllerRegistry.BehaviorCollections.behaviorItemsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRegistry.BehaviorCollections>.NativeClassPtr, "XlAosfmVZYnVIZNTPEBqzGmEPhW");
 			ControllerRegistry.BehaviorCollections.NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRegistry.BehaviorCollections>.NativeClassPtr, 100669922);
 			ControllerRegistry.BehaviorCollections.getBehaviorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRegistry.BehaviorCollections>.NativeClassPtr, 100669923);
-		    NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
-		    NativeFieldInfoPtr_XlAosfmVZYnVIZNTPEBqzGmEPhW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "XlAosfmVZYnVIZNTPEBqzGmEPhW");
-		    NativeFieldInfoPtr_YdHuFhadXfAlBUTeGvQkKEEahwy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "YdHuFhadXfAlBUTeGvQkKEEahwy");
+			NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
+			NativeFieldInfoPtr_XlAosfmVZYnVIZNTPEBqzGmEPhW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "XlAosfmVZYnVIZNTPEBqzGmEPhW");
+			NativeFieldInfoPtr_YdHuFhadXfAlBUTeGvQkKEEahwy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorCollections>.NativeClassPtr, "YdHuFhadXfAlBUTeGvQkKEEahwy");
 		}
 
 		/// <summary>

@@ -241,13 +241,13 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRegistry.ControllerEnumerator>.NativeClassPtr, 100669937);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRegistry.ControllerEnumerator>.NativeClassPtr, 100669938);
 			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRegistry.ControllerEnumerator>.NativeClassPtr, 100669939);
-		    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-		    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-		    NativeFieldInfoPtr_JtNGigGYJqwgAWlrwoWUdkArRRcj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JtNGigGYJqwgAWlrwoWUdkArRRcj");
-		    NativeFieldInfoPtr_KgygcCkykHnNJGZhlLUAyghoPeK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "KgygcCkykHnNJGZhlLUAyghoPeK");
-		    NativeFieldInfoPtr_nvsLQcgfljVNuZJAYleBeuHXFIp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "nvsLQcgfljVNuZJAYleBeuHXFIp");
-		    NativeFieldInfoPtr_orgpvfVegBcxzjaQiguiJJrzoFI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "orgpvfVegBcxzjaQiguiJJrzoFI");
-		    NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+			NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+			NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+			NativeFieldInfoPtr_JtNGigGYJqwgAWlrwoWUdkArRRcj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JtNGigGYJqwgAWlrwoWUdkArRRcj");
+			NativeFieldInfoPtr_KgygcCkykHnNJGZhlLUAyghoPeK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "KgygcCkykHnNJGZhlLUAyghoPeK");
+			NativeFieldInfoPtr_nvsLQcgfljVNuZJAYleBeuHXFIp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "nvsLQcgfljVNuZJAYleBeuHXFIp");
+			NativeFieldInfoPtr_orgpvfVegBcxzjaQiguiJJrzoFI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "orgpvfVegBcxzjaQiguiJJrzoFI");
+			NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
 		}
 
 		/// <summary>

@@ -84,8 +84,8 @@ public sealed partial class ControllerRegistry{
 			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669929);
 			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669930);
 			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPPUtils.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, 100669931);
-		    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-		    NativeFieldInfoPtr_TEDcrhvzzhfsnzKXChTbgPmoZFTR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "TEDcrhvzzhfsnzKXChTbgPmoZFTR");
+			NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+			NativeFieldInfoPtr_TEDcrhvzzhfsnzKXChTbgPmoZFTR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "TEDcrhvzzhfsnzKXChTbgPmoZFTR");
 		}
 		/// <summary>
 		/// Wraps an existing native object pointer; this does not create a native object.

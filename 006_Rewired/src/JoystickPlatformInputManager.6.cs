@@ -148,12 +148,12 @@ public partial class JoystickPlatformInputManager : Rewired.PlatformInputManager
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "srVphAmRWakuVGJHXQsbeSANdtZ");
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeMethodInfoPtr_Matches_Public_Boolean_ControllerHardwareSettings_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674137);
 				JoystickPlatformInputManager.ControllerMapCollection.DeviceEntry.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674138);
-			    NativeFieldInfoPtr_AcsPGdhcCgFuWhjyjmRYKPgOrlap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "AcsPGdhcCgFuWhjyjmRYKPgOrlap");
-			    NativeFieldInfoPtr_dKBDRqRXwoleQRyKIXsFgzKtuJJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "dKBDRqRXwoleQRyKIXsFgzKtuJJ");
-			    NativeFieldInfoPtr_hDQFRTcUanHiNEEhkelucfZHUmXK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "hDQFRTcUanHiNEEhkelucfZHUmXK");
-			    NativeFieldInfoPtr_srVphAmRWakuVGJHXQsbeSANdtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "srVphAmRWakuVGJHXQsbeSANdtZ");
-			    NativeFieldInfoPtr_vTHuplgWkfppLewxsXKMSVzpTsJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "vTHuplgWkfppLewxsXKMSVzpTsJ");
-			    NativeFieldInfoPtr_ZhDEdVzxSAtqeRmsxfoUrXkKlNo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZhDEdVzxSAtqeRmsxfoUrXkKlNo");
+				NativeFieldInfoPtr_AcsPGdhcCgFuWhjyjmRYKPgOrlap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "AcsPGdhcCgFuWhjyjmRYKPgOrlap");
+				NativeFieldInfoPtr_dKBDRqRXwoleQRyKIXsFgzKtuJJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "dKBDRqRXwoleQRyKIXsFgzKtuJJ");
+				NativeFieldInfoPtr_hDQFRTcUanHiNEEhkelucfZHUmXK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "hDQFRTcUanHiNEEhkelucfZHUmXK");
+				NativeFieldInfoPtr_srVphAmRWakuVGJHXQsbeSANdtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "srVphAmRWakuVGJHXQsbeSANdtZ");
+				NativeFieldInfoPtr_vTHuplgWkfppLewxsXKMSVzpTsJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "vTHuplgWkfppLewxsXKMSVzpTsJ");
+				NativeFieldInfoPtr_ZhDEdVzxSAtqeRmsxfoUrXkKlNo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZhDEdVzxSAtqeRmsxfoUrXkKlNo");
 			}
 
 			/// <summary>

@@ -32,8 +32,8 @@ static LoopEntry() {
         resetMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateLoopController.LoopEntry>.NativeClassPtr, 100669773);
         constructorMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateLoopController.LoopEntry>.NativeClassPtr, 100669774);
     }
-    NativeFieldInfoPtr_LArKwqGXBySUhZfYtsoslApvKAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "LArKwqGXBySUhZfYtsoslApvKAI");
-    NativeFieldInfoPtr_XnmaphMinXDmtLcRZbeQtZduEIh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "XnmaphMinXDmtLcRZbeQtZduEIh");
+	NativeFieldInfoPtr_LArKwqGXBySUhZfYtsoslApvKAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "LArKwqGXBySUhZfYtsoslApvKAI");
+	NativeFieldInfoPtr_XnmaphMinXDmtLcRZbeQtZduEIh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopEntry>.NativeClassPtr, "XnmaphMinXDmtLcRZbeQtZduEIh");
 }
 public LoopEntry(IntPtr ptr)
 	: base(ptr)

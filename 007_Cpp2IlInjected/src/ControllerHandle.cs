@@ -74,81 +74,81 @@ public partial class ControllerHandle : Il2CppSystem.Object
 	/// </summary>
 	public Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher> WatcherArray { get { unsafe { IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull (this) + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_WatcherArray)); IntPtr objectPointer = *(IntPtr*) ptr; return objectPointer == IntPtr.Zero ? null : new Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>(objectPointer); } } set { unsafe { IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset (NativeFieldInfoPtr_WatcherArray)), IL2CPP.Il2CppObjectBaseToPtr (value)); } } }
 
-    private static readonly IntPtr NativeFieldInfoPtr_ConfigVariables;
+	private static readonly IntPtr NativeFieldInfoPtr_ConfigVariables;
 
-    private static readonly IntPtr NativeFieldInfoPtr_CurrentProfile;
+	private static readonly IntPtr NativeFieldInfoPtr_CurrentProfile;
 
-    private static readonly IntPtr NativeFieldInfoPtr_Dispatcher;
+	private static readonly IntPtr NativeFieldInfoPtr_Dispatcher;
 
-    private static readonly IntPtr NativeFieldInfoPtr_Handle;
+	private static readonly IntPtr NativeFieldInfoPtr_Handle;
 
-    private static readonly IntPtr NativeFieldInfoPtr_HandleWatcher;
+	private static readonly IntPtr NativeFieldInfoPtr_HandleWatcher;
 
-    private static readonly IntPtr NativeFieldInfoPtr_InputMapper;
+	private static readonly IntPtr NativeFieldInfoPtr_InputMapper;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+	private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsAttached;
+	private static readonly IntPtr NativeFieldInfoPtr_IsAttached;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+	private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsDebugEnabled;
+	private static readonly IntPtr NativeFieldInfoPtr_IsDebugEnabled;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+	private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
+	private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsPaused;
+	private static readonly IntPtr NativeFieldInfoPtr_IsPaused;
 
-    private static readonly IntPtr NativeFieldInfoPtr_IsVisible;
+	private static readonly IntPtr NativeFieldInfoPtr_IsVisible;
 
-    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+	private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-    private static readonly IntPtr NativeFieldInfoPtr_PrimaryItems;
+	private static readonly IntPtr NativeFieldInfoPtr_PrimaryItems;
 
-    private static readonly IntPtr NativeFieldInfoPtr_Priority;
+	private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-    private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyItems;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyItems;
 
-    private static readonly IntPtr NativeFieldInfoPtr_RetryCount;
+	private static readonly IntPtr NativeFieldInfoPtr_RetryCount;
 
-    private static readonly IntPtr NativeFieldInfoPtr_SecondaryItems;
+	private static readonly IntPtr NativeFieldInfoPtr_SecondaryItems;
 
-    private static readonly IntPtr NativeFieldInfoPtr_Snapshot;
+	private static readonly IntPtr NativeFieldInfoPtr_Snapshot;
 
-    private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
 
-    private static readonly IntPtr NativeFieldInfoPtr_UserData;
+	private static readonly IntPtr NativeFieldInfoPtr_UserData;
 
-    private static readonly IntPtr NativeFieldInfoPtr_WatcherArray;
+	private static readonly IntPtr NativeFieldInfoPtr_WatcherArray;
 
-    static ControllerHandle()
-    {
-        Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ControllerHandle");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr);
-        NativeFieldInfoPtr_ConfigVariables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "ConfigVariables");
-        NativeFieldInfoPtr_CurrentProfile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "CurrentProfile");
-        NativeFieldInfoPtr_Dispatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Dispatcher");
-        NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Handle");
-        NativeFieldInfoPtr_HandleWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "HandleWatcher");
-        NativeFieldInfoPtr_InputMapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "InputMapper");
-        NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsActive");
-        NativeFieldInfoPtr_IsAttached = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsAttached");
-        NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsConnected");
-        NativeFieldInfoPtr_IsDebugEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsDebugEnabled");
-        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsEnabled");
-        NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsInitialized");
-        NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsPaused");
-        NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsVisible");
-        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Owner");
-        NativeFieldInfoPtr_PrimaryItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "PrimaryItems");
-        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Priority");
-        NativeFieldInfoPtr_ReadOnlyItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "ReadOnlyItems");
-        NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "RetryCount");
-        NativeFieldInfoPtr_SecondaryItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "SecondaryItems");
-        NativeFieldInfoPtr_Snapshot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Snapshot");
-        NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "UpdateLoop");
-        NativeFieldInfoPtr_UserData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "UserData");
-        NativeFieldInfoPtr_WatcherArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "WatcherArray");
-    }
+	static ControllerHandle()
+	{
+		Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ControllerHandle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr);
+		NativeFieldInfoPtr_ConfigVariables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "ConfigVariables");
+		NativeFieldInfoPtr_CurrentProfile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "CurrentProfile");
+		NativeFieldInfoPtr_Dispatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Dispatcher");
+		NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Handle");
+		NativeFieldInfoPtr_HandleWatcher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "HandleWatcher");
+		NativeFieldInfoPtr_InputMapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "InputMapper");
+		NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsActive");
+		NativeFieldInfoPtr_IsAttached = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsAttached");
+		NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsConnected");
+		NativeFieldInfoPtr_IsDebugEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsDebugEnabled");
+		NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsEnabled");
+		NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsInitialized");
+		NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsPaused");
+		NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "IsVisible");
+		NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Owner");
+		NativeFieldInfoPtr_PrimaryItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "PrimaryItems");
+		NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Priority");
+		NativeFieldInfoPtr_ReadOnlyItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "ReadOnlyItems");
+		NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "RetryCount");
+		NativeFieldInfoPtr_SecondaryItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "SecondaryItems");
+		NativeFieldInfoPtr_Snapshot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "Snapshot");
+		NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "UpdateLoop");
+		NativeFieldInfoPtr_UserData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "UserData");
+		NativeFieldInfoPtr_WatcherArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHandle>.NativeClassPtr, "WatcherArray");
+	}
 }

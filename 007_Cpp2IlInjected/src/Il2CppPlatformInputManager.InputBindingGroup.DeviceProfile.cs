@@ -9,9 +9,9 @@ public partial class Il2CppPlatformInputManager : Rewired.PlatformInputManager
 {
 	public partial class InputBindingGroup : Il2CppSystem.Object
 	{
-	    public InputBindingGroup(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public InputBindingGroup(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public partial class DeviceProfile : Il2CppSystem.Object
 		{

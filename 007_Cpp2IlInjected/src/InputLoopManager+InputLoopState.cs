@@ -4,9 +4,9 @@ using UnhollowerBaseLib;
 
 public partial class InputLoopManager : PlatformInputManager
 {
-    public InputLoopManager(IntPtr pointer) : base(pointer)
-    {
-    }
+	public InputLoopManager(IntPtr pointer) : base(pointer)
+	{
+	}
 
 	public partial class InputLoopState : Il2CppSystem.Object
 	{

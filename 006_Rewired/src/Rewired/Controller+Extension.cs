@@ -171,7 +171,7 @@ namespace Rewired
 				Controller.Extension.NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100665363);
 				Controller.Extension.NativeMethodInfoPtr_UpdateData_Internal_Abstract_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100665364);
 				Controller.Extension.NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100665365);
-			    NativeFieldInfoPtr_kSQiBFpkkwfGFyYVxiGyXqrRCMS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extension>.NativeClassPtr, "kSQiBFpkkwfGFyYVxiGyXqrRCMS");
+				NativeFieldInfoPtr_kSQiBFpkkwfGFyYVxiGyXqrRCMS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extension>.NativeClassPtr, "kSQiBFpkkwfGFyYVxiGyXqrRCMS");
 			}
 
 			/// <summary>

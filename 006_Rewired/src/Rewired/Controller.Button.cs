@@ -244,8 +244,8 @@ namespace Rewired
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665302);
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665303);
 						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665304);
-					    NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "gPgQyOwDbXeKelYwiuCJNnItHLy");
-					    NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "ZdtutpNpQxULCIQzffOhWIkwulY");
+						NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "gPgQyOwDbXeKelYwiuCJNnItHLy");
+						NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "ZdtutpNpQxULCIQzffOhWIkwulY");
 					}
 				}
 

@@ -94,23 +94,23 @@ namespace Rewired
 				Hat.NativeMethodInfoPtr_OlYhzfXRlEcypHJvxTiMFzfPWzw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665349);
 				Hat.NativeMethodInfoPtr_fqVZOUNAIDrnunCovyjivhdUmvA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665350);
 				Hat.NativeMethodInfoPtr_ycDQFYFNKiDinLGKHddABvjecJxW_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665351);
-			    SharedIndexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "SharedIndex");
-			    Force4WayFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "Force4Way");
-			    DirectionCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DirectionCount");
-			    ButtonsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "Buttons");
-			    UpButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpButton");
-			    RightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "RightButton");
-			    DownButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownButton");
-			    LeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "LeftButton");
-			    UpRightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpRightButton");
-			    DownRightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownRightButton");
-			    DownLeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownLeftButton");
-			    UpLeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpLeftButton");
-			    ElementIndicesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "ElementIndices");
-			    UpdateStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpdateState");
-			    NativeMethodInfoPtr_Update_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "Update", "Void", "UpdateLoopType", "ControllerDataUpdater");
-			    NativeMethodInfoPtr_UpdateDiagonalButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateDiagonalButton", "Void", "Button", "Int32", "Int32", "Int32", "UpdateLoopType", "ControllerDataUpdater");
-			    NativeMethodInfoPtr_UpdateCardinalButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateCardinalButton", "Void", "Button", "Int32", "UpdateLoopType", "ControllerDataUpdater");
+				SharedIndexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "SharedIndex");
+				Force4WayFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "Force4Way");
+				DirectionCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DirectionCount");
+				ButtonsFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "Buttons");
+				UpButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpButton");
+				RightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "RightButton");
+				DownButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownButton");
+				LeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "LeftButton");
+				UpRightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpRightButton");
+				DownRightButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownRightButton");
+				DownLeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "DownLeftButton");
+				UpLeftButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpLeftButton");
+				ElementIndicesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "ElementIndices");
+				UpdateStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Hat>.NativeClassPtr, "UpdateState");
+				NativeMethodInfoPtr_Update_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "Update", "Void", "UpdateLoopType", "ControllerDataUpdater");
+				NativeMethodInfoPtr_UpdateDiagonalButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateDiagonalButton", "Void", "Button", "Int32", "Int32", "Int32", "UpdateLoopType", "ControllerDataUpdater");
+				NativeMethodInfoPtr_UpdateCardinalButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateCardinalButton", "Void", "Button", "Int32", "UpdateLoopType", "ControllerDataUpdater");
 			}
 
 			public Hat(IntPtr pointer) : base(pointer)

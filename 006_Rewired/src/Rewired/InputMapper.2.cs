@@ -9,9 +9,9 @@ namespace Rewired
 	{
 		public partial class ElementMappings : Object
 		{
-		    public ElementMappings(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public ElementMappings(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public partial class ElementMapping : Object
 			{

@@ -63,26 +63,26 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, 100672368);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, 100672369);
 						NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, 100672370);
-					    enumeratorFieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr01");
-					    enumeratorFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr02");
-					    enumeratorFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr03");
-					    enumeratorFieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr04");
-					    enumeratorFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr05");
-					    enumeratorFieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr06");
-					    enumeratorFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr07");
-					    enumeratorFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr08");
-					    enumeratorFieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr09");
-					    enumeratorFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr10");
-					    enumeratorFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr11");
-					    enumeratorFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr12");
-					    enumeratorFieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr13");
-					    enumeratorFieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr14");
-					    enumeratorFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr15");
-					    enumeratorFieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr16");
-					    enumeratorFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr17");
-					    enumeratorFieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr18");
-					    enumeratorFieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr19");
-					    NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "ReleaseResources", "Void");
+						enumeratorFieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr01");
+						enumeratorFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr02");
+						enumeratorFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr03");
+						enumeratorFieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr04");
+						enumeratorFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr05");
+						enumeratorFieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr06");
+						enumeratorFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr07");
+						enumeratorFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr08");
+						enumeratorFieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr09");
+						enumeratorFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr10");
+						enumeratorFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr11");
+						enumeratorFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr12");
+						enumeratorFieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr13");
+						enumeratorFieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr14");
+						enumeratorFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr15");
+						enumeratorFieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr16");
+						enumeratorFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr17");
+						enumeratorFieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr18");
+						enumeratorFieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "enumeratorFieldInfoPtr19");
+						NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "ReleaseResources", "Void");
 					}
 
 					/// <summary>

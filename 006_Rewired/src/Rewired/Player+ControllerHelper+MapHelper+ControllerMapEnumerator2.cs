@@ -216,54 +216,54 @@ namespace Rewired
 						}
 					}
 
-				    private static readonly IntPtr NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO;
+					private static readonly IntPtr NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi;
+					private static readonly IntPtr NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo;
+					private static readonly IntPtr NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev;
+					private static readonly IntPtr NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg;
+					private static readonly IntPtr NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW;
+					private static readonly IntPtr NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA;
+					private static readonly IntPtr NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm;
+					private static readonly IntPtr NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm;
 
-				    private static readonly IntPtr nativeFieldPtrCapacity;
+					private static readonly IntPtr nativeFieldPtrCapacity;
 
-				    private static readonly IntPtr nativeFieldPtrDepth;
+					private static readonly IntPtr nativeFieldPtrDepth;
 
-				    private static readonly IntPtr nativeFieldPtrVersion;
+					private static readonly IntPtr nativeFieldPtrVersion;
 
-				    private static readonly IntPtr nativeFieldPtrWeight;
+					private static readonly IntPtr nativeFieldPtrWeight;
 
-				    static ControllerMapEnumerator2()
-				    {
-				        Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
-				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr);
-				        NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "bLSZKGLbLcQHtaixhTZXZVNQeMO");
-				        NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "dBxcctoEtyYTYsqBNYinLmvcABi");
-				        NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "DVbDMvCNQPXCiPRWppXSQgECGTo");
-				        NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "fiTGCByBUmFoNsnGXsTfxRFkZev");
-				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-				        NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KCHcvGPiaHOTJfHiYUiahshPOGg");
-				        NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KlpfOsCYmcHclicEkDQJymUAzgW");
-				        NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "oNToKaDAvddHjAYcQzWnFVglxEwA");
-				        NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "QxuuOJInMUtsTsYIoiebGHMuZwm");
-				        nativeFieldPtrCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrCapacity");
-				        nativeFieldPtrDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrDepth");
-				        nativeFieldPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrVersion");
-				        nativeFieldPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrWeight");
-				    }
+					static ControllerMapEnumerator2()
+					{
+						Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr);
+						NativeFieldInfoPtr_bLSZKGLbLcQHtaixhTZXZVNQeMO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "bLSZKGLbLcQHtaixhTZXZVNQeMO");
+						NativeFieldInfoPtr_dBxcctoEtyYTYsqBNYinLmvcABi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "dBxcctoEtyYTYsqBNYinLmvcABi");
+						NativeFieldInfoPtr_DVbDMvCNQPXCiPRWppXSQgECGTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "DVbDMvCNQPXCiPRWppXSQgECGTo");
+						NativeFieldInfoPtr_fiTGCByBUmFoNsnGXsTfxRFkZev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "fiTGCByBUmFoNsnGXsTfxRFkZev");
+						NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+						NativeFieldInfoPtr_KCHcvGPiaHOTJfHiYUiahshPOGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KCHcvGPiaHOTJfHiYUiahshPOGg");
+						NativeFieldInfoPtr_KlpfOsCYmcHclicEkDQJymUAzgW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "KlpfOsCYmcHclicEkDQJymUAzgW");
+						NativeFieldInfoPtr_oNToKaDAvddHjAYcQzWnFVglxEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "oNToKaDAvddHjAYcQzWnFVglxEwA");
+						NativeFieldInfoPtr_QxuuOJInMUtsTsYIoiebGHMuZwm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "QxuuOJInMUtsTsYIoiebGHMuZwm");
+						nativeFieldPtrCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrCapacity");
+						nativeFieldPtrDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrDepth");
+						nativeFieldPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrVersion");
+						nativeFieldPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator2>.NativeClassPtr, "FieldPtrWeight");
+					}
 
-				    public ControllerMapEnumerator2(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerMapEnumerator2(IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 			}
 		}

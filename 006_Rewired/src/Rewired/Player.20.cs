@@ -376,89 +376,89 @@ namespace Rewired
 												}
 										}
 
-								    private static readonly IntPtr NativeFieldInfoPtr_ActionConflicts;
+									private static readonly IntPtr NativeFieldInfoPtr_ActionConflicts;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_CheckingHelper;
+									private static readonly IntPtr NativeFieldInfoPtr_CheckingHelper;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_ConflictEntries;
+									private static readonly IntPtr NativeFieldInfoPtr_ConflictEntries;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+									private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+									private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_CurrentCheck;
+									private static readonly IntPtr NativeFieldInfoPtr_CurrentCheck;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_IsFinalized;
+									private static readonly IntPtr NativeFieldInfoPtr_IsFinalized;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
+									private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_MapCategory;
+									private static readonly IntPtr NativeFieldInfoPtr_MapCategory;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
+									private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+									private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_SourceConflict;
+									private static readonly IntPtr NativeFieldInfoPtr_SourceConflict;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_SourceMap;
+									private static readonly IntPtr NativeFieldInfoPtr_SourceMap;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_TargetConflict;
+									private static readonly IntPtr NativeFieldInfoPtr_TargetConflict;
 
-								    private static readonly IntPtr NativeFieldInfoPtr_TargetMap;
+									private static readonly IntPtr NativeFieldInfoPtr_TargetMap;
 
-								    static ConflictCheckingData()
-								    {
-								        Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingData`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-								        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr);
-								        NativeFieldInfoPtr_ActionConflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ActionConflicts");
-								        NativeFieldInfoPtr_CheckingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CheckingHelper");
-								        NativeFieldInfoPtr_ConflictEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEntries");
-								        NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEnumerator");
-								        NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictIndex");
-								        NativeFieldInfoPtr_CurrentCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CurrentCheck");
-								        NativeFieldInfoPtr_IsFinalized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsFinalized");
-								        NativeFieldInfoPtr_IsIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsIgnored");
-								        NativeFieldInfoPtr_MapCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "MapCategory");
-								        NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OwnerPlayer");
-								        NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PendingCheck");
-								        NativeFieldInfoPtr_SourceConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceConflict");
-								        NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceMap");
-								        NativeFieldInfoPtr_TargetConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetConflict");
-								        NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetMap");
-								        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-								        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-								        SlotFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "Slot");
-								        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-								        NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PLviThbRyHNQaKgyzAetRwAJKtg");
-								        NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OTkagNendsLPvIYGnnqbsrUQQGcs");
-								        IsSuppressedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsSuppressed");
-								        IsResolvedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsResolved");
-								        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
-								        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
-								        NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRNbDFCfPsuIysvicbucSMozgAw");
-								        NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
-								        NativeFieldInfoPtr_cZgIMbnngQFxIdQjgmWnmyHegLc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "cZgIMbnngQFxIdQjgmWnmyHegLc");
-								        NativeFieldInfoPtr_VZSaEaylqlIeCwRTrYJHwTzomtF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VZSaEaylqlIeCwRTrYJHwTzomtF");
-								        NativeFieldInfoPtr_ONatdiABHQhwGEeLntfmqpfBnnNS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ONatdiABHQhwGEeLntfmqpfBnnNS");
-								        NativeFieldInfoPtr_oCAVMJGOozcdgffOtNYnFOwcgQGi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "oCAVMJGOozcdgffOtNYnFOwcgQGi");
-								        NativeFieldInfoPtr_gVqHoVAMOsYzQDTNKhgfqQtYbtB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "gVqHoVAMOsYzQDTNKhgfqQtYbtB");
-								        NativeFieldInfoPtr_lCEIlHzrCqRBQfOWBEtKeHWldxj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "lCEIlHzrCqRBQfOWBEtKeHWldxj");
-								        NativeFieldInfoPtr_VmBgpVunxXBXXXmlZXpAbtveScS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VmBgpVunxXBXXXmlZXpAbtveScS");
-								        NativeFieldInfoPtr_utkmbEmnteeRYrkMucfJGMmqAIKC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "utkmbEmnteeRYrkMucfJGMmqAIKC");
-								        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
-								        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-								        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
-								        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
-								        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-								        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-								        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-								        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-								        NativeMethodInfoPtr_ixdGLFQSGQSTwHbBCIRTAdyZNi_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "ixdGLFQSGQSTwHbBCIRTAdyZNi", "Void");
-								    }
+									static ConflictCheckingData()
+									{
+										Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingData`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+										IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr);
+										NativeFieldInfoPtr_ActionConflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ActionConflicts");
+										NativeFieldInfoPtr_CheckingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CheckingHelper");
+										NativeFieldInfoPtr_ConflictEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEntries");
+										NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEnumerator");
+										NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictIndex");
+										NativeFieldInfoPtr_CurrentCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CurrentCheck");
+										NativeFieldInfoPtr_IsFinalized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsFinalized");
+										NativeFieldInfoPtr_IsIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsIgnored");
+										NativeFieldInfoPtr_MapCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "MapCategory");
+										NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OwnerPlayer");
+										NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PendingCheck");
+										NativeFieldInfoPtr_SourceConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceConflict");
+										NativeFieldInfoPtr_SourceMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "SourceMap");
+										NativeFieldInfoPtr_TargetConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetConflict");
+										NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "TargetMap");
+										NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+										NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+										SlotFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "Slot");
+										NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+										NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PLviThbRyHNQaKgyzAetRwAJKtg");
+										NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OTkagNendsLPvIYGnnqbsrUQQGcs");
+										IsSuppressedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsSuppressed");
+										IsResolvedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsResolved");
+										NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+										NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+										NativeFieldInfoPtr_dRNbDFCfPsuIysvicbucSMozgAw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "dRNbDFCfPsuIysvicbucSMozgAw");
+										NativeFieldInfoPtr_wKAANYsOHadwNaxZHEsdFugqNTVa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "wKAANYsOHadwNaxZHEsdFugqNTVa");
+										NativeFieldInfoPtr_cZgIMbnngQFxIdQjgmWnmyHegLc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "cZgIMbnngQFxIdQjgmWnmyHegLc");
+										NativeFieldInfoPtr_VZSaEaylqlIeCwRTrYJHwTzomtF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VZSaEaylqlIeCwRTrYJHwTzomtF");
+										NativeFieldInfoPtr_ONatdiABHQhwGEeLntfmqpfBnnNS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ONatdiABHQhwGEeLntfmqpfBnnNS");
+										NativeFieldInfoPtr_oCAVMJGOozcdgffOtNYnFOwcgQGi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "oCAVMJGOozcdgffOtNYnFOwcgQGi");
+										NativeFieldInfoPtr_gVqHoVAMOsYzQDTNKhgfqQtYbtB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "gVqHoVAMOsYzQDTNKhgfqQtYbtB");
+										NativeFieldInfoPtr_lCEIlHzrCqRBQfOWBEtKeHWldxj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "lCEIlHzrCqRBQfOWBEtKeHWldxj");
+										NativeFieldInfoPtr_VmBgpVunxXBXXXmlZXpAbtveScS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "VmBgpVunxXBXXXmlZXpAbtveScS");
+										NativeFieldInfoPtr_utkmbEmnteeRYrkMucfJGMmqAIKC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "utkmbEmnteeRYrkMucfJGMmqAIKC");
+										NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
+										NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+										NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
+										NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
+										NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+										NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+										NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+										NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+										NativeMethodInfoPtr_ixdGLFQSGQSTwHbBCIRTAdyZNi_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, false, "ixdGLFQSGQSTwHbBCIRTAdyZNi", "Void");
+									}
 
-								    public ConflictCheckingData(System.IntPtr pointer) : base(pointer)
-								    {
-								    }
+									public ConflictCheckingData(System.IntPtr pointer) : base(pointer)
+									{
+									}
 								}
 
 								/// <summary>

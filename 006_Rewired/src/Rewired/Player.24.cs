@@ -75,18 +75,18 @@ namespace Rewired
 						// The native constructor takes a single Int32; it is resolved here but no
 						// managed overload invoking it is shown in this class.
 						Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator>.NativeClassPtr, 100672303);
-					    HiddenFieldInfoPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr1");
-					    HiddenFieldInfoPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr2");
-					    HiddenFieldInfoPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr3");
-					    HiddenFieldInfoPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr4");
-					    HiddenFieldInfoPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr5");
-					    HiddenFieldInfoPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr6");
-					    HiddenFieldInfoPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr7");
-					    HiddenFieldInfoPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr8");
-					    HiddenFieldInfoPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr9");
-					    HiddenFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr10");
-					    HiddenFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr11");
-					    HiddenFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr12");
+						HiddenFieldInfoPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr1");
+						HiddenFieldInfoPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr2");
+						HiddenFieldInfoPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr3");
+						HiddenFieldInfoPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr4");
+						HiddenFieldInfoPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr5");
+						HiddenFieldInfoPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr6");
+						HiddenFieldInfoPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr7");
+						HiddenFieldInfoPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr8");
+						HiddenFieldInfoPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr9");
+						HiddenFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr10");
+						HiddenFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr11");
+						HiddenFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "HiddenFieldInfoPtr12");
 					}
 
 					/// <summary>
@@ -338,9 +338,9 @@ namespace Rewired
 
 				public sealed partial class GenericControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
 				{
-				    public GenericControllerMapEnumerator(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public GenericControllerMapEnumerator(IntPtr pointer) : base(pointer)
+					{
+					}
 
 					/// <summary>
 					/// These handles are declared for the generic variant but no static constructor
@@ -376,39 +376,39 @@ namespace Rewired
 					private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 
-        static GenericControllerMapEnumerator()
-        {
-            Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "GenericControllerMapEnumerator`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr);
-				        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-				        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-				        StatePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "State");
-				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-				        NativeFieldInfoPtr_miNOvSvqgHOASERLwTIrGWDQQuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "miNOvSvqgHOASERLwTIrGWDQQuf");
-				        NativeFieldInfoPtr_jtgCawEzaPJofGDGhagJcUjpOOwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "jtgCawEzaPJofGDGhagJcUjpOOwA");
-				        NativeFieldInfoPtr_PcyniGieoNkemRnjHmcpPkWgBeMI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "PcyniGieoNkemRnjHmcpPkWgBeMI");
-				        LinkPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Link");
-				        CountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Count");
-				        NativeFieldInfoPtr_skPmzbSrAkbmWhbBhIJwclvLqup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "skPmzbSrAkbmWhbBhIJwclvLqup");
-				        NativeFieldInfoPtr_SwOeVZZBlKhltBJCtgGzztDMoqAH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "SwOeVZZBlKhltBJCtgGzztDMoqAH");
-				        NativeFieldInfoPtr_RIecVXnIfeEoOYjWYHhuAFWPFLd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "RIecVXnIfeEoOYjWYHhuAFWPFLd");
-				        NativeFieldInfoPtr_SaERnxFbBRdIabrHDUMABxFLIR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "SaERnxFbBRdIabrHDUMABxFLIR");
-				        NativeFieldInfoPtr_ijtVAySMMGecerzNoGmpIRrtfek = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "ijtVAySMMGecerzNoGmpIRrtfek");
-				        IndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Index");
-				        NativeFieldInfoPtr_QxFfGIhdGtncEfalorozVycqCNkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "QxFfGIhdGtncEfalorozVycqCNkA");
-				        NativeFieldInfoPtr_JTonUhDHAtqrhtLoJCAfkyooJwv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "JTonUhDHAtqrhtLoJCAfkyooJwv");
-				        NativeFieldInfoPtr_hZHaxMbALlmQGmVlVACqkXuGygWC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "hZHaxMbALlmQGmVlVACqkXuGygWC");
-				        NativeFieldInfoPtr_PTsadpVzaVOadTqJsartBkjZrSn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "PTsadpVzaVOadTqJsartBkjZrSn");
-				        CachePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Cache");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "IEnumerator<T>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-        }
+		static GenericControllerMapEnumerator()
+		{
+			Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "GenericControllerMapEnumerator`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr);
+						NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+						NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+						StatePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "State");
+						NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+						NativeFieldInfoPtr_miNOvSvqgHOASERLwTIrGWDQQuf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "miNOvSvqgHOASERLwTIrGWDQQuf");
+						NativeFieldInfoPtr_jtgCawEzaPJofGDGhagJcUjpOOwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "jtgCawEzaPJofGDGhagJcUjpOOwA");
+						NativeFieldInfoPtr_PcyniGieoNkemRnjHmcpPkWgBeMI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "PcyniGieoNkemRnjHmcpPkWgBeMI");
+						LinkPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Link");
+						CountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Count");
+						NativeFieldInfoPtr_skPmzbSrAkbmWhbBhIJwclvLqup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "skPmzbSrAkbmWhbBhIJwclvLqup");
+						NativeFieldInfoPtr_SwOeVZZBlKhltBJCtgGzztDMoqAH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "SwOeVZZBlKhltBJCtgGzztDMoqAH");
+						NativeFieldInfoPtr_RIecVXnIfeEoOYjWYHhuAFWPFLd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "RIecVXnIfeEoOYjWYHhuAFWPFLd");
+						NativeFieldInfoPtr_SaERnxFbBRdIabrHDUMABxFLIR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "SaERnxFbBRdIabrHDUMABxFLIR");
+						NativeFieldInfoPtr_ijtVAySMMGecerzNoGmpIRrtfek = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "ijtVAySMMGecerzNoGmpIRrtfek");
+						IndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Index");
+						NativeFieldInfoPtr_QxFfGIhdGtncEfalorozVycqCNkA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "QxFfGIhdGtncEfalorozVycqCNkA");
+						NativeFieldInfoPtr_JTonUhDHAtqrhtLoJCAfkyooJwv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "JTonUhDHAtqrhtLoJCAfkyooJwv");
+						NativeFieldInfoPtr_hZHaxMbALlmQGmVlVACqkXuGygWC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "hZHaxMbALlmQGmVlVACqkXuGygWC");
+						NativeFieldInfoPtr_PTsadpVzaVOadTqJsartBkjZrSn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "PTsadpVzaVOadTqJsartBkjZrSn");
+						CachePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, "Cache");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "IEnumerator<T>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GenericControllerMapEnumerator<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+		}
 				}
 
 			}

@@ -168,89 +168,89 @@ namespace Rewired
 					/// </summary>
 					public unsafe T TypedMap => UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>((global::System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Rewired.Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl), true, false);
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM;
+					private static readonly System.IntPtr NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT;
+					private static readonly System.IntPtr NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow;
+					private static readonly System.IntPtr NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid;
+					private static readonly System.IntPtr NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj;
+					private static readonly System.IntPtr NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk;
+					private static readonly System.IntPtr NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl;
+					private static readonly System.IntPtr NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei;
+					private static readonly System.IntPtr NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk;
+					private static readonly System.IntPtr NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW;
+					private static readonly System.IntPtr NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr;
+					private static readonly System.IntPtr NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr;
 
-				    static ControllerMapData()
-				    {
-				        UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapData`1"))).MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
-				        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr);
-				        NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "DDCVuijibVeNFMIjRMdNnfcKWNM");
-				        NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FbpggydnaNEbJADqkBZUKTsvTynT");
-				        NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "HOqNXErNrcFXiIqHreWlryFxkow");
-				        NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "JQjRcfqhIlrlecZyKrCAOOMpBeid");
-				        NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "LsTGbjbdTdLXvYhxXQcXEgCtHaj");
-				        NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "MNdMHeVmDRKHVLEmuzGcbhweDBV");
-				        NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "pLwchkpgOPKfRKoMzfjmgZJEuGqk");
-				        NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "QNnkntdEsfWLdccWexxtEtgwJwl");
-				        NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "uiGRDntvoVNZUcTOfQvvzeiHAqei");
-				        NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "UMBbRTHfcvReDIrowNIxvepLxWk");
-				        NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zRSdIjGyQuuNmVASJpoheIFCyIW");
-				        NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zTywxpXcAXSeAhyzfMFfKlKGDcr");
-				        nativeFieldInfoPtrState = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrState");
-				        nativeFieldInfoPtrCurrent = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrCurrent");
-				        nativeFieldInfoPtrPriority = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrPriority");
-				        nativeFieldInfoPtrOwner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrOwner");
-				        nativeFieldInfoPtrFlags = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrFlags");
-				        nativeFieldInfoPtrRank = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrRank");
-				        nativeFieldInfoPtrSlot3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot3");
-				        nativeFieldInfoPtrSlot4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot4");
-				        nativeFieldInfoPtrSlot5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot5");
-				        nativeFieldInfoPtrSlot6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot6");
-				        nativeFieldInfoPtrSlot7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot7");
-				        nativeFieldInfoPtrSlot8 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot8");
-				        nativeFieldInfoPtrSlot9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot9");
-				        nativeFieldInfoPtrSlot10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot10");
-				        nativeFieldInfoPtrSlot11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot11");
-				        nativeFieldInfoPtrSlot12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot12");
-				        nativeFieldInfoPtrSlot13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot13");
-				        nativeFieldInfoPtrSlot14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot14");
-				        nativeFieldInfoPtrSlot15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot15");
-				        nativeFieldInfoPtrSlot16 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot16");
-				        nativeFieldInfoPtrSlot17 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot17");
-				        nativeFieldInfoPtrSlot18 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot18");
-				        nativeFieldInfoPtrSlot19 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot19");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "IEnumerator<T>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-				    }
+					static ControllerMapData()
+					{
+						UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapData`1"))).MakeGenericType(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+						UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr);
+						NativeFieldInfoPtr_DDCVuijibVeNFMIjRMdNnfcKWNM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "DDCVuijibVeNFMIjRMdNnfcKWNM");
+						NativeFieldInfoPtr_FbpggydnaNEbJADqkBZUKTsvTynT = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FbpggydnaNEbJADqkBZUKTsvTynT");
+						NativeFieldInfoPtr_HOqNXErNrcFXiIqHreWlryFxkow = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "HOqNXErNrcFXiIqHreWlryFxkow");
+						NativeFieldInfoPtr_JQjRcfqhIlrlecZyKrCAOOMpBeid = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "JQjRcfqhIlrlecZyKrCAOOMpBeid");
+						NativeFieldInfoPtr_LsTGbjbdTdLXvYhxXQcXEgCtHaj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "LsTGbjbdTdLXvYhxXQcXEgCtHaj");
+						NativeFieldInfoPtr_MNdMHeVmDRKHVLEmuzGcbhweDBV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "MNdMHeVmDRKHVLEmuzGcbhweDBV");
+						NativeFieldInfoPtr_pLwchkpgOPKfRKoMzfjmgZJEuGqk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "pLwchkpgOPKfRKoMzfjmgZJEuGqk");
+						NativeFieldInfoPtr_QNnkntdEsfWLdccWexxtEtgwJwl = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "QNnkntdEsfWLdccWexxtEtgwJwl");
+						NativeFieldInfoPtr_uiGRDntvoVNZUcTOfQvvzeiHAqei = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "uiGRDntvoVNZUcTOfQvvzeiHAqei");
+						NativeFieldInfoPtr_UMBbRTHfcvReDIrowNIxvepLxWk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "UMBbRTHfcvReDIrowNIxvepLxWk");
+						NativeFieldInfoPtr_zRSdIjGyQuuNmVASJpoheIFCyIW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zRSdIjGyQuuNmVASJpoheIFCyIW");
+						NativeFieldInfoPtr_zTywxpXcAXSeAhyzfMFfKlKGDcr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "zTywxpXcAXSeAhyzfMFfKlKGDcr");
+						nativeFieldInfoPtrState = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrState");
+						nativeFieldInfoPtrCurrent = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrCurrent");
+						nativeFieldInfoPtrPriority = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrPriority");
+						nativeFieldInfoPtrOwner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrOwner");
+						nativeFieldInfoPtrFlags = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrFlags");
+						nativeFieldInfoPtrRank = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrRank");
+						nativeFieldInfoPtrSlot3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot3");
+						nativeFieldInfoPtrSlot4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot4");
+						nativeFieldInfoPtrSlot5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot5");
+						nativeFieldInfoPtrSlot6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot6");
+						nativeFieldInfoPtrSlot7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot7");
+						nativeFieldInfoPtrSlot8 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot8");
+						nativeFieldInfoPtrSlot9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot9");
+						nativeFieldInfoPtrSlot10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot10");
+						nativeFieldInfoPtrSlot11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot11");
+						nativeFieldInfoPtrSlot12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot12");
+						nativeFieldInfoPtrSlot13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot13");
+						nativeFieldInfoPtrSlot14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot14");
+						nativeFieldInfoPtrSlot15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot15");
+						nativeFieldInfoPtrSlot16 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot16");
+						nativeFieldInfoPtrSlot17 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot17");
+						nativeFieldInfoPtrSlot18 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot18");
+						nativeFieldInfoPtrSlot19 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, "FieldInfoPtrSlot19");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "IEnumerator<T>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapData<T>>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+					}
 
-				    public ControllerMapData(System.IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerMapData(System.IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 				
 				public sealed partial class ControllerMapEntry : Il2CppSystem.Object
 				{ 
-				    public ControllerMapEntry(System.IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerMapEntry(System.IntPtr pointer) : base(pointer)
+					{
+					}
 
 					private static readonly System.IntPtr NativeFieldInfoPtr_Field01;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Field02;
@@ -399,34 +399,34 @@ namespace Rewired
 					}
 					
 
-        static ControllerMapEntry()
-        {
-            UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEntry");
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr);
-				        NativeFieldInfoPtr_Field01 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field01");
-				        NativeFieldInfoPtr_Field02 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field02");
-				        NativeFieldInfoPtr_Field03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field03");
-				        NativeFieldInfoPtr_Field04 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field04");
-				        NativeFieldInfoPtr_Field05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field05");
-				        NativeFieldInfoPtr_Field06 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field06");
-				        NativeFieldInfoPtr_Field07 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field07");
-				        NativeFieldInfoPtr_Field08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field08");
-				        NativeFieldInfoPtr_Field09 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field09");
-				        NativeFieldInfoPtr_Field10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field10");
-				        NativeFieldInfoPtr_Field11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field11");
-				        NativeFieldInfoPtr_Field12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field12");
-				        NativeFieldInfoPtr_Field13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field13");
-				        slotIndexFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "slotIndex");
-				        NativeFieldInfoPtr_Field15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field15");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator", "IEnumerator<ControllerMap>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current", "ControllerMap");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-        }
+		static ControllerMapEntry()
+		{
+			UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEntry");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr);
+						NativeFieldInfoPtr_Field01 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field01");
+						NativeFieldInfoPtr_Field02 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field02");
+						NativeFieldInfoPtr_Field03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field03");
+						NativeFieldInfoPtr_Field04 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field04");
+						NativeFieldInfoPtr_Field05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field05");
+						NativeFieldInfoPtr_Field06 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field06");
+						NativeFieldInfoPtr_Field07 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field07");
+						NativeFieldInfoPtr_Field08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field08");
+						NativeFieldInfoPtr_Field09 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field09");
+						NativeFieldInfoPtr_Field10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field10");
+						NativeFieldInfoPtr_Field11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field11");
+						NativeFieldInfoPtr_Field12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field12");
+						NativeFieldInfoPtr_Field13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field13");
+						slotIndexFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "slotIndex");
+						NativeFieldInfoPtr_Field15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, "Field15");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator", "IEnumerator<ControllerMap>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current", "ControllerMap");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEntry>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+		}
 				}
 				
 			}

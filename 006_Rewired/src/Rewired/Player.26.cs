@@ -127,14 +127,14 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672350);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672351);
 						NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672352);
-					    indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "index");
-					    lengthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "length");
-					    NativeFieldInfoPtr_eMUIxuOPZkqzKLTvlaKkZisYxtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "eMUIxuOPZkqzKLTvlaKkZisYxtZ");
-					    NativeFieldInfoPtr_GhoEvRiytrUgFOAKDKBXdsXyjjf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "GhoEvRiytrUgFOAKDKBXdsXyjjf");
-					    NativeFieldInfoPtr_MIQdcqQuoCxLgrFOcpmQhKlwOCu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "MIQdcqQuoCxLgrFOcpmQhKlwOCu");
-					    NativeFieldInfoPtr_RjOuswoHvmcoUexnAkNrewvjmkj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "RjOuswoHvmcoUexnAkNrewvjmkj");
-					    NativeFieldInfoPtr_tclPLILTKQAvtFjuncyGpRHRmek = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tclPLILTKQAvtFjuncyGpRHRmek");
-					    NativeFieldInfoPtr_toxqOiCOPPtVcllNWEnOgIKXqJD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "toxqOiCOPPtVcllNWEnOgIKXqJD");
+						indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "index");
+						lengthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "length");
+						NativeFieldInfoPtr_eMUIxuOPZkqzKLTvlaKkZisYxtZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "eMUIxuOPZkqzKLTvlaKkZisYxtZ");
+						NativeFieldInfoPtr_GhoEvRiytrUgFOAKDKBXdsXyjjf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "GhoEvRiytrUgFOAKDKBXdsXyjjf");
+						NativeFieldInfoPtr_MIQdcqQuoCxLgrFOcpmQhKlwOCu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "MIQdcqQuoCxLgrFOcpmQhKlwOCu");
+						NativeFieldInfoPtr_RjOuswoHvmcoUexnAkNrewvjmkj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "RjOuswoHvmcoUexnAkNrewvjmkj");
+						NativeFieldInfoPtr_tclPLILTKQAvtFjuncyGpRHRmek = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tclPLILTKQAvtFjuncyGpRHRmek");
+						NativeFieldInfoPtr_toxqOiCOPPtVcllNWEnOgIKXqJD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "toxqOiCOPPtVcllNWEnOgIKXqJD");
 					}
 
 					/// <summary>

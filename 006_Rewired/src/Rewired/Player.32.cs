@@ -137,54 +137,54 @@ public sealed partial class Player : Object
 					}
 				}
 
-			    private static readonly IntPtr NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT;
+				private static readonly IntPtr NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE;
+				private static readonly IntPtr NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV;
+				private static readonly IntPtr NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN;
+				private static readonly IntPtr NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN;
 
-			    static ActionElementMapEnumerator9()
-			    {
-			        Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator9");
-			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr);
-			        NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "bXSbbQghhkfdSZzwlaONxSPumuYT");
-			        NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "fZoDZjdwEYsUjpzYzcTSCMyHJFnE");
-			        NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "rGsDwSKWfCDzeUgmpddSBOKYJTV");
-			        NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "wMctzodbaUeoQnXFSTccZcYEUcN");
-			        CachedFieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr01");
-			        CachedFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr02");
-			        CachedFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr03");
-			        CachedFieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr04");
-			        CachedFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr05");
-			        CachedFieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr06");
-			        CachedFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr07");
-			        CachedFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr08");
-			        CachedFieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr09");
-			        CachedFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr10");
-			        CachedFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr11");
-			        CachedFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr12");
-			        CachedFieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr13");
-			        CachedFieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr14");
-			        CachedFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr15");
-			        CachedFieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr16");
-			        CachedFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr17");
-			        CachedFieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr18");
-			        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator", "IEnumerator<ActionElementMap>");
-			        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-			        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "MoveNext", "Boolean");
-			        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", "ActionElementMap");
-			        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-			        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-			        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-			        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-			        NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ReleaseResources", "Void");
-			    }
+				static ActionElementMapEnumerator9()
+				{
+					Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator9");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr);
+					NativeFieldInfoPtr_bXSbbQghhkfdSZzwlaONxSPumuYT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "bXSbbQghhkfdSZzwlaONxSPumuYT");
+					NativeFieldInfoPtr_fZoDZjdwEYsUjpzYzcTSCMyHJFnE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "fZoDZjdwEYsUjpzYzcTSCMyHJFnE");
+					NativeFieldInfoPtr_rGsDwSKWfCDzeUgmpddSBOKYJTV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "rGsDwSKWfCDzeUgmpddSBOKYJTV");
+					NativeFieldInfoPtr_wMctzodbaUeoQnXFSTccZcYEUcN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "wMctzodbaUeoQnXFSTccZcYEUcN");
+					CachedFieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr01");
+					CachedFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr02");
+					CachedFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr03");
+					CachedFieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr04");
+					CachedFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr05");
+					CachedFieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr06");
+					CachedFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr07");
+					CachedFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr08");
+					CachedFieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr09");
+					CachedFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr10");
+					CachedFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr11");
+					CachedFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr12");
+					CachedFieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr13");
+					CachedFieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr14");
+					CachedFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr15");
+					CachedFieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr16");
+					CachedFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr17");
+					CachedFieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "CachedFieldInfoPtr18");
+					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator", "IEnumerator<ActionElementMap>");
+					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "MoveNext", "Boolean");
+					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", "ActionElementMap");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ReleaseResources", "Void");
+				}
 
-			    public ActionElementMapEnumerator9(IntPtr pointer) : base(pointer)
-			    {
-			    }
+				public ActionElementMapEnumerator9(IntPtr pointer) : base(pointer)
+				{
+				}
 			}
 
 			public sealed partial class ActionElementMapEnumerator4 : Object

@@ -190,53 +190,53 @@ namespace Rewired
 						}
 					}
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+					private static readonly System.IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+					private static readonly System.IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL;
+					private static readonly System.IntPtr NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP;
+					private static readonly System.IntPtr NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+					private static readonly System.IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH;
 
-				    private static readonly System.IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
+					private static readonly System.IntPtr NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV;
 
-				    private static readonly System.IntPtr pollingCountFieldPtr;
+					private static readonly System.IntPtr pollingCountFieldPtr;
 
-				    private static readonly System.IntPtr threadIdFieldPtr;
+					private static readonly System.IntPtr threadIdFieldPtr;
 
-				    static ControllerPollingInfoEnumerator2()
-				    {
-				        UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingInfoEnumerator2");
-				        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr);
-				        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-				        NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "KjkAJxhtUdwuicJqRpoHlBUKNiL");
-				        NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "mMZCKkhwdtpOyKgdScmfbOSLfazP");
-				        NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "OHjcUCbunMFcIXWrcJKxfsVFGFFW");
-				        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-				        NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "yRbvqzgAurEIWJBaFmSDKrTdiNLH");
-				        NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "zrVtbALyOwJolKQsBuqupkaeIFV");
-				        pollingCountFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "pollingCount");
-				        threadIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "threadId");
-				    }
+					static ControllerPollingInfoEnumerator2()
+					{
+						UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingInfoEnumerator2");
+						UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr);
+						NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+						NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+						NativeFieldInfoPtr_KjkAJxhtUdwuicJqRpoHlBUKNiL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "KjkAJxhtUdwuicJqRpoHlBUKNiL");
+						NativeFieldInfoPtr_mMZCKkhwdtpOyKgdScmfbOSLfazP = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "mMZCKkhwdtpOyKgdScmfbOSLfazP");
+						NativeFieldInfoPtr_OHjcUCbunMFcIXWrcJKxfsVFGFFW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "OHjcUCbunMFcIXWrcJKxfsVFGFFW");
+						NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+						NativeFieldInfoPtr_yRbvqzgAurEIWJBaFmSDKrTdiNLH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "yRbvqzgAurEIWJBaFmSDKrTdiNLH");
+						NativeFieldInfoPtr_zrVtbALyOwJolKQsBuqupkaeIFV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "zrVtbALyOwJolKQsBuqupkaeIFV");
+						pollingCountFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "pollingCount");
+						threadIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "threadId");
+					}
 
-				    public ControllerPollingInfoEnumerator2(System.IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerPollingInfoEnumerator2(System.IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 
 				[global::UnhollowerBaseLib.Attributes.GeneratedByIl2CppAttribute]
 				public sealed partial class ControllerPollingEnumerator : global::Il2CppSystem.Object
 				{
-				    public ControllerPollingEnumerator(System.IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerPollingEnumerator(System.IntPtr pointer) : base(pointer)
+					{
+					}
 
 					/// <summary>
 					/// Each wrapper in this class forwards to one native method. It checks this
@@ -435,30 +435,30 @@ namespace Rewired
 
 					private static readonly global::System.IntPtr NativeMethodInfoPtr_ClearPollingState_Private_Void_0;
 
-        static ControllerPollingEnumerator()
-        {
-            UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
-				        nativeFieldPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldPollingInfo");
-				        nativeFieldInt1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt1");
-				        nativeFieldInt2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt2");
-				        nativeFieldOwner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldOwner");
-				        nativeFieldInt3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt3");
-				        nativeFieldInt4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt4");
-				        nativeFieldValue7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue7");
-				        nativeFieldPollingInfo2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldPollingInfo2");
-				        nativeFieldValue9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue9");
-				        nativeFieldValue10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue10");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-				        NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "ClearPollingState", "Void");
-        }
+		static ControllerPollingEnumerator()
+		{
+			UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
+						nativeFieldPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldPollingInfo");
+						nativeFieldInt1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt1");
+						nativeFieldInt2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt2");
+						nativeFieldOwner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldOwner");
+						nativeFieldInt3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt3");
+						nativeFieldInt4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldInt4");
+						nativeFieldValue7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue7");
+						nativeFieldPollingInfo2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldPollingInfo2");
+						nativeFieldValue9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue9");
+						nativeFieldValue10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FieldValue10");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+						NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, false, "ClearPollingState", "Void");
+		}
 				}
 			}
 		}

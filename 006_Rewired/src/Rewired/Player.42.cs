@@ -273,17 +273,17 @@ namespace Rewired
 						// The native constructor takes a single int argument.
 						Player.ControllerHelper.PollingHelper.PollingInfoState.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoState>.NativeClassPtr, 100672622);
 						Player.ControllerHelper.PollingHelper.PollingInfoState.NativeMethodInfoPtr_dPIqMREUetgwlDhuHfxOkOJaxgN_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoState>.NativeClassPtr, 100672623);
-					    NativeFieldInfoPtr_Field0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field0");
-					    NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field1");
-					    NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field2");
-					    NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field3");
-					    NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field4");
-					    NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field5");
-					    NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field6");
-					    NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field7");
-					    NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field8");
-					    NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field9");
-					    NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, false, "ReleaseState", "Void");
+						NativeFieldInfoPtr_Field0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field0");
+						NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field1");
+						NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field2");
+						NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field3");
+						NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field4");
+						NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field5");
+						NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field6");
+						NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field7");
+						NativeFieldInfoPtr_Field8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field8");
+						NativeFieldInfoPtr_Field9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, "Field9");
+						NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoState>.NativeClassPtr, false, "ReleaseState", "Void");
 					}
 
 					/// <summary>

@@ -90,13 +90,13 @@ namespace Rewired
 					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, 100672710);
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, 100672711);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, 100672712);
-				    CurrentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Current");
-				    StateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "State");
-				    OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Owner");
-				    ControllerList2FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "ControllerList2");
-				    Index2FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Index2");
-				    ControllerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Controller");
-				    EnumeratorFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Enumerator");
+					CurrentFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Current");
+					StateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "State");
+					OwnerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Owner");
+					ControllerList2FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "ControllerList2");
+					Index2FieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Index2");
+					ControllerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Controller");
+					EnumeratorFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerable>.NativeClassPtr, "Enumerator");
 				}
 
 				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

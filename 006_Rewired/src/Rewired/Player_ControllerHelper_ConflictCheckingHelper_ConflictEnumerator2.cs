@@ -136,36 +136,36 @@ namespace Rewired {
 						}
 					}
 
-				    private static readonly IntPtr ConflictEnumeratorFieldPtr12;
+					private static readonly IntPtr ConflictEnumeratorFieldPtr12;
 
-				    private static readonly IntPtr ConflictEnumeratorFieldPtr16;
+					private static readonly IntPtr ConflictEnumeratorFieldPtr16;
 
-				    private static readonly IntPtr ConflictEnumeratorFieldPtr17;
+					private static readonly IntPtr ConflictEnumeratorFieldPtr17;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+					private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_mBlrawVOzUsXxHaoCZrypWRBGIM;
+					private static readonly IntPtr NativeFieldInfoPtr_mBlrawVOzUsXxHaoCZrypWRBGIM;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_QblvUlkzWgRpRyBmonolhbGtmrO;
+					private static readonly IntPtr NativeFieldInfoPtr_QblvUlkzWgRpRyBmonolhbGtmrO;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+					private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
 
-				    static ConflictEnumerator2()
-				    {
-				        Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictEnumerator2");
-				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr);
-				        ConflictEnumeratorFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
-				        ConflictEnumeratorFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
-				        ConflictEnumeratorFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
-				        NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
-				        NativeFieldInfoPtr_mBlrawVOzUsXxHaoCZrypWRBGIM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "mBlrawVOzUsXxHaoCZrypWRBGIM");
-				        NativeFieldInfoPtr_QblvUlkzWgRpRyBmonolhbGtmrO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QblvUlkzWgRpRyBmonolhbGtmrO");
-				        NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
-				    }
+					static ConflictEnumerator2()
+					{
+						Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictEnumerator2");
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr);
+						ConflictEnumeratorFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
+						ConflictEnumeratorFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
+						ConflictEnumeratorFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
+						NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+						NativeFieldInfoPtr_mBlrawVOzUsXxHaoCZrypWRBGIM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "mBlrawVOzUsXxHaoCZrypWRBGIM");
+						NativeFieldInfoPtr_QblvUlkzWgRpRyBmonolhbGtmrO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QblvUlkzWgRpRyBmonolhbGtmrO");
+						NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator2>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+					}
 
-				    public ConflictEnumerator2(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ConflictEnumerator2(IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 			}
 		}

@@ -267,17 +267,17 @@ namespace Rewired
 						// the Int32 parameter in the handle's name.
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, ".ctor", 1);
 						ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState.NativeMethodInfoPtr_RunFinally_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "sgseRCROngZhAqIknXxvAStbnxI", 0);
-					    NativeFieldInfoPtr_aqajjzsKNNTNHvcZbaCAfmwcoOUZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "aqajjzsKNNTNHvcZbaCAfmwcoOUZ");
-					    NativeFieldInfoPtr_bcqGAkkRGxZKecoBbtCGzLUCSkTk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "bcqGAkkRGxZKecoBbtCGzLUCSkTk");
-					    NativeFieldInfoPtr_CAQrgWdqrvuKineNKvmKMVxoalh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "CAQrgWdqrvuKineNKvmKMVxoalh");
-					    NativeFieldInfoPtr_ddRjuRNLVLcssaaJsdfIEqYRaKt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "ddRjuRNLVLcssaaJsdfIEqYRaKt");
-					    NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
-					    NativeFieldInfoPtr_EdNUDwbAOlJdzApNxJeTTIuilVR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EdNUDwbAOlJdzApNxJeTTIuilVR");
-					    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-					    NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
-					    NativeFieldInfoPtr_siZuojdZLgPlupglHfkUJiRglH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "siZuojdZLgPlupglHfkUJiRglH");
-					    NativeFieldInfoPtr_SvFmErdElHjvTDxZVCeRkeknRPjC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "SvFmErdElHjvTDxZVCeRkeknRPjC");
-					    NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "VXFHacWffFImtCBoJDuFYgJqqSO");
+						NativeFieldInfoPtr_aqajjzsKNNTNHvcZbaCAfmwcoOUZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "aqajjzsKNNTNHvcZbaCAfmwcoOUZ");
+						NativeFieldInfoPtr_bcqGAkkRGxZKecoBbtCGzLUCSkTk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "bcqGAkkRGxZKecoBbtCGzLUCSkTk");
+						NativeFieldInfoPtr_CAQrgWdqrvuKineNKvmKMVxoalh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "CAQrgWdqrvuKineNKvmKMVxoalh");
+						NativeFieldInfoPtr_ddRjuRNLVLcssaaJsdfIEqYRaKt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "ddRjuRNLVLcssaaJsdfIEqYRaKt");
+						NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "dRvMTgXlMFYtnjvTboOOKVUPnIa");
+						NativeFieldInfoPtr_EdNUDwbAOlJdzApNxJeTTIuilVR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "EdNUDwbAOlJdzApNxJeTTIuilVR");
+						NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+						NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "QGVmLIqcLQPASJIzGAGSZCSgOAB");
+						NativeFieldInfoPtr_siZuojdZLgPlupglHfkUJiRglH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "siZuojdZLgPlupglHfkUJiRglH");
+						NativeFieldInfoPtr_SvFmErdElHjvTDxZVCeRkeknRPjC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "SvFmErdElHjvTDxZVCeRkeknRPjC");
+						NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingState>.NativeClassPtr, "VXFHacWffFImtCBoJDuFYgJqqSO");
 					}
 
 					public ConflictCheckingState(IntPtr pointer) : base(pointer)

@@ -104,52 +104,52 @@ namespace Rewired
 						}
 					}
 
-				    private static readonly IntPtr NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz;
+					private static readonly IntPtr NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb;
+					private static readonly IntPtr NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb;
 
-				    private static readonly IntPtr NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp;
+					private static readonly IntPtr NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp;
 
-				    static ConflictCheckNode()
-				    {
-				        Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckNode");
-				        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr);
-				        NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "cSRbIghWRJjDMcuigjmVvFDmOWzz");
-				        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-				        NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ISdEwYJQyRNvxRewOXHxCdCsSnb");
-				        NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "pkOxMjzZufXSncprGtrKKlUgQSp");
-				        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "State");
-				        NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "CurrentValue");
-				        NativeFieldInfoPtr_ThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ThreadId");
-				        NativeFieldInfoPtr_Argument1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument1");
-				        NativeFieldInfoPtr_Argument2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument2");
-				        NativeFieldInfoPtr_Argument3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument3");
-				        NativeFieldInfoPtr_IsReplaceAllowed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsReplaceAllowed");
-				        NativeFieldInfoPtr_IsElementAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsElementAssigned");
-				        NativeFieldInfoPtr_IsCancelled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsCancelled");
-				        NativeFieldInfoPtr_IsSecondary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsSecondary");
-				        NativeFieldInfoPtr_AllowModifierAssignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "AllowModifierAssignment");
-				        NativeFieldInfoPtr_Local1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local1");
-				        NativeFieldInfoPtr_Local2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local2");
-				        NativeFieldInfoPtr_Local3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local3");
-				        NativeFieldInfoPtr_NextHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "NextHelper");
-				        NativeFieldInfoPtr_Local4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local4");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-				        NativeMethodInfoPtr_RunFinally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "RunFinally", "Void");
-				    }
+					static ConflictCheckNode()
+					{
+						Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckNode");
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr);
+						NativeFieldInfoPtr_cSRbIghWRJjDMcuigjmVvFDmOWzz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "cSRbIghWRJjDMcuigjmVvFDmOWzz");
+						NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+						NativeFieldInfoPtr_ISdEwYJQyRNvxRewOXHxCdCsSnb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ISdEwYJQyRNvxRewOXHxCdCsSnb");
+						NativeFieldInfoPtr_pkOxMjzZufXSncprGtrKKlUgQSp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "pkOxMjzZufXSncprGtrKKlUgQSp");
+						NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "State");
+						NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "CurrentValue");
+						NativeFieldInfoPtr_ThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "ThreadId");
+						NativeFieldInfoPtr_Argument1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument1");
+						NativeFieldInfoPtr_Argument2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument2");
+						NativeFieldInfoPtr_Argument3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Argument3");
+						NativeFieldInfoPtr_IsReplaceAllowed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsReplaceAllowed");
+						NativeFieldInfoPtr_IsElementAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsElementAssigned");
+						NativeFieldInfoPtr_IsCancelled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsCancelled");
+						NativeFieldInfoPtr_IsSecondary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "IsSecondary");
+						NativeFieldInfoPtr_AllowModifierAssignment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "AllowModifierAssignment");
+						NativeFieldInfoPtr_Local1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local1");
+						NativeFieldInfoPtr_Local2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local2");
+						NativeFieldInfoPtr_Local3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local3");
+						NativeFieldInfoPtr_NextHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "NextHelper");
+						NativeFieldInfoPtr_Local4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, "Local4");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "IEnumerator<ElementAssignmentConflictInfo>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "ElementAssignmentConflictInfo");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+						NativeMethodInfoPtr_RunFinally_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckNode>.NativeClassPtr, false, "RunFinally", "Void");
+					}
 
-				    public ConflictCheckNode(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ConflictCheckNode(IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 			}
 		}

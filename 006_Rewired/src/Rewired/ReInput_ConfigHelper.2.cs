@@ -110,21 +110,21 @@ namespace Rewired
 				NativeMethodInfoPtr_set_reassignJoystickToPreviousOwnerOnReconnect_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, 100673151);
 				NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, 100673152);
 				NativeMethodInfoPtr_set_logLevel_Public_set_Void_LogLevelFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, 100673153);
-			    NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field1");
-			    NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field2");
-			    NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field3");
-			    NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "get_userDataStore", "IUserDataStore");
+				NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field1");
+				NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field2");
+				NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "Field3");
+				NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Rewired.ReInput.ConfigHelper>.NativeClassPtr, false, "get_userDataStore", "IUserDataStore");
 			}
 
 			public unsafe Rewired.IUserDataStore userDataStore
 			{
-			    get
-			    {
-			        IntPtr exc = IntPtr.Zero;
-			        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-			        Il2CppException.RaiseExceptionIfNecessary(exc);
-			        return result == IntPtr.Zero ? null : new Rewired.IUserDataStore(result);
-			    }
+				get
+				{
+					IntPtr exc = IntPtr.Zero;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_get_IUserDataStore_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					return result == IntPtr.Zero ? null : new Rewired.IUserDataStore(result);
+				}
 			}
 
 			/// <summary>

@@ -193,15 +193,15 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, 100673373);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, 100673374);
 						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, 100673375);
-					    nativeFieldInfoPtrState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrState");
-					    nativeFieldInfoPtrJoystickCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrJoystickCount");
-					    nativeFieldInfoPtrStateCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrStateCount");
-					    nativeFieldInfoPtrCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrCurrent");
-					    nativeFieldInfoPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrVersion");
-					    nativeFieldInfoPtrSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrSource");
-					    nativeFieldInfoPtrOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrOwner");
-					    nativeFieldInfoPtrSnapshot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrSnapshot");
-					    NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, false, "ReleaseNativeState", "Void");
+						nativeFieldInfoPtrState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrState");
+						nativeFieldInfoPtrJoystickCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrJoystickCount");
+						nativeFieldInfoPtrStateCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrStateCount");
+						nativeFieldInfoPtrCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrCurrent");
+						nativeFieldInfoPtrVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrVersion");
+						nativeFieldInfoPtrSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrSource");
+						nativeFieldInfoPtrOwner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrOwner");
+						nativeFieldInfoPtrSnapshot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, "FieldInfoPtrSnapshot");
+						NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingSnapshot>.NativeClassPtr, false, "ReleaseNativeState", "Void");
 					}
 				}
 			}

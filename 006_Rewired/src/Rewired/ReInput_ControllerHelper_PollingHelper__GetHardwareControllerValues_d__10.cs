@@ -17,9 +17,9 @@ namespace Rewired
 			{
 				public sealed partial class ControllerPollingEnumerator4 : Il2CppSystem.Object
 				{
-				    public ControllerPollingEnumerator4(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ControllerPollingEnumerator4(IntPtr pointer) : base(pointer)
+					{
+					}
 
 					/// <summary>
 					/// Returns the typed enumerator for this iterator, or null when the native call
@@ -276,35 +276,35 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_FinishPolling_Private_Void_0;
 
-        static ControllerPollingEnumerator4()
-        {
-            Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator4");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr);
-				        FieldPointer1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer1");
-				        FieldPointer2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer2");
-				        FieldPointer3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer3");
-				        FieldPointer4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer4");
-				        FieldPointer5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer5");
-				        FieldPointer6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer6");
-				        FieldPointer7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer7");
-				        FieldPointer8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer8");
-				        FieldPointer9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer9");
-				        FieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer10");
-				        FieldPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer11");
-				        FieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer12");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
-				        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-				        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "MoveNext", "Boolean");
-				        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-				        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-				        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-				        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-				        NativeMethodInfoPtr_NotifyPollingChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingChanged", "Void");
-				        NativeMethodInfoPtr_NotifyPollingStarted_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingStarted", "Void");
-				        NativeMethodInfoPtr_NotifyPollingStopped_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingStopped", "Void");
-				        NativeMethodInfoPtr_FinishPolling_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "FinishPolling", "Void");
-        }
+		static ControllerPollingEnumerator4()
+		{
+			Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr);
+						FieldPointer1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer1");
+						FieldPointer2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer2");
+						FieldPointer3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer3");
+						FieldPointer4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer4");
+						FieldPointer5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer5");
+						FieldPointer6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer6");
+						FieldPointer7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer7");
+						FieldPointer8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer8");
+						FieldPointer9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer9");
+						FieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer10");
+						FieldPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer11");
+						FieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "FieldPointer12");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "IEnumerator<ControllerPollingInfo>");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "MoveNext", "Boolean");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "ControllerPollingInfo");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+						NativeMethodInfoPtr_NotifyPollingChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingChanged", "Void");
+						NativeMethodInfoPtr_NotifyPollingStarted_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingStarted", "Void");
+						NativeMethodInfoPtr_NotifyPollingStopped_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "NotifyPollingStopped", "Void");
+						NativeMethodInfoPtr_FinishPolling_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "FinishPolling", "Void");
+		}
 				}
 			}
 		}

@@ -11,9 +11,9 @@ namespace Rewired.ComponentControls;
 [Serializable]
 public partial class CustomController : ComponentController
 {
-    public CustomController(IntPtr pointer) : base(pointer)
-    {
-    }
+	public CustomController(IntPtr pointer) : base(pointer)
+	{
+	}
 
 	/// <summary>
 	/// The explicit layout spans 12 bytes, with the element type at 0, the index at 4 and the value

@@ -245,65 +245,65 @@ namespace Rewired.Data
 			return (result != IntPtr.Zero) ? new ConfigVars.PlatformVars(result) : null;
 		}
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__10_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__10_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__11_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__11_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__12_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__12_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__13_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__13_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__14_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__14_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__6_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__6_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__7_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__7_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__8_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__8_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__9_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__9_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__a_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__a_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__b_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__b_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__c_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__c_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__d_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__d_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__e_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__e_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__f_Private_PlatformVars_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__f_Private_PlatformVars_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_Editor_GetAllSerializedPlatformVar_Internal_T_AllPlatformVar_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Editor_GetAllSerializedPlatformVar_Internal_T_AllPlatformVar_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_GetOrCreatePlatformVars_Private_T_byref_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetOrCreatePlatformVars_Private_T_byref_T_0;
 
-	    static ConfigVars()
-	    {
-	        Il2CppClassPointerStore<ConfigVars>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ConfigVars");
-	        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr);
-	        NativeMethodInfoPtr__get_platformVarsDict_b__10_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__10", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__11_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__11", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__12_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__12", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__13_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__13", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__14_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__14", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__6_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__6", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__7_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__7", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__8_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__8", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__9_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__9", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__a_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__a", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__b_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__b", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__c_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__c", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__d_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__d", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__e_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__e", "PlatformVars");
-	        NativeMethodInfoPtr__get_platformVarsDict_b__f_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__f", "PlatformVars");
-	        NativeMethodInfoPtr_Editor_GetAllSerializedPlatformVar_Internal_T_AllPlatformVar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "Editor_GetAllSerializedPlatformVar", "T", "AllPlatformVar");
-	        NativeMethodInfoPtr_GetOrCreatePlatformVars_Private_T_byref_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "GetOrCreatePlatformVars", "T", "T&");
-	    }
+		static ConfigVars()
+		{
+			Il2CppClassPointerStore<ConfigVars>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ConfigVars");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr);
+			NativeMethodInfoPtr__get_platformVarsDict_b__10_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__10", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__11_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__11", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__12_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__12", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__13_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__13", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__14_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__14", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__6_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__6", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__7_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__7", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__8_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__8", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__9_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__9", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__a_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__a", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__b_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__b", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__c_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__c", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__d_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__d", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__e_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__e", "PlatformVars");
+			NativeMethodInfoPtr__get_platformVarsDict_b__f_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__f", "PlatformVars");
+			NativeMethodInfoPtr_Editor_GetAllSerializedPlatformVar_Internal_T_AllPlatformVar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "Editor_GetAllSerializedPlatformVar", "T", "AllPlatformVar");
+			NativeMethodInfoPtr_GetOrCreatePlatformVars_Private_T_byref_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "GetOrCreatePlatformVars", "T", "T&");
+		}
 
-	    public ConfigVars(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public ConfigVars(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

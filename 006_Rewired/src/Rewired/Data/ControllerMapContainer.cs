@@ -14,9 +14,9 @@ namespace Rewired.Data
 		{
 			public sealed partial class Bindings : Il2CppSystem.Object
 			{
-			    public Bindings(IntPtr pointer) : base(pointer)
-			    {
-			    }
+				public Bindings(IntPtr pointer) : base(pointer)
+				{
+				}
 
 				public sealed partial class ControllerMapMatcher : Il2CppSystem.Object
 				{
@@ -241,8 +241,8 @@ namespace Rewired.Data
 						// the matcher's.
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668653);
 						UserData.ControllerMapContainer.Bindings.ActionSet.NativeMethodInfoPtr_IsApplicable = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.Bindings.ActionSet>.NativeClassPtr, 100668654);
-					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
-					    NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "YFEHyQhKmkaCDDUpfArBidJzxAzy");
+						NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+						NativeFieldInfoPtr_YFEHyQhKmkaCDDUpfArBidJzxAzy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionSet>.NativeClassPtr, "YFEHyQhKmkaCDDUpfArBidJzxAzy");
 					}
 
 					[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -56,12 +56,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 							NativeMethodInfoPtr_oyUaxxLVkHlJDUfxXMefMycYUxU_Public_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, 100668634);
 							NativeMethodInfoPtr_DbXvrVUBsGRdzxltNjDeelzncnF_Public_ControllerMap_Editor_oxSelqYRkiPNjiUjpBIHNhwZmvR_ControllerMap_Editor_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, 100668635);
 							NativeMethodInfoPtr_fhqqGkiqnhMLkmrFXaktpApOlWF_Private_Static_Int32_ActionElementMap_IList_1_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, 100668636);
-						    NativeFieldInfoPtr_ActiveBinding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "ActiveBinding");
-						    NativeFieldInfoPtr_EditorList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "EditorList");
-						    NativeFieldInfoPtr_ElementList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "ElementList");
-						    NativeMethodInfoPtr_CountMatches_Public_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "CountMatches", "Int32", "ControllerMap", "Editor", "IList<ControllerMap>", "Editor");
-						    NativeMethodInfoPtr_FindEditor_Public_ControllerMap_Editor_ActionSet_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "FindEditor", "ControllerMap", "Editor", "ActionSet", "ControllerMap", "Editor");
-						    NativeMethodInfoPtr_CountElementMatches_Private_Static_Int32_ActionElementMap_IList_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "CountElementMatches", "Int32", "ActionElementMap", "IList<ActionElementMap>");
+							NativeFieldInfoPtr_ActiveBinding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "ActiveBinding");
+							NativeFieldInfoPtr_EditorList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "EditorList");
+							NativeFieldInfoPtr_ElementList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, "ElementList");
+							NativeMethodInfoPtr_CountMatches_Public_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "CountMatches", "Int32", "ControllerMap", "Editor", "IList<ControllerMap>", "Editor");
+							NativeMethodInfoPtr_FindEditor_Public_ControllerMap_Editor_ActionSet_ControllerMap_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "FindEditor", "ControllerMap", "Editor", "ActionSet", "ControllerMap", "Editor");
+							NativeMethodInfoPtr_CountElementMatches_Private_Static_Int32_ActionElementMap_IList_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionElementSorter>.NativeClassPtr, false, "CountElementMatches", "Int32", "ActionElementMap", "IList<ActionElementMap>");
 						}
 
 						// Constructor

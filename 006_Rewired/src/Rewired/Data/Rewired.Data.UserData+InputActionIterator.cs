@@ -7,9 +7,9 @@ namespace Rewired.Data
 {
 	public sealed partial class UserData : Il2CppSystem.Object
 	{
-	    public UserData(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public UserData(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public sealed partial class InputActionIterator : Il2CppSystem.Object
 		{

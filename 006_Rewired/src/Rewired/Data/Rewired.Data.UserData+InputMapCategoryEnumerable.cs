@@ -9,9 +9,9 @@ namespace Rewired.Data
 	{
 		public sealed unsafe partial class InputMapCategoryEnumerable : Il2CppSystem.Object
 		{
-		    public InputMapCategoryEnumerable(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public InputMapCategoryEnumerable(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
@@ -103,24 +103,24 @@ namespace Rewired.Data
 				}
 			}
 
-      static InputMapCategoryEnumerable()
-      {
-          Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputMapCategoryEnumerable");
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr);
-		        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-		        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-		        versionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "version");
-		        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-		        NativeFieldInfoPtr_ivsYaqlbKyzNPcTGFGCXhRrJbiG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "ivsYaqlbKyzNPcTGFGCXhRrJbiG");
-		        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator", "IEnumerator<InputMapCategory>");
-		        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-		        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "MoveNext", "Boolean");
-		        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current", "InputMapCategory");
-		        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-		        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-		        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-		        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-      }
+	  static InputMapCategoryEnumerable()
+	  {
+		  Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "InputMapCategoryEnumerable");
+		  IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr);
+				NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+				NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+				versionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "version");
+				NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				NativeFieldInfoPtr_ivsYaqlbKyzNPcTGFGCXhRrJbiG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, "ivsYaqlbKyzNPcTGFGCXhRrJbiG");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator", "IEnumerator<InputMapCategory>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "MoveNext", "Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current", "InputMapCategory");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapCategoryEnumerable>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+	  }
 		}
 	}
 }

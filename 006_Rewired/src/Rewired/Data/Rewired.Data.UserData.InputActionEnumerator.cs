@@ -10,51 +10,51 @@ namespace Rewired.Data {
     public sealed partial class UserData : Il2CppSystem.Object {
         public sealed partial class InputActionEnumerator : Il2CppSystem.Object {
 
-            private static readonly IntPtr IdCursorFieldInfoPtr;
+			private static readonly IntPtr IdCursorFieldInfoPtr;
 
-            private static readonly IntPtr NativeFieldInfoPtr_bGwBTfkRHaIZpaQWEpnGEbxwlEfA;
+			private static readonly IntPtr NativeFieldInfoPtr_bGwBTfkRHaIZpaQWEpnGEbxwlEfA;
 
-            private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
 
-            private static readonly IntPtr NativeFieldInfoPtr_dzIgLrYDGsPNSPCZnXvJcXuWNAA;
+			private static readonly IntPtr NativeFieldInfoPtr_dzIgLrYDGsPNSPCZnXvJcXuWNAA;
 
-            private static readonly IntPtr NativeFieldInfoPtr_eXmDaQUODkuWwoSGpYNMvDvhLdV;
+			private static readonly IntPtr NativeFieldInfoPtr_eXmDaQUODkuWwoSGpYNMvDvhLdV;
 
-            private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+			private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
 
-            private static readonly IntPtr NativeFieldInfoPtr_HhAriIGjaTFrSiVhPvnPeRWjDPs;
+			private static readonly IntPtr NativeFieldInfoPtr_HhAriIGjaTFrSiVhPvnPeRWjDPs;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ItuWhCmFrGYpevPSbAAEcnuHNORx;
+			private static readonly IntPtr NativeFieldInfoPtr_ItuWhCmFrGYpevPSbAAEcnuHNORx;
 
-            private static readonly IntPtr NativeFieldInfoPtr_MROiMsutrJrfihnfFBiBCXpayPyM;
+			private static readonly IntPtr NativeFieldInfoPtr_MROiMsutrJrfihnfFBiBCXpayPyM;
 
-            private static readonly IntPtr NativeFieldInfoPtr_oVSUtQSJmygewISTHJXYfuvcikG;
+			private static readonly IntPtr NativeFieldInfoPtr_oVSUtQSJmygewISTHJXYfuvcikG;
 
-            private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
-            private static readonly IntPtr NativeFieldInfoPtr_VigsjYApPieHPKqfIqAsYBnoqLCu;
+			private static readonly IntPtr NativeFieldInfoPtr_VigsjYApPieHPKqfIqAsYBnoqLCu;
 
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_CSsoNNvqUscUZHxmvFXWdHLWAQHs_Private_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_CSsoNNvqUscUZHxmvFXWdHLWAQHs_Private_Void_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
-            private static readonly IntPtr SortOrderFieldInfoPtr;
+			private static readonly IntPtr SortOrderFieldInfoPtr;
 
-            private static readonly IntPtr WeightFieldInfoPtr;
+			private static readonly IntPtr WeightFieldInfoPtr;
 
             static InputActionEnumerator()
             {

@@ -284,9 +284,9 @@ namespace Rewired.Data
 
 				public sealed partial class ItemPredicates : Il2CppSystem.Object
 				{
-				    public ItemPredicates(IntPtr pointer) : base(pointer)
-				    {
-				    }
+					public ItemPredicates(IntPtr pointer) : base(pointer)
+					{
+					}
 
 					private static readonly IntPtr NativeFieldInfoPtr_CapturedValue;
 					
@@ -311,18 +311,18 @@ namespace Rewired.Data
 						UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
-        static ItemPredicates()
-        {
-            Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapGroup>.NativeClassPtr, "ItemPredicates");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr);
-				        NativeFieldInfoPtr_CapturedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "CapturedValue");
-				        NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "Parent");
-				        NativeFieldInfoPtr_CapturedElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "CapturedElement");
-				        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, ".ctor", "Void");
-				        NativeMethodInfoPtr_MatchFirst_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchFirst", "Boolean", "ElementKey");
-				        NativeMethodInfoPtr_MatchSecond_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchSecond", "Boolean", "ElementKey");
-				        NativeMethodInfoPtr_MatchThird_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchThird", "Boolean", "ElementKey");
-        }
+		static ItemPredicates()
+		{
+			Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapGroup>.NativeClassPtr, "ItemPredicates");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr);
+						NativeFieldInfoPtr_CapturedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "CapturedValue");
+						NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "Parent");
+						NativeFieldInfoPtr_CapturedElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, "CapturedElement");
+						NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, ".ctor", "Void");
+						NativeMethodInfoPtr_MatchFirst_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchFirst", "Boolean", "ElementKey");
+						NativeMethodInfoPtr_MatchSecond_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchSecond", "Boolean", "ElementKey");
+						NativeMethodInfoPtr_MatchThird_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemPredicates>.NativeClassPtr, false, "MatchThird", "Boolean", "ElementKey");
+		}
 				}
 			}
 		}

@@ -207,9 +207,9 @@ namespace Rewired.Data {
 	}
 
 	public sealed partial class IntEnumerable : Il2CppSystem.Object {
-	    public IntEnumerable(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public IntEnumerable(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		/// <summary>
 		/// The handles below are static and read-only. They must be filled once, when the type is
@@ -255,28 +255,28 @@ namespace Rewired.Data {
 			return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
 		}
 
-     static IntEnumerable()
-     {
-         Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "IntEnumerable");
-         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr);
-	        NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
-	        NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-	        NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "Position");
-	        NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-	        NativeFieldInfoPtr_CcYnmgkLZKfQBFXuYbonIwmtetud = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "CcYnmgkLZKfQBFXuYbonIwmtetud");
-	        NativeFieldInfoPtr_cGStJPicXqTjGxgQFftABmKgRoNa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "cGStJPicXqTjGxgQFftABmKgRoNa");
-	        NativeFieldInfoPtr_VarEaUFoOTjFwoVNMtcogONPwxE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "VarEaUFoOTjFwoVNMtcogONPwxE");
-	        NativeFieldInfoPtr_dXJtQssfUSCtrHOovwIkHXOOToye = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "dXJtQssfUSCtrHOovwIkHXOOToye");
-	        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator", "IEnumerator<Int32>");
-	        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-	        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "MoveNext", "Boolean");
-	        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Int32__get_Current", "Int32");
-	        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-	        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
-	        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-	        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, ".ctor", "Void", "Int32");
-	        NativeMethodInfoPtr_UKaaHJuYnNdsFumpegmfALDSDMV_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "UKaaHJuYnNdsFumpegmfALDSDMV", "Void");
-     }
+	 static IntEnumerable()
+	 {
+		 Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "IntEnumerable");
+		 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr);
+			NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "RdFgpwATtKdAMuLgXnGMZydiQbQ");
+			NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+			NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "Position");
+			NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+			NativeFieldInfoPtr_CcYnmgkLZKfQBFXuYbonIwmtetud = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "CcYnmgkLZKfQBFXuYbonIwmtetud");
+			NativeFieldInfoPtr_cGStJPicXqTjGxgQFftABmKgRoNa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "cGStJPicXqTjGxgQFftABmKgRoNa");
+			NativeFieldInfoPtr_VarEaUFoOTjFwoVNMtcogONPwxE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "VarEaUFoOTjFwoVNMtcogONPwxE");
+			NativeFieldInfoPtr_dXJtQssfUSCtrHOovwIkHXOOToye = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, "dXJtQssfUSCtrHOovwIkHXOOToye");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator", "IEnumerator<Int32>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "MoveNext", "Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Int32__get_Current", "Int32");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, ".ctor", "Void", "Int32");
+			NativeMethodInfoPtr_UKaaHJuYnNdsFumpegmfALDSDMV_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntEnumerable>.NativeClassPtr, false, "UKaaHJuYnNdsFumpegmfALDSDMV", "Void");
+	 }
 	}
 }
 }

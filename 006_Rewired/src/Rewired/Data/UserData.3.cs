@@ -94,7 +94,7 @@ namespace Rewired.Data
 						UserData.ControllerMapContainer.ElementMapList.ElementMatcher.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.ElementMapList.ElementMatcher>.NativeClassPtr, 100668601);
 						UserData.ControllerMapContainer.ElementMapList.ElementMatcher.NativeMethodInfoPtr_MatchesElement_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.ElementMapList.ElementMatcher>.NativeClassPtr, 100668602);
 						UserData.ControllerMapContainer.ElementMapList.ElementMatcher.NativeMethodInfoPtr_AcceptsElement_Public_Boolean_ElementKey_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.ControllerMapContainer.ElementMapList.ElementMatcher>.NativeClassPtr, 100668603);
-					    NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMatcher>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
+						NativeFieldInfoPtr_BMpWANirCWuKjbeRPnGzZPLsUHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMatcher>.NativeClassPtr, "BMpWANirCWuKjbeRPnGzZPLsUHM");
 					}
 
 					/// <summary>

@@ -498,86 +498,86 @@ public sealed partial class UserData : Il2CppSystem.Object
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
-	    private static readonly IntPtr NativeMethodInfoPtr_bBahgniExubJamtgcldnJGWUuNzq_Private_Static_String_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bBahgniExubJamtgcldnJGWUuNzq_Private_Static_String_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_bBqivdczXFvzmRXPmNQmBglUTZv_Private_Static_Int32_ControllerMapEnabler_RuleSet_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bBqivdczXFvzmRXPmNQmBglUTZv_Private_Static_Int32_ControllerMapEnabler_RuleSet_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_BbwjlyEZcRAmhdRTdkuBoCaTTHra_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BbwjlyEZcRAmhdRTdkuBoCaTTHra_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_BdftPJMWvbEnbBhQGpjrTBWLMck_Private_Static_String_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BdftPJMWvbEnbBhQGpjrTBWLMck_Private_Static_String_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_bjnPVCBTNCgwOIviudJmFKvnNap_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bjnPVCBTNCgwOIviudJmFKvnNap_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_dgJnhfrGJzKXVNehJkGNJEjFoyN_Private_Static_String_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_dgJnhfrGJzKXVNehJkGNJEjFoyN_Private_Static_String_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_DguGYAHDAwysiygujLvdefWWAKo_Private_Static_Int32_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DguGYAHDAwysiygujLvdefWWAKo_Private_Static_Int32_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_DTTscAkrwDqwoqqXQNVLEjrdCcP_Private_Static_Int32_InputMapCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DTTscAkrwDqwoqqXQNVLEjrdCcP_Private_Static_Int32_InputMapCategory_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_GEPbXnmCfrczcBwRgVPzdzDHKXGB_Private_Static_Int32_CustomController_Editor_IList_1_CustomController_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GEPbXnmCfrczcBwRgVPzdzDHKXGB_Private_Static_Int32_CustomController_Editor_IList_1_CustomController_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_IJywlHmYOcNfdamqcJIQBvhdiSc_Private_Static_String_ControllerMapLayoutManager_RuleSet_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IJywlHmYOcNfdamqcJIQBvhdiSc_Private_Static_String_ControllerMapLayoutManager_RuleSet_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_JUEfruBwJKrCOCpTEqGtcAJGkcGD_Private_Static_Int32_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_JUEfruBwJKrCOCpTEqGtcAJGkcGD_Private_Static_Int32_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_JYrDLhXVgBWOaQHixzirnHXHOPp_Private_Static_String_InputMapCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_JYrDLhXVgBWOaQHixzirnHXHOPp_Private_Static_String_InputMapCategory_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_LVfIjPFFaQZEOERHnKOaLaGdCof_Private_Static_Int32_InputAction_IList_1_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LVfIjPFFaQZEOERHnKOaLaGdCof_Private_Static_Int32_InputAction_IList_1_InputAction_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_lXheMfIhnLOsPDNmFiNwCgocEoCW_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_lXheMfIhnLOsPDNmFiNwCgocEoCW_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_NDyAGRhbjAWYbVErnAAvfDnLyHhh_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_IList_1_ControllerMapLayoutManager_RuleSet_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NDyAGRhbjAWYbVErnAAvfDnLyHhh_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_IList_1_ControllerMapLayoutManager_RuleSet_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_oHJiaTbyTtkUWBVFjRywNsNftZb_Private_Static_Int32_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_oHJiaTbyTtkUWBVFjRywNsNftZb_Private_Static_Int32_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_osOUNJaVTwlsxvmKMbThWTrUCOtf_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_osOUNJaVTwlsxvmKMbThWTrUCOtf_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_qhLZYnCDTYeakHFWjRtZmIdNZosR_Private_Static_Int32_InputMapCategory_IList_1_InputMapCategory_0;
+		private static readonly IntPtr NativeMethodInfoPtr_qhLZYnCDTYeakHFWjRtZmIdNZosR_Private_Static_Int32_InputMapCategory_IList_1_InputMapCategory_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_QvoCcsWeLAdAztgmAMJowzPnkOz_Private_Static_String_CustomController_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_QvoCcsWeLAdAztgmAMJowzPnkOz_Private_Static_String_CustomController_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_SYlrrtYkhZouqmBOnJIapwqUbbd_Private_Static_Int32_CustomController_Editor_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SYlrrtYkhZouqmBOnJIapwqUbbd_Private_Static_Int32_CustomController_Editor_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_uuAvCdFHZNsMUyWmNwagyntYMgT_Private_Static_String_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_uuAvCdFHZNsMUyWmNwagyntYMgT_Private_Static_String_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_VFaQMTEsrqyXjBkzrTZGENuyoeM_Private_Static_Int32_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_VFaQMTEsrqyXjBkzrTZGENuyoeM_Private_Static_Int32_InputLayout_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_WtHhHZokgiOkXTAmTcBpoUuSNPM_Private_Static_String_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WtHhHZokgiOkXTAmTcBpoUuSNPM_Private_Static_String_InputAction_0;
 
-	    private static readonly IntPtr NativeMethodInfoPtr_WzWZNkruQSnBLslgCmqPmOmnhNL_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WzWZNkruQSnBLslgCmqPmOmnhNL_Private_Static_Int32_InputLayout_IList_1_InputLayout_0;
 
-	    static ControllerMapContainer()
-	    {
-	        Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "ControllerMapContainer");
-	        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr);
-	        NativeMethodInfoPtr_bBahgniExubJamtgcldnJGWUuNzq_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bBahgniExubJamtgcldnJGWUuNzq", "String", "InputLayout");
-	        NativeMethodInfoPtr_bBqivdczXFvzmRXPmNQmBglUTZv_Private_Static_Int32_ControllerMapEnabler_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bBqivdczXFvzmRXPmNQmBglUTZv", "Int32", "ControllerMapEnabler", "RuleSet", "Editor");
-	        NativeMethodInfoPtr_BbwjlyEZcRAmhdRTdkuBoCaTTHra_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "BbwjlyEZcRAmhdRTdkuBoCaTTHra", "Int32", "InputLayout", "IList<InputLayout>");
-	        NativeMethodInfoPtr_BdftPJMWvbEnbBhQGpjrTBWLMck_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "BdftPJMWvbEnbBhQGpjrTBWLMck", "String", "InputLayout");
-	        NativeMethodInfoPtr_bjnPVCBTNCgwOIviudJmFKvnNap_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bjnPVCBTNCgwOIviudJmFKvnNap", "Int32", "ControllerMapLayoutManager", "RuleSet", "Editor");
-	        NativeMethodInfoPtr_dgJnhfrGJzKXVNehJkGNJEjFoyN_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "dgJnhfrGJzKXVNehJkGNJEjFoyN", "String", "InputLayout");
-	        NativeMethodInfoPtr_DguGYAHDAwysiygujLvdefWWAKo_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "DguGYAHDAwysiygujLvdefWWAKo", "Int32", "InputLayout");
-	        NativeMethodInfoPtr_DTTscAkrwDqwoqqXQNVLEjrdCcP_Private_Static_Int32_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "DTTscAkrwDqwoqqXQNVLEjrdCcP", "Int32", "InputMapCategory");
-	        NativeMethodInfoPtr_GEPbXnmCfrczcBwRgVPzdzDHKXGB_Private_Static_Int32_CustomController_Editor_IList_1_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "GEPbXnmCfrczcBwRgVPzdzDHKXGB", "Int32", "CustomController", "Editor", "IList<CustomController>", "Editor");
-	        NativeMethodInfoPtr_IJywlHmYOcNfdamqcJIQBvhdiSc_Private_Static_String_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "IJywlHmYOcNfdamqcJIQBvhdiSc", "String", "ControllerMapLayoutManager", "RuleSet", "Editor");
-	        NativeMethodInfoPtr_JUEfruBwJKrCOCpTEqGtcAJGkcGD_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "JUEfruBwJKrCOCpTEqGtcAJGkcGD", "Int32", "InputLayout");
-	        NativeMethodInfoPtr_JYrDLhXVgBWOaQHixzirnHXHOPp_Private_Static_String_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "JYrDLhXVgBWOaQHixzirnHXHOPp", "String", "InputMapCategory");
-	        NativeMethodInfoPtr_LVfIjPFFaQZEOERHnKOaLaGdCof_Private_Static_Int32_InputAction_IList_1_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "LVfIjPFFaQZEOERHnKOaLaGdCof", "Int32", "InputAction", "IList<InputAction>");
-	        NativeMethodInfoPtr_lXheMfIhnLOsPDNmFiNwCgocEoCW_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "lXheMfIhnLOsPDNmFiNwCgocEoCW", "Int32", "InputLayout", "IList<InputLayout>");
-	        NativeMethodInfoPtr_NDyAGRhbjAWYbVErnAAvfDnLyHhh_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_IList_1_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "NDyAGRhbjAWYbVErnAAvfDnLyHhh", "Int32", "ControllerMapLayoutManager", "RuleSet", "Editor", "IList<ControllerMapLayoutManager>", "RuleSet", "Editor");
-	        NativeMethodInfoPtr_oHJiaTbyTtkUWBVFjRywNsNftZb_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "oHJiaTbyTtkUWBVFjRywNsNftZb", "Int32", "InputLayout");
-	        NativeMethodInfoPtr_osOUNJaVTwlsxvmKMbThWTrUCOtf_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "osOUNJaVTwlsxvmKMbThWTrUCOtf", "Int32", "InputLayout", "IList<InputLayout>");
-	        NativeMethodInfoPtr_qhLZYnCDTYeakHFWjRtZmIdNZosR_Private_Static_Int32_InputMapCategory_IList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "qhLZYnCDTYeakHFWjRtZmIdNZosR", "Int32", "InputMapCategory", "IList<InputMapCategory>");
-	        NativeMethodInfoPtr_QvoCcsWeLAdAztgmAMJowzPnkOz_Private_Static_String_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "QvoCcsWeLAdAztgmAMJowzPnkOz", "String", "CustomController", "Editor");
-	        NativeMethodInfoPtr_SYlrrtYkhZouqmBOnJIapwqUbbd_Private_Static_Int32_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "SYlrrtYkhZouqmBOnJIapwqUbbd", "Int32", "CustomController", "Editor");
-	        NativeMethodInfoPtr_uuAvCdFHZNsMUyWmNwagyntYMgT_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "uuAvCdFHZNsMUyWmNwagyntYMgT", "String", "InputLayout");
-	        NativeMethodInfoPtr_VFaQMTEsrqyXjBkzrTZGENuyoeM_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "VFaQMTEsrqyXjBkzrTZGENuyoeM", "Int32", "InputLayout");
-	        NativeMethodInfoPtr_WtHhHZokgiOkXTAmTcBpoUuSNPM_Private_Static_String_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WtHhHZokgiOkXTAmTcBpoUuSNPM", "String", "InputAction");
-	        NativeMethodInfoPtr_WzWZNkruQSnBLslgCmqPmOmnhNL_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WzWZNkruQSnBLslgCmqPmOmnhNL", "Int32", "InputLayout", "IList<InputLayout>");
-	    }
+		static ControllerMapContainer()
+		{
+			Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "ControllerMapContainer");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr);
+			NativeMethodInfoPtr_bBahgniExubJamtgcldnJGWUuNzq_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bBahgniExubJamtgcldnJGWUuNzq", "String", "InputLayout");
+			NativeMethodInfoPtr_bBqivdczXFvzmRXPmNQmBglUTZv_Private_Static_Int32_ControllerMapEnabler_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bBqivdczXFvzmRXPmNQmBglUTZv", "Int32", "ControllerMapEnabler", "RuleSet", "Editor");
+			NativeMethodInfoPtr_BbwjlyEZcRAmhdRTdkuBoCaTTHra_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "BbwjlyEZcRAmhdRTdkuBoCaTTHra", "Int32", "InputLayout", "IList<InputLayout>");
+			NativeMethodInfoPtr_BdftPJMWvbEnbBhQGpjrTBWLMck_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "BdftPJMWvbEnbBhQGpjrTBWLMck", "String", "InputLayout");
+			NativeMethodInfoPtr_bjnPVCBTNCgwOIviudJmFKvnNap_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "bjnPVCBTNCgwOIviudJmFKvnNap", "Int32", "ControllerMapLayoutManager", "RuleSet", "Editor");
+			NativeMethodInfoPtr_dgJnhfrGJzKXVNehJkGNJEjFoyN_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "dgJnhfrGJzKXVNehJkGNJEjFoyN", "String", "InputLayout");
+			NativeMethodInfoPtr_DguGYAHDAwysiygujLvdefWWAKo_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "DguGYAHDAwysiygujLvdefWWAKo", "Int32", "InputLayout");
+			NativeMethodInfoPtr_DTTscAkrwDqwoqqXQNVLEjrdCcP_Private_Static_Int32_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "DTTscAkrwDqwoqqXQNVLEjrdCcP", "Int32", "InputMapCategory");
+			NativeMethodInfoPtr_GEPbXnmCfrczcBwRgVPzdzDHKXGB_Private_Static_Int32_CustomController_Editor_IList_1_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "GEPbXnmCfrczcBwRgVPzdzDHKXGB", "Int32", "CustomController", "Editor", "IList<CustomController>", "Editor");
+			NativeMethodInfoPtr_IJywlHmYOcNfdamqcJIQBvhdiSc_Private_Static_String_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "IJywlHmYOcNfdamqcJIQBvhdiSc", "String", "ControllerMapLayoutManager", "RuleSet", "Editor");
+			NativeMethodInfoPtr_JUEfruBwJKrCOCpTEqGtcAJGkcGD_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "JUEfruBwJKrCOCpTEqGtcAJGkcGD", "Int32", "InputLayout");
+			NativeMethodInfoPtr_JYrDLhXVgBWOaQHixzirnHXHOPp_Private_Static_String_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "JYrDLhXVgBWOaQHixzirnHXHOPp", "String", "InputMapCategory");
+			NativeMethodInfoPtr_LVfIjPFFaQZEOERHnKOaLaGdCof_Private_Static_Int32_InputAction_IList_1_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "LVfIjPFFaQZEOERHnKOaLaGdCof", "Int32", "InputAction", "IList<InputAction>");
+			NativeMethodInfoPtr_lXheMfIhnLOsPDNmFiNwCgocEoCW_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "lXheMfIhnLOsPDNmFiNwCgocEoCW", "Int32", "InputLayout", "IList<InputLayout>");
+			NativeMethodInfoPtr_NDyAGRhbjAWYbVErnAAvfDnLyHhh_Private_Static_Int32_ControllerMapLayoutManager_RuleSet_Editor_IList_1_ControllerMapLayoutManager_RuleSet_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "NDyAGRhbjAWYbVErnAAvfDnLyHhh", "Int32", "ControllerMapLayoutManager", "RuleSet", "Editor", "IList<ControllerMapLayoutManager>", "RuleSet", "Editor");
+			NativeMethodInfoPtr_oHJiaTbyTtkUWBVFjRywNsNftZb_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "oHJiaTbyTtkUWBVFjRywNsNftZb", "Int32", "InputLayout");
+			NativeMethodInfoPtr_osOUNJaVTwlsxvmKMbThWTrUCOtf_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "osOUNJaVTwlsxvmKMbThWTrUCOtf", "Int32", "InputLayout", "IList<InputLayout>");
+			NativeMethodInfoPtr_qhLZYnCDTYeakHFWjRtZmIdNZosR_Private_Static_Int32_InputMapCategory_IList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "qhLZYnCDTYeakHFWjRtZmIdNZosR", "Int32", "InputMapCategory", "IList<InputMapCategory>");
+			NativeMethodInfoPtr_QvoCcsWeLAdAztgmAMJowzPnkOz_Private_Static_String_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "QvoCcsWeLAdAztgmAMJowzPnkOz", "String", "CustomController", "Editor");
+			NativeMethodInfoPtr_SYlrrtYkhZouqmBOnJIapwqUbbd_Private_Static_Int32_CustomController_Editor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "SYlrrtYkhZouqmBOnJIapwqUbbd", "Int32", "CustomController", "Editor");
+			NativeMethodInfoPtr_uuAvCdFHZNsMUyWmNwagyntYMgT_Private_Static_String_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "uuAvCdFHZNsMUyWmNwagyntYMgT", "String", "InputLayout");
+			NativeMethodInfoPtr_VFaQMTEsrqyXjBkzrTZGENuyoeM_Private_Static_Int32_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "VFaQMTEsrqyXjBkzrTZGENuyoeM", "Int32", "InputLayout");
+			NativeMethodInfoPtr_WtHhHZokgiOkXTAmTcBpoUuSNPM_Private_Static_String_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WtHhHZokgiOkXTAmTcBpoUuSNPM", "String", "InputAction");
+			NativeMethodInfoPtr_WzWZNkruQSnBLslgCmqPmOmnhNL_Private_Static_Int32_InputLayout_IList_1_InputLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapContainer>.NativeClassPtr, false, "WzWZNkruQSnBLslgCmqPmOmnhNL", "Int32", "InputLayout", "IList<InputLayout>");
+		}
 
-	    public ControllerMapContainer(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public ControllerMapContainer(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

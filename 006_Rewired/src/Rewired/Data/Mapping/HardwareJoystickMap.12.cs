@@ -11,9 +11,9 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_NintendoSwitch_Base : HardwareJoystickMap.Platform_Custom
 		{
-		    public Platform_NintendoSwitch_Base(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_NintendoSwitch_Base(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{

@@ -276,9 +276,9 @@ namespace Rewired.Data.Mapping
 		[System.Serializable]
 		public sealed partial class Platform_XInput : Platform_XInput_Base
 		{
-		    public Platform_XInput(System.IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_XInput(System.IntPtr pointer) : base(pointer)
+			{
+			}
 
 			private static readonly nint NativeFieldInfoPtr_variants;
 
@@ -312,17 +312,17 @@ namespace Rewired.Data.Mapping
 				}
 			}
 
-      static Platform_XInput()
-      {
-          Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_XInput");
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr);
-		        NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, "variants");
-		        NativeMethodInfoPtr_get_variants_base = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "get_variants_base", "");
-		        NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Matches", "");
-		        NativeMethodInfoPtr_DeepClone = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "DeepClone", "");
-		        NativeMethodInfoPtr_CopyVars = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "CopyVars", "");
-		        NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Constructor", "");
-      }
+	  static Platform_XInput()
+	  {
+		  Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_XInput");
+		  IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr);
+				NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, "variants");
+				NativeMethodInfoPtr_get_variants_base = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "get_variants_base", "");
+				NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Matches", "");
+				NativeMethodInfoPtr_DeepClone = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "DeepClone", "");
+				NativeMethodInfoPtr_CopyVars = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "CopyVars", "");
+				NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_XInput>.NativeClassPtr, false, "Constructor", "");
+	  }
 		}
 	}
 }

@@ -9,9 +9,9 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_OSX_Base : HardwareJoystickMap.Platform
 	{
-	    public Platform_OSX_Base(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public Platform_OSX_Base(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public sealed partial class Axis : HardwareJoystickMap.Platform_OSX_Base.Element
 		{
@@ -127,36 +127,36 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				}
 			}
 
-		    private static readonly IntPtr NativeFieldInfoPtr_alternateCalibrations;
+			private static readonly IntPtr NativeFieldInfoPtr_alternateCalibrations;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_axisInfo;
+			private static readonly IntPtr NativeFieldInfoPtr_axisInfo;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
+			private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_sourceButton;
+			private static readonly IntPtr NativeFieldInfoPtr_sourceButton;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
 
-		    private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+			private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
 
-		    static Axis()
-		    {
-		        Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_OSX_Base>.NativeClassPtr, "Axis");
-		        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
-		        NativeFieldInfoPtr_alternateCalibrations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "alternateCalibrations");
-		        NativeFieldInfoPtr_axisInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisInfo");
-		        NativeFieldInfoPtr_buttonAxisContribution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonAxisContribution");
-		        NativeFieldInfoPtr_sourceButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceButton");
-		        NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
-		        NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
-		        NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
-		    }
+			static Axis()
+			{
+				Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_OSX_Base>.NativeClassPtr, "Axis");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+				NativeFieldInfoPtr_alternateCalibrations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "alternateCalibrations");
+				NativeFieldInfoPtr_axisInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisInfo");
+				NativeFieldInfoPtr_buttonAxisContribution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonAxisContribution");
+				NativeFieldInfoPtr_sourceButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceButton");
+				NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
+				NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
+				NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+			}
 
-		    public Axis(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Axis(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 
 		public sealed partial class AxisEnumerator : Il2CppSystem.Object
@@ -318,9 +318,9 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, 100667035);
 				HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, 100667036);
 				HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_OSX_Base.AxisEnumerator>.NativeClassPtr, 100667037);
-			    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-			    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-			    NativeFieldInfoPtr_phliqhNejiEICCrIexKiGMNKSRV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "phliqhNejiEICCrIexKiGMNKSRV");
+				NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+				NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+				NativeFieldInfoPtr_phliqhNejiEICCrIexKiGMNKSRV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "phliqhNejiEICCrIexKiGMNKSRV");
 			}
 
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]

@@ -14,9 +14,9 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_WindowsUWP_Base : HardwareJoystickMap.Platform
 		{
-		    public Platform_WindowsUWP_Base(IntPtr pointer) : base(pointer)
-		    {
-		    }
+            public Platform_WindowsUWP_Base(IntPtr pointer) : base(pointer)
+            {
+            }
 
 			public partial class Axis : Platform_WindowsUWP_Base.Element
 			{
@@ -84,27 +84,27 @@ namespace Rewired.Data.Mapping
 					}
 				}
 
-			    private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
+                private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
 
-			    static Axis()
-			    {
-			        Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_WindowsUWP_Base>.NativeClassPtr, "Axis");
-			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
-			        NativeFieldInfoPtr_buttonAxisContribution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonAxisContribution");
-			        NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
-			        NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
-			        NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
-			    }
+                static Axis()
+                {
+                    Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_WindowsUWP_Base>.NativeClassPtr, "Axis");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+                    NativeFieldInfoPtr_buttonAxisContribution = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonAxisContribution");
+                    NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
+                    NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
+                    NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+                }
 
-			    public Axis(IntPtr pointer) : base(pointer)
-			    {
-			    }
+                public Axis(IntPtr pointer) : base(pointer)
+                {
+                }
 			}
 
             public sealed partial class AxisEnumerator : Il2CppSystem.Object

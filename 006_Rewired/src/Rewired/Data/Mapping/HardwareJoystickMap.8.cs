@@ -337,9 +337,9 @@ namespace Rewired.Data.Mapping
 		[Serializable]
 		public partial class Platform_Custom : HardwareJoystickMap.Platform
 		{
-		    public Platform_Custom(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_Custom(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public unsafe Il2CppReferenceArray<HardwareJoystickMap.Platform_Custom.Axis> Axes
 			{
@@ -407,17 +407,17 @@ namespace Rewired.Data.Mapping
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
-      static Platform_Custom()
-      {
-          Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr);
-		        NativeMethodInfoPtr_get_Axes_Internal_Abstract_Virtual_New_get_ArrayOf_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Axes", "Axis[]");
-		        NativeMethodInfoPtr_get_Buttons_Internal_Abstract_Virtual_New_get_ArrayOf_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Buttons", "Button[]");
-		        NativeMethodInfoPtr_IterateAxes_Internal_Abstract_Virtual_New_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateAxes", "IEnumerable<Axis>");
-		        NativeMethodInfoPtr_IterateButtons_Internal_Abstract_Virtual_New_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateButtons", "IEnumerable<Button>");
-		        NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
-		        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, ".ctor", "Void");
-      }
+	  static Platform_Custom()
+	  {
+		  Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
+		  IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr);
+				NativeMethodInfoPtr_get_Axes_Internal_Abstract_Virtual_New_get_ArrayOf_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Axes", "Axis[]");
+				NativeMethodInfoPtr_get_Buttons_Internal_Abstract_Virtual_New_get_ArrayOf_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "get_Buttons", "Button[]");
+				NativeMethodInfoPtr_IterateAxes_Internal_Abstract_Virtual_New_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateAxes", "IEnumerable<Axis>");
+				NativeMethodInfoPtr_IterateButtons_Internal_Abstract_Virtual_New_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "IterateButtons", "IEnumerable<Button>");
+				NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
+				NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr, false, ".ctor", "Void");
+	  }
 		}
 	}
 }

@@ -13,9 +13,9 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_Ouya_Base : HardwareJoystickMap.Platform_Custom
 		{
-		    public Platform_Ouya_Base(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_Ouya_Base(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public sealed partial class Button : HardwareJoystickMap.Platform_Custom.Button
 			{

@@ -9,9 +9,9 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_Fallback_Base : HardwareJoystickMap.Platform
 	{
-	    public Platform_Fallback_Base(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public Platform_Fallback_Base(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public sealed partial class AxisEnumerator : Il2CppSystem.Object
 		{

@@ -9,9 +9,9 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_XInput_Base : Platform
 	{
-	    public Platform_XInput_Base(IntPtr pointer) : base(pointer)
-	    {
-	    }
+		public Platform_XInput_Base(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public sealed partial class Axis : Element
 		{
@@ -45,18 +45,18 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				}
 			}
 
-		    private static readonly IntPtr NativeFieldInfoPtr_axisInfo;
+			private static readonly IntPtr NativeFieldInfoPtr_axisInfo;
 
-		    static Axis()
-		    {
-		        Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_XInput_Base>.NativeClassPtr, "Axis");
-		        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
-		        NativeFieldInfoPtr_axisInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisInfo");
-		    }
+			static Axis()
+			{
+				Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_XInput_Base>.NativeClassPtr, "Axis");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+				NativeFieldInfoPtr_axisInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisInfo");
+			}
 
-		    public Axis(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Axis(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 
 		/// <summary>

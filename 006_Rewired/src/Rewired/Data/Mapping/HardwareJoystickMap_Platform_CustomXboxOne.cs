@@ -6,15 +6,15 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_XboxOne_Base : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom
 		{
-		    public Platform_XboxOne_Base(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_XboxOne_Base(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public sealed partial class Button : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button
 			{
-			    public Button(IntPtr pointer) : base(pointer)
-			    {
-			    }
+				public Button(IntPtr pointer) : base(pointer)
+				{
+				}
 
 				/// <summary>
 				/// The type is derived from the stored class pointer, so it is valid only after the
@@ -368,9 +368,9 @@ namespace Rewired.Data.Mapping
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator>.NativeClassPtr, 100667458);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator>.NativeClassPtr, 100667459);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base.AxisEnumerator>.NativeClassPtr, 100667460);
-				    NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
-				    NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
-				    NativeFieldInfoPtr_uEqfkpRbJrBNOEgfHbcKDPLBdHX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "uEqfkpRbJrBNOEgfHbcKDPLBdHX");
+					NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "BzXQCNMCBoyEypYuyStnVeBBjNV");
+					NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "FWzZASWhlJSpzqcXXcwDOclkVBu");
+					NativeFieldInfoPtr_uEqfkpRbJrBNOEgfHbcKDPLBdHX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AxisEnumerator>.NativeClassPtr, "uEqfkpRbJrBNOEgfHbcKDPLBdHX");
 				}
 
 				public AxisEnumerator(global::System.IntPtr pointer) : base(pointer)

@@ -301,9 +301,9 @@ namespace Rewired.Data.Mapping
 		[Serializable]
 		public sealed partial class Platform_PS4 : HardwareJoystickMap.Platform_PS4_Base
 		{
-		    public Platform_PS4(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_PS4(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			private static readonly IntPtr NativeFieldInfoPtr_variants;
 
@@ -317,17 +317,17 @@ namespace Rewired.Data.Mapping
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-      static Platform_PS4()
-      {
-          Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_PS4");
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr);
-		        NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, "variants");
-		        NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "get_variants_base", "IList<Platform>");
-		        NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "Matches", "Boolean", "BridgedControllerHWInfo", "Boolean", "Int32&", "Platform&");
-		        NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "DeepClone", "Object");
-		        NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
-		        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, ".ctor", "Void");
-      }
+	  static Platform_PS4()
+	  {
+		  Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_PS4");
+		  IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr);
+				NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, "variants");
+				NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "get_variants_base", "IList<Platform>");
+				NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "Matches", "Boolean", "BridgedControllerHWInfo", "Boolean", "Int32&", "Platform&");
+				NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "DeepClone", "Object");
+				NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, "CopyVars", "Void", "Platform");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_PS4>.NativeClassPtr, false, ".ctor", "Void");
+	  }
 		}
 	}
 }

@@ -9,9 +9,9 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_RawInput_Base : HardwareJoystickMap.Platform_RawOrDirectInput
 		{
-		    public Platform_RawInput_Base(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public Platform_RawInput_Base(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public sealed partial class Elements : HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base
 			{
@@ -285,21 +285,21 @@ namespace Rewired.Data.Mapping
 					}
 				}
 
-			    private static readonly IntPtr NativeFieldInfoPtr_axes;
+				private static readonly IntPtr NativeFieldInfoPtr_axes;
 
-			    private static readonly IntPtr NativeFieldInfoPtr_buttons;
+				private static readonly IntPtr NativeFieldInfoPtr_buttons;
 
-			    static Elements()
-			    {
-			        Il2CppClassPointerStore<Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_RawInput_Base>.NativeClassPtr, "Elements");
-			        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elements>.NativeClassPtr);
-			        NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
-			        NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
-			    }
+				static Elements()
+				{
+					Il2CppClassPointerStore<Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_RawInput_Base>.NativeClassPtr, "Elements");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Elements>.NativeClassPtr);
+					NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
+					NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
+				}
 
-			    public Elements(IntPtr pointer) : base(pointer)
-			    {
-			    }
+				public Elements(IntPtr pointer) : base(pointer)
+				{
+				}
 			}
 		}
 	}

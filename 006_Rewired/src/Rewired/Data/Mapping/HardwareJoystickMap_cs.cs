@@ -94,9 +94,9 @@ namespace Rewired.Data.Mapping
 					HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator>.NativeClassPtr, 100667737);
 					HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator>.NativeClassPtr, 100667738);
 					HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareJoystickMap.Platform_InternalDriver_Base.ButtonEnumerator>.NativeClassPtr, 100667739);
-				    currentButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "currentButton");
-				    indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "index");
-				    driverFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "driver");
+					currentButtonFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "currentButton");
+					indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "index");
+					driverFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "driver");
 				}
 
 				public ButtonEnumerator(IntPtr pointer) : base(pointer)

@@ -45,9 +45,9 @@ namespace Rewired.Data.Mapping
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667668);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667669);
 					global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Stadia_Base.ButtonEnumerator>.NativeClassPtr, 100667670);
-				    nativeCurrentButtonField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "CurrentButton");
-				    nativeIndexField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "Index");
-				    nativeOwnerField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "Owner");
+					nativeCurrentButtonField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "CurrentButton");
+					nativeIndexField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "Index");
+					nativeOwnerField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "Owner");
 				}
 
 				/// <summary>

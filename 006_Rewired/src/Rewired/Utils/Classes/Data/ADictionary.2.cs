@@ -202,22 +202,22 @@ namespace Rewired.Utils.Classes.Data
 			NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674453);
 			NativeMethodInfoPtr_ValidateArgument_Private_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674454);
 			NativeMethodInfoPtr_GenerateHashCodes_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GenerateHashCodes", "System.Void", "System.Boolean");
-		    nativeComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "Comparer");
-		    NativeFieldInfoPtr_eDKRkbEcZysostdADyZAohzKKUX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "eDKRkbEcZysostdADyZAohzKKUX");
-		    NativeFieldInfoPtr_FaXBTfvVeDAmSupbPmpwfiplcUPG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FaXBTfvVeDAmSupbPmpwfiplcUPG");
-		    NativeFieldInfoPtr_FEXVWqmUoYRwwCcwNiajsLrdXbE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FEXVWqmUoYRwwCcwNiajsLrdXbE");
-		    NativeFieldInfoPtr_FFDmUjApmgIifqqlApspmdDtrit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FFDmUjApmgIifqqlApspmdDtrit");
-		    NativeFieldInfoPtr_FpYvzfUlhXUHLuEJaIrPpySovzG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FpYvzfUlhXUHLuEJaIrPpySovzG");
-		    NativeFieldInfoPtr_HxTeulTEuqOZWdqNhsCAzopQMrH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "HxTeulTEuqOZWdqNhsCAzopQMrH");
-		    NativeFieldInfoPtr_IiMkpUSMQUoOEdOTuFENYYoCGOc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "IiMkpUSMQUoOEdOTuFENYYoCGOc");
-		    NativeFieldInfoPtr_kgpHUiMpWiJGXOHEHdIPIgMnzOrp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "kgpHUiMpWiJGXOHEHdIPIgMnzOrp");
-		    NativeFieldInfoPtr_NqIEnciNSoGApoFIEumzJIOKcXoz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "NqIEnciNSoGApoFIEumzJIOKcXoz");
-		    NativeFieldInfoPtr_qJoeglpeVNKqbXVeLFDArrRsEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "qJoeglpeVNKqbXVeLFDArrRsEwA");
-		    NativeFieldInfoPtr_XclQSprXkReNxvAkqhNYdTamKre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "XclQSprXkReNxvAkqhNYdTamKre");
-		    NativeFieldPtrDGSae = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FieldPtrDGSae");
-		    NativeMethodInfoPtr_aGzPkTrBFDTCStfTnfjTJFXsOYT_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "aGzPkTrBFDTCStfTnfjTJFXsOYT", "Boolean", "Object");
-		    NativeMethodInfoPtr_ntHYFKahmgoycWEYfUSIjieziHO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "ntHYFKahmgoycWEYfUSIjieziHO", "Void");
-		    nativeUsesDefaultComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "UsesDefaultComparer");
+			nativeComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "Comparer");
+			NativeFieldInfoPtr_eDKRkbEcZysostdADyZAohzKKUX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "eDKRkbEcZysostdADyZAohzKKUX");
+			NativeFieldInfoPtr_FaXBTfvVeDAmSupbPmpwfiplcUPG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FaXBTfvVeDAmSupbPmpwfiplcUPG");
+			NativeFieldInfoPtr_FEXVWqmUoYRwwCcwNiajsLrdXbE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FEXVWqmUoYRwwCcwNiajsLrdXbE");
+			NativeFieldInfoPtr_FFDmUjApmgIifqqlApspmdDtrit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FFDmUjApmgIifqqlApspmdDtrit");
+			NativeFieldInfoPtr_FpYvzfUlhXUHLuEJaIrPpySovzG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FpYvzfUlhXUHLuEJaIrPpySovzG");
+			NativeFieldInfoPtr_HxTeulTEuqOZWdqNhsCAzopQMrH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "HxTeulTEuqOZWdqNhsCAzopQMrH");
+			NativeFieldInfoPtr_IiMkpUSMQUoOEdOTuFENYYoCGOc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "IiMkpUSMQUoOEdOTuFENYYoCGOc");
+			NativeFieldInfoPtr_kgpHUiMpWiJGXOHEHdIPIgMnzOrp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "kgpHUiMpWiJGXOHEHdIPIgMnzOrp");
+			NativeFieldInfoPtr_NqIEnciNSoGApoFIEumzJIOKcXoz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "NqIEnciNSoGApoFIEumzJIOKcXoz");
+			NativeFieldInfoPtr_qJoeglpeVNKqbXVeLFDArrRsEwA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "qJoeglpeVNKqbXVeLFDArrRsEwA");
+			NativeFieldInfoPtr_XclQSprXkReNxvAkqhNYdTamKre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "XclQSprXkReNxvAkqhNYdTamKre");
+			NativeFieldPtrDGSae = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "FieldPtrDGSae");
+			NativeMethodInfoPtr_aGzPkTrBFDTCStfTnfjTJFXsOYT_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "aGzPkTrBFDTCStfTnfjTJFXsOYT", "Boolean", "Object");
+			NativeMethodInfoPtr_ntHYFKahmgoycWEYfUSIjieziHO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "ntHYFKahmgoycWEYfUSIjieziHO", "Void");
+			nativeUsesDefaultComparerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "UsesDefaultComparer");
 		}
 
 		/// <summary>

@@ -11,9 +11,9 @@ namespace Rewired.Utils.Classes.Data
 		[Serializable]
 		public sealed partial class KeyCollection : Il2CppSystem.Object
 		{
-		    public KeyCollection(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public KeyCollection(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			/// <summary>
 			/// The chained constructor allocates the native object first; the native constructor
@@ -144,26 +144,26 @@ namespace Rewired.Utils.Classes.Data
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0;
 
-      static KeyCollection()
-      {
-          Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection");
-          IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr);
-		        NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, "Dictionary");
-		        NativeMethodInfoPtr__ctor_Public_Void_ADictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, ".ctor", "Void", "ADictionary<TKey,TValue>");
-		        NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "GetEnumerator", "Enumerator", "TKey", "TValue");
-		        NativeMethodInfoPtr_CopyTo_Public_Virtual_Final_New_Void_ArrayOf_TKey_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "CopyTo", "Void", "TKey[]", "Int32");
-		        NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "get_Count", "Int32");
-		        NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__get_IsReadOnly", "Boolean");
-		        NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Add_Private_Virtual_Final_New_Void_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Add", "Void", "TKey");
-		        NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Clear_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Clear", "Void");
-		        NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Contains_Private_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Contains", "Boolean", "TKey");
-		        NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Remove_Private_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Remove", "Boolean", "TKey");
-		        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_TKey__GetEnumerator", "IEnumerator<TKey>");
-		        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
-		        NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_CopyTo", "Void", "Array", "Int32");
-		        NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_get_IsSynchronized", "Boolean");
-		        NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_get_SyncRoot", "Object");
-      }
+	  static KeyCollection()
+	  {
+		  Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection");
+		  IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr);
+				NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, "Dictionary");
+				NativeMethodInfoPtr__ctor_Public_Void_ADictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, ".ctor", "Void", "ADictionary<TKey,TValue>");
+				NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "GetEnumerator", "Enumerator", "TKey", "TValue");
+				NativeMethodInfoPtr_CopyTo_Public_Virtual_Final_New_Void_ArrayOf_TKey_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "CopyTo", "Void", "TKey[]", "Int32");
+				NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "get_Count", "Int32");
+				NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__get_IsReadOnly", "Boolean");
+				NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Add_Private_Virtual_Final_New_Void_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Add", "Void", "TKey");
+				NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Clear_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Clear", "Void");
+				NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Contains_Private_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Contains", "Boolean", "TKey");
+				NativeMethodInfoPtr_System_Collections_Generic_ICollection_TKey__Remove_Private_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_ICollection_TKey__Remove", "Boolean", "TKey");
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_TKey__GetEnumerator", "IEnumerator<TKey>");
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+				NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_CopyTo", "Void", "Array", "Int32");
+				NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_get_IsSynchronized", "Boolean");
+				NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, false, "System_Collections_ICollection_get_SyncRoot", "Object");
+	  }
 		}
 
 		public sealed partial class Enumerator : Il2CppSystem.ValueType
@@ -305,9 +305,9 @@ namespace Rewired.Utils.Classes.Data
 				Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Entry_Private_Virtual_Final_New_get_DictionaryEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674462);
 				Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Key_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674463);
 				Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Value_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Rewired.Utils.Classes.Data.ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, 100674464);
-			    NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Dictionary");
-			    NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Current");
-			    NativeFieldInfoPtr_ReturnType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "ReturnType");
+				NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Dictionary");
+				NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "Current");
+				NativeFieldInfoPtr_ReturnType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "ReturnType");
 			}
 
 			public Enumerator(IntPtr pointer) : base(pointer)

@@ -8,9 +8,9 @@ namespace Rewired.Utils.Classes.Data
 	{
 		public sealed partial class ValueCollection : Il2CppSystem.Object
 		{
-		    public ValueCollection(IntPtr pointer) : base(pointer)
-		    {
-		    }
+			public ValueCollection(IntPtr pointer) : base(pointer)
+			{
+			}
 
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{

@@ -86,8 +86,8 @@ namespace Rewired.Utils.Classes.Data {
 			get { 
                 // The collection is created on first use, and every later call returns that same
                 // instance.
-                if(Keys2 == null) Keys2 = new KeyCollection(this);
-                return Keys2;
+				if(Keys2 == null) Keys2 = new KeyCollection(this);
+				return Keys2;
             }
 		}
 
@@ -98,8 +98,8 @@ namespace Rewired.Utils.Classes.Data {
 			get {
                 // The collection is created on first use, and every later call returns that same
                 // instance.
-                if(Values2 == null) Values2 = new ValueCollection(this);
-                return Values2;
+				if(Values2 == null) Values2 = new ValueCollection(this);
+				return Values2;
             }
 		}
 

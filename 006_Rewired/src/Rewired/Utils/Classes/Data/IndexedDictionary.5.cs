@@ -216,7 +216,7 @@ namespace Rewired.Utils.Classes.Data
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_CopyTo_Private_Virtual_Final_New_Void_Array_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674613);
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674614);
 				Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, 100674615);
-			    NativeFieldInfoPtr_Dictionary = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "Dictionary");
+				NativeFieldInfoPtr_Dictionary = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "Dictionary");
 			}
 
 			/// <summary>
@@ -261,9 +261,9 @@ namespace Rewired.Utils.Classes.Data
 			[global::System.Serializable]
 			public sealed partial class Enumerator : Il2CppSystem.ValueType
 			{
-			    public Enumerator(System.IntPtr pointer) : base(pointer)
-			    {
-			    }
+				public Enumerator(System.IntPtr pointer) : base(pointer)
+				{
+				}
 
 				[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(11)]
 				public unsafe void Dispose()
@@ -368,21 +368,21 @@ namespace Rewired.Utils.Classes.Data
 
 				private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
-       static Enumerator()
-       {
-           UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "Enumerator");
-           UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr);
-			        NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
-			        NativeFieldInfoPtr_VGMwQAAUsEtRoZoGTGmdiZBzEkMh = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "VGMwQAAUsEtRoZoGTGmdiZBzEkMh");
-			        NativeFieldInfoPtr_MANdSabEGbbKOXinXEPjqJJvgSuf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "MANdSabEGbbKOXinXEPjqJJvgSuf");
-			        NativeFieldInfoPtr_VozGOOusEuODYVCJeqPSliMVnqc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "VozGOOusEuODYVCJeqPSliMVnqc");
-			        NativeMethodInfoPtr__ctor_Internal_Void_IndexedDictionary_2_TKey_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, ".ctor", "Void", "IndexedDictionary<TKey,TValue>");
-			        NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "Dispose", "Void");
-			        NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
-			        NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "get_Current", "TValue");
-			        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
-			        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
-       }
+	   static Enumerator()
+	   {
+		   UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "Enumerator");
+		   UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr);
+					NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "iETbuWdYwAkzcJDGRlgWEGLuYFGI");
+					NativeFieldInfoPtr_VGMwQAAUsEtRoZoGTGmdiZBzEkMh = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "VGMwQAAUsEtRoZoGTGmdiZBzEkMh");
+					NativeFieldInfoPtr_MANdSabEGbbKOXinXEPjqJJvgSuf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "MANdSabEGbbKOXinXEPjqJJvgSuf");
+					NativeFieldInfoPtr_VozGOOusEuODYVCJeqPSliMVnqc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "VozGOOusEuODYVCJeqPSliMVnqc");
+					NativeMethodInfoPtr__ctor_Internal_Void_IndexedDictionary_2_TKey_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, ".ctor", "Void", "IndexedDictionary<TKey,TValue>");
+					NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "Dispose", "Void");
+					NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "MoveNext", "Boolean");
+					NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "get_Current", "TValue");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+	   }
 			}
 		}
 	}
