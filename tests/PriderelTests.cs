@@ -228,7 +228,7 @@ namespace Tests
         {
             string data = Path.Combine(Path.GetTempPath(), "priderel-log-" + Guid.NewGuid());
             using var path = Native(typeof(Application), "get_persistentDataPath", (self, args) => Il2CppRuntime.Return(data));
-            using var product = Native(typeof(Application), "get_productName", (self, args) => Il2CppRuntime.Return("Skyless"));
+            using var product = Native(typeof(Application), "get_productName", (self, args) => Il2CppRuntime.Return("Game"));
             using var display = Native(typeof(Display), "get_main", (self, args) => New<Display>().Pointer);
             using var cpu = Native(typeof(SystemInfo), "get_processorType", (self, args) => Il2CppRuntime.Return("x86-64"));
             using var frame = Native(typeof(UnityEngine.Time), "get_frameCount", (self, args) => Il2CppRuntime.Box(42));
@@ -243,9 +243,9 @@ namespace Tests
                 PriderelLog.Flush();
 
                 string log = File.ReadAllText(PriderelLog.FILE_NAME);
-                Assert.StartsWith(Path.Combine(data, "Skyless", "Priderel"), PriderelLog.FILE_NAME);
+                Assert.StartsWith(Path.Combine(data, "Game", "Priderel"), PriderelLog.FILE_NAME);
                 Assert.Contains("\n----------------Application Info\n---------------\n", log);
-                Assert.Contains("\nProduct Name: Skyless\n", log);
+                Assert.Contains("\nProduct Name: Game\n", log);
                 Assert.DoesNotContain("Company Name", log);
                 Assert.EndsWith("Initialization\n---------------\n" +
                     "Hull breached\n(Warning at 000042)<3.14 seconds>\nCrew lost\n(Error at 000042)<3.14 seconds>\n", log);
