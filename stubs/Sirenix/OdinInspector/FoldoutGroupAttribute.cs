@@ -1,0 +1,14 @@
+// Stand-in of Odin Inspector's Sirenix.OdinInspector.FoldoutGroupAttribute (an outside library, not rebuilt): an editor
+// attribute with no effect at run time.
+using System;
+
+namespace Sirenix.OdinInspector
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class FoldoutGroupAttribute : Attribute
+    {
+        public string GroupName;
+
+        public FoldoutGroupAttribute(string groupName) { GroupName = groupName; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of Odin Inspector's Sirenix.OdinInspector.ValueDropdownAttribute (an outside library, not rebuilt): an editor
+// attribute with no effect at run time.
+using System;
+
+namespace Sirenix.OdinInspector
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class ValueDropdownAttribute : Attribute
+    {
+        public ValueDropdownAttribute(string valuesGetter) { }
+    }
+}
