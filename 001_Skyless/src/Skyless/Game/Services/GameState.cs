@@ -1,6 +1,6 @@
 using UniRx;
 
-namespace Skyless.Assets.Code.Skyless.Game.Services
+namespace Skyless.Game.Services
 {
 	public partial class GameState
 	{

@@ -12,21 +12,21 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// to float and Int32 maps to int. Changing a property's type without changing that pairing
         /// would misread the returned value.
         /// </summary>
-        public float HeatPerBurstLateral
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_HeatPerBurstLateral
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_HeatPerBurstLateral_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float HeatDissipation
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_HeatDissipation
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_HeatDissipation_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public int ProvocationTime
+        public int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ProvocationTime
         {
             [CallerCount(0)]
             get => 
@@ -54,14 +54,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_SuppliesConsumedByScout_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float DockAnimDuration
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_DockAnimDuration
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_DockAnimDuration_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public int ValiedDockAngle
+        public int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ValiedDockAngle
         {
             [CallerCount(0)]
             get => 
@@ -93,28 +93,28 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
                 this.InvokeVirtualGetter<int>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_DefaultSpawnPeriod_Private_Virtual_Final_New_get_Int32_0);
         }
 
-        public float BaseTerrorGain
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_BaseTerrorGain
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_BaseTerrorGain_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float MedTerrorGain
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MedTerrorGain
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_MedTerrorGain_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float MaxTerrorGain
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MaxTerrorGain
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_MaxTerrorGain_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float TerrorLoss
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_TerrorLoss
         {
             [CallerCount(0)]
             get => 
@@ -128,63 +128,63 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_AgentDisCheck_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float MinZoom
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MinZoom
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_MinZoom_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float PunchoutIncrease
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_PunchoutIncrease
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_PunchoutIncrease_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float FullSteamPunchoutIncrease
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_FullSteamPunchoutIncrease
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_FullSteamPunchoutIncrease_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float LeavingDistance1
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_LeavingDistance1
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_LeavingDistance1_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float LeavingDistance2
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_LeavingDistance2
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_LeavingDistance2_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float HeatHullDamage
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_HeatHullDamage
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_HeatHullDamage_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float OverheatingDuration
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_OverheatingDuration
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_OverheatingDuration_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float OverheatingHeatReduction
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_OverheatingHeatReduction
         {
             [CallerCount(0)]
             get => 
                 this.InvokeVirtualGetter<float>(NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_OverheatingHeatReduction_Private_Virtual_Final_New_get_Single_0);
         }
 
-        public float OverheatingExitPeriod
+        public float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_OverheatingExitPeriod
         {
             [CallerCount(0)]
             get => 
@@ -195,7 +195,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// Unlike the other heat values, this one is an int, as its Int32 method info name
         /// requires.
         /// </summary>
-        public int MaxHeat
+        public int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MaxHeat
         {
             [CallerCount(0)]
             get => 

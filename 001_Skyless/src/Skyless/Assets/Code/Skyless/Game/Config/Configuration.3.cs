@@ -13,7 +13,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// virtual override on this object and invokes it through the IL2CPP runtime, so a subclass
         /// override of the interface member is the one that runs, not a fixed implementation.
         /// </summary>
-        public unsafe int NearOverheat
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_NearOverheat
         {
             [CallerCount(0)]
             get
@@ -42,7 +42,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// This is a float variant of the same pattern. The method info pointer is the Single
         /// getter, and the boxed result is read as a float.
         /// </summary>
-        public unsafe float CameraClampDistance
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_CameraClampDistance
         {
             [CallerCount(0)]
             get
@@ -63,7 +63,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// HaloDamagePeriod and HaloQEffectPeriod are separate int values, each read from its own
         /// interface getter.
         /// </summary>
-        public unsafe int HaloDamagePeriod
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_HaloDamagePeriod
         {
             [CallerCount(0)]
             get
@@ -77,7 +77,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe int HaloQEffectPeriod
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_HaloQEffectPeriod
         {
             [CallerCount(0)]
             get
@@ -113,7 +113,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// The level 1 and level 2 search ranges are floats, each with its own native getter;
         /// nothing here requires level 2 to be larger than level 1.
         /// </summary>
-        public unsafe float SearchRangeLevel1
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_SearchRangeLevel1
         {
             [CallerCount(0)]
             get
@@ -127,7 +127,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float SearchRangeLevel2
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_SearchRangeLevel2
         {
             [CallerCount(0)]
             get
@@ -145,7 +145,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// The item counts for level 1 and level 2 are ints read independently; nothing here clamps
         /// them or relates them to the search ranges.
         /// </summary>
-        public unsafe int ItemsFoundLevel1
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ItemsFoundLevel1
         {
             [CallerCount(0)]
             get
@@ -159,7 +159,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe int ItemsFoundLevel2
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ItemsFoundLevel2
         {
             [CallerCount(0)]
             get
@@ -194,7 +194,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// <summary>
         /// This is a float scale factor, returned exactly as the native getter provides it.
         /// </summary>
-        public unsafe float IncreaseSpeedScale
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_IncreaseSpeedScale
         {
             [CallerCount(0)]
             get
@@ -212,7 +212,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// This is a float value, read independently of IncreaseSpeedScale; neither value is
         /// checked against the other here.
         /// </summary>
-        public unsafe float ForceToMaxSpeedScaleDecrease
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ForceToMaxSpeedScaleDecrease
         {
             [CallerCount(0)]
             get
@@ -230,7 +230,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// The chaining and unchaining distances come from two separate getters; nothing here
         /// enforces any ordering between them.
         /// </summary>
-        public unsafe float WrathChainingDistance
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_WrathChainingDistance
         {
             [CallerCount(0)]
             get
@@ -244,7 +244,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float WrathUnchainingDistance
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_WrathUnchainingDistance
         {
             [CallerCount(0)]
             get
@@ -262,7 +262,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// VengenceAmount is an int while VengenceDistance is a float, so the two use different
         /// method info pointers and different unbox types.
         /// </summary>
-        public unsafe int VengenceAmount
+        public unsafe int Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_VengenceAmount
         {
             [CallerCount(0)]
             get
@@ -275,7 +275,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
             }
         }
 
-        public unsafe float VengenceDistance
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_VengenceDistance
         {
             [CallerCount(0)]
             get
@@ -307,7 +307,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float Level1DamageTheshold
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_Level1DamageTheshold
         {
             [CallerCount(0)]
             get
@@ -321,7 +321,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float Level2DamageTheshold
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_Level2DamageTheshold
         {
             [CallerCount(0)]
             get
@@ -338,7 +338,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// <summary>
         /// ChartUpdateRadius is returned as a float with no clamping.
         /// </summary>
-        public unsafe float ChartUpdateRadius
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ChartUpdateRadius
         {
             [CallerCount(0)]
             get
@@ -372,7 +372,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// MinChartZoom and MaxChartZoom are read separately, and nothing here checks that the
         /// minimum is at or below the maximum.
         /// </summary>
-        public unsafe float MinChartZoom
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MinChartZoom
         {
             [CallerCount(0)]
             get
@@ -386,7 +386,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float MaxChartZoom
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_MaxChartZoom
         {
             [CallerCount(0)]
             get
@@ -403,7 +403,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// <summary>
         /// LabelFadeThreshold is a float threshold, passed through as stored.
         /// </summary>
-        public unsafe float LabelFadeThreshold
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_LabelFadeThreshold
         {
             [CallerCount(0)]
             get
@@ -421,7 +421,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         /// ChartRegionFadeTime and ChartRegionDelay are separate float values, each read from its
         /// own getter.
         /// </summary>
-        public unsafe float ChartRegionFadeTime
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ChartRegionFadeTime
         {
             [CallerCount(0)]
             get
@@ -435,7 +435,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         }
 
 
-        public unsafe float ChartRegionDelay
+        public unsafe float Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_ChartRegionDelay
         {
             [CallerCount(0)]
             get

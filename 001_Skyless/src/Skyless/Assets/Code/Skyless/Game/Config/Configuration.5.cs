@@ -7,7 +7,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
 {
     public partial class Configuration : ScriptableObject
     {
-        public unsafe AnimationCurve GamepadScrollStrength
+        public unsafe AnimationCurve Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_GamepadScrollStrength
         {
             [CallerCount(0)]
             get

@@ -53,6 +53,4 @@ public partial class Configuration : ScriptableObject
     public float CrewSupplyConsumption { get; }
     
     public int AgentTimeoutCheckSeconds { get; }
-    
-    public float TerrorMusicThreshold { get; }
 }

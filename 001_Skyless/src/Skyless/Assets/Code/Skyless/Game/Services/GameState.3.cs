@@ -15,10 +15,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 	/// Global store of game state.
 	/// </summary>
 	[Serializable]
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IGameState))]
 	public partial class GameState
 	{
-		public GameState(IPreferencesService preferencesService)
+		public GameState(IPreferencesService preferencesService) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<GameState>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			_preferencesService = preferencesService;
 		}
 
@@ -148,16 +150,11 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
 		#region Fields
 
-		private IPreferencesService _preferencesService;
-		private UnityEvent _onLoadingScreenFinished = new UnityEvent();
+		public bool TitleScreen { get => _TitleScreen_k__BackingField; set => _TitleScreen_k__BackingField = value; }
 
-		public bool TitleScreen { get; set; }
+		public bool MainPanelOpen { get => _MainPanelOpen_k__BackingField; set => _MainPanelOpen_k__BackingField = value; }
 
-		public bool MainPanelOpen { get; set; }
-
-		private bool _sidePanelOpen;
-
-		public ReactiveProperty<bool> SidePanelOpenObservable { get; set; }
+		public ReactiveProperty<bool> SidePanelOpenObservable { get => _SidePanelOpenObservable_k__BackingField; set => _SidePanelOpenObservable_k__BackingField = value; }
 
 		/// <summary>
 		/// Plain backing value, separate from SidePanelOpenObservable; writing one does not update
@@ -169,44 +166,44 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			set { _sidePanelOpen = value; }
 		}
 
-		public bool FullScreenPanelOpen { get; set; }
+		public bool FullScreenPanelOpen { get => _FullScreenPanelOpen_k__BackingField; set => _FullScreenPanelOpen_k__BackingField = value; }
 
-		public bool ViewingCredits { get; set; }
+		public bool ViewingCredits { get => _ViewingCredits_k__BackingField; set => _ViewingCredits_k__BackingField = value; }
 
-		public bool BankInterfaceOpen { get; set; }
+		public bool BankInterfaceOpen { get => _BankInterfaceOpen_k__BackingField; set => _BankInterfaceOpen_k__BackingField = value; }
 
-		public bool ShipRenameInterfaceOpen { get; set; }
+		public bool ShipRenameInterfaceOpen { get => _ShipRenameInterfaceOpen_k__BackingField; set => _ShipRenameInterfaceOpen_k__BackingField = value; }
 
-		public bool ChoiceRequirementModalOpen { get; set; }
+		public bool ChoiceRequirementModalOpen { get => _ChoiceRequirementModalOpen_k__BackingField; set => _ChoiceRequirementModalOpen_k__BackingField = value; }
 
 		/// <summary>
 		/// Separate from InModalObservable; the two are not kept in step here.
 		/// </summary>
-		public bool InModal { get; set; }
+		public bool InModal { get => _InModal_k__BackingField; set => _InModal_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InModalObservable { get; set; }
+		public ReactiveProperty<bool> InModalObservable { get => _InModalObservable_k__BackingField; set => _InModalObservable_k__BackingField = value; }
 
-		public bool InDeathScreen { get; set; }
+		public bool InDeathScreen { get => _InDeathScreen_k__BackingField; set => _InDeathScreen_k__BackingField = value; }
 
-		public bool InVictoryScreen { get; set; }
+		public bool InVictoryScreen { get => _InVictoryScreen_k__BackingField; set => _InVictoryScreen_k__BackingField = value; }
 
-		public bool InLegacyScreen { get; set; }
+		public bool InLegacyScreen { get => _InLegacyScreen_k__BackingField; set => _InLegacyScreen_k__BackingField = value; }
 
-		public bool InCharacterCreation { get; set; }
+		public bool InCharacterCreation { get => _InCharacterCreation_k__BackingField; set => _InCharacterCreation_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InChart { get; set; }
+		public ReactiveProperty<bool> InChart { get => _InChart_k__BackingField; set => _InChart_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InPauseMenu { get; set; }
+		public ReactiveProperty<bool> InPauseMenu { get => _InPauseMenu_k__BackingField; set => _InPauseMenu_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InFeedbackMenu { get; set; }
+		public ReactiveProperty<bool> InFeedbackMenu { get => _InFeedbackMenu_k__BackingField; set => _InFeedbackMenu_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InJettisonModal { get; set; }
+		public ReactiveProperty<bool> InJettisonModal { get => _InJettisonModal_k__BackingField; set => _InJettisonModal_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InCharacterProgression { get; set; }
+		public ReactiveProperty<bool> InCharacterProgression { get => _InCharacterProgression_k__BackingField; set => _InCharacterProgression_k__BackingField = value; }
 
-		public ReactiveProperty<bool> InRadialMenu { get; set; }
+		public ReactiveProperty<bool> InRadialMenu { get => _InRadialMenu_k__BackingField; set => _InRadialMenu_k__BackingField = value; }
 
-		public bool GoingToTitleScreen { get; set; }
+		public bool GoingToTitleScreen { get => _GoingToTitleScreen_k__BackingField; set => _GoingToTitleScreen_k__BackingField = value; }
 
 		public bool WantGamePaused
 		{
@@ -223,15 +220,15 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			}
 		}
 
-		public ReactiveProperty<bool> ReturningToTitleScreen { get; set; }
+		public ReactiveProperty<bool> ReturningToTitleScreen { get => _ReturningToTitleScreen_k__BackingField; set => _ReturningToTitleScreen_k__BackingField = value; }
 
-		public bool ReturningFromLegacy { get; set; }
+		public bool ReturningFromLegacy { get => _ReturningFromLegacy_k__BackingField; set => _ReturningFromLegacy_k__BackingField = value; }
 
-		public bool ReturningFromFirstTimeCharacterCreation { get; set; }
+		public bool ReturningFromFirstTimeCharacterCreation { get => _ReturningFromFirstTimeCharacterCreation_k__BackingField; set => _ReturningFromFirstTimeCharacterCreation_k__BackingField = value; }
 
-		public Vector3 CharacterCreationEntrance { get; set; }
+		public Vector3 CharacterCreationEntrance { get => _CharacterCreationEntrance_k__BackingField; set => _CharacterCreationEntrance_k__BackingField = value; }
 
-		public bool HasViewedIdents { get; set; }
+		public bool HasViewedIdents { get => _HasViewedIdents_k__BackingField; set => _HasViewedIdents_k__BackingField = value; }
 
 		public ReactiveProperty<bool> LoadingGame { get; set; }
 
