@@ -268,7 +268,7 @@ namespace UnhollowerBaseLib.Runtime
 
         /// <summary>
         /// Gives an injected class (a managed class deriving a wrapper) native methods for its own
-        /// instance methods, as the class injector does: a call that reaches one, as a virtual call
+        /// instance methods and property accessors, as the class injector does: a call that reaches one, as a virtual call
         /// through a wrapper of its base or interface, runs the managed method on the managed object.
         /// </summary>
         public static void InjectManagedMethods(IntPtr klass, Type managed)
@@ -277,7 +277,7 @@ namespace UnhollowerBaseLib.Runtime
             const BindingFlags own = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             foreach (var declared in managed.GetMethods(own))
             {
-                if (declared.IsSpecialName || declared.ContainsGenericParameters) continue;
+                if ((declared.IsSpecialName && declared.Name.StartsWith("op_")) || declared.ContainsGenericParameters) continue;
                 var target = declared;
                 var parameters = target.GetParameters();
                 MethodByKey(c, "managed|" + target.Name + "|" + parameters.Length, m =>
@@ -641,7 +641,7 @@ namespace UnhollowerBaseLib.Runtime
                 {
                     if (candidate.Body == null) continue;
                     name ??= MethodName(method);
-                    if (MethodName(candidate.Ptr) == name) return candidate.Ptr;
+                    if (Implements(MethodName(candidate.Ptr), name)) return candidate.Ptr;
                 }
             }
             return method;
@@ -686,6 +686,21 @@ namespace UnhollowerBaseLib.Runtime
                 ClassesByManaged[t] = c;
             }
             return c;
+        }
+
+        /// <summary>
+        /// Whether a method of this name overrides or implements one of that name: the same name, or an
+        /// explicit interface implementation, named after the interface and the member ("Ns.IFace.get_X",
+        /// or "IFace_X" for a property's getter as the wrappers name it).
+        /// </summary>
+        private static bool Implements(string candidate, string name)
+        {
+            if (candidate == name) return true;
+            if (candidate.EndsWith("." + name) || candidate.EndsWith("_" + name)) return true;
+            foreach (var accessor in new[] { "get_", "set_" })
+                if (name.StartsWith(accessor) && candidate.StartsWith(accessor) && candidate.EndsWith("_" + name.Substring(accessor.Length)))
+                    return true;
+            return false;
         }
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, ref IntPtr exc)

@@ -7,5 +7,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class AddComponentMenuAttribute : Attribute
     {
+        public AddComponentMenuAttribute(string name) { }
     }
 }

@@ -7,5 +7,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ContextMenuAttribute : Attribute
     {
+        public ContextMenuAttribute(string name) { }
     }
 }

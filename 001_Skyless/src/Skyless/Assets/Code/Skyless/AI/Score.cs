@@ -8,13 +8,16 @@ namespace Skyless.Assets.Code.Skyless.AI
    [Serializable]
   public   class Score : Condition
   {
+      public Score(System.IntPtr pointer) : base(pointer) { }
+
     public float Value;
 
     public float Range;
 
     public float Weight;
 
-    public Score() { } //constructor for deserialization - serializable
+    public Score() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Score>()) {
+        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); } //constructor for deserialization - serializable
 
   }
 }

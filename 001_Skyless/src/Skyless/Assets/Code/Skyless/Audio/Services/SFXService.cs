@@ -14,6 +14,7 @@ using Skyless.Assets.Code.Skyless.Audio.Enums;
  
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(global::Skyless.Assets.Code.Skyless.Audio.Interfaces.ISFXService))]
     public partial class SFXService
     {
         public static string AUDIO_DIR = "Audio/";
@@ -44,7 +45,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
         public SFXList SFXList { get; private set; }
 
-        PreferencesService.Disposables _disposables = new PreferencesService.Disposables();
+        System.Collections.Generic.List<System.IDisposable> _disposables = new System.Collections.Generic.List<System.IDisposable>();
 
         AudioMixerGroup _masterOutput;
         public AudioMixerGroup MasterOutput => _masterOutput;
@@ -59,8 +60,9 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
         private bool _clickPlayedRecently = false;
 
-        public SFXService(AudioMixer mixerAsset, SnapshotList snapshots, SFXSourcePool factory, IPreferencesService preferencesService,SFXList SFXList, IGameState gameState)
+        public SFXService(AudioMixer mixerAsset, SnapshotList snapshots, SFXSourcePool factory, IPreferencesService preferencesService,SFXList SFXList, IGameState gameState) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SFXService>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             this._factory = factory;
             this._mixer = mixerAsset;
             this._snapshots = snapshots;

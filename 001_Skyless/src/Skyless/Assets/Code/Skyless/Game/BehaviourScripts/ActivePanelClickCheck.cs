@@ -13,8 +13,13 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts {
 	/// The click, drag and exit handlers are empty, so only pointer enter and Update change
 	/// controller state.
 	/// </summary>
-	public class ActivePanelClickCheck : MonoBehaviour, IPointerClickHandler, IDragHandler, IPointerEnterHandler, IPointerExitHandler
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IPointerClickHandler), typeof(IDragHandler), typeof(IPointerEnterHandler), typeof(IPointerExitHandler))]
+	public class ActivePanelClickCheck : MonoBehaviour
 	{
+		public ActivePanelClickCheck(System.IntPtr pointer) : base(pointer) { }
+
+		public ActivePanelClickCheck() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ActivePanelClickCheck>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public IControllerService _controllerService;
 		public IUIDirector _director;
 		public CanvasGroup CanvasGroup;

@@ -10,8 +10,13 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
     /// <summary>
     /// Triggers the Area Interface when the cursor is over the area.
     /// </summary>
-    public class CursorOverAreaInterface : Sirenix.OdinInspector.SerializedMonoBehaviour, IPointerClickHandler, IDragHandler, IPointerEnterHandler, IPointerExitHandler
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPointerClickHandler), typeof(IDragHandler), typeof(IPointerEnterHandler), typeof(IPointerExitHandler))]
+    public class CursorOverAreaInterface : Sirenix.OdinInspector.SerializedMonoBehaviour
     {
+        public CursorOverAreaInterface(System.IntPtr pointer) : base(pointer) { }
+
+        public CursorOverAreaInterface() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CursorOverAreaInterface>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public IConfiguration _config;
         
         public IGameState _gameState;

@@ -12,8 +12,11 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-    public class CharacterUpdateHandler : ICharacterUpdateHandler
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterUpdateHandler))]
+    public class CharacterUpdateHandler : Il2CppSystem.Object
     {
+        public CharacterUpdateHandler(System.IntPtr pointer) : base(pointer) { }
+
         private bool HeatThresholdHit;
         private float TerrorBank;
         private float OverheatTimer;
@@ -21,7 +24,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         /// <summary>
         /// A modifier of 0 gives a multiplier of 1, and a modifier of 0.5 gives 1.5.
         /// </summary>
-        float ICharacterUpdateHandler.HaloSuppliesMultiplier => _haloSuppliesModifier + 1f;
+        public float HaloSuppliesMultiplier => _haloSuppliesModifier + 1f;
 
         private ICharacterObservable _characterObservable;
         private ICharacterService _characterService;
@@ -38,8 +41,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
         public CharacterUpdateHandler(ICharacterObservable characterObservable,
             IWellKnownQualityProvider wellKnownQualityProvider,
-            ITime time, IGameState gameState, IConfiguration config)
+            ITime time, IGameState gameState, IConfiguration config) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterUpdateHandler>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterObservable = characterObservable;
             _wellKnownQualityProvider = wellKnownQualityProvider;
             _time = time;

@@ -24,6 +24,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
 {
     public abstract partial class NodeZoneSpawner : MonoBehaviour
     {
+        public NodeZoneSpawner(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Counter compared against SpawnRate; what it counts is set by code that uses it.
         /// </summary>
@@ -78,8 +80,13 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
         /// whether the group is open to the scene.
         /// </summary>
         [Serializable]
-        public class SpawnGroup : IWeighted<NodeZoneSpawner.SpawnGroup>, IRequiresQualities
+        [UnhollowerRuntimeLib.Il2CppImplements(typeof(IWeighted<NodeZoneSpawner.SpawnGroup>), typeof(IRequiresQualities))]
+        public class SpawnGroup : Il2CppSystem.Object
         {
+            public SpawnGroup(System.IntPtr pointer) : base(pointer) { }
+
+            public SpawnGroup() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SpawnGroup>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
             public int Weighting;
 
             /// <summary>
@@ -114,7 +121,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
             /// Returns null, not an empty sequence, when no list is set, so callers must handle
             /// null. The projection is lazy and rebuilds requirements on each enumeration.
             /// </summary>
-            IEnumerable<BaseQRequirement> IRequiresQualities.QualitiesRequired
+            public IEnumerable<BaseQRequirement> IRequiresQualities_QualitiesRequired
             {
                 get
                 {
@@ -131,7 +138,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
             /// Weight exposed to the weighted random selection. Zero or negative values depend on
             /// how IRandomUtility treats them.
             /// </summary>
-            int IWeighted<NodeZoneSpawner.SpawnGroup>.Weight
+            public int Weight
             {
                 get
                 {
@@ -139,7 +146,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
                 }
             }
 
-            NodeZoneSpawner.SpawnGroup IWeighted<NodeZoneSpawner.SpawnGroup>.Item
+            public NodeZoneSpawner.SpawnGroup Item
             {
                 get
                 {
