@@ -4,13 +4,18 @@ using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
 {
-    public class WorldDataRepository : IDataRepository
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IWorldDataRepository))]
+    public class WorldDataRepository : Il2CppSystem.Object
     {
-        public WorldDataRepository(IConfiguration configuration)
+        public WorldDataRepository(System.IntPtr pointer) : base(pointer) { }
+
+        public WorldDataRepository(IConfiguration configuration) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<WorldDataRepository>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _configuration = configuration;
         }
 

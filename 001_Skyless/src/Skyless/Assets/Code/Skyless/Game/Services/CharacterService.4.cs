@@ -4,13 +4,17 @@ using Skyless.Assets.Code.Skyless.UI;
 using Skyless.Game.Data;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services {
-    public class CharacterService {
+    public partial class CharacterService {
 
         /// <summary>
         /// Holds a character's older saved location as region, port, place name and route segment.
         /// </summary>
-        public class LegacyLocationData
+        public class LegacyLocationData : Il2CppSystem.Object
         {
+            public LegacyLocationData(System.IntPtr pointer) : base(pointer) { }
+
+            public LegacyLocationData() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<LegacyLocationData>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
             public string CurrentRegionId;
             
             public string CurrentPortId;

@@ -1,0 +1,17 @@
+// DiscoveryBehaviour: the wrapper of the native behaviour of a discovery in the world (DiscoveryBehaviour.cs, a plain version of it over other services, stays out of the build).
+using System;
+using UnhollowerBaseLib;
+
+namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
+{
+    public class DiscoveryBehaviour : LandmarkBehaviour
+    {
+        static DiscoveryBehaviour()
+        {
+            Il2CppClassPointerStore<DiscoveryBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts", "DiscoveryBehaviour");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DiscoveryBehaviour>.NativeClassPtr);
+        }
+
+        public DiscoveryBehaviour(IntPtr pointer) : base(pointer) { }
+    }
+}
