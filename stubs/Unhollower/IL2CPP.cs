@@ -52,7 +52,16 @@ namespace UnhollowerBaseLib
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             IntPtr data = Il2CppRuntime.StaticData(field, out int size);
-            Buffer.MemoryCopy(value, (void*)data, size, size);
+            // As the runtime takes it, a reference field is given the object itself.
+            if (Il2CppRuntime.IsReferenceField(field)) *(IntPtr*)data = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)data, size, size);
+        }
+
+        /// <summary>Stores an object reference in a static field: the value is the object itself, as the runtime takes it.</summary>
+        public static void il2cpp_field_static_set_value(IntPtr field, IntPtr obj)
+        {
+            IntPtr data = Il2CppRuntime.StaticData(field, out _);
+            *(IntPtr*)data = obj;
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>

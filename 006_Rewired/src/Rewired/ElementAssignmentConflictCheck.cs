@@ -10,6 +10,128 @@ namespace Rewired
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ElementAssignmentConflictCheck
     {
+        private static readonly IntPtr NativeFieldInfoPtr_BCzeGaflIWBcbEPAONPtPsujyGb;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FGpKUwveNfGEnEUpFrmCDXxyhjJq;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GQtGMkIrXTSXKLLBlLVSzIOjClBh;
+
+        private static readonly IntPtr NativeFieldInfoPtr_GWoqHjzmPAqBDhJhbIjDLeqFlyQ;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IibKjfJRnXnxXTuxDmTIfhIHISc;
+
+        private static readonly IntPtr NativeFieldInfoPtr_jmuOJaImhJeoTlmEmSVNJLYIcHuI;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lKVbfZJjWqMeQclEDIRXxjghIBAA;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ORnKBghLDoRvGcWEUAPNBOfYdftE;
+
+        private static readonly IntPtr NativeFieldInfoPtr_sjxeDmZRJedZOjtsikMdsLGnjIf;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TgLuETMqtKMakAKeXqXPOWsQLKw;
+
+        private static readonly IntPtr NativeFieldInfoPtr_tlbadUhqSGvyTmwVvcWSzdiKOURg;
+
+        private static readonly IntPtr NativeFieldInfoPtr_uLGQpdkmLDdsspqYvFfleOfBGjmr;
+
+        private static readonly IntPtr NativeFieldInfoPtr_VvLSWTdQwZryVrRGfHTZnbclgxM;
+
+        private static readonly IntPtr NativeFieldInfoPtr_XRJjnDkkVSUgyhVMYrazpuYSJjE;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictCheck_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisContribution_Public_get_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapCategoryId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementAssignmentType_Public_get_ElementAssignmentType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifierId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMapId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_invert_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_keyboardKey_Public_get_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MipxQYrtbnLRCycYebKLKLceUci_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisContribution_Public_set_Void_Pole_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisRange_Public_set_Void_AxisRange_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapCategoryId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerType_Public_set_Void_ControllerType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementAssignmentType_Public_set_Void_ElementAssignmentType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementIdentifierId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementMapId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_invert_Public_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_keyboardKey_Public_set_Void_KeyCode_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_modifierKeyFlags_Public_set_Void_ModifierKeyFlags_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToButtonAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToFullAxisAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToKeyboardKeyAssignment_Public_ElementAssignment_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ToSplitAxisAssignment_Public_ElementAssignment_0;
+
         /// <summary>
         /// This runs once, on the first access to the type, before any static member is read. Every
         /// native pointer used by the struct's members is filled in here, so a failure in any line

@@ -122,6 +122,28 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
                     
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GcYCSnQNUkLUDNhDbTNYcMfNxUC;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GpUaDqPbNXsHinPdcNbjHHJUoTe;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_hjavvNoSPsibFNOmPxgLXrfZhch;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_talvjOraggblFgmfLagszGfZKEUo;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_iyggYOUSGrRgVOzdCOHDLKBZmuu_Private_Void_0;
+
                     /// <summary>
                     /// Static setup order matters: the class pointer must be resolved from the
                     /// outer PollingHelper class first, because every field and method lookup below

@@ -16,6 +16,28 @@ namespace Rewired
 
                 public sealed partial class PollingInfoStateMachine : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_Controller;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollCount;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_CleanUp_Private_Void_0;
+
                     static PollingInfoStateMachine()
                     {
                         // The nested type is found by its native name under PollingHelper, so

@@ -6,7 +6,6 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine.Events;
 using Rewired;
 using Rewired.Utils.Classes;
 
@@ -69,6 +68,40 @@ namespace Rewired
                         // during release would pass silently.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_AlmKhWvFuILCeCQzOeJTWMFWzMn;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CAQrgWdqrvuKineNKvmKMVxoalh;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IpoLUSjRlKijKvikpsiefJjbGUw;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IuwRJuzuSDjLxCAsEImejLyyFvl;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_OTkagNendsLPvIYGnnqbsrUQQGcs;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_PLviThbRyHNQaKgyzAetRwAJKtg;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VVRIAGAdNeOUSrTwsWEOQMbxiDF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VXFHacWffFImtCBoJDuFYgJqqSO;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_fAoZSLtAMMTGlkXMzTjFCCNskxE_Private_Void_0;
 
                     /// <summary>
                     /// Binds this wrapper to its native class once per process. Every field and

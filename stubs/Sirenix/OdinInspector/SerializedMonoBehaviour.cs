@@ -1,5 +1,5 @@
-// Stand-in of Odin Inspector's Sirenix.OdinInspector.SerializedMonoBehaviour (an outside library, not rebuilt): a wrapper over the
-// runtime stand-in's object, with the members that the parts call.
+// Stand-in of Odin's Sirenix.OdinInspector.SerializedMonoBehaviour (an outside library, not rebuilt): a wrapper over the runtime
+// stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
 

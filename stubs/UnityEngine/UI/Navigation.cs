@@ -1,13 +1,17 @@
-// Stand-in of the engine's value type UnityEngine.UI.Navigation: a plain struct laid out as the
-// engine's (the mode and the four explicit neighbours).
+// Stand-in of the engine's UnityEngine.UI.Navigation, a boxed struct of a selectable's navigation (the Unity player is not rebuilt): a wrapper over the runtime
+// stand-in's object, with the members that the parts call.
+using System;
+using UnhollowerBaseLib;
+
 namespace UnityEngine.UI
 {
-    public struct Navigation
+    public sealed class Navigation : Il2CppSystem.ValueType
     {
-        private int m_Mode;
-        private System.IntPtr m_SelectOnUp;
-        private System.IntPtr m_SelectOnDown;
-        private System.IntPtr m_SelectOnLeft;
-        private System.IntPtr m_SelectOnRight;
+        static Navigation()
+        {
+            Il2CppClassPointerStore<Navigation>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Navigation");
+        }
+
+        public Navigation(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -7,8 +7,12 @@ namespace Rewired.Data
 {
 	public sealed partial class UserData : Il2CppSystem.Object
 	{
-		public sealed partial class InputMapCategoryEnumerable : Il2CppSystem.Object
+		public sealed unsafe partial class InputMapCategoryEnumerable : Il2CppSystem.Object
 		{
+		    public InputMapCategoryEnumerable(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
 
 			private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;

@@ -11,8 +11,16 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
     public partial class Platform_SDL2_Base : HardwareJoystickMap.Platform
     {
+        public Platform_SDL2_Base(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class Elements : HardwareJoystickMap.Elements_Base
         {
+            public Elements(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed partial class ButtonEnumerator : Il2CppSystem.Object
             {
                 /// <summary>
@@ -47,6 +55,32 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                         return obj3;
                     }
                 }
+
+                private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                private static readonly IntPtr NativeFieldInfoPtr_NXjENUHvNtZLzvffaGZIxxojbuWM;
+
+                private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr threadIdFieldPtr;
 
                 /// <summary>
                 /// Binds this proxy to the native nested class and resolves every field and method

@@ -61,6 +61,12 @@ namespace Rewired.Data.Mapping
 					}
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
 				static ButtonEnumerator()
 				{
 					// The nested class is found by its native name, so this string must match the

@@ -9,8 +9,16 @@ namespace Rewired.Data.Mapping
     // Namespace: Rewired.Data.Mapping
     public sealed unsafe partial class HardwareJoystickMap : ScriptableObject
     {
+        public HardwareJoystickMap(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class Platform_DirectInput_Base : global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput
         {
+            public Platform_DirectInput_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public sealed unsafe partial class AxisEnumerator : Il2CppSystem.Object
             {
                 [CallerCount(0)]
@@ -62,6 +70,34 @@ namespace Rewired.Data.Mapping
                     }
                 }
                 
+                private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                private static readonly IntPtr NativeFieldInfoPtr_kqYPbiBeCljGBKGtbgyDfjbbgugw;
+
+                private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                private static readonly IntPtr NativeFieldInfoPtr_XDcePOlMRNnGyHbtfNvbpCuxMtI;
+
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_Base_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__get_Current_Private_Virtual_Final_New_get_Axis_Base_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
                 /// <summary>
                 /// The order here matters. The class pointer must be stored and the class
                 /// initialised before any field or method handle is looked up against it, since
@@ -178,6 +214,10 @@ namespace Rewired.Data.Mapping
             
             public sealed unsafe partial class ButtonEnumerator : Il2CppSystem.Object
             {
+                public ButtonEnumerator(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// These handles are set once per type and then only read. Each property and method
                 /// uses them to reach the native field or method it wraps.

@@ -1,14 +1,12 @@
 using System;
-using Rewired.ControllerExtensions;
 using Rewired.Data.Mapping;
-using Rewired.Interfaces;
-using Rewired.Internal;
-using Rewired.Platforms.Custom;
 using Rewired.Utils;
+using Rewired.Interfaces;
 using UnityEngine;
-using Rewired.Platforms.PS4.Internal;
+using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Rewired.Platforms.PS4.Internal;
 using Object = UnityEngine.Object;
 
 namespace Rewired.Platforms.PS4 {

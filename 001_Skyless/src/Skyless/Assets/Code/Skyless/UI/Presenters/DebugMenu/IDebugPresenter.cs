@@ -6,16 +6,7 @@ using UnityEngine.UI;
 using UniRx;
 using Priderel.Core;
 using Skyless.Game.Data;
-using Skyless.Simulation;
-using Skyless.Game.Data.SkylessAction;
-using Skyless.UI.Extension.Components;
-using Skyless.Common.Core.Database;
-using Skyless.Game.Data.Repository;
-using Skyless.UI.Extension.DataForView;
-using Skyless.Core.System;
 using Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu;
-using Skyless.Assets.Code.Skyless.Simulation.System;
-using Skyless.Game.Data.SkylessCharacter;
 using Il2CppSystem.Collections.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
@@ -536,7 +527,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 		/// Hands the menu the current setting, area and event to display.
 		/// </summary>
 		[CallerCount(0)]
-		public unsafe void SetupDetails(Setting setting, Area area, Priderel.Core.Event theEvent)
+		public unsafe void SetupDetails(Setting setting, Area area, global::Priderel.Core.Event theEvent)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;

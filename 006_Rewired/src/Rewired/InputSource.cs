@@ -1,0 +1,7 @@
+namespace Rewired
+{
+    public enum InputSource : int
+    {
+        UNKNOWN,
+    }
+}
