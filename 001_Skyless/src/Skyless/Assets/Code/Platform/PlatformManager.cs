@@ -10,6 +10,7 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Rewired;
 using Rewired.UI.ControlMapper;
 using UnityEngine;
+using Galdelio.Assets.Code.Platform.Tools;
 
 
 
