@@ -1,5 +1,9 @@
 namespace Skyless.Assets.Code.Skyless.AI {
     public class AStarNode : UnityEngine.MonoBehaviour {
+        public AStarNode(System.IntPtr pointer) : base(pointer) { }
+
+        public AStarNode() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AStarNode>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 
 
 		// Fields: Properties

@@ -13,6 +13,10 @@ namespace Skyless.Assets.Code.Skyless.AI
 	/// </summary>
 	public class NodeGraph : MonoBehaviour
 	{
+		public NodeGraph(System.IntPtr pointer) : base(pointer) { }
+
+		public NodeGraph() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<NodeGraph>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public List<Actor> Actors { get; private set; } = new List<Actor>();
 
 		private BSPTree bspTree

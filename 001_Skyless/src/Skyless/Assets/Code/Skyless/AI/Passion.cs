@@ -8,6 +8,10 @@ namespace Skyless.Assets.Code.Skyless.AI
 {
 	public partial class Passion : ScriptableObject
 	{
+		public Passion(System.IntPtr pointer) : base(pointer) { }
+
+		public Passion() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Passion>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		/// <summary>
 		/// True when LocusTags is null, when its first tag is not ZoneTag.ZONE, or when
 		/// playerController is null. An empty LocusTags array with a controller set gives false.

@@ -6,8 +6,12 @@ using UnityEngine;
 namespace Skyless.Assets.Code.Skyless.Data
 {
 	[Serializable]
-	public class AffiliationQualities
+	public class AffiliationQualities : Il2CppSystem.Object
 	{
+		public AffiliationQualities(System.IntPtr pointer) : base(pointer) { }
+
+		public AffiliationQualities() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AffiliationQualities>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public int Affiliation;
 
 		public string AffiliationInheritenceQuote;

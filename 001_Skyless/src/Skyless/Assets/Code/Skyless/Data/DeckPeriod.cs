@@ -8,8 +8,12 @@ using Sirenix.OdinInspector;
 namespace Skyless.Assets.Code.Skyless.Data
 {
 	[Serializable]
-	public class DeckPeriod
+	public class DeckPeriod : Il2CppSystem.Object
 	{
+		public DeckPeriod(System.IntPtr pointer) : base(pointer) { }
+
+		public DeckPeriod() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DeckPeriod>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		/// <summary>
 		/// Builds the editor dropdown of deck names, storing each deck's position in
 		/// GameDataManager.StoryletDecks.Decks as the value. IndexOf returns the first match, so a

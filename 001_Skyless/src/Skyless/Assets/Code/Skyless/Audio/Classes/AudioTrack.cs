@@ -51,7 +51,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Classes
 			IntPtr exc = default(IntPtr);
 			// The native object is allocated first by the chained constructor, then the copy
 			// constructor runs on it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AudioTrack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AudioTrack_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

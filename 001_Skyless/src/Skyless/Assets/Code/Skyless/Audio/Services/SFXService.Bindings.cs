@@ -4,7 +4,8 @@ using UnhollowerBaseLib;
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {
     /// <summary>
-    /// The native handles of SFXService that its pieces use, bound by name, and the static constructor that binds the class.
+    /// The native handles of SFXService (and of its nested classes) that its pieces use and none declares or binds,
+    /// bound by name.
     /// </summary>
     public partial class SFXService
     {

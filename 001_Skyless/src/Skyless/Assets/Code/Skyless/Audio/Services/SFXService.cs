@@ -235,7 +235,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             {
                 terrorIsActive = true;
                 //start terror loop
-                terror = SFXList.GetDefinition(Skyless.Audio.Clips.AMBIENCE_TERROR);
+                terror = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_TERROR);
                 _terrorLoop.clip = terror.clip;
                 _terrorLoop.volume = terror.volume;
                 _terrorLoop.Play();
@@ -274,7 +274,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             {
                 wonderIsActive = true;
                 //start wonder loop
-                var wonder = SFXList.GetDefinition(Skyless.Audio.Clips.AMBIENCE_WONDER);
+                var wonder = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_WONDER);
                 _wonderLoop.clip = wonder.clip;
                 _wonderLoop.volume = wonder.volume;
                 _wonderLoop.Play();

@@ -43,7 +43,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
                     IntPtr valuePtr = *(IntPtr*)fieldAddress;
                     // A zero slot means the native field is unset and maps to null; otherwise a
                     // fresh wrapper is built around the same native object on each read.
-                    return valuePtr == IntPtr.Zero ? null : new Skyless.Assets.Code.Skyless.Game.Services.IGameState(valuePtr);
+                    return valuePtr == IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.Game.Services.IGameState(valuePtr);
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__configuration));
                     IntPtr valuePtr = *(IntPtr*)fieldAddress;
-                    return valuePtr == IntPtr.Zero ? null : new Skyless.Assets.Code.Skyless.Game.Config.IConfiguration(valuePtr);
+                    return valuePtr == IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.Game.Config.IConfiguration(valuePtr);
                 }
             }
             
@@ -111,7 +111,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
                 {
                     IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AgentController));
                     IntPtr valuePtr = *(IntPtr*)fieldAddress;
-                    return valuePtr == IntPtr.Zero ? null : new Skyless.Assets.Code.Skyless.Game.BehaviourScripts.AgentController(valuePtr);
+                    return valuePtr == IntPtr.Zero ? null : new global::Skyless.Assets.Code.Skyless.Game.BehaviourScripts.AgentController(valuePtr);
                 }
             }
             

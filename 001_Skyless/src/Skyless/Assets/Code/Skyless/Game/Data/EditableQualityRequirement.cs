@@ -50,7 +50,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the native method returned null. Only non-zero results are
             // wrapped.
-            return ret == IntPtr.Zero ? null : new Priderel.Core.QAssoc.BaseClasses.BaseQRequirement(ret);
+            return ret == IntPtr.Zero ? null : new global::Priderel.Core.QAssoc.BaseClasses.BaseQRequirement(ret);
         }
 
         [CallerCount(4)]

@@ -10,14 +10,37 @@ using Priderel.Core.DataInterfaces;
 
 namespace Skyless.Assets.Code.Skyless.Game.Data
 {
-    public interface IPlayerShipLibrary
+    public class IPlayerShipLibrary : UnhollowerBaseLib.Il2CppObjectBase
     {
-        IEnumerable<LocomotiveProperties> PlayerShips { get; }
+        private static readonly IntPtr NativeMethodInfoPtr_get_PlayerShips_Public_Virtual_Abstract_get_IEnumerable_1_LocomotiveProperties_0;
 
+        static IPlayerShipLibrary()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<IPlayerShipLibrary>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Data", "IPlayerShipLibrary");
+            NativeMethodInfoPtr_get_PlayerShips_Public_Virtual_Abstract_get_IEnumerable_1_LocomotiveProperties_0 = UnhollowerBaseLib.IL2CPP.il2cpp_class_get_method_from_name(UnhollowerBaseLib.Il2CppClassPointerStore<IPlayerShipLibrary>.NativeClassPtr, "get_PlayerShips", 0);
+        }
+
+        public IPlayerShipLibrary(IntPtr pointer) : base(pointer) { }
+
+        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<LocomotiveProperties> PlayerShips
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_PlayerShips_Public_Virtual_Abstract_get_IEnumerable_1_LocomotiveProperties_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<LocomotiveProperties>(result);
+            }
+        }
     }
 
-    public class PlayerShipLibrary : ScriptableObject, IPlayerShipLibrary
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPlayerShipLibrary))]
+    public class PlayerShipLibrary : ScriptableObject
     {
+        public PlayerShipLibrary(System.IntPtr pointer) : base(pointer) { }
+
+        public PlayerShipLibrary() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<PlayerShipLibrary>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         [NonSerialized]
         public IQualityRepository _qualityRepository;
 
@@ -34,7 +57,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
         [NonSerialized]
         public LocomotiveProperties[] PlayerShips = new LocomotiveProperties[0];
 
-        IEnumerable<LocomotiveProperties> IPlayerShipLibrary.PlayerShips
+        public IEnumerable<LocomotiveProperties> IPlayerShipLibrary_PlayerShips
         {
             get { return PlayerShips; }
         }

@@ -9,8 +9,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
     /// Odin and Unity serialize these public fields; renaming one drops saved values.
     /// </summary>
     [Serializable]
-    public class ProspectDataModel
+    public class ProspectDataModel : Il2CppSystem.Object
     {
+        public ProspectDataModel(System.IntPtr pointer) : base(pointer) { }
+
+        public ProspectDataModel() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ProspectDataModel>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public Setting Setting;
 
         public Setting DestinationSetting;

@@ -39,7 +39,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // One stack slot holds the single argument; it lives only for this call, so native
             // code must not keep the pointer array.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(hudController);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(hudController);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_ForceReequipEngine_Public_Virtual_Final_New_Void_IHUDController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
@@ -68,7 +68,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(quality);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(quality);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_GetEquippedQuality_Public_Virtual_Final_New_PossessionPresentation_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero result maps to null instead of a wrapper around a null pointer.
@@ -85,7 +85,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(quality);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(quality);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_GetPossessionsForSlot_Public_Virtual_Final_New_List_1_PossessionPresentation_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PossessionPresentation>(intPtr);
@@ -98,7 +98,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(quality);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(quality);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_GetQuality_Public_Virtual_Final_New_PossessionPresentation_Quality_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return intPtr == IntPtr.Zero ? null : new PossessionPresentation(intPtr);
@@ -115,7 +115,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(categories);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(categories);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_GetPossessionsForCategories_Public_Virtual_Final_New_List_1_PossessionPresentation_ArrayOf_Category_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Unlike the other list getters, a zero result is not mapped to null here, so the
@@ -134,7 +134,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(unslottedEquipment);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(unslottedEquipment);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_CreatePossessionPresentationForUnslottedEquipment_Public_Virtual_Final_New_List_1_PossessionPresentation_Dictionary_2_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PossessionPresentation>(intPtr);
@@ -165,7 +165,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(title);
+            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CharacterService.NativeMethodInfoPtr_AddRecentHiddenMustEvent_Public_Virtual_Final_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
@@ -257,7 +257,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CharacterService.NativeMethodInfoPtr__InvalidQualitiesOnCharacter_b__21_0_Private_Boolean_CharacterQPossession_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Unboxes the native boolean result; this assumes the call always returns a boxed

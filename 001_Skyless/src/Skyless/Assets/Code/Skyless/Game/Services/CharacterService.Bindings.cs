@@ -4,7 +4,8 @@ using UnhollowerBaseLib;
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     /// <summary>
-    /// The native handles of CharacterService that its pieces use, bound by name, and the static constructor that binds the class.
+    /// The native handles of CharacterService (and of its nested classes) that its pieces use and none declares or binds,
+    /// bound by name.
     /// </summary>
     public partial class CharacterService
     {
@@ -12,9 +13,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         {
             Il2CppClassPointerStore<CharacterService>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "CharacterService");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterService>.NativeClassPtr);
-            NativeFieldInfoPtr_quality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "quality");
-            NativeMethodInfoPtr__GetPossessionsForSlot_b__0_Internal_Boolean_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "_GetPossessionsForSlot_b__0", "Internal_Boolean_CharacterQPossession_0");
-            NativeMethodInfoPtr__GetPossessionsForSlot_b__1_Internal_PossessionPresentation_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "_GetPossessionsForSlot_b__1", "Internal_PossessionPresentation_CharacterQPossession_0");
             NativeFieldInfoPtr_HULL_RESET_IF_DEAD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "HULL_RESET_IF_DEAD");
             NativeFieldInfoPtr__areaRepository = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "_areaRepository");
             NativeFieldInfoPtr__characterObservable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "_characterObservable");
@@ -31,7 +29,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             NativeFieldInfoPtr__uiDirector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "_uiDirector");
             NativeFieldInfoPtr__wellKnownQualityProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "_wellKnownQualityProvider");
             NativeFieldInfoPtr__worldGenerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "_worldGenerator");
-            NativeFieldInfoPtr_questId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "questId");
             NativeMethodInfoPtr_AddRecentHiddenMustEvent_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "AddRecentHiddenMustEvent", "Public_Virtual_Final_New_Void_String_0");
             NativeMethodInfoPtr_AssignStartingWeapons_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "AssignStartingWeapons", "Public_Virtual_Final_New_Void_0");
             NativeMethodInfoPtr_CreateCharacter_Public_Virtual_Final_New_SkylessCharacter_String_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "CreateCharacter", "Public_Virtual_Final_New_SkylessCharacter_String_Boolean_Boolean_Boolean_0");
@@ -63,8 +60,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             NativeMethodInfoPtr_SaveDefaultAvatar_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "SaveDefaultAvatar", "Public_Virtual_Final_New_Void_0");
             NativeMethodInfoPtr_Save_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "Save", "Public_Virtual_Final_New_Void_0");
             NativeMethodInfoPtr_SetCurrentCharacter_Public_Virtual_Final_New_Void_SkylessCharacter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "SetCurrentCharacter", "Public_Virtual_Final_New_Void_SkylessCharacter_0");
-            NativeMethodInfoPtr__GetObjectivesForQuest_b__0_Internal_Boolean_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "_GetObjectivesForQuest_b__0", "Internal_Boolean_CharacterQPossession_0");
-            NativeMethodInfoPtr__GetObjectivesForQuest_b__1_Internal_PossessionPresentation_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "_GetObjectivesForQuest_b__1", "Internal_PossessionPresentation_CharacterQPossession_0");
             NativeMethodInfoPtr__InvalidQualitiesOnCharacter_b__21_0_Private_Boolean_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "_InvalidQualitiesOnCharacter_b__21_0", "Private_Boolean_CharacterQPossession_0");
             NativeMethodInfoPtr__ctor_Public_Void_ICharacterRepository_IWellKnownQualityProvider_IPersonaRepository_ICharacterObservable_ICharacterUpdateHandler_IConfiguration_IQualityRepository_IAreaRepository_ISettingRepository_IWorldGenerator_IStoryFormatter_IFileHelper_IEquipmentService_IGameState_IUIDirector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, ".ctor", "Public_Void_ICharacterRepository_IWellKnownQualityProvider_IPersonaRepository_ICharacterObservable_ICharacterUpdateHandler_IConfiguration_IQualityRepository_IAreaRepository_ISettingRepository_IWorldGenerator_IStoryFormatter_IFileHelper_IEquipmentService_IGameState_IUIDirector_0");
             NativeMethodInfoPtr_get_CurrentCharacter_Public_Virtual_Final_New_get_SkylessCharacter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, false, "get_CurrentCharacter", "Public_Virtual_Final_New_get_SkylessCharacter_0");
@@ -72,14 +67,29 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
         public CharacterService(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>The handles that the display class's static constructor binds.</summary>
-        public sealed partial class __c__DisplayClass37_0
+        public partial class __c__DisplayClass37_0
         {
-            private static readonly IntPtr NativeFieldInfoPtr_quality;
-            private static readonly IntPtr NativeFieldInfoPtr___4__this;
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr__GetPossessionsForSlot_b__0_Internal_Boolean_CharacterQPossession_0;
-            private static readonly IntPtr NativeMethodInfoPtr__GetPossessionsForSlot_b__1_Internal_PossessionPresentation_CharacterQPossession_0;
+            internal static readonly IntPtr NativeFieldInfoPtr___4__this;
+            internal static readonly IntPtr NativeFieldInfoPtr_quality;
+            internal static readonly IntPtr NativeMethodInfoPtr__GetPossessionsForSlot_b__0_Internal_Boolean_CharacterQPossession_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__GetPossessionsForSlot_b__1_Internal_PossessionPresentation_CharacterQPossession_0;
+            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        }
+
+        public partial class __c__DisplayClass41_0
+        {
+            static __c__DisplayClass41_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CharacterService>.NativeClassPtr, "__c__DisplayClass41_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_questId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, "questId");
+                NativeMethodInfoPtr__GetObjectivesForQuest_b__0_Internal_Boolean_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "_GetObjectivesForQuest_b__0", "Internal_Boolean_CharacterQPossession_0");
+                NativeMethodInfoPtr__GetObjectivesForQuest_b__1_Internal_PossessionPresentation_CharacterQPossession_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, "_GetObjectivesForQuest_b__1", "Internal_PossessionPresentation_CharacterQPossession_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass41_0>.NativeClassPtr, false, ".ctor", "Public_Void_0");
+            }
+
+            public __c__DisplayClass41_0(IntPtr pointer) : base(pointer) { }
         }
     }
 }

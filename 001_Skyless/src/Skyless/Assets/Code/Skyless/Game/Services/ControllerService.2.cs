@@ -27,7 +27,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 // Reads the raw object pointer stored in the field. Zero means the native field
                 // holds null.
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput result;
+                global::Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
@@ -36,7 +36,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 {
                     // A new wrapper is created on every get. Nothing is cached, so a later set
                     // elsewhere shows up on the next read.
-                    result = new Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput(intPtr2);
+                    result = new global::Skyless.Assets.Code.Skyless.Game.PlayerInput.IPlayerInput(intPtr2);
                 }
                 return result;
             }
@@ -89,14 +89,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerService.NativeFieldInfoPtr__runtimeInputHandler));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler result;
+                global::Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler(intPtr2);
+                    result = new global::Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler(intPtr2);
                 }
                 return result;
             }
@@ -119,7 +119,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerService.NativeFieldInfoPtr__activePanels));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation> result;
+                Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
@@ -127,7 +127,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 else
                 {
                     // The wrapper shares the native dictionary. Nothing is copied.
-                    result = new Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation>(intPtr2);
+                    result = new Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.Enums.PanelType, ControllerService.PanelActivation>(intPtr2);
                 }
                 return result;
             }
@@ -151,7 +151,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerService.NativeFieldInfoPtr__traversalActions));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>> result;
+                Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
@@ -160,7 +160,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 {
                     // The wrapper shares the native dictionary. Changes through it reach the
                     // service.
-                    result = new Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>>(intPtr2);
+                    result = new Il2CppSystem.Collections.Generic.Dictionary<global::Skyless.Assets.Code.Skyless.Game.PlayerInput.ControlOption, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>>(intPtr2);
                 }
                 return result;
             }
@@ -213,14 +213,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerService.NativeFieldInfoPtr__storyletController));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController result;
+                global::Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController(intPtr2);
+                    result = new global::Skyless.Assets.Code.Skyless.UI.Interfaces.IStoryletController(intPtr2);
                 }
                 return result;
             }
@@ -242,14 +242,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerService.NativeFieldInfoPtr__holdController));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController result;
+                global::Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController result;
                 if (intPtr2 == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController(intPtr2);
+                    result = new global::Skyless.Assets.Code.Skyless.UI.Controllers.IHoldController(intPtr2);
                 }
                 return result;
             }

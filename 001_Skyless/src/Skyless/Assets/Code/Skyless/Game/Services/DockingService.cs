@@ -244,14 +244,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr fieldPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__wellKnownQualityProvider));
                 IntPtr valuePointer = *(IntPtr*)fieldPointer;
-                Priderel.Core.Provider.IWellKnownQualityProvider result;
+                global::Priderel.Core.Provider.IWellKnownQualityProvider result;
                 if (valuePointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Priderel.Core.Provider.IWellKnownQualityProvider(valuePointer);
+                    result = new global::Priderel.Core.Provider.IWellKnownQualityProvider(valuePointer);
                 }
 
                 return result;
@@ -270,14 +270,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr fieldPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__areaRepository));
                 IntPtr valuePointer = *(IntPtr*)fieldPointer;
-                Priderel.Core.DataInterfaces.IAreaRepository result;
+                global::Priderel.Core.DataInterfaces.IAreaRepository result;
                 if (valuePointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Priderel.Core.DataInterfaces.IAreaRepository(valuePointer);
+                    result = new global::Priderel.Core.DataInterfaces.IAreaRepository(valuePointer);
                 }
 
                 return result;
@@ -452,14 +452,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             {
                 IntPtr fieldPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__settingRepository));
                 IntPtr valuePointer = *(IntPtr*)fieldPointer;
-                Priderel.Core.DataInterfaces.ISettingRepository result;
+                global::Priderel.Core.DataInterfaces.ISettingRepository result;
                 if (valuePointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Priderel.Core.DataInterfaces.ISettingRepository(valuePointer);
+                    result = new global::Priderel.Core.DataInterfaces.ISettingRepository(valuePointer);
                 }
 
                 return result;

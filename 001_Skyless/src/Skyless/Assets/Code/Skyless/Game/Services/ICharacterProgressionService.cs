@@ -38,7 +38,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 IntPtr result = InvokeVirtual(GetAvailableFacetsMethod, null);
                 return result == IntPtr.Zero
                     ? null
-                    : new Il2CppSystem.Collections.Generic.List<Priderel.Core.Branch>(result);
+                    : new Il2CppSystem.Collections.Generic.List<global::Priderel.Core.Branch>(result);
             }
         }
 

@@ -58,8 +58,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // The last major save comes first and the old character second. The native method
             // receives them in this order, so swapping the arguments changes which character is
             // read as which.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(lastMajorSave);
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(lastMajorSave);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
             // Virtual dispatch on this object's runtime class picks the concrete implementation.
             // Calling the abstract handle directly would have no body to run.
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewLegacyCharacter_Public_Abstract_Virtual_New_Void_SkylessCharacter_SkylessCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
@@ -72,17 +72,17 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
             // The affiliation qualities select which possessions are considered for inheritance. A
             // null value is passed through as a zero pointer, and the native implementation
             // decides how to handle it.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(affiliationQualities);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(affiliationQualities);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateInheritanceForAff_Public_Abstract_Virtual_New_List_1_PossessionPresentation_SkylessCharacter_AffiliationQualities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // A zero result becomes null, so callers must handle a missing list as well as an
             // empty one. A non-null result wraps the native list directly, so changes made through
             // it reach the same native object.
-            return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Priderel.Presentation.PresentationData.PossessionPresentation>(__result);
+            return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<global::Priderel.Presentation.PresentationData.PossessionPresentation>(__result);
         }
         
         [CallerCount(0)]
@@ -91,7 +91,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateMoneyInherited_Public_Abstract_Virtual_New_String_SkylessCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // Money is returned as a string, not a number, so callers receive whatever text the
@@ -105,7 +105,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(oldCharacter);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalculateExpEarned_Public_Abstract_Virtual_New_String_SkylessCharacter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // Experience is likewise returned as text, and a zero native pointer converts to null.

@@ -131,7 +131,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             var __args = stackalloc void*[1];
             // Unlike the receiver, the argument is not checked, so a null controller service is
             // passed through as a null native pointer.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(controllerService);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllerService);
             var __vtable = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_PanelsUpdate_Public_Abstract_Virtual_New_Void_IControllerService_0);
             // The stack argument array is passed instead of null because this method takes one
             // parameter.

@@ -54,7 +54,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         {
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(container);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(container);
             // The native constructor runs on an object already allocated by the chained
             // constructor, so the container is stored by native code, not by the _container
             // setter.
@@ -76,8 +76,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(parent);
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
+            __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // The method is resolved against this object's runtime class before invoking, so an
             // override in a derived native class is the one that runs.
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_Transform_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
@@ -99,7 +99,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // This overload takes no parent transform, so placement in the hierarchy is left to
             // the native implementation.
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
@@ -119,10 +119,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default;
             void** __args = stackalloc void*[2];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(parent);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
             // The path is converted to a native string before the call. A null path is passed
             // through to the native method, which decides how to handle it.
-            __args[1] = IL2CPP.ManagedStringToIl2Cpp(prefabPath);
+            __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(prefabPath);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_Transform_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // As with the other overloads, the result is returned as T. What happens when no

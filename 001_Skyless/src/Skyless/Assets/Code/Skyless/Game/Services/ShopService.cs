@@ -133,8 +133,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 		/// <summary>
 		/// Each field holds the difference from the current ship, not an absolute value.
 		/// </summary>
-		public class ShipTradeStats
+		public class ShipTradeStats : Il2CppSystem.Object
 		{
+			public ShipTradeStats(System.IntPtr pointer) : base(pointer) { }
+
+			public ShipTradeStats() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShipTradeStats>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 			public int Armour;
 
 			public int Hold;

@@ -36,7 +36,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             
             // A zero result pointer maps to null; otherwise a new wrapper is built over the same
             // native enumerable.
-            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop>(retPtr);
+            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop>(retPtr);
         }
         
         [CallerCount(0)]
@@ -52,7 +52,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IntPtr retPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GivenShopsFilterOutShipyards_Public_Abstract_Virtual_New_IEnumerable_1_Shop_IEnumerable_1_Shop_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
-            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Core.Shop>(retPtr);
+            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<global::Priderel.Core.Shop>(retPtr);
         }
         
         [CallerCount(0)]
@@ -119,7 +119,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
             // The wrapper shares the native list, so changes made through it are seen by the game.
-            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Priderel.Core.Availability>(retPtr);
+            return retPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<global::Priderel.Core.Availability>(retPtr);
         }
         
         [CallerCount(0)]

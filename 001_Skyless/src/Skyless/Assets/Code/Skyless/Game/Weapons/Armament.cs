@@ -15,6 +15,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
 	public class Armament : Equipment
 	{
+		public Armament(System.IntPtr pointer) : base(pointer) { }
+
+		public Armament() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Armament>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public ArmamentCategory Category;
 		public List<WeaponQEffect> WeaponQEffects;
 		public int Damage;

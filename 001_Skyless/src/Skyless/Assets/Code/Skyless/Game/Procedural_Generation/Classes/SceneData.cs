@@ -13,6 +13,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
     /// </summary>
     public class SceneData: ScriptableObject
     {
+        public SceneData(System.IntPtr pointer) : base(pointer) { }
+
+        public SceneData() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SceneData>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 
         /// <summary>
         /// Id of the scene, generated based on the file path of the scene data.
