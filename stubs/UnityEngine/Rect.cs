@@ -4,5 +4,7 @@ namespace UnityEngine
     public struct Rect
     {
         public float m_XMin, m_YMin, m_Width, m_Height;
+
+        public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
     }
 }

@@ -6,8 +6,13 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Platform
 {
-    public partial class ConsolePlayerPrefsHelper
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPlayerPrefsHelper))]
+    public partial class ConsolePlayerPrefsHelper : Il2CppSystem.Object
     {
+        public ConsolePlayerPrefsHelper(System.IntPtr pointer) : base(pointer) { }
+
+        public ConsolePlayerPrefsHelper() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ConsolePlayerPrefsHelper>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         /// <summary>
         /// Save and Load call this without a null check, so Setup must run before either.
         /// </summary>
@@ -20,6 +25,14 @@ namespace Skyless.Assets.Code.Platform
         /// in memory.
         /// </summary>
         public bool Init = false;
+
+        /// <summary>
+        /// One saved line is key, value and the value's type, joined by SplitString.
+        /// </summary>
+        private const string SplitString = "\t";
+        private const string KeyTypeString = "s";
+        private const string KeyTypeInt = "i";
+        private const string KeyTypeFloat = "f";
 
         public Dictionary<string, string> stringKeys = new Dictionary<string, string>();
         public Dictionary<string, int> intKeys = new Dictionary<string, int>();
@@ -118,6 +131,8 @@ namespace Skyless.Assets.Code.Platform
                 sb.Append(pair.Key);
                 sb.Append(SplitString);
                 sb.Append(pair.Value);
+                sb.Append(SplitString);
+                sb.Append(KeyTypeString);
                 sb.Append("\n");
             }
             foreach (var pair in intKeys)
@@ -125,6 +140,8 @@ namespace Skyless.Assets.Code.Platform
                 sb.Append(pair.Key);
                 sb.Append(SplitString);
                 sb.Append(pair.Value);
+                sb.Append(SplitString);
+                sb.Append(KeyTypeInt);
                 sb.Append("\n");
             }
             foreach (var pair in floatKeys)
@@ -132,10 +149,12 @@ namespace Skyless.Assets.Code.Platform
                 sb.Append(pair.Key);
                 sb.Append(SplitString);
                 sb.Append(pair.Value);
+                sb.Append(SplitString);
+                sb.Append(KeyTypeFloat);
                 sb.Append("\n");
             }
 
-            _fileHelper.WriteString(PlayerPrefsFileName, sb.ToString());
+            _fileHelper.SaveTextFile(sb.ToString(), PlayerPrefsFileName);
         }
 
         private void EnsureInit()
@@ -150,9 +169,9 @@ namespace Skyless.Assets.Code.Platform
         {
             // Reset clears all maps, so entries set before the first load are lost.
             Reset();
-            if (_fileHelper.HasFile(PlayerPrefsFileName))
+            if (_fileHelper.FileOrDirectoryExists(_fileHelper.GetFullPath(PlayerPrefsFileName)))
             {
-                string data = _fileHelper.ReadString(PlayerPrefsFileName);
+                string data = _fileHelper.ReadTextFile(PlayerPrefsFileName);
                 var lines = data.Split('\n');
                 foreach (var line in lines)
                 {
@@ -163,32 +182,32 @@ namespace Skyless.Assets.Code.Platform
                     // RemoveEmptyEntries drops empty fields, so an empty value changes the count
                     // and the line is rejected.
                     var split = line.Split(new[] {SplitString}, StringSplitOptions.RemoveEmptyEntries);
-                    if (split.Length != 4)
+                    if (split.Length != 3)
                     {
                         UnityEngine.Debug.LogError($"Failed to load player pref line: {line}, {split.Length}");
                         continue;
                     }
 
-                    switch (split[3])
+                    switch (split[2])
                     {
                         case KeyTypeString:
-                            SetString(split[1], split[2]);
+                            SetString(split[0], split[1]);
                             break;
                         case KeyTypeInt:
                         {
                             // If parsing fails, intValue is 0 and the key is still stored with 0.
-                            int.TryParse(split[2], out int intValue);
-                            SetInt(split[1], intValue);
+                            int.TryParse(split[1], out int intValue);
+                            SetInt(split[0], intValue);
                             break;
                         }
                         case KeyTypeFloat:
                         {
-                            float.TryParse(split[2], out float floatValue);
-                            SetFloat(split[1], floatValue);
+                            float.TryParse(split[1], out float floatValue);
+                            SetFloat(split[0], floatValue);
                             break;
                         }
                         default:
-                            UnityEngine.Debug.LogError($"Failed to parse player prefs value split at index 3 of: {split[3]}");
+                            UnityEngine.Debug.LogError($"Failed to parse player prefs value split at index 2 of: {split[2]}");
                             continue;
                     }
                 }
@@ -203,6 +222,16 @@ namespace Skyless.Assets.Code.Platform
         public void SetString(string key, string value)
         {
             stringKeys[key] = value;
+        }
+
+        public void SetInt(string key, int value)
+        {
+            intKeys[key] = value;
+        }
+
+        public void SetFloat(string key, float value)
+        {
+            floatKeys[key] = value;
         }
     }
 }

@@ -7,8 +7,11 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Utilities
 {
-public class FileHelper
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IFileHelper))]
+public class FileHelper : Il2CppSystem.Object
 {
+    public FileHelper(System.IntPtr pointer) : base(pointer) { }
+
     public IConfiguration _configuration;
     public string _persistentDataPath = string.Empty;
     public string _installPath = string.Empty;
@@ -16,8 +19,9 @@ public class FileHelper
     public static string DLC_DIR = @"_dlc/";
     public static string CHAR_REPO = @"/CharacterRepo/";
 		
-        public FileHelper(IConfiguration configuration)
+        public FileHelper(IConfiguration configuration) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<FileHelper>())
     {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
         _configuration = configuration;
     }
 
@@ -388,8 +392,8 @@ public class FileHelper
 
         // Editor builds read from Assets/Resources under RootDirectory; player builds read from
         // the install path. Neither root gets a separator added, so each must end with one.
-        return _configuration.IsEditor
-            ? $@"{_configuration.RootDirectory}Assets/Resources/{localPath}"
+        return _configuration.EditorMode
+            ? $@"{_configuration.RootStorageDirectory}Assets/Resources/{localPath}"
             : $"{_installPath}{localPath}";
     }
 }
