@@ -14,6 +14,7 @@ using Skyless.Assets.Code.Skyless.Audio.Enums;
  
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(global::Skyless.Assets.Code.Skyless.Audio.Interfaces.ISFXService))]
     public partial class SFXService
     {
         public static string AUDIO_DIR = "Audio/";
@@ -44,7 +45,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
         public SFXList SFXList { get; private set; }
 
-        PreferencesService.Disposables _disposables = new PreferencesService.Disposables();
+        System.Collections.Generic.List<System.IDisposable> _disposables = new System.Collections.Generic.List<System.IDisposable>();
 
         AudioMixerGroup _masterOutput;
         public AudioMixerGroup MasterOutput => _masterOutput;
@@ -59,8 +60,9 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
         private bool _clickPlayedRecently = false;
 
-        public SFXService(AudioMixer mixerAsset, SnapshotList snapshots, SFXSourcePool factory, IPreferencesService preferencesService,SFXList SFXList, IGameState gameState)
+        public SFXService(AudioMixer mixerAsset, SnapshotList snapshots, SFXSourcePool factory, IPreferencesService preferencesService,SFXList SFXList, IGameState gameState) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SFXService>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             this._factory = factory;
             this._mixer = mixerAsset;
             this._snapshots = snapshots;
@@ -233,7 +235,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             {
                 terrorIsActive = true;
                 //start terror loop
-                terror = SFXList.GetDefinition(Skyless.Audio.Clips.AMBIENCE_TERROR);
+                terror = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_TERROR);
                 _terrorLoop.clip = terror.clip;
                 _terrorLoop.volume = terror.volume;
                 _terrorLoop.Play();
@@ -272,7 +274,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             {
                 wonderIsActive = true;
                 //start wonder loop
-                var wonder = SFXList.GetDefinition(Skyless.Audio.Clips.AMBIENCE_WONDER);
+                var wonder = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_WONDER);
                 _wonderLoop.clip = wonder.clip;
                 _wonderLoop.volume = wonder.volume;
                 _wonderLoop.Play();
