@@ -89,6 +89,10 @@ namespace UnhollowerBaseLib.Runtime
         private static readonly Dictionary<IntPtr, Exception> Exceptions = new Dictionary<IntPtr, Exception>();
         [ThreadStatic] private static IntPtr zeroes;
 
+        // The injected methods running on this thread, each with its object: a base call that such a
+        // method makes through its wrapper reaches the base's native method, not the method again.
+        [ThreadStatic] private static List<(IntPtr obj, IntPtr method)> runningInjected;
+
         private static IntPtr Handle()
         {
             IntPtr p = Marshal.AllocHGlobal(16);
@@ -286,6 +290,9 @@ namespace UnhollowerBaseLib.Runtime
                     m.ArgCount = parameters.Length;
                     m.Body = (self, args) =>
                     {
+                        (runningInjected ??= new List<(IntPtr, IntPtr)>()).Add((self, m.Ptr));
+                        try
+                        {
                         object instance = (object)ManagedObject(self) ?? Wrap(managed, self);
                         var values = new object[parameters.Length];
                         for (int i = 0; i < values.Length; i++) values[i] = FromSlot(parameters[i].ParameterType, args[i]);
@@ -300,6 +307,11 @@ namespace UnhollowerBaseLib.Runtime
                             throw;
                         }
                         return target.ReturnType == typeof(void) ? IntPtr.Zero : ToReturn(result);
+                        }
+                        finally
+                        {
+                            runningInjected.RemoveAt(runningInjected.Count - 1);
+                        }
                     };
                 });
             }
@@ -640,6 +652,7 @@ namespace UnhollowerBaseLib.Runtime
                 foreach (var candidate in c.Methods.ToArray())
                 {
                     if (candidate.Body == null) continue;
+                    if (runningInjected != null && runningInjected.Contains((obj, candidate.Ptr))) continue;
                     name ??= MethodName(method);
                     if (MethodName(candidate.Ptr) == name) return candidate.Ptr;
                 }

@@ -52,7 +52,7 @@ public class PanelPresenter : Presenter
 		}
 	}
 
-	public unsafe bool HasSecondary
+	public virtual unsafe bool HasSecondary
 	{
 		[CallerCount(0)]
 		get

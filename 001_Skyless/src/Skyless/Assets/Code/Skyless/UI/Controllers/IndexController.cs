@@ -14,7 +14,6 @@ using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.UI.Providers;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities;
-using Logger = Skyless.Assets.Code.Skyless.Utilities.Logging.Logger;
 using UniRx;
 using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 

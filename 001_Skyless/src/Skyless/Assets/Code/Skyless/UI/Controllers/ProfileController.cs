@@ -48,7 +48,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private GameObject _firstSelectable;
         private IDisposable _gamepadActiveDisposable;
 
-        [Inject]
         public ProfileController(
             ICharacterRepository characterRepository,
             ICharacterService characterService,
@@ -89,7 +88,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             ActivatePanel();
         }
 
-        public override void ActivatePanel()
+        public new void ActivatePanel()
         {
             // The scroll panel must exist before base activation, navigation setup and redraw,
             // because all three read _scrollPanelPresenter.
@@ -180,12 +179,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             }
         }
 
-        protected override bool CanScrollWithGamepad()
+        protected new bool CanScrollWithGamepad()
         {
             return this.isActiveAndEnabled;
         }
 
-        public override void OnSelectedInRadialMenuWhileAlreadyOpen()
+        public new void OnSelectedInRadialMenuWhileAlreadyOpen()
         {
             //Do nothing.  This panel doesn't care about clicking the button again
         }
@@ -845,7 +844,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             Hide();
         }
 
-        public override void Hide()
+        public new void Hide()
         {
             // The profile presenter is hidden before the groups are collapsed, so ToggleGroup runs
             // while _presenter is still set.

@@ -181,17 +181,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         
         
         #region Inject
-        [Inject]
         private IUIDirector _uiDirector;
-        [Inject]
         private TooltipFactory _tooltipFactory;
-        [Inject]
         private ChartLandmarkFactory _chartLandmarkFactory;
-        [Inject]
         private IGameState _gameState;
-        [Inject]
         private ITooltipPresenter _tooltip;
-        [Inject]
         private IList<IDisposable> _disposables;
         #endregion Inject
     }

@@ -1,6 +1,5 @@
 using System;
 using DG.Tweening;
-using Sirenix.Utilities;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
@@ -14,11 +13,10 @@ using Zenject;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
 {
-    public partial class BankPresenter : PanelPresenter, IBankPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBankPresenter))]
+    public partial class BankPresenter : PanelPresenter
     {
-        Button IBankPresenter.CloseButton => CloseButton;
         public override bool HasSecondary { get; }
-        ControllerPrompts IBankPresenter.MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
         public CanvasGroup BankCanvasGroup;
         public Button CloseButton;
         public TextMeshProUGUI Name;
@@ -29,7 +27,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
         public Slider HoldBar;
         public TextMeshProUGUI HoldBarText;
         public ChromelessScrollRect ScrollRect;
-        ChromelessScrollRect IBankPresenter.ScrollRect => ScrollRect;
         public IGameState _gameState;
         public IPlayerInput _playerInput;
         public IControllerService _controllerService;
@@ -38,7 +35,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
         private int _currentMaxHull;
         public int CurrentMaxHull => _currentMaxHull;
 
-        CanvasGroup IBankPresenter.BankCanvasGroup => BankCanvasGroup;
         /// <summary>
         /// Items are placed into this grid by the caller, and the presenter only exposes it.
         /// </summary>

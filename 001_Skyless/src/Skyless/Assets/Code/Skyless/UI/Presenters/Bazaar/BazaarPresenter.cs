@@ -5,7 +5,8 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar
 {
-public class BazaarPresenter : Presenter, IBazaarPresenter
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IBazaarPresenter))]
+public class BazaarPresenter : Presenter
 {
 	public IUIDirector _uiDirector;
 
@@ -19,33 +20,7 @@ public class BazaarPresenter : Presenter, IBazaarPresenter
 
 	public RectTransform DeclineContainer;
 
-	/// <summary>
-	/// These explicit interface members hand out the serialized fields directly, so callers see
-	/// whatever the inspector assigned, null included.
-	/// </summary>
-	ChromelessScrollRect IBazaarPresenter.ScrollRect
-	{
-		get
-		{
-			return ScrollRect;
-		}
-	}
 
-	RectTransform IBazaarPresenter.Container
-	{
-		get
-		{
-			return Container;
-		}
-	}
-
-	RectTransform IBazaarPresenter.DeclineContainer
-	{
-		get
-		{
-			return DeclineContainer;
-		}
-	}
 
 	/// <summary>
 	/// Loading the panel depends on this path resolving, so it must move together with the prefab.

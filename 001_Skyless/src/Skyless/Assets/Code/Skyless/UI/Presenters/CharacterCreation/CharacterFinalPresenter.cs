@@ -16,7 +16,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
     /// Final summary screen of captain creation; exposes its choice presenters and avatar
     /// containers through ICharacterFinalPresenter so the creation flow can reach them.
     /// </summary>
-    public class CharacterFinalPresenter : Presenter, ICharacterFinalPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterFinalPresenter))]
+    public class CharacterFinalPresenter : Presenter
     {
         public IWellKnownQualityProvider _wellKnownQualityProvider;
         
@@ -70,41 +71,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
 		/// </summary>
 		public Action<TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI> UpdateData;
 
-		/// <summary>
-		/// Explicit implementations forward to the public fields, so a value set through the
-		/// interface is the same one the inspector shows.
-		/// </summary>
-		CharacterChoicePresenter ICharacterFinalPresenter.OriginChoice
-		{
-			get { return OriginChoice; }
-			set { OriginChoice = value; }
-		}
 
-		CharacterChoicePresenter ICharacterFinalPresenter.AffiliationChoice
-		{
-			get { return AffiliationChoice; }
-			set { AffiliationChoice = value; }
-		}
 
-		CharacterChoicePresenter ICharacterFinalPresenter.AmbitionChoice
-		{
-			get { return AmbitionChoice; }
-			set { AmbitionChoice = value; }
-		}
-
-		/// <summary>
-		/// The avatar containers are read-only through the interface; only the inspector fields
-		/// assign them.
-		/// </summary>
-		RectTransform ICharacterFinalPresenter.AvatarContainer
-		{
-			get { return AvatarContainer; }
-		}
-
-		RectTransform ICharacterFinalPresenter.AvatarSizeContainer
-		{
-			get { return AvatarSizeContainer; }
-		}
 
 		/// <summary>
 		/// This screen loads from the shared character creation prefab rather than a prefab of its
@@ -128,7 +96,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
 		/// <summary>
 		/// Intentionally empty; this screen wires no back, continue or randomise buttons here.
 		/// </summary>
-		public override void SetupCharacterCreation(ICharacterCreationPresenter charPres, Button buttonBack, Button buttonContinue, Button buttonRandomizeCaptain)
+		public void SetupCharacterCreation(ICharacterCreationPresenter charPres, Button buttonBack, Button buttonContinue, Button buttonRandomizeCaptain)
 		{
 		}
 

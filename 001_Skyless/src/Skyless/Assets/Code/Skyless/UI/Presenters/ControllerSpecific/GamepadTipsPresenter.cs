@@ -12,7 +12,8 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
 {
-    public class GamepadTipsPresenter : BaseClasses.Presenter, IEnhancedScrollerDelegate
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
+    public class GamepadTipsPresenter : BaseClasses.Presenter
     {
         [SerializeField] private GameObject _popupRoot;
         [SerializeField] private TMPro.TextMeshProUGUI _popupHeader;
@@ -322,9 +323,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
         }
 
         #region IEnhancedScrollerDelegate
-        int IEnhancedScrollerDelegate.GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
+        int GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
 
-        float IEnhancedScrollerDelegate.GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+        float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell size scales with _expansionRatio, so the cells grow from 0 to full size as the
@@ -333,7 +334,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
             return tip.Valid ? _scrollTipPrefab.GetCellSize(tip) * _expansionRatio : 0;
         }
 
-        EnhancedScrollerCellView IEnhancedScrollerDelegate.GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+        EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell views are recycled by the scroller, so SetData has to overwrite every field

@@ -8,25 +8,14 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 {
-    public partial class DebugPresenter : Presenter, IDebugPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IDebugPresenter))]
+    public partial class DebugPresenter : Presenter
     {
         public Button CloseButton;
         public CanvasGroup WindowCanvasGroup;
         public InputField QualityFilter;
 
-        /// <summary>
-        /// The explicit interface setter writes the public field, so a button assigned through the
-        /// interface replaces the inspector-linked one.
-        /// </summary>
-        Button IDebugPresenter.CloseButton
-        {
-            get => CloseButton;
-            set => CloseButton = value;
-        }
 
-        CanvasGroup IDebugPresenter.WindowCanvasGroup => WindowCanvasGroup;
-
-        InputField IDebugPresenter.QualityFilter => QualityFilter;
 
         public override string PrefabPath => "DebugMenu/DebugMenu";
 

@@ -8,7 +8,8 @@ using UniRx;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 {
-    public partial class IndexItemPresenter : Presenter, IIndexItemPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IIndexItemPresenter))]
+    public partial class IndexItemPresenter : Presenter
     {
         public Image Icon;
 
@@ -31,7 +32,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             this._button.onClick.AddListener(this.OnButtonClicked);
         }
 
-        Button IIndexItemPresenter.Button
+        Button Button
         {
             get
             {
@@ -43,7 +44,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
-        IObservable<Unit> IIndexItemPresenter.WhenClicked
+        IObservable<Unit> WhenClicked
         {
             get
             {
@@ -81,16 +82,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
-        bool IIndexItemPresenter.StoryBtn
-        {
-            get
-            {
-                return this.StoryBtn;
-            }
-            set
-            {
-            }
-        }
 
         public UnityEngine.Sprite ButtonIcon
         {

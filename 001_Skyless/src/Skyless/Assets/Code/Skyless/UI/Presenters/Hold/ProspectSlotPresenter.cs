@@ -12,15 +12,13 @@ using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
 {
-    public partial class ProspectSlotPresenter : Presenter, IProspectSlotPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IProspectSlotPresenter))]
+    public partial class ProspectSlotPresenter : Presenter
     {
-        [Inject]
         public IAlertController Alerter;
 
-        [Inject]
         private ICharacterService _characterService;
 
-        [Inject]
         private IStoryFormatter _formatter;
 
         public RectTransform Container;
@@ -34,22 +32,18 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
 
         private Coroutine _setSelectionCoroutine;
 
-        RectTransform IProspectSlotPresenter.ProspectContainer
+        RectTransform ProspectContainer
         {
             get { return Container; }
         }
 
-        Button IProspectSlotPresenter.Button
-        {
-            get { return Button; }
-        }
 
-        bool IProspectSlotPresenter.HasProspect
+        bool HasProspect
         {
             get { return _prospect != null; }
         }
 
-        Prospect IProspectSlotPresenter.Prospect
+        Prospect Prospect
         {
             get { return _prospect; }
         }

@@ -20,7 +20,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Profile
     {
         typeof(IProfilePresenter)
     })]
-    public class ProfilePresenter : Presenter, IProfilePresenter
+    public class ProfilePresenter : Presenter
     {
         // Used when IL2CPP wraps an existing native object; the pointer is passed straight to the
         // base wrapper.
@@ -45,17 +45,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Profile
         public StatusWithNumber Mirrors;
         public StatusWithNumber Veils;
 
-        // Explicit implementations expose the public fields through the interface, including
-        // setters that overwrite the serialized references.
-        StatusWithNumber IProfilePresenter.Iron { get { return Iron; } set { Iron = value; } }
-        StatusWithNumber IProfilePresenter.Hearts { get { return Hearts; } set { Hearts = value; } }
-        StatusWithNumber IProfilePresenter.Mirrors { get { return Mirrors; } set { Mirrors = value; } }
-        StatusWithNumber IProfilePresenter.Veils { get { return Veils; } set { Veils = value; } }
-        // The containers stay private fields and are reachable only through these read-only
-        // interface members.
-        RectTransform IProfilePresenter.CategoriesContainer { get { return CategoriesContainer; } }
-        CanvasGroup IProfilePresenter.CanvasGroup { get { return CanvasGroup; } }
-        ChromelessScrollRect IProfilePresenter.ScrollRect { get { return ScrollRect; } }
         
         RectTransform StatsLeft;
         RectTransform StatsRight;

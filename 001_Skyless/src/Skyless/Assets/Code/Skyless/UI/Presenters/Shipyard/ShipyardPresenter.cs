@@ -10,18 +10,9 @@ using Priderel.Core;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
-    public class ShipyardPresenter : PanelPresenter, IShipyardPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShipyardPresenter))]
+    public class ShipyardPresenter : PanelPresenter
     {
-        /// <summary>
-        /// Explicit interface members expose the same serialized fields, so the controller reads
-        /// whatever the prefab assigns.
-        /// </summary>
-        Button IShipyardPresenter.CloseButton => CloseButton;
-        CanvasGroup IShipyardPresenter.ShipyardCanvasGroup => ShipyardCanvasGroup;
-        RectTransform IShipyardPresenter.ContentRoot => ContentRoot;
-        ControllerPrompts IShipyardPresenter.MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
-        ScrollRect IShipyardPresenter.ScrollRect => ScrollRect;
-
         public CanvasGroup ShipyardCanvasGroup;
 
         public Button CloseButton;

@@ -13,7 +13,8 @@ using Zenject;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
-    public partial class AvailabilityPresenter : Presenter, IAvailabilityPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IAvailabilityPresenter))]
+    public partial class AvailabilityPresenter : Presenter
     {
         public Animator AvailabilityAnimator;
         public TextMeshProUGUI Title;
@@ -41,20 +42,15 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         public static string QUAD;
 
-        Button IAvailabilityPresenter.ShopItemButton 
-        {
-            get => ShopItemButton;
-            set => ShopItemButton = value;
-        }
 
-        [Inject] private IPlayerInput _playerInput;
-        [Inject] private IGameState _gameState;
-        [Inject] private IDisposable _disposable;
+        private IPlayerInput _playerInput;
+        private IGameState _gameState;
+        private IDisposable _disposable;
 
         #region Properties
 
         private bool _currentlySelected;
-        Boolean IAvailabilityPresenter.CurrentlySelected => _currentlySelected;
+        Boolean CurrentlySelected => _currentlySelected;
 
         private int CurrentQuantity;
         private int _holdQuantity;
@@ -62,10 +58,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         private int CurrentTotal;
         private int _itemPrice;
         private bool _buyItem;
-        Boolean IAvailabilityPresenter.BuyItem => _buyItem;
+        Boolean BuyItem => _buyItem;
 
         private Availability _availability;
-        Availability IAvailabilityPresenter.Availability => _availability;
+        Availability Availability => _availability;
 
         private IShopPresenter _presenter;
         private bool _toHold;

@@ -14,7 +14,6 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.UI;
 using TMPro;
 using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
@@ -22,7 +21,8 @@ using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public partial class BranchPresenter : Presenter, IBranchPresenter, IBoundingRectTransformPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IBranchPresenter))]
+    public partial class BranchPresenter : Presenter
     {
         private IPresenterFactory<IChallengePresenter> _challengeFactory;
         private IPresenterFactory<IRequirementPresenter> _requirementFactory;
@@ -67,15 +67,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         private int _frameInitialized;
 
         public bool Disabled { get => _disabled; set => _disabled = value; }
-        UnityEngine.UI.Button IBranchPresenter.Button { get => Button; set => Button = value; }
-        float IBranchPresenter.UiHeight => _uiHeight;
-        bool IBranchPresenter.CurrentlySelected => _currentlySelected;
-        Animator IBranchPresenter.Animator => Animator;
-        Animator IBranchPresenter.BranchSlideInAnimator => BranchSlideInAnimator;
-        RectTransform IBranchPresenter.ContainerRect { get => ContainerRect; set => ContainerRect = value; }
-        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
+        float UiHeight => _uiHeight;
+        bool CurrentlySelected => _currentlySelected;
         public Selectable Selectable => Button;
-        bool IBranchPresenter.MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
+        bool MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
 
         public void Initialize(BranchPresentation theBranch, Action onClick,
             Action<RectTransform> onSelect,

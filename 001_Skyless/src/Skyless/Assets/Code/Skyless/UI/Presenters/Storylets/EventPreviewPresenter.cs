@@ -16,19 +16,14 @@ using ImageData = UnityEngine.UI.Image;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public class EventPreviewPresenter : Presenter, IBoundingRectTransformPresenter, IEventPreviewPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IEventPreviewPresenter))]
+    public class EventPreviewPresenter : Presenter
     {
         public bool IsDisabled { get; set; }
 
         [FoldoutGroup("References")] [SerializeField]
         private Button Button;
 
-        /// <summary>
-        /// Lets the interface read and swap the serialized Button, which Selectable also returns.
-        /// </summary>
-        Button IEventPreviewPresenter.Button { get => Button; set => Button = value; }
-
-        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
         public Selectable Selectable => Button;
 
         [FoldoutGroup("References")] [SerializeField] private AudioClip ClickSFX;

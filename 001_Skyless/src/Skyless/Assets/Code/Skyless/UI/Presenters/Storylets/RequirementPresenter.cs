@@ -11,7 +11,8 @@ using Skyless.Assets.Code.Skyless.UI.Tooltips;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public class RequirementPresenter : Presenter, IRequirementPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IRequirementPresenter))]
+    public class RequirementPresenter : Presenter
     {
         private int _value;
 
@@ -45,15 +46,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         {
             get { return _value; }
             set { _value = value; }
-        }
-
-        /// <summary>
-        /// The interface property reads and writes the same public Button field.
-        /// </summary>
-        Button IRequirementPresenter.Button
-        {
-            get { return Button; }
-            set { Button = value; }
         }
 
         public override string PrefabPath

@@ -9,8 +9,6 @@ using UnityEngine;
 using Zenject;
 using Priderel.Core;
 using Observable = UniRx.Observable;
-using Physics2DExtensions = DG.Tweening.Physics2DExtensions;
-using Random = UnityEngine.Random;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets{
     public class StoryletAvailablePresenter : PanelPresenter

@@ -18,7 +18,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
     /// A tile in the current-facets grid; animator parameters "isNew", "isSelected" and "isOver"
     /// drive its looks, and selection is reported back through the callback given to Initialise.
     /// </summary>
-    public class FacetGridEntryPresenter : Presenter, IFacetGridEntryPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IFacetGridEntryPresenter))]
+    public class FacetGridEntryPresenter : Presenter
     {
         public static string PREFAB_PATH = ConfigManager.IoCConfig.UIPrefabPaths.CharacterProgression.CurrentFacetsGrid;
 
@@ -36,7 +37,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
         public Action _onSelect;
         public bool _shouldCallOnSelectWhenInitialised;
 
-        Button IFacetGridEntryPresenter.Button => Button;
 
         public override string PrefabPath => PREFAB_PATH;
 
@@ -44,7 +44,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
 
         public bool Interactable => Button.interactable;
 
-        Button.ButtonClickedEvent IFacetGridEntryPresenter.OnClick => Button.onClick;
+        Button.ButtonClickedEvent OnClick => Button.onClick;
 
         public void Initialise(PossessionPresentation facet, Action onSelect)
         {

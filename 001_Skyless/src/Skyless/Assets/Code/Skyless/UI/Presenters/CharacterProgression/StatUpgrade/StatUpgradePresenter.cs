@@ -9,7 +9,6 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UniRx;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade

@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 		void Init(string name, string description, int level, IWellKnownSpriteProvider spriteProvider);
 	}
 
-	public partial class HighwayEffectPresenter : Presenter, IHighwayEffectPresenter
+	public partial class HighwayEffectPresenter : Presenter
 	{
 		public Image Icon;
 

@@ -5,7 +5,8 @@ using TMPro;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 {
-    public partial class StatusWithWordsTitle : Presenter, IStatusWithWordsTitle
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IStatusWithWordsTitle))]
+    public partial class StatusWithWordsTitle : Presenter
     {
         public Image Mask;
         public Sprite SquareFrame;
@@ -20,13 +21,5 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
         public TextMeshProUGUI QualityTitle;
         public TextMeshProUGUI QualityText;
 
-        /// <summary>
-        /// Explicit implementation so interface callers read and write the same hidden field.
-        /// </summary>
-        Button IStatusWithWordsTitle.Button
-        {
-            get { return Button; }
-            set { Button = value; }
-        }
     }
 }
