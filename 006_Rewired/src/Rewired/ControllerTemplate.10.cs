@@ -11,6 +11,12 @@ namespace Rewired
     {
         public partial class ElementState : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ACxQpTjwMgVvHODcNcOVxAOmPab;
+
+            private static readonly IntPtr NativeFieldInfoPtr_EvWCoXBLmUvdXKbENNAKHBotyOuv;
+
+            private static readonly IntPtr NativeMethodInfoPtr_dZFybxtSnpVYHspkFtEaznDNCDY_Public_Static_OObHMbrPDyTHaZhdAKHofqddVCr_0;
+
             static ElementState()
             {
                 // The nested native class is looked up by its runtime name under the outer

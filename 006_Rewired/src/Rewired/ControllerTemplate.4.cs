@@ -67,6 +67,16 @@ namespace Rewired
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ShortName;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Source;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_ControllerTemplateElementSource_IList_1_ElementState_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_AreSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+
             /// <summary>
             /// Order matters here. The class pointer must be set before class init and before any
             /// field or method lookup, because every later lookup takes it as input. It is found as
@@ -260,6 +270,10 @@ namespace Rewired
 
         public sealed partial class TemplateElementWrapper : ControllerTemplate.TemplateElementBase
         {
+            public TemplateElementWrapper(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementSource_IList_1_ElementState_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_FromTemplate_Internal_Static_TemplateElementWrapper_IControllerTemplate_0;

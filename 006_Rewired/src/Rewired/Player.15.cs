@@ -11,6 +11,40 @@ namespace Rewired
             {
                 public sealed partial class ConflictEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_CgzDuViplaKoXZovrlxyDSPOadch;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_dRvMTgXlMFYtnjvTboOOKVUPnIa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_ELFySoUOJCXQRbuvqBHiiWdQGbF;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_GERvfhWqGBXeWDVlHeQxBhMlcFf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_KZEUyEJRVXiTkLlrVfpeCuIkCZMs;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QGVmLIqcLQPASJIzGAGSZCSgOAB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_QzjCZdwrSYXPxYKGPIblaGivzhb;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RkvHVMqEZpMFFzDQWVZlgQvNUKA;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vgMfcDBKrxosyEhLJFqKmChOhzZD;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_xUVPnlYYLMfIjRAKTOoBUGKiCbQd;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_cmMgZSOCgPxDDySwClQLqrjxYbw_Private_Void_0;
+
                     static ConflictEnumerator()
                     {
                         // The nested class pointer has to be resolved first, because every field

@@ -217,6 +217,28 @@ namespace Rewired
 						}
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+					private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+					private static readonly IntPtr NativeFieldInfoPtr_fUCHIekXOlcyPMvnPiJMnRImOgI;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+					private static readonly IntPtr NativeFieldInfoPtr_KInxYcHaNiWeEzXOUsBhvXPEjNl;
+
+					private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+					private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+					private static readonly IntPtr NativeFieldInfoPtr_mXEsnuXwsqQATzfdhtmiXtAODhd;
+
+					private static readonly IntPtr NativeFieldInfoPtr_pDQeBpTwwUyjskaywwlmozjnEGg;
+
+					private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+					private static readonly IntPtr NativeMethodInfoPtr_dPIqMREUetgwlDhuHfxOkOJaxgN_Private_Void_0;
+
 					static PollingInfoState()
 					{
 						// The native class is found by its nested name under PollingHelper, so

@@ -110,6 +110,28 @@ namespace Rewired
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_BLikKkbVoLtDkaGISMycdYdIQJk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_kLKdiQIfxbJhZjMTUrewmvAozcwL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_mcqMBRzgUAGVqDjGKgJMPLbJAFuf;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MnEOenggjnYJIizFfPQLbnRLBHVa;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_vmeHqmWXCANDalVHssOolzBdLX;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_VsPMoUZMEAlBXHakHlkNqoCXUaS;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_ReAtQbYzCETxCJznsjuKQPzklLF_Private_Void_0;
+
                     static PollingInfoEnumerator4()
                     {
                         // The nested native type is found by its name inside the owning class's

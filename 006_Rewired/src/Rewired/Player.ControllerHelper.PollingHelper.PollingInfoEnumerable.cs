@@ -1,11 +1,9 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Il2CppSystem.Runtime.InteropServices;
 using UnhollowerBaseLib.Runtime;
 
 namespace Rewired
@@ -129,6 +127,26 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr_mVmESEHvxcGeKKFHcmSttSDpENgK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
+
+                    private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_cGUFFHxjlMGYRwPVTAZMVbBlZBk;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FjAjcLoTffYVKuwxQdsllKmgDbh;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_IcOdKrkSYoAAWvBNASAjxOoeiDJL;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_lTXcZZjbnBgGCtNebaxbKdJMcpR;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_MHbKKpQbtSItnQoIxjRdIuFUptXB;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_szwVeRCXzYjTHnMHNbsltcHqOtd;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_mVmESEHvxcGeKKFHcmSttSDpENgK_Private_Void_0;
 
                     static PollingInfoEnumerable()
                     {

@@ -11,6 +11,10 @@ namespace Rewired.Data.Mapping
 	{
 		public partial class Platform_NintendoSwitch_Base : HardwareJoystickMap.Platform_Custom
 		{
+		    public Platform_NintendoSwitch_Base(IntPtr pointer) : base(pointer)
+		    {
+		    }
+
 			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{
 				[CallerCount(8699)]
@@ -42,6 +46,32 @@ namespace Rewired.Data.Mapping
 						return intPtr != IntPtr.Zero ? new Il2CppSystem.Object(intPtr) : null;
 					}
 				}
+
+				private static readonly IntPtr NativeCountFieldInfoPtr;
+
+				private static readonly IntPtr NativeFieldInfoPtr_BzXQCNMCBoyEypYuyStnVeBBjNV;
+
+				private static readonly IntPtr NativeFieldInfoPtr_FWzZASWhlJSpzqcXXcwDOclkVBu;
+
+				private static readonly IntPtr NativeFieldInfoPtr_RdFgpwATtKdAMuLgXnGMZydiQbQ;
+
+				private static readonly IntPtr NativeItemsFieldInfoPtr;
+
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
 				static ButtonEnumerator()
 				{

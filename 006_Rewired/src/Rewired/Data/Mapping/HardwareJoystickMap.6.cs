@@ -11,6 +11,10 @@ namespace Rewired.Data.Mapping
     {
         public partial class Platform_Linux_Base : Platform
         {
+            public Platform_Linux_Base(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public new partial class Axis : Element
             {
                 /// <summary>
@@ -78,6 +82,25 @@ namespace Rewired.Data.Mapping
                             (IntPtr*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sourceHatRange));
                         *(AxisRange*) intPtr = newValue;
                     }
+                }
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+
+                private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+
+                static Axis()
+                {
+                    Il2CppClassPointerStore<Axis>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, "Axis");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Axis>.NativeClassPtr);
+                    NativeFieldInfoPtr_sourceHat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHat");
+                    NativeFieldInfoPtr_sourceHatDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatDirection");
+                    NativeFieldInfoPtr_sourceHatRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "sourceHatRange");
+                }
+
+                public Axis(IntPtr pointer) : base(pointer)
+                {
                 }
             }
 
