@@ -71,6 +71,13 @@ namespace UniRx
         private static readonly IntPtr NativeMethodInfoPtr_SubscribeWithState3_Public_Static_IDisposable_IObservable_1_T_TState1_TState2_TState3_Action_4_T_TState1_TState2_TState3_Action_4_Exception_TState1_TState2_TState3_Action_3_TState1_TState2_TState3_0;
         
         /// <summary>
+        /// The forms that plain code calls with managed callbacks: each callback becomes a native
+        /// delegate, and the subscription goes through the native method above of the same form.
+        /// </summary>
+        public static Il2CppSystem.IDisposable Subscribe<T>(this Il2CppSystem.IObservable<T> source, System.Action<T> onNext) =>
+            Subscribe(source, (Il2CppSystem.Action<T>)onNext);
+
+        /// <summary>
         /// Every wrapper below follows the same order: pack arguments, invoke, raise any native
         /// exception, then wrap the result. Raising must come before wrapping, so a failed call
         /// never yields a handle.

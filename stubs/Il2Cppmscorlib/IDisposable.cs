@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class IDisposable : Object
+    public class IDisposable : Object, System.IDisposable
     {
         private static readonly IntPtr NativeMethodInfoPtr_Dispose;
 

@@ -2,16 +2,22 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
     public class Animator : Behaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_SetBool_Public_Void_String_Bool_0;
+
         static Animator()
         {
             Il2CppClassPointerStore<Animator>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine", "Animator");
+            NativeMethodInfoPtr_SetBool_Public_Void_String_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetBool", "System.Void", "System.String", "System.Boolean");
         }
 
         public Animator(IntPtr pointer) : base(pointer) { }
+
+        public void SetBool(string name, bool value) => NativeCall.Invoke(NativeMethodInfoPtr_SetBool_Public_Void_String_Bool_0, Pointer, name, value);
     }
 }

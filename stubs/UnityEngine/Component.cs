@@ -2,16 +2,38 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
     public class Component : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_gameObject_Public_GameObject_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
+
         static Component()
         {
             Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
+            NativeMethodInfoPtr_get_gameObject_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
         }
 
         public Component(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+
+        /// <summary>The component of type T on this component's object, or null.</summary>
+        public T GetComponent<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
+
+        public GameObject gameObject
+        {
+            get => NativeCall.Result<GameObject>(NativeCall.Invoke(NativeMethodInfoPtr_get_gameObject_Public_GameObject_0, Pointer));
+        }
+
+        public Transform transform
+        {
+            get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_transform_Public_Transform_0, Pointer));
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace UnityEngine
     {
         public static void Log(object message) => Console.WriteLine(message);
 
+        /// <summary>Logs an error when the condition does not hold, as the engine's assertion does.</summary>
+        public static void Assert(bool condition, object message = null)
+        {
+            if (!condition) LogError("Assertion failed" + (message != null ? ": " + message : ""));
+        }
+
         public static void LogWarning(object message) => Console.WriteLine("warning: " + message);
 
         public static void LogError(object message) => Console.WriteLine("error: " + message);

@@ -2,20 +2,33 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
     public class GameObject : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_activeSelf_Public_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_activeInHierarchy;
 
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+            NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_get_activeSelf_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean");
+            NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_activeInHierarchy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_activeInHierarchy", 0);
         }
 
         public GameObject(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+
+        /// <summary>The component of type T on this object, or null.</summary>
+        public T GetComponent<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
         public unsafe bool activeInHierarchy
         {
@@ -26,6 +39,18 @@ namespace UnityEngine
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
+        }
+
+        public void SetActive(bool value) => NativeCall.Invoke(NativeMethodInfoPtr_SetActive_Public_Void_Bool_0, Pointer, value);
+
+        public bool activeSelf
+        {
+            get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_activeSelf_Public_Bool_0, Pointer));
+        }
+
+        public Transform transform
+        {
+            get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_transform_Public_Transform_0, Pointer));
         }
     }
 }

@@ -44,5 +44,7 @@ namespace UnityEngine
         public static int Min(int a, int b) => a < b ? a : b;
 
         public static float Sqrt(float f) => (float)Math.Sqrt(f);
+
+        public static float Sin(float f) => (float)Math.Sin(f);
     }
 }

@@ -17,6 +17,19 @@ namespace UnityEngine
 
         public Object(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Two wrappers are the same engine object when they wrap the same native object.</summary>
+        public static bool operator ==(Object x, Object y) =>
+            ReferenceEquals(x, null) ? ReferenceEquals(y, null) : !ReferenceEquals(y, null) && x.Pointer == y.Pointer;
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        /// <summary>Whether the object exists, as the engine's objects test in conditions.</summary>
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+
+        public override bool Equals(object obj) => obj is Object other && this == other;
+
+        public override int GetHashCode() => Pointer.GetHashCode();
+
         /// <summary>The object's name.</summary>
         public unsafe string name
         {

@@ -2,17 +2,31 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.Events
 {
     public class UnityEvent : UnityEventBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Void_0;
+
         static UnityEvent()
         {
             Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
+            NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "AddListener", "System.Void", "UnityEngine.Events.UnityAction");
+            NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "RemoveAllListeners", "System.Void");
+            NativeMethodInfoPtr_Invoke_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "Invoke", "System.Void");
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public void AddListener(UnityAction call) => NativeCall.Invoke(NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0, Pointer, call);
+
+        public void RemoveAllListeners() => NativeCall.Invoke(NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0, Pointer);
+
+        public void Invoke() => NativeCall.Invoke(NativeMethodInfoPtr_Invoke_Public_Void_0, Pointer);
     }
 
     public class UnityEvent<T> : UnityEventBase

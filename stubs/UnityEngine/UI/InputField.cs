@@ -2,16 +2,28 @@
 // stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.UI
 {
     public class InputField : Selectable
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_Void_String_0;
+
         static InputField()
         {
             Il2CppClassPointerStore<InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "InputField");
+            NativeMethodInfoPtr_get_text_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputField>.NativeClassPtr, false, "get_text", "System.String");
+            NativeMethodInfoPtr_set_text_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputField>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
         }
 
         public InputField(IntPtr pointer) : base(pointer) { }
+
+        public string text
+        {
+            get => NativeCall.Result<string>(NativeCall.Invoke(NativeMethodInfoPtr_get_text_Public_String_0, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_text_Public_Void_String_0, Pointer, value);
+        }
     }
 }

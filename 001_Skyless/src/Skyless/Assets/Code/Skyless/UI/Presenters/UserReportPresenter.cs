@@ -14,6 +14,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters
 	/// </summary>
 	public class UserReportPresenter : Presenter
 	{
+		public UserReportPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public GameObject BackgroundBlockerTransparent { get; set; }
 
 		public GameObject BackgroundBlocker { get; set; }

@@ -9,6 +9,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression
     /// </summary>
     public class CharacterProgressionButtonPresenter : MonoBehaviour
     {
+        public CharacterProgressionButtonPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public TextMeshProUGUI TextObject;
         public Button Button;
         public CanvasGroup CanvasGroup;

@@ -7,6 +7,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 {
 	public class DebugStatAdjuster : Presenter
 	{
+		public DebugStatAdjuster(System.IntPtr pointer) : base(pointer) { }
+
 		public override string PrefabPath
 		{
 			get

@@ -11,36 +11,36 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
     {
         static DynamicBarPresenter()
         {
-            UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Generic", "DynamicBarPresenter");
+            UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic", "DynamicBarPresenter");
             // Runs the native class initialiser before any static field is read, so the timing
             // constants below come back with their initialised values.
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr);
             // Field handles are looked up by name once here; every property below adds the field's
             // offset to the object pointer on each access.
-            NativeFieldInfoPtr_MainBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "MainBar");
-            NativeFieldInfoPtr_DownBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "DownBar");
-            NativeFieldInfoPtr_UpBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "UpBar");
-            NativeFieldInfoPtr_DeltaThreshold = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "DeltaThreshold");
-            NativeFieldInfoPtr__fillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_fillAmount");
-            NativeFieldInfoPtr_testFillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "testFillAmount");
-            NativeFieldInfoPtr__lastFillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_lastFillAmount");
-            NativeFieldInfoPtr__maxWidth = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_maxWidth");
-            NativeFieldInfoPtr__barHeight = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_barHeight");
-            NativeFieldInfoPtr__mainBarSequence = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_mainBarSequence");
-            NativeFieldInfoPtr__downBarSequence = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_downBarSequence");
-            NativeFieldInfoPtr__upTween = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_upTween");
-            NativeFieldInfoPtr__DELAY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_DELAY");
-            NativeFieldInfoPtr__MAINSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_MAINSPEED");
-            NativeFieldInfoPtr__DOWNSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_DOWNSPEED");
-            NativeFieldInfoPtr__UPSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_UPSPEED");
+            NativeFieldInfoPtr_MainBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "MainBar");
+            NativeFieldInfoPtr_DownBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "DownBar");
+            NativeFieldInfoPtr_UpBar = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "UpBar");
+            NativeFieldInfoPtr_DeltaThreshold = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "DeltaThreshold");
+            NativeFieldInfoPtr__fillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_fillAmount");
+            NativeFieldInfoPtr_testFillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "testFillAmount");
+            NativeFieldInfoPtr__lastFillAmount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_lastFillAmount");
+            NativeFieldInfoPtr__maxWidth = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_maxWidth");
+            NativeFieldInfoPtr__barHeight = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_barHeight");
+            NativeFieldInfoPtr__mainBarSequence = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_mainBarSequence");
+            NativeFieldInfoPtr__downBarSequence = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_downBarSequence");
+            NativeFieldInfoPtr__upTween = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_upTween");
+            NativeFieldInfoPtr__DELAY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_DELAY");
+            NativeFieldInfoPtr__MAINSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_MAINSPEED");
+            NativeFieldInfoPtr__DOWNSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_DOWNSPEED");
+            NativeFieldInfoPtr__UPSPEED = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, "_UPSPEED");
             // Method handles are looked up by metadata token, so each token must match the game
             // assembly this wrapper was made against.
-            NativeMethodInfoPtr_Start_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668403);
-            NativeMethodInfoPtr_Initialise_Public_Void_Color_Color_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668404);
-            NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668405);
-            NativeMethodInfoPtr_SafeSequenceKill_Private_Void_Sequence_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668406);
-            NativeMethodInfoPtr_get_PrefabPath_Public_Virtual_get_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668407);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668408);
+            NativeMethodInfoPtr_Start_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668403);
+            NativeMethodInfoPtr_Initialise_Public_Void_Color_Color_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668404);
+            NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668405);
+            NativeMethodInfoPtr_SafeSequenceKill_Private_Void_Sequence_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668406);
+            NativeMethodInfoPtr_get_PrefabPath_Public_Virtual_get_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668407);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr, 100668408);
         }
 
         private static readonly System.IntPtr NativeFieldInfoPtr_MainBar;
@@ -116,7 +116,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
         /// second call the object keeps all-zero fields.
         /// </summary>
         [CallerCount(1)]
-        public unsafe DynamicBarPresenter() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr))
+        public unsafe DynamicBarPresenter() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr))
         {
             System.IntPtr __voidMethodResult = default(System.IntPtr);
             System.IntPtr* __args = null;
@@ -138,7 +138,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
             {
                 // Builds the managed type object from the class pointer cached by the static
                 // constructor.
-                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DynamicBarPresenter>.NativeClassPtr));
             }
         }
         

@@ -9,11 +9,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
         /// </summary>
         static IDynamicBarPresenter()
         {
-            UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Generic", "IDynamicBarPresenter");
+            UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic", "IDynamicBarPresenter");
             // Methods are found by metadata token, not by name, so these numbers must match the
             // loaded game assembly exactly.
-            NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr, 100668401);
-            NativeMethodInfoPtr_Initialise_Public_Abstract_Virtual_New_Void_Color_Color_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr, 100668402);
+            NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr, 100668401);
+            NativeMethodInfoPtr_Initialise_Public_Abstract_Virtual_New_Void_Color_Color_Color_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr, 100668402);
         }
 
         private static readonly System.IntPtr NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_Single_0;
@@ -34,7 +34,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
             {
                 // Builds the managed type object from the class pointer cached by the static
                 // constructor.
-                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IDynamicBarPresenter>.NativeClassPtr));
             }
         }
     }

@@ -7,6 +7,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 	/// </summary>
 	public class WrathNotificationPresenter : MonoBehaviour
 	{
+		public WrathNotificationPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public Transform PlayerTransform;
 
 		public Transform EnemyTransform;

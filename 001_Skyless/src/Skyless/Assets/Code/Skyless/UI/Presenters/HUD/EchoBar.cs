@@ -12,6 +12,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     /// </summary>
     public class EchoBar : MonoBehaviour
     {
+        public EchoBar(System.IntPtr pointer) : base(pointer) { }
+
         [SerializeField] public Image MainBar;
         [SerializeField] public Image DownBar;
         [SerializeField] public Image UpBar;

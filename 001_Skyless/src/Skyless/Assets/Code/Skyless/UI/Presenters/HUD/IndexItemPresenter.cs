@@ -11,6 +11,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IIndexItemPresenter))]
     public partial class IndexItemPresenter : Presenter
     {
+        public IndexItemPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public Image Icon;
 
         public TextMeshProUGUI TextValue;
@@ -28,8 +30,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 
         public void Awake()
         {
-            // _button must be assigned in the inspector before Awake runs, or this line throws.
-            this._button.onClick.AddListener(this.OnButtonClicked);
         }
 
         Button Button
@@ -44,7 +44,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
-        IObservable<Unit> WhenClicked
+        Il2CppSystem.IObservable<Unit> WhenClicked
         {
             get
             {

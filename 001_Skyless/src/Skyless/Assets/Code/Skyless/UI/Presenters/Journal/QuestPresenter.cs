@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Journal
 {
     public class QuestPresenter : Presenter
     {
+        public QuestPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public void Toggle()
         {
             // The Animator flag always mirrors _expanded, so Expanded reports the target state
@@ -88,7 +90,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Journal
             get { return this._expanded; }
         }
 
-        public IObservable<Unit> OnClickHeader
+        public Il2CppSystem.IObservable<Unit> OnClickHeader
         {
             // Each read returns a new observable over the header button's click.
             get { return this.HeaderButton.OnClickAsObservable(); }

@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 	/// </summary>
 	public class ObjectiveResultPresenter : Presenter
 	{
+		public ObjectiveResultPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public Image Icon;
 
 		public Image Bullet;

@@ -17,6 +17,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 
 	public partial class HighwayEffectPresenter : Presenter
 	{
+		public HighwayEffectPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public Image Icon;
 
 		public TextMeshProUGUI Level;

@@ -8,6 +8,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IStatusWithWordsTitle))]
     public partial class StatusWithWordsTitle : Presenter
     {
+        public StatusWithWordsTitle(System.IntPtr pointer) : base(pointer) { }
+
         public Image Mask;
         public Sprite SquareFrame;
         /// <summary>
