@@ -144,34 +144,6 @@ namespace Skyless.Assets.Code.Skyless.UI
             }
         }
 
-        public unsafe ControllerPrompts SidePanelControllerPromptsBar
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIDirector.NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_UI_IUIDirector_get_SidePanelControllerPromptsBar_Private_Virtual_Final_New_get_ControllerPrompts_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                // The prompts bar gets the same zero-to-null mapping as the RectTransform regions,
-                // so it too may be absent.
-                return (intPtr != IntPtr.Zero) ? new ControllerPrompts(intPtr) : null;
-            }
-        }
-
-        public unsafe RectTransform AreaInterfaceContainer
-        {
-            [CallerCount(12)]
-            get
-            {
-                IntPtr exception = IntPtr.Zero;
-                // This getter has more callers than the other regions, so a change in its null
-                // behaviour reaches furthest.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIDirector.NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_UI_IUIDirector_get_AreaInterfaceContainer_Private_Virtual_Final_New_get_RectTransform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                return (intPtr != IntPtr.Zero) ? new RectTransform(intPtr) : null;
-            }
-        }
-
         public unsafe RectTransform UserReporting
         {
             [CallerCount(0)]
@@ -181,34 +153,6 @@ namespace Skyless.Assets.Code.Skyless.UI
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIDirector.NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_UI_IUIDirector_get_UserReporting_Private_Virtual_Final_New_get_RectTransform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (intPtr != IntPtr.Zero) ? new RectTransform(intPtr) : null;
-            }
-        }
-
-        public unsafe Button HeaderExitButton
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIDirector.NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_UI_IUIDirector_get_HeaderExitButton_Private_Virtual_Final_New_get_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                // Returns the header's exit button, or null if the native side holds none.
-                // Listeners added to it live on the native object, not on this wrapper.
-                return (intPtr != IntPtr.Zero) ? new Button(intPtr) : null;
-            }
-        }
-
-        public unsafe TextMeshProUGUI HeaderTitleTextMesh
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIDirector.NativeMethodInfoPtr_Skyless_Assets_Code_Skyless_UI_IUIDirector_get_HeaderTitleTextMesh_Private_Virtual_Final_New_get_TextMeshProUGUI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                // A new wrapper is made on every read, so comparing two reads by reference can
-                // fail even when they point at the same native text object.
-                return (intPtr != IntPtr.Zero) ? new TextMeshProUGUI(intPtr) : null;
             }
         }
 
