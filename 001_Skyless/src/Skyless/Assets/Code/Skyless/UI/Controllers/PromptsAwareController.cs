@@ -74,7 +74,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         }
         
         [CallerCount(152)]
-        public unsafe PromptsAwareController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr))
+        public unsafe PromptsAwareController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = null;
@@ -85,19 +85,19 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         {
             // The class pointer must be resolved before the field and method lookups below, since
             // each of them takes it as input.
-            Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Controllers", "PromptsAwareController");
+            Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "global::Skyless.Assets.Code.Skyless.UI.Controllers", "PromptsAwareController");
             // Running the native static initialiser here means static state is ready before any
             // field offset is read or any method is invoked.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr);
-            PromptsAwareController.NativeFieldInfoPtr_IsActivePanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, "IsActivePanel");
-            PromptsAwareController.NativeFieldInfoPtr_IsAreaListExpanded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, "IsAreaListExpanded");
-            PromptsAwareController.NativeMethodInfoPtr_OnAreaListToggled_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670510);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr);
+            PromptsAwareController.NativeFieldInfoPtr_IsActivePanel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, "IsActivePanel");
+            PromptsAwareController.NativeFieldInfoPtr_IsAreaListExpanded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, "IsAreaListExpanded");
+            PromptsAwareController.NativeMethodInfoPtr_OnAreaListToggled_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670510);
             // Each native method is looked up by metadata token; a token matching no method of
             // this class leaves the pointer unresolved, and later calls through it reach the wrong
             // method or none.
-            PromptsAwareController.NativeMethodInfoPtr_Activate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670511);
-            PromptsAwareController.NativeMethodInfoPtr_Deactivate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670512);
-            PromptsAwareController.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670513);
+            PromptsAwareController.NativeMethodInfoPtr_Activate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670511);
+            PromptsAwareController.NativeMethodInfoPtr_Deactivate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670512);
+            PromptsAwareController.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr, 100670513);
         }
         /// <summary>
         /// Wraps an existing native object without running any native constructor; the pointer must
@@ -115,7 +115,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             {
                 // Builds the managed type object from the class pointer that the static
                 // constructor resolves.
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<global::Skyless.Assets.Code.Skyless.UI.Controllers.PromptsAwareController>.NativeClassPtr));
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_IsActivePanel;

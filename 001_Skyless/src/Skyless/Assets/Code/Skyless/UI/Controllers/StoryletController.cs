@@ -96,9 +96,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             set { WriteField(NativeFieldInfoPtr__deedController, value); }
         }
 
-        public Priderel.Core.DataInterfaces.IEventRepository _eventRepository
+        public global::Priderel.Core.DataInterfaces.IEventRepository _eventRepository
         {
-            get { System.IntPtr p = ReadField(NativeFieldInfoPtr__eventRepository); return p == System.IntPtr.Zero ? null : new Priderel.Core.DataInterfaces.IEventRepository(p); }
+            get { System.IntPtr p = ReadField(NativeFieldInfoPtr__eventRepository); return p == System.IntPtr.Zero ? null : new global::Priderel.Core.DataInterfaces.IEventRepository(p); }
             set { WriteField(NativeFieldInfoPtr__eventRepository, value); }
         }
 

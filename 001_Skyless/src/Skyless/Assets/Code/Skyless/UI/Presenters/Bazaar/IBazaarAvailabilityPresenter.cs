@@ -245,7 +245,7 @@ public unsafe class IBazaarAvailabilityPresenter : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Quality is a reference type on the native side, so a null result maps to a managed
             // null rather than to a default value.
-            return (intPtr == IntPtr.Zero) ? null : new Priderel.Core.Quality(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new global::Priderel.Core.Quality(intPtr);
         }
     }
 

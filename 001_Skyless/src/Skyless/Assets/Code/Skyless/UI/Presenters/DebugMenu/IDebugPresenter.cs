@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using Priderel.Core;
-using Skyless.Game.Data;
+using RecentEvents = Skyless.Game.Data.SkylessCharacter.RecentEvents;
 using Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu;
 using Il2CppSystem.Collections.Generic;
 

@@ -48,7 +48,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
         private static readonly System.IntPtr NativeMethodInfoPtr_BeginSelectionTracking_Public_Abstract_Virtual_New_Void_Action_1_Component_0;
 
         [CallerCount(0)]
-        public unsafe void UpdateName(Priderel.Presentation.PresentationData.PossessionPresentation shipPresentation)
+        public unsafe void UpdateName(global::Priderel.Presentation.PresentationData.PossessionPresentation shipPresentation)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             System.IntPtr exc = new System.IntPtr();
