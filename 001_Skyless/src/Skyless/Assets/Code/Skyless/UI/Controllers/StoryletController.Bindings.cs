@@ -91,5 +91,39 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             NativeFieldInfoPtr__storyletService = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryletController>.NativeClassPtr, "_storyletService");
             NativeFieldInfoPtr__uiDirector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryletController>.NativeClassPtr, "_uiDirector");
         }
-    }
+    
+        public sealed partial class __c__DisplayClass75_0
+        {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static __c__DisplayClass75_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StoryletController>.NativeClassPtr, "<>c__DisplayClass75_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass75_0>.NativeClassPtr, "<>4__this");
+            }
+
+            public __c__DisplayClass75_0(IntPtr pointer) : base(pointer) { }
+        }
+
+        public sealed partial class __c__DisplayClass51_0
+        {
+
+            static __c__DisplayClass51_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StoryletController>.NativeClassPtr, "<>c__DisplayClass51_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_branchPres = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "branchPres");
+                NativeFieldInfoPtr_branchesToRemove = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "branchesToRemove");
+                NativeFieldInfoPtr_result = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "result");
+                NativeFieldInfoPtr_selectedBranchIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "selectedBranchIndex");
+                NativeMethodInfoPtr__GoToBranch_b__0_Internal_IEnumerator_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "<GoToBranch>b__0", 0);
+                NativeMethodInfoPtr__GoToBranch_b__1_Internal_IEnumerator_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, "<GoToBranch>b__1", 0);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr, ".ctor", 0);
+            }
+
+            public __c__DisplayClass51_0(IntPtr pointer) : base(pointer) { }
+        }
+}
 }

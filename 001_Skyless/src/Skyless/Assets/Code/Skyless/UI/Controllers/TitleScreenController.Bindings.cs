@@ -89,5 +89,18 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             NativeMethodInfoPtr__LoadGame_b__94_0_Private_Void_SaveFileSnippet_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TitleScreenController>.NativeClassPtr, "<LoadGame>b__94_0", 1);
             NativeMethodInfoPtr__NewGameDelay_b__89_0_Private_IEnumerator_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TitleScreenController>.NativeClassPtr, "<NewGameDelay>b__89_0", 0);
         }
-    }
+    
+        public sealed partial class _DelayTimer_d__90
+        {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        }
+}
 }
