@@ -8,6 +8,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar
 [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBazaarPresenter))]
 public class BazaarPresenter : Presenter
 {
+    public BazaarPresenter(System.IntPtr pointer) : base(pointer) { }
+
 	public IUIDirector _uiDirector;
 
 	public ChromelessScrollRect ScrollRect;

@@ -19,6 +19,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterFinalPresenter))]
     public class CharacterFinalPresenter : Presenter
     {
+        public CharacterFinalPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public IWellKnownQualityProvider _wellKnownQualityProvider;
         
         public IRuntimeInputHandler _runtimeInputHandler;

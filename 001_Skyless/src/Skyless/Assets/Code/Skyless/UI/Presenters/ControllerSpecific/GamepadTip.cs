@@ -11,6 +11,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
 {
     public class GamepadTip : EnhancedScrollerCellView
     {
+        public GamepadTip(System.IntPtr pointer) : base(pointer) { }
+
         public TextMeshProUGUI _header;
         public TextMeshProUGUI _body;
         public Data _data;

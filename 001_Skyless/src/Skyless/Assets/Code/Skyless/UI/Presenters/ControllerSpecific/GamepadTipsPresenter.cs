@@ -15,6 +15,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
     public class GamepadTipsPresenter : BaseClasses.Presenter
     {
+        public GamepadTipsPresenter(System.IntPtr pointer) : base(pointer) { }
+
         [SerializeField] private GameObject _popupRoot;
         [SerializeField] private TMPro.TextMeshProUGUI _popupHeader;
         [SerializeField] private TMPro.TextMeshProUGUI _popupBody;

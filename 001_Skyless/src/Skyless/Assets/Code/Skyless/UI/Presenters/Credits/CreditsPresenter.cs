@@ -16,6 +16,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Credits
 {
 	public partial class CreditsPresenter : Presenter
 	{
+		public CreditsPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public static int CORNER_BOTTOM_LEFT;
 
 		public static int CORNER_TOP_LEFT;

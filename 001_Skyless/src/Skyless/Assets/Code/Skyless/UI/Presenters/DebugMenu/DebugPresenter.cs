@@ -11,6 +11,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IDebugPresenter))]
     public partial class DebugPresenter : Presenter
     {
+        public DebugPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public Button CloseButton;
         public CanvasGroup WindowCanvasGroup;
         public InputField QualityFilter;

@@ -19,6 +19,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
     public class DifficultyMenuPresenter : Presenter
     {
+        public DifficultyMenuPresenter(System.IntPtr pointer) : base(pointer) { }
+
         private IPresenterFactory<IMenuButtonPresenter> _buttonFactory;
         private IRuntimeInputHandler _runtimeInputHandler;
         public TextMeshProUGUI Title;

@@ -15,6 +15,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IProspectSlotPresenter))]
     public partial class ProspectSlotPresenter : Presenter
     {
+        public ProspectSlotPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public IAlertController Alerter;
 
         private ICharacterService _characterService;

@@ -17,6 +17,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShipAvailabilityPresenter))]
     public class ShipAvailabilityPresenter : Presenter
     {
+        public ShipAvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
+
         private ITooltip? _tooltip;
         private ILocomotiveService? _locoService;
         private bool _currentlySelected;

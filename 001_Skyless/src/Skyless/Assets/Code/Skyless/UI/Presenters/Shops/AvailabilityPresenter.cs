@@ -16,6 +16,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IAvailabilityPresenter))]
     public partial class AvailabilityPresenter : Presenter
     {
+        public AvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public Animator AvailabilityAnimator;
         public TextMeshProUGUI Title;
         public TextMeshProUGUI SovereignBuyCost;

@@ -24,6 +24,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IBranchPresenter))]
     public partial class BranchPresenter : Presenter
     {
+        public BranchPresenter(System.IntPtr pointer) : base(pointer) { }
+
         private IPresenterFactory<IChallengePresenter> _challengeFactory;
         private IPresenterFactory<IRequirementPresenter> _requirementFactory;
         private IPresenterFactory<IQualityInfoModalPresenter> _qualityInfoFactory;

@@ -23,6 +23,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
   /// </summary>
   public class EndGameResultPresenter : Presenter
   {
+      public EndGameResultPresenter(System.IntPtr pointer) : base(pointer) { }
+
     public TextMeshProUGUI Title;
     public TextMeshProUGUI Description;
     public Button Button;

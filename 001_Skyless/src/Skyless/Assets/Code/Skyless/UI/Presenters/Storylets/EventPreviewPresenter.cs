@@ -19,6 +19,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IEventPreviewPresenter))]
     public class EventPreviewPresenter : Presenter
     {
+        public EventPreviewPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public bool IsDisabled { get; set; }
 
         [FoldoutGroup("References")] [SerializeField]

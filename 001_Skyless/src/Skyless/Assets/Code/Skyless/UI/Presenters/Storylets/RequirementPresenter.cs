@@ -14,6 +14,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IRequirementPresenter))]
     public class RequirementPresenter : Presenter
     {
+        public RequirementPresenter(System.IntPtr pointer) : base(pointer) { }
+
         private int _value;
 
         public Animator RequirementAnimator;

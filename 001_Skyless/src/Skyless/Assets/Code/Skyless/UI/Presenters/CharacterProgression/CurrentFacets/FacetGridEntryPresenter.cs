@@ -21,6 +21,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IFacetGridEntryPresenter))]
     public class FacetGridEntryPresenter : Presenter
     {
+        public FacetGridEntryPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public static string PREFAB_PATH = ConfigManager.IoCConfig.UIPrefabPaths.CharacterProgression.CurrentFacetsGrid;
 
         public Animator Animator;

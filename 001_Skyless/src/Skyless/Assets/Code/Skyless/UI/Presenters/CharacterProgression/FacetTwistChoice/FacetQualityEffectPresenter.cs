@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.FacetTw
 	
 	public class FacetQualityEffectPresenter : Presenter
 	{
+		public FacetQualityEffectPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public void Initialise(QFacetEffectsPresentation effect)
 		{
 		}

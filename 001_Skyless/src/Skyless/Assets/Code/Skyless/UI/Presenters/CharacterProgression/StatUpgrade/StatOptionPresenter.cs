@@ -24,6 +24,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpg
     /// </summary>
     public class StatOptionPresenter : Presenter
 	{
+        public StatOptionPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Animator state hashes are stored as ints so states are compared by hash rather than by
 		/// name string.

@@ -15,6 +15,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpg
 {
     public partial class StatUpgradePresenter : Presenter
     {
+        public StatUpgradePresenter(System.IntPtr pointer) : base(pointer) { }
+
         public override string PrefabPath
         {
             get => PREFAB_PATH;
