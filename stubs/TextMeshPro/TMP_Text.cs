@@ -8,12 +8,14 @@ namespace TMPro
 {
     public class TMP_Text : UnityEngine.UI.MaskableGraphic
     {
+        private static readonly IntPtr NativeMethodInfoPtr_SetText_Public_Void_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_Void_String_0;
 
         static TMP_Text()
         {
             Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
+            NativeMethodInfoPtr_SetText_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "SetText", "System.Void", "System.String");
             NativeMethodInfoPtr_get_text_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "get_text", "System.String");
             NativeMethodInfoPtr_set_text_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
         }
@@ -25,5 +27,7 @@ namespace TMPro
             get => NativeCall.Result<string>(NativeCall.Invoke(NativeMethodInfoPtr_get_text_Public_String_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_text_Public_Void_String_0, Pointer, value);
         }
+
+        public void SetText(string sourceText) => NativeCall.Invoke(NativeMethodInfoPtr_SetText_Public_Void_String_0, Pointer, sourceText);
     }
 }

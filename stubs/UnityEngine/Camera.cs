@@ -9,6 +9,7 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_main_Public_Static_Camera_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_fieldOfView;
         private static readonly IntPtr NativeMethodInfoPtr_set_fieldOfView;
         private static readonly IntPtr NativeMethodInfoPtr_get_aspect;
@@ -17,6 +18,7 @@ namespace UnityEngine
         {
             IntPtr klass = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera");
             Il2CppClassPointerStore<Camera>.NativeClassPtr = klass;
+            NativeMethodInfoPtr_get_main_Public_Static_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_main", "UnityEngine.Camera");
             NativeMethodInfoPtr_get_fieldOfView = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_fieldOfView", 0);
             NativeMethodInfoPtr_set_fieldOfView = IL2CPP.il2cpp_class_get_method_from_name(klass, "set_fieldOfView", 1);
             NativeMethodInfoPtr_get_aspect = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_aspect", 0);
@@ -37,6 +39,11 @@ namespace UnityEngine
         {
             double halfHorizontal = horizontalFieldOfView * Math.PI / 360.0;
             return (float)(2.0 * Math.Atan(Math.Tan(halfHorizontal) / aspectRatio) * 180.0 / Math.PI);
+        }
+
+        public static Camera main
+        {
+            get => NativeCall.Result<Camera>(NativeCall.Invoke(NativeMethodInfoPtr_get_main_Public_Static_Camera_0, IntPtr.Zero));
         }
     }
 }

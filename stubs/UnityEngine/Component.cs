@@ -26,6 +26,12 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponentInChildren", "UnityEngine.Component", "System.Type");
+
+        /// <summary>The component of type T on this component's object or its children, or null.</summary>
+        public T GetComponentInChildren<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
+
         public GameObject gameObject
         {
             get => NativeCall.Result<GameObject>(NativeCall.Invoke(NativeMethodInfoPtr_get_gameObject_Public_GameObject_0, Pointer));

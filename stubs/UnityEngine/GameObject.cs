@@ -8,6 +8,8 @@ namespace UnityEngine
 {
     public class GameObject : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_active_Public_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_active_Public_Void_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_activeSelf_Public_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
@@ -16,6 +18,8 @@ namespace UnityEngine
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+            NativeMethodInfoPtr_get_active_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_active", "System.Boolean");
+            NativeMethodInfoPtr_set_active_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "set_active", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_get_activeSelf_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean");
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
@@ -51,6 +55,12 @@ namespace UnityEngine
         public Transform transform
         {
             get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_transform_Public_Transform_0, Pointer));
+        }
+
+        public bool active
+        {
+            get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_active_Public_Bool_0, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_active_Public_Void_Bool_0, Pointer, value);
         }
     }
 }

@@ -2,6 +2,7 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -16,6 +17,12 @@ namespace UnityEngine
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "get_name", "System.String");
+        private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
+
+        /// <summary>Destroys the engine object (the engine removes it at the end of the frame).</summary>
+        public static void Destroy(Object obj) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, obj);
 
         /// <summary>Two wrappers are the same engine object when they wrap the same native object.</summary>
         public static bool operator ==(Object x, Object y) =>
@@ -33,6 +40,7 @@ namespace UnityEngine
         /// <summary>The object's name.</summary>
         public unsafe string name
         {
+            get => IL2CPP.Il2CppStringToManaged(NativeCall.Invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, Pointer));
             set
             {
                 void** args = stackalloc void*[1];

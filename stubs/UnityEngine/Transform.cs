@@ -8,12 +8,20 @@ namespace UnityEngine
 {
     public class Transform : Component
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Find_Public_Transform_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_parent_Public_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_localScale_Public_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_childCount_Public_Int_0;
 
         static Transform()
         {
             Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+            NativeMethodInfoPtr_Find_Public_Transform_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "Find", "UnityEngine.Transform", "System.String");
+            NativeMethodInfoPtr_get_parent_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_parent", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_localScale_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_localScale", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_localScale", "System.Void", "UnityEngine.Vector3");
             NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform", "System.Boolean");
             NativeMethodInfoPtr_get_childCount_Public_Int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_childCount", "System.Int32");
         }
@@ -25,6 +33,19 @@ namespace UnityEngine
         public int childCount
         {
             get => NativeCall.Result<int>(NativeCall.Invoke(NativeMethodInfoPtr_get_childCount_Public_Int_0, Pointer));
+        }
+
+        public Transform Find(string n) => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_Find_Public_Transform_String_0, Pointer, n));
+
+        public Transform parent
+        {
+            get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_parent_Public_Transform_0, Pointer));
+        }
+
+        public Vector3 localScale
+        {
+            get => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_get_localScale_Public_Vector3_0, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0, Pointer, value);
         }
     }
 }

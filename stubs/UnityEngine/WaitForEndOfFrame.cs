@@ -13,5 +13,8 @@ namespace UnityEngine
         }
 
         public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A new wait, as plain coroutines yield it.</summary>
+        public WaitForEndOfFrame() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr)) { }
     }
 }

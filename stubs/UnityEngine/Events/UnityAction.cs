@@ -13,6 +13,8 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator UnityAction(System.Action d) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<UnityAction>(d);
     }
 
     public sealed class UnityAction<T> : Il2CppSystem.MulticastDelegate

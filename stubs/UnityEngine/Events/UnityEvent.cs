@@ -24,6 +24,9 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => NativeCall.Invoke(NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0, Pointer, call);
 
+        /// <summary>The form that plain code calls with a managed callback, which becomes a native delegate.</summary>
+        public void AddListener(System.Action call) => AddListener((UnityAction)call);
+
         public void RemoveAllListeners() => NativeCall.Invoke(NativeMethodInfoPtr_RemoveAllListeners_Public_Void_0, Pointer);
 
         public void Invoke() => NativeCall.Invoke(NativeMethodInfoPtr_Invoke_Public_Void_0, Pointer);

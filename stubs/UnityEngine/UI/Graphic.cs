@@ -2,16 +2,25 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.UI
 {
     public class Graphic : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_rectTransform_Public_RectTransform_0;
+
         static Graphic()
         {
             Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
+            NativeMethodInfoPtr_get_rectTransform_Public_RectTransform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_rectTransform", "UnityEngine.UI.RectTransform");
         }
 
         public Graphic(IntPtr pointer) : base(pointer) { }
+
+        public RectTransform rectTransform
+        {
+            get => NativeCall.Result<RectTransform>(NativeCall.Invoke(NativeMethodInfoPtr_get_rectTransform_Public_RectTransform_0, Pointer));
+        }
     }
 }
