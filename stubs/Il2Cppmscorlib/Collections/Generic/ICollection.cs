@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class ICollection<T> : Object
+    public class ICollection<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Count;
         private static readonly IntPtr NativeMethodInfoPtr_Add;
@@ -26,6 +26,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public ICollection(IntPtr pointer) : base(pointer) { }
+
+        // Plain code walks a native sequence with LINQ and foreach as it would a managed one: the
+        // native enumerator is driven through the runtime.
+        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var e = new IEnumerable<T>(Pointer).GetEnumerator();
+            while (e.MoveNext()) yield return e.Current;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
 
         public int Count => NativeCall.Result<int>(NativeCall.Invoke(NativeMethodInfoPtr_get_Count, Pointer));
 

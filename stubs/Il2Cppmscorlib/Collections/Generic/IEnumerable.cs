@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEnumerable<T> : Object
+    public class IEnumerable<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator;
         static IEnumerable()
@@ -18,6 +18,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public IEnumerable(IntPtr pointer) : base(pointer) { }
+
+        // Plain code walks a native sequence with LINQ and foreach as it would a managed one: the
+        // native enumerator is driven through the runtime.
+        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var e = GetEnumerator();
+            while (e.MoveNext()) yield return e.Current;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
 
         public IEnumerator<T> GetEnumerator() => NativeCall.Result<IEnumerator<T>>(NativeCall.Invoke(NativeMethodInfoPtr_GetEnumerator, Pointer));
     }

@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object
+    public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         private static readonly IntPtr NativeFieldInfoPtr__items;
         private static readonly IntPtr NativeFieldInfoPtr__size;
@@ -52,6 +52,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public List(IntPtr pointer) : base(pointer) { }
+
+        // Plain code walks a native sequence with LINQ and foreach as it would a managed one: the
+        // native enumerator is driven through the runtime.
+        System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator()
+        {
+            var e = GetEnumerator();
+            while (e.MoveNext()) yield return e.Current;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)this).GetEnumerator();
 
         public List() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
         {

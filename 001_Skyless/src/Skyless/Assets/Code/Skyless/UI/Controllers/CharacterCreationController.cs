@@ -20,14 +20,15 @@ using Skyless.Assets.Code.Skyless.Utilities;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 using UnityEngine;
+using Skyless.Game.Data;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterCreationController))]
     public partial class CharacterCreationController : Controller
     {
         /// <summary>
-        /// All dependencies come in through the constructor. fileHelper, logger and musicService go
-        /// to the base Controller and are also kept in this class's own fields.
+        /// All dependencies come in through the constructor and are kept in this class's fields.
         /// </summary>
         public CharacterCreationController(
             ICharacterService characterService,
@@ -47,8 +48,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             IRandomUtility randomUtility,
             IRuntimeInputHandler runtimeInputHandler,
             IStoryFormatter formatter,
-            IWellKnownQualityProvider wellKnownQualityProvider) : base(fileHelper, logger, musicService)
+            IWellKnownQualityProvider wellKnownQualityProvider) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterCreationController>())
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
                 _characterService = characterService;
                 _eventRepository = eventRepository;
                 _fileHelper = fileHelper;
@@ -74,79 +76,26 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         }
 
         /// <summary>
-        /// Each read builds a new view-data object over the formatter, so nothing set on one
-        /// instance carries over to the next read.
+        /// Each read builds a new view-data object, so nothing set on one instance carries over to
+        /// the next read.
         /// </summary>
         private CharacterCreationViewData Data
         {
             get
             {
-                return new CharacterCreationViewData(_formatter);
+                return new CharacterCreationViewData();
             }
         }
-
-        private readonly ICharacterService _characterService;
-
-        private readonly IEventRepository _eventRepository;
-
-        private readonly IFileHelper _fileHelper;
-
-        private readonly IGameState _gameState;
-
-        private readonly ILogger _logger;
-
-        private readonly IMusicService _musicService;
-
-        private readonly IPresenterFactory<ICaptainsMakingPresenter> _captainsMakingPresenterFactory;
-
-        private readonly IPresenterFactory<ICharacterAmbitionPresenter> _characterAmbitionPresenterFactory;
-
-        private readonly IPresenterFactory<ICharacterCreationPresenter> _characterCreationPresenterFactory;
-
-        private readonly IPresenterFactory<ICharacterFacePresenter> _characterFacePresenterFactory;
-
-        private readonly IPresenterFactory<ICharacterFinalPresenter> _characterFinalPresenterFactory;
-
-        private readonly IPresenterFactory<ICharacterHistoryPresenter> _characterHistoryPresenterFactory;
-
-        private readonly IPresenterFactory<IFullscreenPanelPresenter> _fullscreenFactory;
-
-        private readonly IPresenterFactory<IMenuButtonPresenter> _buttonFactory;
-
-        private readonly IRandomUtility _randomUtility;
-
-        private readonly IRuntimeInputHandler _runtimeInputHandler;
-
-        private readonly IStoryFormatter _formatter;
-
-        private readonly IWellKnownQualityProvider _wellKnownQualityProvider;
-
-        /// <summary>
-        /// Key under which the player's origin selection is stored in the storylet variables.
-        /// </summary>
-        private readonly string ORIGIN_STORYLET_ID;
-
-        /// <summary>
-        /// Key under which both ambition selections are stored: the twist at index 0 and the
-        /// history at index 1.
-        /// </summary>
-        private readonly string AMBITION_STORYLET_ID;
-
-        private ICharacterCreationPresenter _characterCreationPresenter;
-
-        private ICharacterFinalPresenter _characterFinalPresenter;
-
-        private ICharacterFacePresenter _characterFacePresenter;
 
         private ICharacterAmbitionPresenter _characterAmbitionPresenter;
 
         private ICaptainsMakingPresenter _captainsMakingPresenter;
 
-        private Storylet _originEvent;
+        private Event _originEvent;
 
         private ICharacterHistoryPresenter _characterHistoryPresenter;
 
-        private Storylet _ambitionEvent;
+        private Event _ambitionEvent;
 
         private bool _next;
 
