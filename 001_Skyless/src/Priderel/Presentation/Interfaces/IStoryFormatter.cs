@@ -79,5 +79,17 @@ namespace Priderel.Presentation.Interfaces
                 return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IStoryFormatter>.NativeClassPtr));
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_TransformString_Public_string_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.Interfaces", "IStoryFormatter"), "TransformString", 1);
+
+        public unsafe string TransformString(string text)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_TransformString_Public_string_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
     }
 }

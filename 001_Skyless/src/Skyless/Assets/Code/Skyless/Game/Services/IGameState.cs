@@ -1774,5 +1774,16 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IGameState>.NativeClassPtr));
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetStoryletVariables_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "IGameState"), "GetStoryletVariables", 0);
+
+        public unsafe StoryletVariables GetStoryletVariables()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetStoryletVariables_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new StoryletVariables(result);
+        }
     }
 }

@@ -6,13 +6,12 @@ using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using UnityEngine;
 using UnityEngine.UI;
-using Button = Skyless.UI.Button;
 using Text = TMPro.TextMeshProUGUI;
 
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
-    public partial class CharacterCreationController : Controller
+    public partial class CharacterCreationController : global::Skyless.Assets.Code.Skyless.UI.BaseClasses.Controller
     {
         /// <summary>
         /// This property is kept only as an older entry point and is marked obsolete.
