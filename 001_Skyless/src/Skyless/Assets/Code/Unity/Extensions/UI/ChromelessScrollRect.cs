@@ -616,5 +616,21 @@ namespace Skyless.Assets.Code.Unity.Extensions.UI
 
 			private static readonly IntPtr NativeMethodInfoPtr__Init_b__16_0_Internal_Boolean_ControlVelocity_0;
 		}
+
+        private static readonly IntPtr NativeFieldInfoPtr_AllowedToScroll = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Unity.Extensions.UI", "ChromelessScrollRect"), "AllowedToScroll");
+
+        public unsafe Il2CppSystem.Func<bool> AllowedToScroll
+        {
+            get
+            {
+                IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowedToScroll));
+                return p == IntPtr.Zero ? null : new Il2CppSystem.Func<bool>(p);
+            }
+            set
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowedToScroll), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
 	}
 }

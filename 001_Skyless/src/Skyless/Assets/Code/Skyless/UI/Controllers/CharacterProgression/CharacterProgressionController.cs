@@ -28,19 +28,11 @@ using StatDictionary =
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterProgressionController))]
     public partial class CharacterProgressionController : Controller
     {
         public new CharacterProgressionSceneBehaviour? SceneBehaviour { get; set; }
 
-        private readonly ICharacterObservable _characterObservable;
-        private readonly IPresenterFactory<ICharacterProgressionPresenter> _characterProgressionPresenterFactory;
-        private readonly ICharacterProgressionService _characterProgressionService;
-        private readonly ICharacterService _characterService;
-        private readonly IEventRepository _eventRepository;
-        private readonly IStoryFormatter _formatter;
-        private readonly IStoryletService _storyletService;
-        private readonly ITooltip _tooltip;
-        private readonly IWellKnownQualityProvider _wellKnownQualityProvider;
         private readonly IWellKnownSpriteProvider _wellKnownSpriteProvider;
 
         private ICharacterProgressionPresenter _characterProgressionPresenter;
@@ -58,7 +50,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
             ITooltip tooltip,
             IWellKnownQualityProvider wellKnownQualityProvider,
             IWellKnownSpriteProvider wellKnownSpriteProvider)
+            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterProgressionController>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterObservable = characterObservable;
             _characterProgressionPresenterFactory = characterProgressionPresenterFactory;
             _characterProgressionService = characterProgressionService;

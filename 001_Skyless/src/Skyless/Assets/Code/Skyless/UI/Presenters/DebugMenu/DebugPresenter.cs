@@ -21,10 +21,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 
         public override string PrefabPath => "DebugMenu/DebugMenu";
 
-        public IDebugStatAdjuster GenericEditor => StatAdjuster;
+        public IDebugStatAdjuster GenericEditor => new IDebugStatAdjuster(StatAdjuster.Pointer);
         private DebugStatAdjuster StatAdjuster;
 
-        public IDebugDateAdjuster DateEditor => DateAdjuster;
+        public IDebugDateAdjuster DateEditor => new IDebugDateAdjuster(DateAdjuster.Pointer);
         private DebugDateAdjuster DateAdjuster;
 
         public AutoCompleteList QualityAutocomplete => QualitiesFilterList;
@@ -66,13 +66,13 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
         /// Each access wraps the button click in a new observable, so every subscriber gets its own
         /// listener.
         /// </summary>
-        public IObservable<Unit> UpdateRepositories => RepositoriesButton.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> UpdateRepositories => RepositoriesButton.OnClickAsObservable();
 
-        public IObservable<Unit> Refresh => RefreshButton.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> Refresh => RefreshButton.OnClickAsObservable();
 
-        public IObservable<Unit> SpawnWorld => GenerateWorldButton.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> SpawnWorld => GenerateWorldButton.OnClickAsObservable();
 
-        public IObservable<Unit> RefreshWarp => RefreshWarpButton.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> RefreshWarp => RefreshWarpButton.OnClickAsObservable();
 
         public Toggle SwitchLegacy => LegacyModeToggle;
 
@@ -85,14 +85,14 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
         /// </summary>
         public int GoToEventId => int.Parse(EventId.text);
 
-        public IObservable<Unit> SetAtEvent => SetEventBtn.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> SetAtEvent => SetEventBtn.OnClickAsObservable();
 
         public void DetailRecentHiddenEvents(List<global::Skyless.Game.Data.SkylessCharacter.RecentEvents> recentEvents)
         {
             var listEntries = string.Empty;
-            // Each requirement text is wrapped in curly quotes and ends with a newline, so two
-            // events render as two quoted lines. An empty list sets the text to an empty string.
-            recentEvents.ForEach(x => listEntries += $"\u201c{x.requirementText}\u201d\n");
+            // Each event name is wrapped in curly quotes and ends with a newline, so two events
+            // render as two quoted lines. An empty list sets the text to an empty string.
+            recentEvents.ForEach(x => listEntries += $"\u201c{x.EventName}\u201d\n");
             RecentHiddenEvents.text = listEntries;
         }
 
