@@ -13,6 +13,12 @@ namespace UnityEngine
             Application.CallLogCallback(message?.ToString(), "", LogType.Log);
         }
 
+        /// <summary>Logs an error when the condition does not hold, as the engine's assertion does.</summary>
+        public static void Assert(bool condition, object message = null)
+        {
+            if (!condition) LogError("Assertion failed" + (message != null ? ": " + message : ""));
+        }
+
         public static void LogWarning(object message)
         {
             Console.WriteLine("warning: " + message);

@@ -2,22 +2,39 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
     public class GameObject : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_active_Public_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_active_Public_Void_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_activeSelf_Public_Bool_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_activeInHierarchy;
         private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren;
 
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+            NativeMethodInfoPtr_get_active_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_active", "System.Boolean");
+            NativeMethodInfoPtr_set_active_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "set_active", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_get_activeSelf_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean");
+            NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_activeInHierarchy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_activeInHierarchy", 0);
             NativeMethodInfoPtr_GetComponentsInChildren = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentsInChildren", 2);
         }
 
         public GameObject(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+
+        /// <summary>The component of type T on this object, or null.</summary>
+        public T GetComponent<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
         public unsafe bool activeInHierarchy
         {
@@ -44,6 +61,24 @@ namespace UnityEngine
             var components = new T[found.Length];
             for (int i = 0; i < components.Length; i++) components[i] = found[i].Cast<T>();
             return components;
+        }
+
+        public void SetActive(bool value) => NativeCall.Invoke(NativeMethodInfoPtr_SetActive_Public_Void_Bool_0, Pointer, value);
+
+        public bool activeSelf
+        {
+            get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_activeSelf_Public_Bool_0, Pointer));
+        }
+
+        public Transform transform
+        {
+            get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_transform_Public_Transform_0, Pointer));
+        }
+
+        public bool active
+        {
+            get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_active_Public_Bool_0, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_active_Public_Void_Bool_0, Pointer, value);
         }
     }
 }

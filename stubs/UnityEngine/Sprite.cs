@@ -2,6 +2,7 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -9,12 +10,14 @@ namespace UnityEngine
     {
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_Sprite_Texture2D_Rect_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_texture_Public_Texture2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_rect_Public_Rect_0;
 
         static Sprite()
         {
             Il2CppClassPointerStore<Sprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite");
             NativeMethodInfoPtr_Create_Public_Static_Sprite_Texture2D_Rect_Vector2_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Sprite>.NativeClassPtr, "Create", 3);
             NativeMethodInfoPtr_get_texture_Public_Texture2D_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Sprite>.NativeClassPtr, "get_texture", 0);
+            NativeMethodInfoPtr_get_rect_Public_Rect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Sprite>.NativeClassPtr, false, "get_rect", "UnityEngine.Rect");
         }
 
         public Sprite(IntPtr pointer) : base(pointer) { }
@@ -42,5 +45,9 @@ namespace UnityEngine
             }
         }
     
+        public Rect rect
+        {
+            get => NativeCall.Result<Rect>(NativeCall.Invoke(NativeMethodInfoPtr_get_rect_Public_Rect_0, Pointer));
+        }
     }
 }
