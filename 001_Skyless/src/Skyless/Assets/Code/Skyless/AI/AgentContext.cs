@@ -1,47 +1,11 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Assets.Code.Skyless;
-using Assets.Code.Skyless.Actors.ActorStats;
-using Assets.Code.Skyless.Actors.Procedural;
-using Assets.Code.Skyless.Controllers;
-using Assets.Code.Skyless.Controllers.Procedural.Grids.Settings;
-using Assets.Code.Skyless.DI;
-using Assets.Code.Skyless.DI.Factories;
-using Assets.Code.Skyless.Effects;
-using Assets.Code.Skyless.Core.AI.SpaceAuras;
-using Assets.Code.Skyless.WarpGates;
-using Assets.Code.Skyless.Graph;
-using Assets.Code.Skyless.WarpGates.WarpGatesUI;
-using Assets.Code.Skyless.Interaction.SFX;
-using Assets.Code.Skyless.Interaction.SFX.Builders;
-using Assets.Code.Skyless.Interaction.UI.Panels;
-using Assets.Code.Skyless.Landmarks;
-using Assets.Code.Skyless.Level2.Sprite;
-using Assets.Code.Skyless.PowerUps;
-using Assets.Code.Skyless.Core.Display;
-using Assets.Code.Skyless.Core.Inputs;
-using Assets.Code.Skyless.Drops;
-using Assets.Code.Skyless.Core.Actors;
-using Assets.Code.Skyless.Interaction;
-using Assets.Code.Skyless.Interaction.Animation;
-using Assets.Code.Skyless.Interaction.Marks;
-using Assets.Code.Skyless.Interaction.SFX.Audio;
-using Assets.Code.Skyless.Level2;
-using Assets.Code.Skyless.Level2.Drops;
-using Assets.Code.Skyless.Level2.ELO;
-using Assets.Code.Skyless.Level2.LevelCompletion;
-using Assets.Code.Skyless.Level2.Messaging;
-using Assets.Code.Skyless.Level2.Player;
-using Assets.Code.Skyless.Menu;
-using Assets.Code.Skyless.Multiplayer.Client;
-using Assets.Code.Skyless.Player;
-using Assets.Code.Skyless.Core.Inputs.PlayerInputs;
-using Assets.Code.Skyless.Reactors;
 using UnityEngine;
 using IntPtr = System.IntPtr;
 using Type = Il2CppSystem.Type;
 using Vector3 = UnityEngine.Vector3;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Node;
 using UnityEngine;
+using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {

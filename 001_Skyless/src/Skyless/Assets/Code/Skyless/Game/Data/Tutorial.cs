@@ -5,22 +5,14 @@ using Priderel;
 using Priderel.Core;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc.BaseClasses;
-using Priderel.Core.QAssoc.Requirements;
 using Priderel.Interfaces.Enums;
-using Il2CppSystem.Runtime.CompilerServices;
-using Skyless.Assets.Code.Skyless.Game.Browser.Models;
-using Skyless.Assets.Code.Skyless.Game.Browser.Services;
 using Skyless.Assets.Code.Skyless.Game.Enums;
-using Skyless.Assets.Code.Skyless.Game.Presenters;
-using Skyless.Assets.Code.Skyless.Game.Presenters.Panels.Interaction;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.Systems;
-using Skyless.Assets.Code.Skyless.Game.Systems.Special;
-using Skyless.Assets.Code.Skyless.Procgen.NodeZone;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using Skyless.Assets.Code.Skyless.Procgen;
 
 namespace Skyless.Assets.Code.Skyless.Game.Data
 {
