@@ -119,20 +119,20 @@ public partial class AgentController : Actor
 		}
 	}
 
-	public unsafe Skyless.Assets.Code.Skyless.AI.PathNode _passionLocus
+	public unsafe Galdelio.Assets.Code.Galdelio.AI.PathNode _passionLocus
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentController.NativeFieldInfoPtr__passionLocus);
 			IntPtr intPtr = *(IntPtr*)ptr;
-			Skyless.Assets.Code.Skyless.AI.PathNode result;
+			Galdelio.Assets.Code.Galdelio.AI.PathNode result;
 			if (intPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Skyless.Assets.Code.Skyless.AI.PathNode(intPtr);
+				result = new Galdelio.Assets.Code.Galdelio.AI.PathNode(intPtr);
 			}
 			return result;
 		}
@@ -143,20 +143,20 @@ public partial class AgentController : Actor
 		}
 	}
 
-	public unsafe Skyless.Assets.Code.Skyless.AI.PathNode _currentNearestNode
+	public unsafe Galdelio.Assets.Code.Galdelio.AI.PathNode _currentNearestNode
 	{
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AgentController.NativeFieldInfoPtr__currentNearestNode);
 			IntPtr intPtr = *(IntPtr*)ptr;
-			Skyless.Assets.Code.Skyless.AI.PathNode result;
+			Galdelio.Assets.Code.Galdelio.AI.PathNode result;
 			if (intPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Skyless.Assets.Code.Skyless.AI.PathNode(intPtr);
+				result = new Galdelio.Assets.Code.Galdelio.AI.PathNode(intPtr);
 			}
 			return result;
 		}

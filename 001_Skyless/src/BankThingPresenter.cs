@@ -8,14 +8,14 @@ using Priderel.Core;
 using DG.Tweening;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Controllers;
-using Skyless.Assets.Code.Services;
-using Skyless.Assets.Code.Skyless.Game.Entities;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 /// <summary>
 /// One entry in the bank screen. It pairs the item's icon, quantity text, contraband marker and use
 /// button with the Quality it shows.
 /// </summary>
-public class BankThingPresenter : MonoBehaviour, IBoundingRectTransformPresenter
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter))]
+public class BankThingPresenter : MonoBehaviour
 {
 	public BankThingPresenter(System.IntPtr pointer) : base(pointer) { }
 
@@ -49,7 +49,7 @@ public class BankThingPresenter : MonoBehaviour, IBoundingRectTransformPresenter
 
 	public RectTransform _rectTransform;
 
-	RectTransform IBoundingRectTransformPresenter.BoundingRectTransform
+	public RectTransform BoundingRectTransform
 	{
 		get
 		{
@@ -57,7 +57,7 @@ public class BankThingPresenter : MonoBehaviour, IBoundingRectTransformPresenter
 		}
 	}
 
-	Selectable IBoundingRectTransformPresenter.Selectable
+	public Selectable Selectable
 	{
 		get
 		{

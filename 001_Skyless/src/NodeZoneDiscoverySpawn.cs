@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Skyless.Assets.Code.Skyless.Game.Spawning;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Galdelio.Assets.Code.Galdelio.Game.Services;
 using UnityEngine;
 
 /// <summary>

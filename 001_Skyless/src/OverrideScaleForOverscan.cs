@@ -1,5 +1,4 @@
 using System;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

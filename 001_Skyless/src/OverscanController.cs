@@ -1,7 +1,6 @@
 using System;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
