@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.UI.Chart;
 using UnityEngine;
 using UnityEngine.UI;
 using Zenject;
@@ -81,12 +82,9 @@ public class ChartCamera : MonoBehaviour
 
 	private float _regionRadius;
 
-	[Inject]
 	private IConfiguration _configuration;
 
-	[Inject]
 	private IGameState _gameState;
 
-	[Inject]
 	private IPlayerInput _playerInput;
 }

@@ -181,7 +181,7 @@ public unsafe partial class PlayerController : Actor
         }
     }
     
-    public Skyless.Assets.Code.Skyless.Art.Animations.Triggers.TriggerSoundAndAnimation _levelUpAnimation
+    public Galdelio.Assets.Code.Galdelio.Art.Animations.Triggers.TriggerSoundAndAnimation _levelUpAnimation
     {
         get
         {
@@ -189,11 +189,11 @@ public unsafe partial class PlayerController : Actor
             // Null is returned only when the stored pointer is zero.
             System.IntPtr obj = *((System.IntPtr*)(ptr));
             
-            Skyless.Assets.Code.Skyless.Art.Animations.Triggers.TriggerSoundAndAnimation res;
+            Galdelio.Assets.Code.Galdelio.Art.Animations.Triggers.TriggerSoundAndAnimation res;
             if (obj == System.IntPtr.Zero)
                 res = null;
             else
-                res = new Skyless.Assets.Code.Skyless.Art.Animations.Triggers.TriggerSoundAndAnimation(obj);
+                res = new Galdelio.Assets.Code.Galdelio.Art.Animations.Triggers.TriggerSoundAndAnimation(obj);
             
             return res;
         }

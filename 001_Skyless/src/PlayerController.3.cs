@@ -1,3 +1,5 @@
+using Skyless.Assets.Code.Skyless.Game.Services;
+
 public partial class PlayerController : Actor
 {
 	/// <summary>

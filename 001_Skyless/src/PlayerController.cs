@@ -3,7 +3,6 @@ using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.BehaviourScripts;
 using Skyless.Assets.Code.Skyless.Art.Managers;
-using Skyless.Assets.Code.Skyless.Game.Input_Handling;
 using Skyless.Assets.Code.Skyless.Audio.Managers;
 using Skyless.Assets.Code.Skyless.Game.Enums;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;

@@ -7,6 +7,8 @@ namespace Galdelio.Assets.Code.Unity.Extensions.UI;
 /// </summary>
 public class OffsetButton : UnityEngine.UI.Button
 {
+    public OffsetButton(System.IntPtr pointer) : base(pointer) { }
+
     // Fields
 
     public Vector2 HighlightedOffset;

@@ -7,15 +7,16 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 
 namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
 {
-    public class CarrosselButtonPresenter : Presenter, ICarrosselButtonPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICarrosselButtonPresenter))]
+    public class CarrosselButtonPresenter : Presenter
     {
+        public CarrosselButtonPresenter(IntPtr pointer) : base(pointer) { }
+
         public ISFXService _sfxService;
 
         public Button Button;
 
         public AudioClip ClickSFX;
-
-        Button ICarrosselButtonPresenter.Button { get => Button; set => Button = value; }
 
         public override string PrefabPath { get; }
 
@@ -23,7 +24,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
         /// Reads Button on each access, so Button must be assigned before the owning screen
         /// subscribes.
         /// </summary>
-        IObservable<Unit> ICarrosselButtonPresenter.WhenClickButton => Button.OnClickAsObservable();
+        public IObservable<Unit> WhenClickButton => Button.OnClickAsObservable();
 
         public void MarkSelected(bool mark)
         {

@@ -9,9 +9,11 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
 
     public class FooterButtonPresenter : MenuButtonPresenter
     {
+        public FooterButtonPresenter(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Only the prefab path differs here; all behaviour comes from MenuButtonPresenter.
         /// </summary>
-        public override string PrefabPath { get => "UI/CommonPrefabs/FooterButton"; }
+        public new string PrefabPath { get => "UI/CommonPrefabs/FooterButton"; }
     }
 }
