@@ -2,6 +2,7 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -18,6 +19,24 @@ namespace UnityEngine
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
+
+        /// <summary>Destroys the engine object (the engine removes it at the end of the frame).</summary>
+        public static void Destroy(Object obj) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, obj);
+
+        /// <summary>Two wrappers are the same engine object when they wrap the same native object.</summary>
+        public static bool operator ==(Object x, Object y) =>
+            ReferenceEquals(x, null) ? ReferenceEquals(y, null) : !ReferenceEquals(y, null) && x.Pointer == y.Pointer;
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        /// <summary>Whether the object exists, as the engine's objects test in conditions.</summary>
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+
+        public override bool Equals(object obj) => obj is Object other && this == other;
+
+        public override int GetHashCode() => Pointer.GetHashCode();
 
         /// <summary>The object's name.</summary>
         public unsafe string name
