@@ -2,10 +2,7 @@
 // that are in the build bind to it (each wrapper's static constructor asks the runtime for its class,
 // fields and methods), sends the game's first calls and prints every call that reaches the host.
 using System;
-using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -24,26 +21,13 @@ namespace Start
             typeof(Zenject.DiContainer).Assembly,
             typeof(Rewired.ReInput).Assembly,
             typeof(InputLoopManager).Assembly,
-            typeof(Priderel.Core.Character).Assembly,
         };
 
-        public static unsafe int Main(string[] args)
+        public static int Main(string[] args)
         {
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
             foreach (var part in Parts) failed += Bind(part);
-            // Part 001: as the game loads, the engine calls its [RuntimeInitializeOnLoadMethod] methods
-            // (the Priderel log starts and writes its header); the host answers where the player keeps
-            // its data, its display and its processor.
-            string data = Path.Combine(Path.GetTempPath(), "start-player-data");
-            Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Application), "get_persistentDataPath", (self, a) => Il2CppRuntime.Return(data));
-            Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Display), "get_main", (self, a) =>
-                IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Display>.NativeClassPtr));
-            Il2CppRuntime.RegisterMethod(typeof(UnityEngine.SystemInfo), "get_processorType", (self, a) =>
-                Il2CppRuntime.Return(RuntimeInformation.ProcessArchitecture.ToString()));
-            foreach (var method in typeof(Priderel.PriderelLog).Assembly.GetTypes().SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)))
-                if (method.GetCustomAttribute<UnityEngine.RuntimeInitializeOnLoadMethodAttribute>() != null) method.Invoke(null, null);
-            Console.WriteLine("log: " + Priderel.PriderelLog.FILE_NAME);
             // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
             new GogGalaxyManager().Awake();
             // Part 005: the scene's context, installers and kernel frames (Scene.cs).
