@@ -32,7 +32,7 @@ namespace UnityEngine
         }
 
         /// <summary>The engine's default logger.</summary>
-        public static ILogger unityLogger { get; } = new Logger();
+        public static Logger unityLogger { get; } = new Logger();
 
         public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
 

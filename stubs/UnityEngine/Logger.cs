@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine
 {
-    public class Logger : ILogger
+    public class Logger
     {
         public void LogException(Exception exception)
         {
