@@ -7,6 +7,10 @@ namespace Skyless.Assets.Code.Skyless.Data
 	[CreateAssetMenu(fileName = "AffiliationQualitiesLibrary", menuName = "Skyless/Stats/AffiliationQualitiesLibrary", order = 1)]
 	public class AffiliationQualitiesLibrary : ScriptableObject, IAffiliationQualitiesLibrary
 	{
+		public AffiliationQualitiesLibrary(System.IntPtr pointer) : base(pointer) { }
+
+		public AffiliationQualitiesLibrary() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AffiliationQualitiesLibrary>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		/// <summary>
 		/// Returns the serialized list itself, not a copy, so callers that add or remove entries
 		/// change the asset's data. It is null if nothing has been serialized yet.

@@ -10,6 +10,10 @@ namespace Skyless.Assets.Code.Skyless.Art.Interactions
 	/// </summary>
 	public class DestructableTerrain : MonoBehaviour
 	{
+		public DestructableTerrain(System.IntPtr pointer) : base(pointer) { }
+
+		public DestructableTerrain() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DestructableTerrain>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public Collider2D[] _colliders;
 
 		public GameObject Terrain;

@@ -8,6 +8,10 @@ namespace Skyless.Assets.Code.Skyless.Audio.Managers
     [DontRefactor]
     public class DiscoveryAudioManager : MonoBehaviour
     {
+        public DiscoveryAudioManager(System.IntPtr pointer) : base(pointer) { }
+
+        public DiscoveryAudioManager() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DiscoveryAudioManager>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public AudioLooper Active;
         public AudioLooper Dormant;
         public RandomClip Transition;

@@ -9,6 +9,10 @@ namespace Skyless.Assets.Code.Skyless.Audio.ScriptableObjects
     /// </summary>
     public class SFXList : ScriptableObject
     {
+        public SFXList(System.IntPtr pointer) : base(pointer) { }
+
+        public SFXList() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SFXList>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         /// <summary>
         /// SoundDefinition entries wrap more than a bare clip, while AudioClip entries are raw
         /// clips.

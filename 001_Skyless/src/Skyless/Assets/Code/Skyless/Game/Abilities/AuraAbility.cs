@@ -10,6 +10,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Abilities
 {
 	public class AuraAbility : AgentAbility
 	{
+		public AuraAbility(System.IntPtr pointer) : base(pointer) { }
+
+		public AuraAbility() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AuraAbility>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public ICharacterService _characterService;
 
 		public ICharacterUpdateHandler _characterUpdateHandler;

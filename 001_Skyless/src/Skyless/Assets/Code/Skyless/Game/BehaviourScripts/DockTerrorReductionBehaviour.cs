@@ -14,6 +14,8 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
 {
 	public class DockTerrorReductionBehaviour : MonoBehaviour
 	{
+		public DockTerrorReductionBehaviour(System.IntPtr pointer) : base(pointer) { }
+
 		public bool CheckForPortScript(PortBehaviour property)
 		{
 			// The null check means an unassigned Port never matches, even when the collider has no
@@ -80,8 +82,9 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
 			yield break;
 		}
 
-		public DockTerrorReductionBehaviour()
+		public DockTerrorReductionBehaviour() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DockTerrorReductionBehaviour>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 		}
 
 		public IOnScreenMessageService _onScreenMessageService;

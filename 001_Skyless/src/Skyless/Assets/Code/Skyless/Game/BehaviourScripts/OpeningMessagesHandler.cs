@@ -10,6 +10,10 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts {
     /// the rest of this component's life.
     /// </summary>
     public class OpeningMessagesHandler : MonoBehaviour {
+        public OpeningMessagesHandler(System.IntPtr pointer) : base(pointer) { }
+
+        public OpeningMessagesHandler() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OpeningMessagesHandler>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         private IWellKnownQualityProvider _wKqp;
         private ICharacterService _characterService;
         private bool _checkedQualities = false;

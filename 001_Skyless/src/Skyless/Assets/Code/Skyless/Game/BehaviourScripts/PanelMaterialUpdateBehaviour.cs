@@ -3,6 +3,10 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts {
     public class PanelMaterialUpdateBehaviour : MonoBehaviour {
+        public PanelMaterialUpdateBehaviour(System.IntPtr pointer) : base(pointer) { }
+
+        public PanelMaterialUpdateBehaviour() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<PanelMaterialUpdateBehaviour>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public float Blur;
         public float Lightness;
         public Image BlurImage;

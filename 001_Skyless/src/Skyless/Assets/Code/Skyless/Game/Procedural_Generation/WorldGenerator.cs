@@ -21,6 +21,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
 
   public partial class WorldGenerator : Controller
   {
+      public WorldGenerator(System.IntPtr pointer) : base(pointer) { }
+
     private IWorldDataRepository _worldDataRepository;
     private ISceneLoader _sceneLoader;
     private IRandomUtility _randomUtility;
@@ -46,8 +48,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
       ISFXService sfxService, MetaNodeGraph metaNodeGraph,
       ISkyboxController skyboxController,
       IAmbientColourService ambientColourService,
-      IGameState gameState)
+      IGameState gameState) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<WorldGenerator>())
     {
+        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
       _worldDataRepository = worldDataRepository;
       _sceneLoader = sceneLoader;
       _randomUtility = randomUtility;

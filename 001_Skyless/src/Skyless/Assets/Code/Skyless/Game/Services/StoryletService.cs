@@ -17,8 +17,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// <summary>
     /// Standard implementation of IStoryletService for Skyless, utilizing the Priderel storylet framework.
     /// </summary>
-    public partial class StoryletService : IStoryletService
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IStoryletService))]
+    public partial class StoryletService : Il2CppSystem.Object
     {
+
+        public StoryletService(System.IntPtr pointer) : base(pointer) { }
+
         private readonly IEventRepository _eventRepository;
         private readonly ICharacterService _characterService;
         private readonly IMessageDisplayFetch _fetch;
@@ -27,8 +31,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         private readonly IUIRedrawService _redrawService;
 
         public StoryletService(IEventRepository eventRepository, ICharacterService characterService, IMessageDisplayFetch fetch, global::Priderel.Presentation.Interfaces.IStoryFormatter storyFormatter,
-            IGameState gameState, IUIRedrawService redrawService)
+            IGameState gameState, IUIRedrawService redrawService) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<StoryletService>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _eventRepository = eventRepository;
             _characterService = characterService;
             _fetch = fetch;

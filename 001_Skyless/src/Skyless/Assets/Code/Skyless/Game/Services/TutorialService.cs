@@ -9,8 +9,12 @@ using Skyless.Assets.Code.Skyless.Procgen;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-    public partial class TutorialService : ITutorialService
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ITutorialService))]
+    public partial class TutorialService : Il2CppSystem.Object
     {
+
+        public TutorialService(System.IntPtr pointer) : base(pointer) { }
+
         public class TutorialCallback : UnityEvent<Tutorial> { }
 
         public UnityEvent<Tutorial> OnTutorialUnlocked => _onTutorialUnlocked;
@@ -51,8 +55,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
           ICharacterService characterService,
           IGameState gameState,
           IPreferencesService preferencesService,
-          ITutorialLibrary tutorialLibrary)
+          ITutorialLibrary tutorialLibrary) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<TutorialService>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterObservable = characterObservable;
             _characterService = characterService;
             _gameState = gameState;

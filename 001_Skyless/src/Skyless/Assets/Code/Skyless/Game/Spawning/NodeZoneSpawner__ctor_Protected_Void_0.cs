@@ -24,8 +24,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
         /// Protected because the class is abstract. Unity creates the component, so setup belongs
         /// in Awake and OnEnable, not here.
         /// </summary>
-        protected NodeZoneSpawner()
+        protected NodeZoneSpawner() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<NodeZoneSpawner>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
         }
     }
 }

@@ -4,6 +4,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
     public class MeleeAttackHandler : MonoBehaviour
     {
+        public MeleeAttackHandler(System.IntPtr pointer) : base(pointer) { }
+
+        public MeleeAttackHandler() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<MeleeAttackHandler>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public AgentController AgentController;
 
         private void OnTriggerEnter2D(Collider2D coll)

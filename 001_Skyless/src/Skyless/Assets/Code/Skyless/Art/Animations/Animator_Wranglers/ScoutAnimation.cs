@@ -3,6 +3,10 @@ namespace Skyless.Assets.Code.Skyless.Art.Animations.Animator_Wranglers {
     /// Holds serialized state only; Unity fills these public fields from the inspector.
     /// </summary>
     public class ScoutAnimation : UnityEngine.MonoBehaviour {
+        public ScoutAnimation(System.IntPtr pointer) : base(pointer) { }
+
+        public ScoutAnimation() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ScoutAnimation>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 
 
 		// Fields: Properties

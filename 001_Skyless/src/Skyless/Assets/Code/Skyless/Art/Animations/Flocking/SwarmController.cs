@@ -20,6 +20,10 @@ namespace Skyless.Assets.Code.Skyless.Art.Animations.Flocking
 	/// </remarks>
 	public class SwarmController : MonoBehaviour
 	{
+		public SwarmController(System.IntPtr pointer) : base(pointer) { }
+
+		public SwarmController() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SwarmController>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public GameObject Prefab; //prefab that is replicated when swarm creates a new swarmlet
 		public GameObject DeathPrefab; //references the dead version of the creature
 		public int SwarmCount; //how many swarmlets within swarm

@@ -7,6 +7,10 @@ namespace Skyless.Assets.Code.Skyless.Art.Animations.Flocking
     [AddComponentMenu("Flocker/Swarmlet")]
     public class Swarmlet : MonoBehaviour
     {
+        public Swarmlet(System.IntPtr pointer) : base(pointer) { }
+
+        public Swarmlet() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Swarmlet>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public static float _MinSpeedPercent = 0.25f;
 
         // access values from controller asset

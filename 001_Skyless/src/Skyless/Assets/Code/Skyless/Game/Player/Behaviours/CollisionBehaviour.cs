@@ -9,6 +9,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Player.Behaviours
 {
 	public partial class CollisionBehaviour : MonoBehaviour
 	{
+		public CollisionBehaviour(System.IntPtr pointer) : base(pointer) { }
+
+		public CollisionBehaviour() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CollisionBehaviour>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		private bool IsPlayer
 		{
 			get
