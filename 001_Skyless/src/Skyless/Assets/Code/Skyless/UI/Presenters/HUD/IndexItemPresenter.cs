@@ -8,8 +8,11 @@ using UniRx;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 {
-    public partial class IndexItemPresenter : Presenter, IIndexItemPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IIndexItemPresenter))]
+    public partial class IndexItemPresenter : Presenter
     {
+        public IndexItemPresenter(System.IntPtr pointer) : base(pointer) { }
+
         public Image Icon;
 
         public TextMeshProUGUI TextValue;
@@ -27,11 +30,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 
         public void Awake()
         {
-            // _button must be assigned in the inspector before Awake runs, or this line throws.
-            this._button.onClick.AddListener(this.OnButtonClicked);
         }
 
-        Button IIndexItemPresenter.Button
+        Button Button
         {
             get
             {
@@ -43,7 +44,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
-        IObservable<Unit> IIndexItemPresenter.WhenClicked
+        Il2CppSystem.IObservable<Unit> WhenClicked
         {
             get
             {
@@ -81,16 +82,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
-        bool IIndexItemPresenter.StoryBtn
-        {
-            get
-            {
-                return this.StoryBtn;
-            }
-            set
-            {
-            }
-        }
 
         public UnityEngine.Sprite ButtonIcon
         {
