@@ -19,6 +19,7 @@ namespace UnityEngine
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+            NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
             NativeMethodInfoPtr_get_active_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_active", "System.Boolean");
             NativeMethodInfoPtr_set_active_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "set_active", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
@@ -30,7 +31,7 @@ namespace UnityEngine
 
         public GameObject(IntPtr pointer) : base(pointer) { }
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0;
 
         /// <summary>The component of type T on this object, or null.</summary>
         public T GetComponent<T>() where T : Il2CppObjectBase =>
