@@ -17,6 +17,7 @@ namespace UnityEngine
             NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
             NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
             NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Object>.NativeClassPtr, "get_name", 0);
+            NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
