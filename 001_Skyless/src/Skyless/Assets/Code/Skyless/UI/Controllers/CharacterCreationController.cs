@@ -21,7 +21,6 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 using UnityEngine;
 using Skyless.Game.Data;
-using ILogger = Skyless.Assets.Code.Skyless.Utilities.Logging.ILogger;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
