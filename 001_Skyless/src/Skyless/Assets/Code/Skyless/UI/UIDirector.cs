@@ -7,6 +7,7 @@ using Rewired.UI.ControlMapper;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
+using Skyless.Whimsy;
 
 namespace Skyless.Assets.Code.Skyless.UI
 {

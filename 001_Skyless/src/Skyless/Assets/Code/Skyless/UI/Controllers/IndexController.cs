@@ -3,19 +3,25 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.QAssoc;
+using Skyless.Assets.Code.Skyless.Domain.ValueObjects;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.HUD;
+using Skyless.Game.State;
 using System;
 using Priderel.Core.Provider;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.UI.Providers;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
+using Skyless.Assets.Code.Skyless.Extensions;
 using Skyless.Assets.Code.Skyless.Utilities;
+using Skyless.Game.ActivityManagement;
+using Skyless.Game.DataConstants;
+using Skyless.Game.StaticResources;
+using Logger = Skyless.Assets.Code.Skyless.Utilities.Logging.Logger;
 using UniRx;
-using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {

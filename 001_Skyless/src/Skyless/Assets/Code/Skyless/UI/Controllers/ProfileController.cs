@@ -4,8 +4,13 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using JetBrains.Annotations;
+using Priderel.Core.DataObjects;
+using Priderel.Core.DataObjects.Quality;
+using Priderel.Core.Extensions;
 using Priderel.Core.Provider;
+using Priderel.LHC.Narrative;
 using Priderel.Presentation.PresentationData;
+using Skyless.Assets.Code.Skyless.Extensions;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
@@ -48,6 +53,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private GameObject _firstSelectable;
         private IDisposable _gamepadActiveDisposable;
 
+        [Inject]
         public ProfileController(
             ICharacterRepository characterRepository,
             ICharacterService characterService,
@@ -88,7 +94,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             ActivatePanel();
         }
 
-        public new void ActivatePanel()
+        public override void ActivatePanel()
         {
             // The scroll panel must exist before base activation, navigation setup and redraw,
             // because all three read _scrollPanelPresenter.
@@ -179,12 +185,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             }
         }
 
-        protected new bool CanScrollWithGamepad()
+        protected override bool CanScrollWithGamepad()
         {
             return this.isActiveAndEnabled;
         }
 
-        public new void OnSelectedInRadialMenuWhileAlreadyOpen()
+        public override void OnSelectedInRadialMenuWhileAlreadyOpen()
         {
             //Do nothing.  This panel doesn't care about clicking the button again
         }
@@ -844,7 +850,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             Hide();
         }
 
-        public new void Hide()
+        public override void Hide()
         {
             // The profile presenter is hidden before the groups are collapsed, so ToggleGroup runs
             // while _presenter is still set.

@@ -14,6 +14,7 @@ using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
+using Skyless.Assets.Code.Skyless.UI.Views.TitleScreen;
 using UniRx;
 using Action = System.Action;
 

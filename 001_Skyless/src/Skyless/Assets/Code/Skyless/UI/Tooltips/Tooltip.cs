@@ -2,8 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Interfaces.Enums;
+using Skyless.Assets.Code.Skyless.Content;
+using Skyless.Assets.Code.Skyless.Content.Services;
+using Skyless.Assets.Code.Skyless.Content.StringPanel;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.General.Context;
 using Skyless.Assets.Code.Skyless.UI.Chart;
+using Skyless.Assets.Code.Skyless.UI.Chart.LandmarkPresenters;
+using Skyless.Assets.Code.Skyless.UI.Panels;
+using Skyless.Assets.Code.Skyless.UI.Panels.Categories;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.Tooltips;
 using Skyless.Assets.Code.Unity.Extensions;
@@ -11,7 +18,6 @@ using Skyless.Assets.Code.Unity.Extensions.RX;
 using UniRx;
 using UnityEngine;
 using Zenject;
-using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 {
@@ -181,11 +187,17 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         
         
         #region Inject
+        [Inject]
         private IUIDirector _uiDirector;
+        [Inject]
         private TooltipFactory _tooltipFactory;
+        [Inject]
         private ChartLandmarkFactory _chartLandmarkFactory;
+        [Inject]
         private IGameState _gameState;
+        [Inject]
         private ITooltipPresenter _tooltip;
+        [Inject]
         private IList<IDisposable> _disposables;
         #endregion Inject
     }

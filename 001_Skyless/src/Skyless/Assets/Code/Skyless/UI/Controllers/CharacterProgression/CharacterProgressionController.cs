@@ -3,18 +3,23 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Provider;
+using Priderel.Core.UI.Extensions;
 using Priderel.Presentation;
 using Priderel.Presentation.Interfaces;
 using Priderel.Presentation.PresentationData;
+using Priderel.Presentation.Quality;
 using Il2CppSystem.Collections.Generic;
 using Skyless.Assets.Code.Priderel.Presentation.PresentationData;
+using Skyless.Assets.Code.Game.Common.Character;
+using Skyless.Assets.Code.Skyless.Game.Data.Qualities;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression;
 using Skyless.Assets.Code.Skyless.UI.Providers;
+using Skyless.Game.DataInterfaces.Ambitions;
+using Skyless.Game.DataInterfaces.Traits;
 using UnityEngine;
-using Priderel.Core.QAssoc;
 using KnowledgeDict =
     System.Collections.Generic.Dictionary<
         Skyless.Game.DataInterfaces.Traits.IDisciplineData,
@@ -28,11 +33,19 @@ using StatDictionary =
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterProgressionController))]
     public partial class CharacterProgressionController : Controller
     {
         public new CharacterProgressionSceneBehaviour? SceneBehaviour { get; set; }
 
+        private readonly ICharacterObservable _characterObservable;
+        private readonly IPresenterFactory<ICharacterProgressionPresenter> _characterProgressionPresenterFactory;
+        private readonly ICharacterProgressionService _characterProgressionService;
+        private readonly ICharacterService _characterService;
+        private readonly IEventRepository _eventRepository;
+        private readonly IStoryFormatter _formatter;
+        private readonly IStoryletService _storyletService;
+        private readonly ITooltip _tooltip;
+        private readonly IWellKnownQualityProvider _wellKnownQualityProvider;
         private readonly IWellKnownSpriteProvider _wellKnownSpriteProvider;
 
         private ICharacterProgressionPresenter _characterProgressionPresenter;
@@ -50,9 +63,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
             ITooltip tooltip,
             IWellKnownQualityProvider wellKnownQualityProvider,
             IWellKnownSpriteProvider wellKnownSpriteProvider)
-            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterProgressionController>())
         {
-            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterObservable = characterObservable;
             _characterProgressionPresenterFactory = characterProgressionPresenterFactory;
             _characterProgressionService = characterProgressionService;

@@ -1,15 +1,14 @@
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.Panels.Overworld.Panels.Bazaar;
+using Skyless.Assets.Code.Unity.Extensions.Common;
 using Skyless.Assets.Code.Unity.Extensions.UI;
 using TMPro;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar
 {
-[UnhollowerRuntimeLib.Il2CppImplements(typeof(IBazaarPresenter))]
-public class BazaarPresenter : Presenter
+public class BazaarPresenter : Presenter, IBazaarPresenter
 {
-    public BazaarPresenter(System.IntPtr pointer) : base(pointer) { }
-
 	public IUIDirector _uiDirector;
 
 	public ChromelessScrollRect ScrollRect;
@@ -22,7 +21,33 @@ public class BazaarPresenter : Presenter
 
 	public RectTransform DeclineContainer;
 
+	/// <summary>
+	/// These explicit interface members hand out the serialized fields directly, so callers see
+	/// whatever the inspector assigned, null included.
+	/// </summary>
+	ChromelessScrollRect IBazaarPresenter.ScrollRect
+	{
+		get
+		{
+			return ScrollRect;
+		}
+	}
 
+	RectTransform IBazaarPresenter.Container
+	{
+		get
+		{
+			return Container;
+		}
+	}
+
+	RectTransform IBazaarPresenter.DeclineContainer
+	{
+		get
+		{
+			return DeclineContainer;
+		}
+	}
 
 	/// <summary>
 	/// Loading the panel depends on this path resolving, so it must move together with the prefab.

@@ -15,8 +15,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression
 {
 	public class CharacterProgressionFooterPresenter : MonoBehaviour
 	{
-		public CharacterProgressionFooterPresenter(System.IntPtr pointer) : base(pointer) { }
-
 		public Selectable CancelButton
 		{
 			get

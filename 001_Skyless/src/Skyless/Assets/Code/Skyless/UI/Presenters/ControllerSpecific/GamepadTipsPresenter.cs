@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.Event;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.ServiceLocatorCS;
+using Skyless.Assets.Code.Skyless.UI.Components;
+using Skyless.Assets.Code.Skyless.UI.Signals;
 using EnhancedUI.EnhancedScroller;
 using UniRx;
 using UniRx.Triggers;
@@ -12,11 +16,8 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
-    public class GamepadTipsPresenter : BaseClasses.Presenter
+    public class GamepadTipsPresenter : BaseClasses.Presenter, IEnhancedScrollerDelegate
     {
-        public GamepadTipsPresenter(System.IntPtr pointer) : base(pointer) { }
-
         [SerializeField] private GameObject _popupRoot;
         [SerializeField] private TMPro.TextMeshProUGUI _popupHeader;
         [SerializeField] private TMPro.TextMeshProUGUI _popupBody;
@@ -325,9 +326,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
         }
 
         #region IEnhancedScrollerDelegate
-        int GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
+        int IEnhancedScrollerDelegate.GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
 
-        float GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+        float IEnhancedScrollerDelegate.GetCellViewSize(EnhancedScroller scroller, int dataIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell size scales with _expansionRatio, so the cells grow from 0 to full size as the
@@ -336,7 +337,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
             return tip.Valid ? _scrollTipPrefab.GetCellSize(tip) * _expansionRatio : 0;
         }
 
-        EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+        EnhancedScrollerCellView IEnhancedScrollerDelegate.GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell views are recycled by the scroller, so SetData has to overwrite every field

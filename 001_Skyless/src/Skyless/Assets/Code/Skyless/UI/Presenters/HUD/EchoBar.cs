@@ -1,5 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using Rewired;
+using Skyless.Assets.Code.Skyless.Configs;
+using Skyless.Assets.Code.Skyless.Entities;
+using Skyless.Assets.Code.Skyless.Utils;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
@@ -12,8 +15,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     /// </summary>
     public class EchoBar : MonoBehaviour
     {
-        public EchoBar(System.IntPtr pointer) : base(pointer) { }
-
         [SerializeField] public Image MainBar;
         [SerializeField] public Image DownBar;
         [SerializeField] public Image UpBar;

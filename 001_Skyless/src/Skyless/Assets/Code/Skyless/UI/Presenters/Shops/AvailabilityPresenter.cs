@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Priderel.Core;
+using Skyless.Assets.Code.Skyless.Core;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
@@ -13,11 +14,8 @@ using Zenject;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IAvailabilityPresenter))]
-    public partial class AvailabilityPresenter : Presenter
+    public partial class AvailabilityPresenter : Presenter, IAvailabilityPresenter
     {
-        public AvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
-
         public Animator AvailabilityAnimator;
         public TextMeshProUGUI Title;
         public TextMeshProUGUI SovereignBuyCost;
@@ -44,15 +42,20 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         public static string QUAD;
 
+        Button IAvailabilityPresenter.ShopItemButton 
+        {
+            get => ShopItemButton;
+            set => ShopItemButton = value;
+        }
 
-        private IPlayerInput _playerInput;
-        private IGameState _gameState;
-        private IDisposable _disposable;
+        [Inject] private IPlayerInput _playerInput;
+        [Inject] private IGameState _gameState;
+        [Inject] private IDisposable _disposable;
 
         #region Properties
 
         private bool _currentlySelected;
-        Boolean CurrentlySelected => _currentlySelected;
+        Boolean IAvailabilityPresenter.CurrentlySelected => _currentlySelected;
 
         private int CurrentQuantity;
         private int _holdQuantity;
@@ -60,10 +63,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         private int CurrentTotal;
         private int _itemPrice;
         private bool _buyItem;
-        Boolean BuyItem => _buyItem;
+        Boolean IAvailabilityPresenter.BuyItem => _buyItem;
 
         private Availability _availability;
-        Availability Availability => _availability;
+        Availability IAvailabilityPresenter.Availability => _availability;
 
         private IShopPresenter _presenter;
         private bool _toHold;

@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Skyless.Assets.Code.HarmonyPatches;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.Commands.States;
 using Sirenix.OdinInspector;
 using UniRx;
 using UnityEngine;

@@ -3,29 +3,40 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Core;
+using Priderel.Core.ChallengeManagement;
+using Priderel.Interfaces.APIInterfaces;
 using Priderel.Interfaces.PresentationInterfaces;
+using Priderel.Presentation.PresentationControllers;
 using Priderel.Presentation.PresentationData;
 using Newtonsoft.Json;
 using Skyless.Assets.Code.Skyless.Game;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
+using Skyless.Assets.Code.Skyless.Game.Handlers.Messaging;
+using Skyless.Assets.Code.Skyless.Game.Persistence;
+using Skyless.Assets.Code.Skyless.Game.UserData;
+using Skyless.Assets.Code.Skyless.UI.Factories;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Cases.AppUIStateMachine;
+using Skyless.Assets.Code.Skyless.CommonVars;
+using Skyless.Assets.Code.Skyless.Game.CommonVars;
+using Skyless.Cases.StoryletEncounterView;
+using Skyless.Assets.Code.Skyless.Game.ModularArchitecture;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
+using Skyless.Assets.Code.Skyless.UI.Presenters.SettingsScreen;
 using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Game.UserData.Persistence;
+using Skyless.Assets.Code.Skyless.UI.Controllers.ScreenTransitions;
 using UnityEngine;
+using UnityEngine.Audio;
 using UnityEngine.UI;
 using TMPro;
-using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
-using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IBranchPresenter))]
-    public partial class BranchPresenter : Presenter
+    public partial class BranchPresenter : Presenter, IBranchPresenter, IBoundingRectTransformPresenter
     {
-        public BranchPresenter(System.IntPtr pointer) : base(pointer) { }
-
         private IPresenterFactory<IChallengePresenter> _challengeFactory;
         private IPresenterFactory<IRequirementPresenter> _requirementFactory;
         private IPresenterFactory<IQualityInfoModalPresenter> _qualityInfoFactory;
@@ -69,10 +80,15 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         private int _frameInitialized;
 
         public bool Disabled { get => _disabled; set => _disabled = value; }
-        float UiHeight => _uiHeight;
-        bool CurrentlySelected => _currentlySelected;
+        UnityEngine.UI.Button IBranchPresenter.Button { get => Button; set => Button = value; }
+        float IBranchPresenter.UiHeight => _uiHeight;
+        bool IBranchPresenter.CurrentlySelected => _currentlySelected;
+        Animator IBranchPresenter.Animator => Animator;
+        Animator IBranchPresenter.BranchSlideInAnimator => BranchSlideInAnimator;
+        RectTransform IBranchPresenter.ContainerRect { get => ContainerRect; set => ContainerRect = value; }
+        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
         public Selectable Selectable => Button;
-        bool MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
+        bool IBranchPresenter.MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
 
         public void Initialize(BranchPresentation theBranch, Action onClick,
             Action<RectTransform> onSelect,

@@ -5,13 +5,20 @@ using UnityEngine;
 using UnityEngine.UI;
 using Priderel.Interfaces.PresentationInterfaces;
 using Priderel.Presentation.PresentationData;
+using Priderel.Presentation.PresentationData.Enums;
+using Priderel.Presentation.PresentationData.ResultDefinitions;
 using Priderel.Presentation.PresentationData.ResultMessages;
 using Skyless.Assets.Code.Skyless;
 using Skyless.Assets.Code.Skyless.Audio.Interfaces;
+using Skyless.Assets.Code.Skyless.Core;
+using Skyless.Assets.Code.Skyless.Game.Components;
+using Skyless.Assets.Code.Skyless.Game.Data.Enums;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
+using Skyless.Assets.Code.Skyless.UI.Screens;
+using Skyless.Assets.Code.Skyless.Utilities.Extensions;
 using Skyless.Assets.Code.Unity.Extensions.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
@@ -23,8 +30,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
   /// </summary>
   public class EndGameResultPresenter : Presenter
   {
-      public EndGameResultPresenter(System.IntPtr pointer) : base(pointer) { }
-
     public TextMeshProUGUI Title;
     public TextMeshProUGUI Description;
     public Button Button;

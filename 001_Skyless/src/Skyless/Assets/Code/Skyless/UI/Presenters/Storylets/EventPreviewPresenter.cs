@@ -4,28 +4,32 @@ using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Managers;
+using Skyless.Assets.Scripts.Skyless.Audio;
 using Sirenix.OdinInspector;
 using TMPro;
 using UniRx;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 using Event = Priderel.Presentation.PresentationData.EventPreviewPresentation;
 using ImageData = UnityEngine.UI.Image;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IEventPreviewPresenter))]
-    public class EventPreviewPresenter : Presenter
+    public class EventPreviewPresenter : Presenter, IBoundingRectTransformPresenter, IEventPreviewPresenter
     {
-        public EventPreviewPresenter(System.IntPtr pointer) : base(pointer) { }
-
         public bool IsDisabled { get; set; }
 
         [FoldoutGroup("References")] [SerializeField]
         private Button Button;
 
+        /// <summary>
+        /// Lets the interface read and swap the serialized Button, which Selectable also returns.
+        /// </summary>
+        Button IEventPreviewPresenter.Button { get => Button; set => Button = value; }
+
+        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
         public Selectable Selectable => Button;
 
         [FoldoutGroup("References")] [SerializeField] private AudioClip ClickSFX;

@@ -1,6 +1,10 @@
 using System;
 using Priderel.Core;
+using Priderel.Core.Stories;
 using Priderel.Presentation.PresentationData;
+using Ink;
+using Skyless.Assets.Code.Skyless.Stories.QBindings;
+using Skyless.Assets.Code.Skyless.UBindings;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using UnityEngine;
 using UnityEngine.UI;
@@ -11,11 +15,8 @@ using Skyless.Assets.Code.Skyless.UI.Tooltips;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IRequirementPresenter))]
-    public class RequirementPresenter : Presenter
+    public class RequirementPresenter : Presenter, IRequirementPresenter
     {
-        public RequirementPresenter(System.IntPtr pointer) : base(pointer) { }
-
         private int _value;
 
         public Animator RequirementAnimator;
@@ -48,6 +49,15 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         {
             get { return _value; }
             set { _value = value; }
+        }
+
+        /// <summary>
+        /// The interface property reads and writes the same public Button field.
+        /// </summary>
+        Button IRequirementPresenter.Button
+        {
+            get { return Button; }
+            set { Button = value; }
         }
 
         public override string PrefabPath

@@ -2,13 +2,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
+using RallaLix.UniRx;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UniRx;
 using UnityEngine;
+using Whisper.Extensions;
+using Whisper.Utils;
 using Zenject;
-using Priderel.Core;
 using Observable = UniRx.Observable;
+using Physics2DExtensions = DG.Tweening.Physics2DExtensions;
+using Random = UnityEngine.Random;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets{
     public class StoryletAvailablePresenter : PanelPresenter

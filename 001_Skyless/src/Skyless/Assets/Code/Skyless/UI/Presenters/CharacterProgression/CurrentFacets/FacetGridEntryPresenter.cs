@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Priderel.Core;
+using Priderel.Core.Configuration;
 using Priderel.Presentation.PresentationData;
+using Skyless.Assets.Code.Skyless.Managers;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using TMPro;
@@ -18,11 +20,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
     /// A tile in the current-facets grid; animator parameters "isNew", "isSelected" and "isOver"
     /// drive its looks, and selection is reported back through the callback given to Initialise.
     /// </summary>
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IFacetGridEntryPresenter))]
-    public class FacetGridEntryPresenter : Presenter
+    public class FacetGridEntryPresenter : Presenter, IFacetGridEntryPresenter
     {
-        public FacetGridEntryPresenter(System.IntPtr pointer) : base(pointer) { }
-
         public static string PREFAB_PATH = ConfigManager.IoCConfig.UIPrefabPaths.CharacterProgression.CurrentFacetsGrid;
 
         public Animator Animator;
@@ -39,6 +38,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
         public Action _onSelect;
         public bool _shouldCallOnSelectWhenInitialised;
 
+        Button IFacetGridEntryPresenter.Button => Button;
 
         public override string PrefabPath => PREFAB_PATH;
 
@@ -46,7 +46,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
 
         public bool Interactable => Button.interactable;
 
-        Button.ButtonClickedEvent OnClick => Button.onClick;
+        Button.ButtonClickedEvent IFacetGridEntryPresenter.OnClick => Button.onClick;
 
         public void Initialise(PossessionPresentation facet, Action onSelect)
         {
