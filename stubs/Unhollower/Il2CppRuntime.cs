@@ -89,6 +89,10 @@ namespace UnhollowerBaseLib.Runtime
         private static readonly Dictionary<IntPtr, Exception> Exceptions = new Dictionary<IntPtr, Exception>();
         [ThreadStatic] private static IntPtr zeroes;
 
+        // The injected methods running on this thread, each with its object: a base call that such a
+        // method makes through its wrapper reaches the base's native method, not the method again.
+        [ThreadStatic] private static List<(IntPtr obj, IntPtr method)> runningInjected;
+
         private static IntPtr Handle()
         {
             IntPtr p = Marshal.AllocHGlobal(16);
@@ -268,7 +272,7 @@ namespace UnhollowerBaseLib.Runtime
 
         /// <summary>
         /// Gives an injected class (a managed class deriving a wrapper) native methods for its own
-        /// instance methods, as the class injector does: a call that reaches one, as a virtual call
+        /// instance methods and property accessors, as the class injector does: a call that reaches one, as a virtual call
         /// through a wrapper of its base or interface, runs the managed method on the managed object.
         /// </summary>
         public static void InjectManagedMethods(IntPtr klass, Type managed)
@@ -277,7 +281,7 @@ namespace UnhollowerBaseLib.Runtime
             const BindingFlags own = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             foreach (var declared in managed.GetMethods(own))
             {
-                if (declared.IsSpecialName || declared.ContainsGenericParameters) continue;
+                if ((declared.IsSpecialName && declared.Name.StartsWith("op_")) || declared.ContainsGenericParameters) continue;
                 var target = declared;
                 var parameters = target.GetParameters();
                 MethodByKey(c, "managed|" + target.Name + "|" + parameters.Length, m =>
@@ -286,6 +290,9 @@ namespace UnhollowerBaseLib.Runtime
                     m.ArgCount = parameters.Length;
                     m.Body = (self, args) =>
                     {
+                        (runningInjected ??= new List<(IntPtr, IntPtr)>()).Add((self, m.Ptr));
+                        try
+                        {
                         object instance = (object)ManagedObject(self) ?? Wrap(managed, self);
                         var values = new object[parameters.Length];
                         for (int i = 0; i < values.Length; i++) values[i] = FromSlot(parameters[i].ParameterType, args[i]);
@@ -300,6 +307,11 @@ namespace UnhollowerBaseLib.Runtime
                             throw;
                         }
                         return target.ReturnType == typeof(void) ? IntPtr.Zero : ToReturn(result);
+                        }
+                        finally
+                        {
+                            runningInjected.RemoveAt(runningInjected.Count - 1);
+                        }
                     };
                 });
             }
@@ -661,8 +673,9 @@ namespace UnhollowerBaseLib.Runtime
                 foreach (var candidate in c.Methods.ToArray())
                 {
                     if (candidate.Body == null) continue;
+                    if (runningInjected != null && runningInjected.Contains((obj, candidate.Ptr))) continue;
                     name ??= MethodName(method);
-                    if (MethodName(candidate.Ptr) == name) return candidate.Ptr;
+                    if (Implements(MethodName(candidate.Ptr), name)) return candidate.Ptr;
                 }
             }
             return method;
@@ -707,6 +720,21 @@ namespace UnhollowerBaseLib.Runtime
                 ClassesByManaged[t] = c;
             }
             return c;
+        }
+
+        /// <summary>
+        /// Whether a method of this name overrides or implements one of that name: the same name, or an
+        /// explicit interface implementation, named after the interface and the member ("Ns.IFace.get_X",
+        /// or "IFace_X" for a property's getter as the wrappers name it).
+        /// </summary>
+        private static bool Implements(string candidate, string name)
+        {
+            if (candidate == name) return true;
+            if (candidate.EndsWith("." + name) || candidate.EndsWith("_" + name)) return true;
+            foreach (var accessor in new[] { "get_", "set_" })
+                if (name.StartsWith(accessor) && candidate.StartsWith(accessor) && candidate.EndsWith("_" + name.Substring(accessor.Length)))
+                    return true;
+            return false;
         }
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, IntPtr* args, ref IntPtr exc)

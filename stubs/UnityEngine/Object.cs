@@ -2,24 +2,52 @@
 // runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
 
         static Object()
         {
             Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
             NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
+            NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Object>.NativeClassPtr, "get_name", 0);
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
 
+        private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
+
+        /// <summary>Destroys the engine object (the engine removes it at the end of the frame).</summary>
+        public static void Destroy(Object obj) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, obj);
+
+        /// <summary>Two wrappers are the same engine object when they wrap the same native object.</summary>
+        public static bool operator ==(Object x, Object y) =>
+            ReferenceEquals(x, null) ? ReferenceEquals(y, null) : !ReferenceEquals(y, null) && x.Pointer == y.Pointer;
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        /// <summary>Whether the object exists, as the engine's objects test in conditions.</summary>
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+
+        public override bool Equals(object obj) => obj is Object other && this == other;
+
+        public override int GetHashCode() => Pointer.GetHashCode();
+
         /// <summary>The object's name.</summary>
         public unsafe string name
         {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
             set
             {
                 void** args = stackalloc void*[1];

@@ -9,13 +9,14 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UniRx;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade
 {
     public partial class StatUpgradePresenter : Presenter
     {
+        public StatUpgradePresenter(System.IntPtr pointer) : base(pointer) { }
+
         public override string PrefabPath
         {
             get => PREFAB_PATH;

@@ -15,8 +15,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 		void Init(string name, string description, int level, IWellKnownSpriteProvider spriteProvider);
 	}
 
-	public partial class HighwayEffectPresenter : Presenter, IHighwayEffectPresenter
+	public partial class HighwayEffectPresenter : Presenter
 	{
+		public HighwayEffectPresenter(System.IntPtr pointer) : base(pointer) { }
+
 		public Image Icon;
 
 		public TextMeshProUGUI Level;

@@ -5,8 +5,11 @@ using TMPro;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
 {
-    public partial class StatusWithWordsTitle : Presenter, IStatusWithWordsTitle
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IStatusWithWordsTitle))]
+    public partial class StatusWithWordsTitle : Presenter
     {
+        public StatusWithWordsTitle(System.IntPtr pointer) : base(pointer) { }
+
         public Image Mask;
         public Sprite SquareFrame;
         /// <summary>
@@ -20,13 +23,5 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
         public TextMeshProUGUI QualityTitle;
         public TextMeshProUGUI QualityText;
 
-        /// <summary>
-        /// Explicit implementation so interface callers read and write the same hidden field.
-        /// </summary>
-        Button IStatusWithWordsTitle.Button
-        {
-            get { return Button; }
-            set { Button = value; }
-        }
     }
 }
