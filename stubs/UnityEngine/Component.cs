@@ -16,17 +16,20 @@ namespace UnityEngine
             Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
             NativeMethodInfoPtr_get_gameObject_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject");
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
+            // Assigned here, after the class pointer: field initializers would run before it is set.
+            NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+            NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponentInChildren", "UnityEngine.Component", "System.Type");
         }
 
         public Component(IntPtr pointer) : base(pointer) { }
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0;
 
         /// <summary>The component of type T on this component's object, or null.</summary>
         public T GetComponent<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "GetComponentInChildren", "UnityEngine.Component", "System.Type");
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0;
 
         /// <summary>The component of type T on this component's object or its children, or null.</summary>
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase =>
