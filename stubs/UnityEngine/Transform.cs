@@ -14,6 +14,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_childCount_Public_Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0;
 
         static Transform()
         {
@@ -24,6 +25,7 @@ namespace UnityEngine
             NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_localScale", "System.Void", "UnityEngine.Vector3");
             NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform", "System.Boolean");
             NativeMethodInfoPtr_get_childCount_Public_Int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_childCount", "System.Int32");
+            NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_lossyScale", "UnityEngine.Vector3");
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
@@ -47,5 +49,7 @@ namespace UnityEngine
             get => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_get_localScale_Public_Vector3_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0, Pointer, value);
         }
+
+        public Vector3 lossyScale => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0, Pointer));
     }
 }

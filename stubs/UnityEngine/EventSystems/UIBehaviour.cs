@@ -2,16 +2,23 @@
 // object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.EventSystems
 {
     public class UIBehaviour : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
+
         static UIBehaviour()
         {
             Il2CppClassPointerStore<UIBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "UIBehaviour");
+            NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBehaviour>.NativeClassPtr, false, "Awake", "System.Void");
         }
 
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The engine's first message to the component; the engine's own body runs natively.</summary>
+        protected virtual void Awake() => NativeCall.Invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, Pointer);
     }
 }

@@ -6,7 +6,8 @@ namespace SoftMasking.Samples {
     /// Allows user to drag image using mouse or touch.
     /// </summary>
     [AddComponentMenu("CanvasUI/Sample/Draggable")]
-    public class Draggable : UIBehaviour, IDragHandler {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IDragHandler))]
+    public class Draggable : UIBehaviour {
         public Draggable(System.IntPtr pointer) : base(pointer) { }
 
         private RectTransform _rectTransform = default!;
