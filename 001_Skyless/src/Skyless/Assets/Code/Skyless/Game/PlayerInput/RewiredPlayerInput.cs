@@ -193,7 +193,7 @@ namespace Skyless.Assets.Code.Skyless.Game.PlayerInput
 
 		private readonly ILogger _logger;
 
-		private Player _player;
+		private global::Rewired.Player _player;
 
 		private Subject<ControlVelocity> _whenUpdate = new Subject<ControlVelocity>();
 

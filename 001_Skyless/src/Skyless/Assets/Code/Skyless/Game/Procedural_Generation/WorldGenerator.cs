@@ -15,6 +15,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
   using global::Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
   using global::Skyless.Assets.Code.Skyless.UI.Presenters.Loading;
   using global::Skyless.Assets.Code.Skyless.Utilities.Logging;
+  using ILogger = global::Skyless.Assets.Code.Skyless.Utilities.Logging.ILogger;
   using global::Skyless.Assets.Code.Skyless.Utilities.Randomisation;
   using UnityEngine;
   using UnityEngine.SceneManagement;

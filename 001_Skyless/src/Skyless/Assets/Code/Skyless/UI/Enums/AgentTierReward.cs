@@ -11,6 +11,13 @@ namespace Skyless.Assets.Code.Skyless.UI.Enums;
 /// </summary>
 public class AgentTierReward : Il2CppSystem.Object
 {
+	/// <summary>
+	/// The native AgentTierReward.Type, the kinds of reward an agent's tier gives; only the members that the code names are listed.
+	/// </summary>
+	public enum Type
+	{
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_GetRewardExperience_Public_Static_Int32_Enum_0;
 
 	[CallerCount(1)]
