@@ -8,6 +8,9 @@ namespace UnityEngine
 {
     public class Component : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_tag_Public_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_tag_Public_Void_String_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_get_gameObject_Public_GameObject_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
 
@@ -16,6 +19,8 @@ namespace UnityEngine
             Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
             NativeMethodInfoPtr_get_gameObject_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject");
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_tag_Public_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "get_tag", 0);
+            NativeMethodInfoPtr_set_tag_Public_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "set_tag", 1);
         }
 
         public Component(IntPtr pointer) : base(pointer) { }
@@ -32,6 +37,9 @@ namespace UnityEngine
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
+        /// <summary>The components of type T on this component's object and its children.</summary>
+        public T[] GetComponentsInChildren<T>() where T : Component => gameObject.GetComponentsInChildren<T>(false);
+
         public GameObject gameObject
         {
             get => NativeCall.Result<GameObject>(NativeCall.Invoke(NativeMethodInfoPtr_get_gameObject_Public_GameObject_0, Pointer));
@@ -41,5 +49,25 @@ namespace UnityEngine
         {
             get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_transform_Public_Transform_0, Pointer));
         }
+
+        public unsafe string tag
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+    
     }
 }

@@ -8,6 +8,12 @@ namespace UnityEngine
 {
     public class GameObject : Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_tag_Public_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_tag_Public_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_layer_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_layer_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Find_Public_Static_GameObject_String_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_get_active_Public_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_active_Public_Void_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Bool_0;
@@ -26,9 +32,30 @@ namespace UnityEngine
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_activeInHierarchy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_activeInHierarchy", 0);
             NativeMethodInfoPtr_GetComponentsInChildren = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentsInChildren", 2);
+            NativeMethodInfoPtr_get_tag_Public_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_tag", 0);
+            NativeMethodInfoPtr_set_tag_Public_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "set_tag", 1);
+            NativeMethodInfoPtr_get_layer_Public_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_layer", 0);
+            NativeMethodInfoPtr_set_layer_Public_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "set_layer", 1);
+            NativeMethodInfoPtr_Find_Public_Static_GameObject_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "Find", 1);
         }
 
         public GameObject(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A new game object of that name: a native object on which the engine's constructor runs.</summary>
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr)) =>
+            NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, ".ctor", 1), Pointer, name);
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddComponent_Public_Component_Type_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), "AddComponent", 1);
+
+        /// <summary>A new component of type T on this object.</summary>
+        public T AddComponent<T>() where T : Component =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_AddComponent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParent_Public_Component_Type_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), "GetComponentInParent", 1);
+
+        /// <summary>The component of type T on this object or its parents, or null.</summary>
+        public T GetComponentInParent<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponentInParent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
         private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
 
@@ -80,5 +107,54 @@ namespace UnityEngine
             get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_active_Public_Bool_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_active_Public_Void_Bool_0, Pointer, value);
         }
+
+        public unsafe string tag
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public unsafe int layer
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layer_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_layer_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public static unsafe GameObject Find(string name)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Find_Public_Static_GameObject_String_0, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new GameObject(result);
+        }
+    
     }
 }

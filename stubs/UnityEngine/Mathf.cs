@@ -17,6 +17,8 @@ namespace UnityEngine
 
         public static float Atan(float f) => (float)Math.Atan(f);
 
+        public static float Atan2(float y, float x) => (float)Math.Atan2(y, x);
+
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
 
         public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;

@@ -31,5 +31,8 @@ namespace UnityEngine
             }
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
+
+        /// <summary>Stops a coroutine: one started here has already run to its end, so nothing is left to stop.</summary>
+        public void StopCoroutine(Coroutine routine) { }
     }
 }

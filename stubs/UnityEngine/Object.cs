@@ -25,6 +25,41 @@ namespace UnityEngine
         /// <summary>Destroys the engine object (the engine removes it at the end of the frame).</summary>
         public static void Destroy(Object obj) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, obj);
 
+        private static IntPtr ObjectMethod(string name, int args) =>
+            IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object"), name, args);
+
+        private static readonly IntPtr NativeMethodInfoPtr_DontDestroyOnLoad = ObjectMethod("DontDestroyOnLoad", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_FindObjectsOfType = ObjectMethod("FindObjectsOfType", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_FindObjectOfType = ObjectMethod("FindObjectOfType", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_Instantiate = ObjectMethod("Instantiate", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Parent = ObjectMethod("Instantiate", 2);
+
+        /// <summary>Keeps the object when the scene changes.</summary>
+        public static void DontDestroyOnLoad(Object target) => NativeCall.Invoke(NativeMethodInfoPtr_DontDestroyOnLoad, IntPtr.Zero, target);
+
+        /// <summary>The loaded objects of type T.</summary>
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            IntPtr result = NativeCall.Invoke(NativeMethodInfoPtr_FindObjectsOfType, IntPtr.Zero, UnhollowerRuntimeLib.Il2CppType.Of<T>());
+            if (result == IntPtr.Zero) return new T[0];
+            var found = new Il2CppReferenceArray<Object>(result);
+            var objects = new T[found.Length];
+            for (int i = 0; i < objects.Length; i++) objects[i] = found[i].Cast<T>();
+            return objects;
+        }
+
+        /// <summary>The first loaded object of type T, or null.</summary>
+        public static T FindObjectOfType<T>() where T : Object =>
+            NativeCall.Result<Object>(NativeCall.Invoke(NativeMethodInfoPtr_FindObjectOfType, IntPtr.Zero, UnhollowerRuntimeLib.Il2CppType.Of<T>()))?.Cast<T>();
+
+        /// <summary>A copy of the original object.</summary>
+        public static T Instantiate<T>(T original) where T : Object =>
+            NativeCall.Result<Object>(NativeCall.Invoke(NativeMethodInfoPtr_Instantiate, IntPtr.Zero, original))?.Cast<T>();
+
+        /// <summary>A copy of the original object, made a child of parent.</summary>
+        public static T Instantiate<T>(T original, Transform parent) where T : Object =>
+            NativeCall.Result<Object>(NativeCall.Invoke(NativeMethodInfoPtr_Instantiate_Parent, IntPtr.Zero, original, parent))?.Cast<T>();
+
         /// <summary>Two wrappers are the same engine object when they wrap the same native object.</summary>
         public static bool operator ==(Object x, Object y) =>
             ReferenceEquals(x, null) ? ReferenceEquals(y, null) : !ReferenceEquals(y, null) && x.Pointer == y.Pointer;

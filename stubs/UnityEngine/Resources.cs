@@ -14,5 +14,11 @@ namespace UnityEngine
         /// <summary>The asset of type T at the path, or null.</summary>
         public static T Load<T>(string path) where T : Object =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_Load_Public_Static_Object_String_Type_0, IntPtr.Zero, path, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
+
+        private static readonly IntPtr NativeMethodInfoPtr_Load_Public_Static_Object_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Load", "UnityEngine.Object", "System.String");
+
+        /// <summary>The asset at the path, or null.</summary>
+        public static Object Load(string path) =>
+            NativeCall.Result<Object>(NativeCall.Invoke(NativeMethodInfoPtr_Load_Public_Static_Object_String_0, IntPtr.Zero, path));
     }
 }

@@ -13,6 +13,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_get_frameCount;
         private static readonly IntPtr NativeMethodInfoPtr_get_deltaTime;
         private static readonly IntPtr NativeMethodInfoPtr_get_time;
+        private static readonly IntPtr NativeMethodInfoPtr_get_fixedDeltaTime;
 
         static Time()
         {
@@ -21,12 +22,14 @@ namespace UnityEngine
             NativeMethodInfoPtr_get_frameCount = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_frameCount", 0);
             NativeMethodInfoPtr_get_deltaTime = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_deltaTime", 0);
             NativeMethodInfoPtr_get_time = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_time", 0);
+            NativeMethodInfoPtr_get_fixedDeltaTime = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_fixedDeltaTime", 0);
         }
 
         public static float realtimeSinceStartup => Get<float>(NativeMethodInfoPtr_get_realtimeSinceStartup);
         public static int frameCount => Get<int>(NativeMethodInfoPtr_get_frameCount);
         public static float deltaTime => Get<float>(NativeMethodInfoPtr_get_deltaTime);
         public static float time => Get<float>(NativeMethodInfoPtr_get_time);
+        public static float fixedDeltaTime => Get<float>(NativeMethodInfoPtr_get_fixedDeltaTime);
 
         private static unsafe T Get<T>(IntPtr method)
         {

@@ -8,6 +8,12 @@ namespace UnityEngine
 {
     public class Transform : Component
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_position_Public_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_position_Public_Void_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_localPosition_Public_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_localPosition_Public_Void_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetChild_Public_Transform_Int32_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_Find_Public_Transform_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_parent_Public_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_localScale_Public_Vector3_0;
@@ -24,6 +30,11 @@ namespace UnityEngine
             NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_localScale", "System.Void", "UnityEngine.Vector3");
             NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform", "System.Boolean");
             NativeMethodInfoPtr_get_childCount_Public_Int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_childCount", "System.Int32");
+            NativeMethodInfoPtr_get_position_Public_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "get_position", 0);
+            NativeMethodInfoPtr_set_position_Public_Void_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "set_position", 1);
+            NativeMethodInfoPtr_get_localPosition_Public_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "get_localPosition", 0);
+            NativeMethodInfoPtr_set_localPosition_Public_Void_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "set_localPosition", 1);
+            NativeMethodInfoPtr_GetChild_Public_Transform_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "GetChild", 1);
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
@@ -47,5 +58,54 @@ namespace UnityEngine
             get => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_get_localScale_Public_Vector3_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0, Pointer, value);
         }
+
+        public unsafe Vector3 position
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_position_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public unsafe Vector3 localPosition
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localPosition_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_localPosition_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public unsafe Transform GetChild(int index)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&index);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChild_Public_Transform_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Transform(result);
+        }
+    
     }
 }

@@ -29,6 +29,22 @@ namespace UnityEngine.Audio
             return result == IntPtr.Zero ? null : new Il2CppReferenceArray<AudioMixerGroup>(result);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetFloat = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine.Audio", "AudioMixer"), "GetFloat", 2);
+
+        /// <summary>The exposed parameter's value, written to value; whether the mixer has it.</summary>
+        public unsafe bool GetFloat(string name, out float value)
+        {
+            float read = 0f;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+            args[1] = (IntPtr)(&read);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloat, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = read;
+            return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         public unsafe bool SetFloat(string name, float value)
         {
             IntPtr* args = stackalloc IntPtr[2];

@@ -22,6 +22,10 @@ namespace UnityEngine.Events
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>A new event: a native object on which the engine's constructor runs.</summary>
+        public UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr)) =>
+            NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, ".ctor", 0), Pointer);
+
         public void AddListener(UnityAction call) => NativeCall.Invoke(NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0, Pointer, call);
 
         /// <summary>The form that plain code calls with a managed callback, which becomes a native delegate.</summary>
@@ -42,6 +46,10 @@ namespace UnityEngine.Events
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A new event: a native object on which the engine's constructor runs.</summary>
+        public UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr)) =>
+            NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, ".ctor", 0), Pointer);
     }
 
     public class UnityEvent<T0, T1> : UnityEventBase
