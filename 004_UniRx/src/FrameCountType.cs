@@ -5,5 +5,6 @@ namespace UniRx
     /// </summary>
     public enum FrameCountType
     {
+        Update,
     }
 }

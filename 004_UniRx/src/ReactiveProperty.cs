@@ -47,6 +47,15 @@ namespace UniRx
                 // passed here differ from those used for the raw field read below.
                 return IL2CPP.PointerToValueGeneric<T>(result, false, true);
             }
+            set
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)IL2CPP.ValueTypeToPointer(value);
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_set_Value_Public_Virtual_Final_New_set_Void_T_0);
+                IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, (void**)args, ref exc);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         public unsafe bool HasValue
@@ -158,6 +167,16 @@ namespace UniRx
         /// managed wrapper and the native object share the same instance.
         /// </summary>
         public ReactiveProperty(System.IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A new property holding the initial value: a native object on which the native constructor runs.</summary>
+        public unsafe ReactiveProperty(T initialValue) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReactiveProperty<T>>.NativeClassPtr))
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)IL2CPP.ValueTypeToPointer(initialValue);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_0, this.Pointer, (void**)args, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType { get { return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ReactiveProperty<T>>.NativeClassPtr)); } }

@@ -34,5 +34,8 @@ namespace UnityEngine
 
         /// <summary>Stops a coroutine: one started here has already run to its end, so nothing is left to stop.</summary>
         public void StopCoroutine(Coroutine routine) { }
+
+        /// <summary>Stops the coroutines of that method name: those started here have already run to their end.</summary>
+        public void StopCoroutine(string methodName) { }
     }
 }

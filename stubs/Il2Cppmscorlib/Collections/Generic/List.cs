@@ -90,6 +90,18 @@ namespace Il2CppSystem.Collections.Generic
 
         public void RemoveAt(int index) => NativeCall.Invoke(NativeMethodInfoPtr_RemoveAt, Pointer, index);
 
+        /// <summary>A new list of the items that match, in order (the list's own FindAll, over its items).</summary>
+        public List<T> FindAll(System.Predicate<T> match)
+        {
+            var found = new List<T>();
+            for (int i = 0; i < Count; i++)
+            {
+                T item = this[i];
+                if (match(item)) found.Add(item);
+            }
+            return found;
+        }
+
         public IEnumerator<T> GetEnumerator() => NativeCall.Result<IEnumerator<T>>(NativeCall.Invoke(NativeMethodInfoPtr_GetEnumerator, Pointer));
 
         /// <summary>The list's struct enumerator (System.Collections.Generic.List`1/Enumerator), boxed.</summary>

@@ -24,6 +24,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 	[Serializable]
 	public class Tutorial : ScriptableObject
 	{
+        private static readonly IntPtr NativeMethodInfoPtr_IsTriggered_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTriggered_Public_Void_Boolean_0;
+
 		/// <summary>
 		/// Runs the native Awake on this asset. It is invoked through the stored method pointer
 		/// directly, not through virtual lookup, so only this class's own Awake body runs.
@@ -225,6 +228,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 			Tutorial.NativeMethodInfoPtr_ScoutCheck_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Tutorial>.NativeClassPtr, 100672716);
 			Tutorial.NativeMethodInfoPtr_FirstTimePortCheck_Public_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Tutorial>.NativeClassPtr, 100672717);
 			Tutorial.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Tutorial>.NativeClassPtr, 100672718);
+            NativeMethodInfoPtr_IsTriggered_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Tutorial>.NativeClassPtr, "IsTriggered", 0);
+            NativeMethodInfoPtr_SetTriggered_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Tutorial>.NativeClassPtr, "SetTriggered", 1);
 		}
 
 		/// <summary>
@@ -898,5 +903,24 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 
 			private static readonly IntPtr NativeMethodInfoPtr__OpenFor_b__1_Internal_Boolean_BaseQPossession_0;
 		}
+
+        public unsafe bool IsTriggered()
+        {
+            IntPtr* args = null;
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTriggered_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void SetTriggered(bool triggered)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&triggered);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTriggered_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    
 	}
 }

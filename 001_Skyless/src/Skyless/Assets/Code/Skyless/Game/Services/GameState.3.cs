@@ -8,6 +8,7 @@ using DG.Tweening;
 using UniRx;
 using Sirenix.OdinInspector;
 using Steamworks;
+using Skyless.Assets.Code.Skyless.Game.Controllers;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     // Namespace: Skyless.Assets.Code.Skyless.Game.Services
     public class ICharacterObservable : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_IntPossessionOfChanged_Public_Virtual_IObservable_IList_CharacterQPossession_Func_IList_CharacterQPossession_Boolean_0;
+
         /// <summary>
         /// Emits an Int32 for each action taken. A null return means the native side produced no
         /// observable.
@@ -308,6 +310,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             NativeMethodInfoPtr_get_WhenStatUpgradesBoughtChange_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICharacterObservable>.NativeClassPtr, 100671460);
             NativeMethodInfoPtr_ObserveQualityChange_Public_Abstract_Virtual_New_IDisposable_Quality_Action_1_CharacterQPossession_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICharacterObservable>.NativeClassPtr, 100671461);
             NativeMethodInfoPtr_get_WhenCurrentExpChange_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ICharacterObservable>.NativeClassPtr, 100671462);
+            NativeMethodInfoPtr_IntPossessionOfChanged_Public_Virtual_IObservable_IList_CharacterQPossession_Func_IList_CharacterQPossession_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ICharacterObservable>.NativeClassPtr, "IntPossessionOfChanged", 1);
         }
         /// <summary>
         /// This only wraps an existing native object by its pointer; no game object is created. The
@@ -373,5 +376,16 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         private static readonly IntPtr NativeMethodInfoPtr_get_WhenCurrentExpChange_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0;
 
         #endregion
+
+        public unsafe Il2CppSystem.IObservable<Il2CppSystem.Collections.Generic.IList<CharacterQPossession>> IntPossessionOfChanged(Il2CppSystem.Func<Il2CppSystem.Collections.Generic.IList<CharacterQPossession>, bool> filter)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_IntPossessionOfChanged_Public_Virtual_IObservable_IList_CharacterQPossession_Func_IList_CharacterQPossession_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Il2CppSystem.IObservable<Il2CppSystem.Collections.Generic.IList<CharacterQPossession>>(result);
+        }
+    
     }
 }

@@ -15,6 +15,11 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// </summary>
     public unsafe class IPreferencesService : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Has_Public_Virtual_Boolean_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTransient_Public_Virtual_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_String_0;
+
         #region Cached Method Pointer Array
         /// <summary>
         /// Handles for setters are resolved here even where no managed setter exposes them, so only
@@ -399,6 +404,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             NativeMethodInfoPtr_RestoreDefaults_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, 100671713);
             NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, 100671714);
             NativeMethodInfoPtr_VerifyGameVersion_Public_Abstract_Virtual_New_Void_String_IRuntimeInputHandler_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, 100671715);
+            NativeMethodInfoPtr_Has_Public_Virtual_Boolean_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "Has", 1);
+            NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "Set", 2);
+            NativeMethodInfoPtr_SetTransient_Public_Virtual_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "SetTransient", 1);
+            NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "GetInt", 1);
         }
 
         /// <summary>
@@ -423,5 +432,45 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr));
             }
         }
+
+        public unsafe bool Has(string key)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Has_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void Set(string key, int value)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+            args[1] = (IntPtr)(&value);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void SetTransient(string key)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetTransient_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe int GetInt(string key)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    
     }
 }

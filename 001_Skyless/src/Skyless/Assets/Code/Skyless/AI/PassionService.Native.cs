@@ -1,0 +1,17 @@
+// PassionService: the wrapper of the native passion service (PassionService.cs, a plain version of it over other helpers, stays out of the build).
+using System;
+using UnhollowerBaseLib;
+
+namespace Skyless.Assets.Code.Skyless.AI
+{
+    public class PassionService : Il2CppSystem.Object
+    {
+        static PassionService()
+        {
+            Il2CppClassPointerStore<PassionService>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.AI", "PassionService");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PassionService>.NativeClassPtr);
+        }
+
+        public PassionService(IntPtr pointer) : base(pointer) { }
+    }
+}
