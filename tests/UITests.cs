@@ -65,6 +65,41 @@ namespace Tests
         }
 
         [Fact]
+        public void TheDirectorSwitchesBetweenTheMainAndTheSidePanelAndIsEmptyOnceBothAreClosed()
+        {
+            // The native director keeps the panels that are open; the wrapper's calls open, switch and close them.
+            var open = new List<string>();
+            var director = New<IUIDirector>();
+            using var main = Native(typeof(IUIDirector), "OnMainPanelActivated", (self, args) =>
+            {
+                open.Remove("side");
+                open.Add("main");
+                return IntPtr.Zero;
+            });
+            using var side = Native(typeof(IUIDirector), "OnSidePanelActivated", (self, args) =>
+            {
+                open.Add("side");
+                return IntPtr.Zero;
+            });
+            using var clean = Native(typeof(IUIDirector), "Clean", (self, args) =>
+            {
+                open.Clear();
+                return IntPtr.Zero;
+            });
+            using var empty = Native(typeof(IUIDirector), "PanelsEmpty", (self, args) => Il2CppRuntime.Box(open.Count == 0));
+
+            Assert.True(director.PanelsEmpty());
+            director.OnMainPanelActivated();
+            director.OnSidePanelActivated();
+            Assert.Equal(new[] { "main", "side" }, open);
+            director.OnMainPanelActivated();
+            Assert.Equal(new[] { "main", "main" }, open);
+            Assert.False(director.PanelsEmpty());
+            director.Clean();
+            Assert.True(director.PanelsEmpty());
+        }
+
+        [Fact]
         public void TheTitleScreenStartsANewGameOrLoadsTheChosenSave()
         {
             var controller = New<TitleScreenController>();
@@ -248,6 +283,53 @@ namespace Tests
             // An empty hold of no capacity: no items of none.
             Assert.Equal("0/0", shown[bank.HoldBarText.Pointer]);
             Assert.True(float.IsNaN(bar.Value));
+        }
+
+        [Fact]
+        public void TheShipyardKeepsTheShipsOnOfferAndStartsItsSelectionAtTheFirst()
+        {
+            var shipyard = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipyardPresenter();
+            var ships = new List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>
+            {
+                New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>(),
+                New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>(),
+            };
+            shipyard._currBtnIndex = 1;
+            shipyard._verticalPosition = 0.5f;
+
+            shipyard.StorePanel(ships);
+            Assert.Same(ships, shipyard._itemButtons);
+            Assert.Equal(0, shipyard._currBtnIndex);
+            Assert.Equal(0f, shipyard._verticalPosition);
+
+            // An empty offer keeps the ships shown before; no offer at all changes nothing.
+            shipyard._currBtnIndex = 1;
+            shipyard.StorePanel(new List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>());
+            Assert.Same(ships, shipyard._itemButtons);
+            Assert.Equal(0, shipyard._currBtnIndex);
+            shipyard._currBtnIndex = 1;
+            shipyard.StorePanel(null);
+            Assert.Equal(1, shipyard._currBtnIndex);
+        }
+
+        [Fact]
+        public void TheHoldPanelCarriesItsCountsAndHandsOutItsContainers()
+        {
+            var hold = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.HoldPresenter
+            {
+                HoldGrid = New<RectTransform>(),
+                ProspectsGrid = New<RectTransform>(),
+                DiagramContainer = New<RectTransform>(),
+                NumberOfHoldItems = 7,
+                CurrentMaxHold = 10,
+                NumberOfContrabandItems = 2,
+                CurrentMaxContraband = 3,
+            };
+
+            Assert.Equal((7, 10, 2, 3), (hold.NumberOfHoldItems, hold.CurrentMaxHold, hold.NumberOfContrabandItems, hold.CurrentMaxContraband));
+            Assert.Same(hold.HoldGrid, hold.GetHoldContainer());
+            Assert.Same(hold.ProspectsGrid, hold.GetProspectContainer());
+            Assert.Same(hold.DiagramContainer, hold.GetDiagramContainer());
         }
 
         [Fact]
