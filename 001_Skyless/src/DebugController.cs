@@ -25,7 +25,7 @@ public partial class DebugController : Controller {
     private IStoryletController _storyletController;
     private IGameState _gameState;
     private IFooterController _footerController;
-    private IHudController _hudController;
+    private IHUDController _hudController;
     private IConfiguration _configuration;
     private IWorldGenerator _worldGenerator;
     private IWorldManager _worldManager;
@@ -46,8 +46,8 @@ public partial class DebugController : Controller {
     private IList<ITimerButtonPresenter> _timerQPosButtons = new List<ITimerButtonPresenter>();
     private IList<IDebugButtonPresenter> _warpButtons = new List<IDebugButtonPresenter>();
 
-    private GenericQualityAdjuster _genericEdit;
-    private DateAdjuster _dateEdit;
+    private DebugStatAdjuster _genericEdit;
+    private DebugDateAdjuster _dateEdit;
 
     private bool _debugDisplayed;
     
@@ -294,7 +294,7 @@ public partial class DebugController : Controller {
         // this step.
         _genericEdit?.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
 
-        _genericEdit = GetComponent<GenericQualityAdjuster>();
+        _genericEdit = GetComponent<DebugStatAdjuster>();
         // Only qualities that are non-empty and have a non-empty Id are offered for editing.
         _genericEdit.Setup(_characterService.PrimaryCharacter.Data.Qualities, _qualityRepository.AllQualities.Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
     }
@@ -305,7 +305,7 @@ public partial class DebugController : Controller {
 
         // The adjuster is reused from this GameObject, and Setup rebinds it to the current world
         // data.
-        _dateEdit = GetComponent<DateAdjuster>();
+        _dateEdit = GetComponent<DebugDateAdjuster>();
         _dateEdit.Setup(_worldDataRepository);
     }
 

@@ -67,6 +67,10 @@ namespace UnhollowerBaseLib
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) =>
             *(IntPtr*)targetAddress = gcObj;
 
+        /// <summary>The same store for the generated files that pass the field's address as a pointer.</summary>
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, void* targetAddress, IntPtr gcObj) =>
+            *(IntPtr*)targetAddress = gcObj;
+
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
             Il2CppRuntime.Invoke(method, obj, (IntPtr*)param, ref exc);
 

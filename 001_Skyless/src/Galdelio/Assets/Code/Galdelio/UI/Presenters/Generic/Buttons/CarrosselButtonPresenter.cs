@@ -24,7 +24,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
         /// Reads Button on each access, so Button must be assigned before the owning screen
         /// subscribes.
         /// </summary>
-        public IObservable<Unit> WhenClickButton => Button.OnClickAsObservable();
+        public Il2CppSystem.IObservable<Unit> WhenClickButton => Button.OnClickAsObservable();
 
         public void MarkSelected(bool mark)
         {
