@@ -33,6 +33,22 @@ namespace UniRx
             return ret == IntPtr.Zero ? null : new UnityEngine.Coroutine(ret);
         }
 
+        /// <summary>
+        /// Runs a managed coroutine on the dispatcher's update: as the engine stand-in has no frame
+        /// clock, the routine runs through to its end here (a nested routine that it yields runs first).
+        /// </summary>
+        public static void StartUpdateMicroCoroutine(System.Collections.IEnumerator routine)
+        {
+            var running = new System.Collections.Generic.Stack<System.Collections.IEnumerator>();
+            running.Push(routine);
+            while (running.Count > 0)
+            {
+                var current = running.Peek();
+                if (!current.MoveNext()) running.Pop();
+                else if (current.Current is System.Collections.IEnumerator nested) running.Push(nested);
+            }
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MainThreadDispatcher>.NativeClassPtr));
     }

@@ -25,6 +25,19 @@ namespace UniRx
         private static readonly nint NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0;
         private static readonly nint NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0;
 
+        /// <summary>
+        /// Adds the disposable to a managed collection of disposables that its owner disposes
+        /// together, and returns it, as plain code that keeps its subscriptions in a
+        /// System.Collections.Generic list calls it.
+        /// </summary>
+        public static T AddTo<T>(this T disposable, System.Collections.Generic.ICollection<System.IDisposable> container) where T : System.IDisposable
+        {
+            if (disposable == null) throw new System.ArgumentNullException(nameof(disposable));
+            if (container == null) throw new System.ArgumentNullException(nameof(container));
+            container.Add(disposable);
+            return disposable;
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 481489, XrefRangeEnd = 481494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppSystem.Collections.IEnumerator MonitorTriggerHealth(UniRx.Triggers.ObservableDestroyTrigger trigger, UnityEngine.GameObject targetGameObject)

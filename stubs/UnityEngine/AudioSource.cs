@@ -7,6 +7,9 @@ namespace UnityEngine
 {
     public class AudioSource : Behaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Pause_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnPause_Public_Void_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_get_clip_Public_AudioClip_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_clip_Public_Void_AudioClip_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_volume_Public_Single_0;
@@ -33,6 +36,8 @@ namespace UnityEngine
             NativeMethodInfoPtr_get_isPlaying_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "get_isPlaying", 0);
             NativeMethodInfoPtr_Play_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Play", 0);
             NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Stop", 0);
+            NativeMethodInfoPtr_Pause_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Pause", 0);
+            NativeMethodInfoPtr_UnPause_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "UnPause", 0);
         }
 
         public AudioSource(IntPtr pointer) : base(pointer) { }
@@ -137,6 +142,23 @@ namespace UnityEngine
             IntPtr* args = null;
             IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    
+
+        public unsafe void Pause()
+        {
+            IntPtr* args = null;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void UnPause()
+        {
+            IntPtr* args = null;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnPause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     

@@ -7,7 +7,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.ScriptableObjects
     /// A ScriptableObject asset that holds the game's sound effects and ambient loops. It only
     /// stores references and levels, so callers must handle any entry left unassigned.
     /// </summary>
-    public class SFXList : ScriptableObject
+    public partial class SFXList : ScriptableObject
     {
         public SFXList(System.IntPtr pointer) : base(pointer) { }
 

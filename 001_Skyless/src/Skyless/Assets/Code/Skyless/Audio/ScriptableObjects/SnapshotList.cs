@@ -12,6 +12,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.ScriptableObjects;
 /// </summary>
 public class SnapshotList : ScriptableObject
 {
+        private static readonly IntPtr NativeMethodInfoPtr_Get_Public_AudioMixerSnapshot_String_0;
+
     // Fields
     private static readonly IntPtr NativeFieldInfoPtr_Default;
 
@@ -99,6 +101,7 @@ public class SnapshotList : ScriptableObject
         // The managed constructor is found by metadata token, not by name, so the token must match
         // the loaded game assembly.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SnapshotList>.NativeClassPtr, 100673149);
+            NativeMethodInfoPtr_Get_Public_AudioMixerSnapshot_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SnapshotList>.NativeClassPtr, "Get", 1);
     }
 
     /// <summary>
@@ -111,4 +114,15 @@ public class SnapshotList : ScriptableObject
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(
                 IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SnapshotList>.NativeClassPtr));
+
+        public unsafe AudioMixerSnapshot Get(string name)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_AudioMixerSnapshot_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new AudioMixerSnapshot(result);
+        }
+    
 }

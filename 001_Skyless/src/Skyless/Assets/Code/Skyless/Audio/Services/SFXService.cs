@@ -10,7 +10,10 @@ using UnityEngine.SceneManagement;
 using UniRx;
 using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Audio.Enums;
+using Time = UnityEngine.Time;
+using static Skyless.Assets.Code.Skyless.Audio.Services.SFXService.SnapshotType;
+using Skyless.Assets.Code.Skyless.Data.StateManagement;
+using Skyless.Extensions;
  
 namespace Skyless.Assets.Code.Skyless.Audio.Services
 {
@@ -138,7 +141,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         public AudioSource PlayRandom(AudioClip[] clips, bool overrideExistingClip = false)
         {
             // The pooled source is stopped and reused, so whatever it was playing is cut off.
-            AudioSource source = _factory.Get;
+            AudioSource source = _factory.Spawn();
 
             source.Stop();
             // With overrideExistingClip the source keeps its previous clip and clips is not read,
@@ -157,7 +160,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
                 Debug.LogErrorFormat("Trying to play null audio clip. {0}",command);
                 return null;
             }
-            AudioSource source = _factory.Get;
+            AudioSource source = _factory.Spawn();
 
             source.Stop();
             source.clip = clip;
@@ -175,7 +178,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
                 return null;
             }
 
-            AudioSource source = _factory.Get;
+            AudioSource source = _factory.Spawn();
             source.Stop();
             source.clip = sound.clip;
 
@@ -195,7 +198,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         {
             // Fetched before the null check, so a null sound still returns a pool source, unlike
             // the single-argument overload which returns null.
-            AudioSource source = _factory.Get;
+            AudioSource source = _factory.Spawn();
             if (sound == null)
             {
                 Debug.LogWarningFormat("Null Sound Preset, {0}",command);
@@ -247,14 +250,14 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
                 // Runs after ChangeSnapshot, so the Terror snapshot transition (3 seconds)
                 // supersedes the 1-second Atmosphere transition started just before.
-                _snapshots.Get("Terror").Transition(3f);
+                _snapshots.Get("Terror").TransitionTo(3f);
 
             }
             else
             {
                 // FadeOutSFX lowers volume from 1 regardless of the definition's volume, over 100
                 // seconds here versus 10 for wonder.
-                Observable.FromCoroutine(() => HandleTerrorSFX()).Subscribe();
+                MainThreadDispatcher.StartUpdateMicroCoroutine(HandleTerrorSFX());
             }
         }
 
@@ -282,11 +285,11 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
                 // // transition to atmosphere snapshot
                 ChangeSnapshot(Atmosphere);
 
-                _snapshots.Get("Wonder").Transition(3f);
+                _snapshots.Get("Wonder").TransitionTo(3f);
             }
             else
             {
-                Observable.FromCoroutine(() => HandleWonderSFX()).Subscribe();
+                MainThreadDispatcher.StartUpdateMicroCoroutine(HandleWonderSFX());
             }
         }
 
@@ -364,7 +367,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
         public void ChangeSnapshot(SnapshotType value)
         {
-            _snapshots.Get(value.Value).Transition(1f);
+            _snapshots.Get(value.Value).TransitionTo(1f);
         }
 
         IEnumerator FadeOutAtmosphere(float time)

@@ -133,7 +133,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			// produced a value. The modal source is a single snapshot of
 			// ChoiceRequirementModalOpen taken at setup and passes only when it is true, so while
 			// the flag is false at setup this stream never emits.
-			var paused = Observable.CombineLatest(IsDocked.Where(it => IsMajorDock), InCharacterProgression, InChart, Observable.Return(ChoiceRequirementModalOpen).Where(it => it == true),
+			var paused = Observable.CombineLatest(IsDocked.Cast<Il2CppSystem.IObservable<bool>>().Where(it => IsMajorDock), InCharacterProgression.Cast<Il2CppSystem.IObservable<bool>>(), InChart.Cast<Il2CppSystem.IObservable<bool>>(), Observable.Return(ChoiceRequirementModalOpen).Where(it => it == true),
 				(isDocked, inCharacterProgression, inChart, choiceRequirementModalOpen) => isDocked || inCharacterProgression || inChart || choiceRequirementModalOpen);
 
 			// Pausing also stops time and blocks both back actions, and unpausing clears all four

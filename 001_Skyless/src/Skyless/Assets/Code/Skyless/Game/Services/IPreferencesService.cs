@@ -15,6 +15,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// </summary>
     public unsafe class IPreferencesService : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_audioVolumeSettings_Public_Virtual_AudioVolumeSettings_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_Has_Public_Virtual_Boolean_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetTransient_Public_Virtual_Void_String_0;
@@ -408,6 +410,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "Set", 2);
             NativeMethodInfoPtr_SetTransient_Public_Virtual_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "SetTransient", 1);
             NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "GetInt", 1);
+            NativeMethodInfoPtr_get_audioVolumeSettings_Public_Virtual_AudioVolumeSettings_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPreferencesService>.NativeClassPtr, "get_audioVolumeSettings", 0);
         }
 
         /// <summary>
@@ -470,6 +473,18 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetInt_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    
+
+        public unsafe AudioVolumeSettings audioVolumeSettings
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_audioVolumeSettings_Public_Virtual_AudioVolumeSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new AudioVolumeSettings(result);
+            }
         }
     
     }

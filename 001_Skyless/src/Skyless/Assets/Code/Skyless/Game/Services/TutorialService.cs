@@ -6,6 +6,7 @@ using Priderel.Core.QAssoc;
 using UnityEngine.Events;
 using Il2CppSystem.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Procgen;
+using UniRx;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {

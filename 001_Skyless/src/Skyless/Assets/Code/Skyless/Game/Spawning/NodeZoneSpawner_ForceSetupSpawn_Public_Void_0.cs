@@ -16,6 +16,7 @@ using Component = UnityEngine.Component;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
+using Skyless.Assets.Code.Skyless.Utilities.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Spawning
 {

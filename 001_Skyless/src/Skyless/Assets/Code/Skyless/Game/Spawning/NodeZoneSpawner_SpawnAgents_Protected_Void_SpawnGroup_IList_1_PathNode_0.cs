@@ -18,6 +18,7 @@ using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
 using Galdelio.Assets.Code.Galdelio.AI;
+using Skyless.Assets.Code.Skyless.Utilities.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Spawning
 {
