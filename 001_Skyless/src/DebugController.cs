@@ -5,25 +5,18 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Skyless.Assets.Code.Priderel.Data;
-using Skyless.Assets.Code.Priderel.Data.Model;
-using Skyless.Assets.Code.Skyless.Game.Input;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.State;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.UIComponents;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using UnityEngine.UI;
-using Skyless.Assets.Code.Skyless.UI.Priority;
-using Skyless.Assets.Code.Skyless.Data.Model.Content;
-using Skyless.Assets.Code.Skyless.Game.Engines;
-using Skyless.Assets.Code.Skyless.Game.Engines.Storylets;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
-using Skyless.Assets.Code.Skyless.Game.Presenters.Chart;
-using Skyless.Assets.Code.Skyless.Game.Repositories;
-using Skyless.Assets.Code.Skyless.Game.SceneLoading;
-using Skyless.Assets.Code.Skyless.Game.Views.Chart;
+using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Game.Handlers;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
+using Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu;
+using Priderel.Core.Provider;
 
 public partial class DebugController : Controller {
     private IRepositoryManager _repositoryManager;
@@ -32,7 +25,7 @@ public partial class DebugController : Controller {
     private IStoryletController _storyletController;
     private IGameState _gameState;
     private IFooterController _footerController;
-    private IHudController _hudController;
+    private IHUDController _hudController;
     private IConfiguration _configuration;
     private IWorldGenerator _worldGenerator;
     private IWorldManager _worldManager;
@@ -53,8 +46,8 @@ public partial class DebugController : Controller {
     private IList<ITimerButtonPresenter> _timerQPosButtons = new List<ITimerButtonPresenter>();
     private IList<IDebugButtonPresenter> _warpButtons = new List<IDebugButtonPresenter>();
 
-    private GenericQualityAdjuster _genericEdit;
-    private DateAdjuster _dateEdit;
+    private DebugStatAdjuster _genericEdit;
+    private DebugDateAdjuster _dateEdit;
 
     private bool _debugDisplayed;
     
@@ -301,7 +294,7 @@ public partial class DebugController : Controller {
         // this step.
         _genericEdit?.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
 
-        _genericEdit = GetComponent<GenericQualityAdjuster>();
+        _genericEdit = GetComponent<DebugStatAdjuster>();
         // Only qualities that are non-empty and have a non-empty Id are offered for editing.
         _genericEdit.Setup(_characterService.PrimaryCharacter.Data.Qualities, _qualityRepository.AllQualities.Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
     }
@@ -312,7 +305,7 @@ public partial class DebugController : Controller {
 
         // The adjuster is reused from this GameObject, and Setup rebinds it to the current world
         // data.
-        _dateEdit = GetComponent<DateAdjuster>();
+        _dateEdit = GetComponent<DebugDateAdjuster>();
         _dateEdit.Setup(_worldDataRepository);
     }
 

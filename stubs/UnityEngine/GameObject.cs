@@ -25,6 +25,7 @@ namespace UnityEngine
         static GameObject()
         {
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+            NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
             NativeMethodInfoPtr_get_active_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_active", "System.Boolean");
             NativeMethodInfoPtr_set_active_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "set_active", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
@@ -41,6 +42,7 @@ namespace UnityEngine
 
         public GameObject(IntPtr pointer) : base(pointer) { }
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0;
         /// <summary>A new game object of that name: a native object on which the engine's constructor runs.</summary>
         public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr)) =>
             NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, ".ctor", 1), Pointer, name);
@@ -57,7 +59,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponentInParent_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
 
         /// <summary>The component of type T on this object, or null.</summary>
         public T GetComponent<T>() where T : Il2CppObjectBase =>

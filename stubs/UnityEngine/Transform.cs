@@ -20,6 +20,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_childCount_Public_Int_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0;
 
         static Transform()
         {
@@ -30,6 +31,7 @@ namespace UnityEngine
             NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_localScale", "System.Void", "UnityEngine.Vector3");
             NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform", "System.Boolean");
             NativeMethodInfoPtr_get_childCount_Public_Int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_childCount", "System.Int32");
+            NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_lossyScale", "UnityEngine.Vector3");
             NativeMethodInfoPtr_get_position_Public_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "get_position", 0);
             NativeMethodInfoPtr_set_position_Public_Void_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "set_position", 1);
             NativeMethodInfoPtr_get_localPosition_Public_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "get_localPosition", 0);
@@ -59,6 +61,7 @@ namespace UnityEngine
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_localScale_Public_Void_Vector3_0, Pointer, value);
         }
 
+        public Vector3 lossyScale => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0, Pointer));
         public unsafe Vector3 position
         {
             get
