@@ -32,6 +32,16 @@ namespace UnityEngine
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
 
+        /// <summary>
+        /// Runs a coroutine of native code (an iterator object of the runtime) the same way: its
+        /// MoveNext is called until the routine reports its end.
+        /// </summary>
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine)
+        {
+            while (routine.MoveNext()) { }
+            return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
+        }
+
         /// <summary>Stops a coroutine: one started here has already run to its end, so nothing is left to stop.</summary>
         public void StopCoroutine(Coroutine routine) { }
 

@@ -6,7 +6,7 @@ using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.UI
 {
-    public class Image : UnityEngine.MonoBehaviour
+    public class Image : MaskableGraphic
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_color_Public_Color_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_color_Public_Void_Color_0;

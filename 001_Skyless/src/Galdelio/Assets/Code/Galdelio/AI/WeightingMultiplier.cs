@@ -9,6 +9,10 @@ namespace Galdelio.Assets.Code.Galdelio.AI
 	[System.Serializable]
 	public class WeightingMultiplier : Il2CppSystem.Object
 	{
+        private static readonly IntPtr NativeFieldInfoPtr_enforceWhenLocated;
+        private static readonly IntPtr NativeMethodInfoPtr_ContextIsActive_Public_Boolean_IAgentContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Int32_IAgentContext_0;
+
 		[CallerCount(1663)]
 		public unsafe WeightingMultiplier() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr))
 		{
@@ -28,6 +32,9 @@ namespace Galdelio.Assets.Code.Galdelio.AI
 			WeightingMultiplier.NativeFieldInfoPtr_Multiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, "Multiplier");
 			WeightingMultiplier.NativeFieldInfoPtr_Condition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, "Condition");
 			WeightingMultiplier.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, 100673614);
+            NativeFieldInfoPtr_enforceWhenLocated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, "enforceWhenLocated");
+            NativeMethodInfoPtr_ContextIsActive_Public_Boolean_IAgentContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, "ContextIsActive", 1);
+            NativeMethodInfoPtr_Get_Public_Int32_IAgentContext_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<WeightingMultiplier>.NativeClassPtr, "Get", 1);
 		}
 
 		/// <summary>
@@ -96,5 +103,32 @@ namespace Galdelio.Assets.Code.Galdelio.AI
 		private static readonly System.IntPtr NativeFieldInfoPtr_Condition;
 
 		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        public unsafe bool enforceWhenLocated
+        {
+            get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enforceWhenLocated));
+            set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enforceWhenLocated)) = value;
+        }
+
+        public unsafe bool ContextIsActive(global::Skyless.Assets.Code.Skyless.AI.IAgentContext agentContext)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(agentContext);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContextIsActive_Public_Boolean_IAgentContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe int Get(global::Skyless.Assets.Code.Skyless.AI.IAgentContext agentContext)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(agentContext);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Int32_IAgentContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    
 	}
 }

@@ -14,6 +14,7 @@ namespace Skyless.Assets.Code.Skyless.AI
     public class ZoneTag : ScriptableObject
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_ZONE;
         
         [CallerCount(23)]
         public unsafe ZoneTag() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZoneTag>.NativeClassPtr))
@@ -34,7 +35,8 @@ namespace Skyless.Assets.Code.Skyless.AI
 
             // Method token is resolved once per type; if the lookup fails every later constructor
             // call will invoke a null method.
-            ZoneTag.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZoneTag>.NativeClassPtr, 100673634);        
+            ZoneTag.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZoneTag>.NativeClassPtr, 100673634);
+            ZoneTag.NativeFieldInfoPtr_ZONE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZoneTag>.NativeClassPtr, "ZONE");
         }
         
         /// <summary>
@@ -42,6 +44,17 @@ namespace Skyless.Assets.Code.Skyless.AI
         /// </summary>
         public ZoneTag(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>The tag that marks a zone (a static field of the native class).</summary>
+        public static unsafe ZoneTag ZONE
+        {
+            get
+            {
+                IntPtr value = IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZONE, &value);
+                return value == IntPtr.Zero ? null : new ZoneTag(value);
+            }
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

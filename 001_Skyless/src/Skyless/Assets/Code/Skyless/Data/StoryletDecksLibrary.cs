@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.Data
 {
     public class StoryletDecksLibrary : ScriptableObject
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Decks;
+
         public unsafe Il2CppSystem.Collections.Generic.List<DeckPeriod> DeckPeriods
         {
             get
@@ -97,6 +99,7 @@ namespace Skyless.Assets.Code.Skyless.Data
             StoryletDecksLibrary.NativeMethodInfoPtr_GetDeckPeriods_Public_Virtual_Final_New_List_1_DeckPeriod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoryletDecksLibrary>.NativeClassPtr, 100670902);
             StoryletDecksLibrary.NativeMethodInfoPtr_GetTime_Public_Virtual_Final_New_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoryletDecksLibrary>.NativeClassPtr, 100670903);
             StoryletDecksLibrary.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoryletDecksLibrary>.NativeClassPtr, 100670904);
+            NativeFieldInfoPtr_Decks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryletDecksLibrary>.NativeClassPtr, "Decks");
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -190,5 +193,16 @@ namespace Skyless.Assets.Code.Skyless.Data
 
             private static readonly IntPtr NativeMethodInfoPtr__GetTime_b__0_Internal_Boolean_DeckPeriod_0;
         }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<StoryletDeck> Decks
+        {
+            get
+            {
+                IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decks));
+                return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<StoryletDeck>(value);
+            }
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decks), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    
     }
 }

@@ -231,14 +231,14 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
             {
                 IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QualityRepository);
                 IntPtr objectPointer = Marshal.ReadIntPtr(fieldAddress);
-                Priderel.Core.DataInterfaces.IQualityRepository result;
+                global::Priderel.Core.DataInterfaces.IQualityRepository result;
                 if (objectPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Priderel.Core.DataInterfaces.IQualityRepository(objectPointer);
+                    result = new global::Priderel.Core.DataInterfaces.IQualityRepository(objectPointer);
                 }
                 return result;
             }

@@ -12,6 +12,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
     /// </summary>
     public class IAgentService : UnhollowerBaseLib.Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ReturnPooledAgentView_Public_Virtual_Void_GameObject_0;
+
         [CallerCount(0)]
         public unsafe bool AnySpawnedInScene(global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts.SceneBehaviour sceneBehaviour)
         {
@@ -74,6 +76,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
             IAgentService.NativeMethodInfoPtr_AnySpawnedInScene_Public_Abstract_Virtual_New_Boolean_SceneBehaviour_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAgentService>.NativeClassPtr, 100670976);
             IAgentService.NativeMethodInfoPtr_DespawnScene_Public_Abstract_Virtual_New_Void_SceneBehaviour_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAgentService>.NativeClassPtr, 100670977);
             IAgentService.NativeMethodInfoPtr_RemoveAgentFromFlockReturnIsLastAgentInFlock_Public_Abstract_Virtual_New_Boolean_AgentBehaviour_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAgentService>.NativeClassPtr, 100670978);
+            NativeMethodInfoPtr_ReturnPooledAgentView_Public_Virtual_Void_GameObject_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IAgentService>.NativeClassPtr, "ReturnPooledAgentView", 1);
         }
 
         /// <summary>
@@ -109,5 +112,15 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
 
 
         private static readonly IntPtr NativeMethodInfoPtr_RemoveAgentFromFlockReturnIsLastAgentInFlock_Public_Abstract_Virtual_New_Boolean_AgentBehaviour_0;
+
+        public unsafe void ReturnPooledAgentView(UnityEngine.GameObject agentView)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(agentView);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ReturnPooledAgentView_Public_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    
     }
 }

@@ -129,7 +129,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
                     if (this.QualitiesRequired != null)
                     {
                         return from x in this.QualitiesRequired
-                               select x.Internal_Construct();
+                               select x.AsQRequirement();
                     }
                     return null;
                 }

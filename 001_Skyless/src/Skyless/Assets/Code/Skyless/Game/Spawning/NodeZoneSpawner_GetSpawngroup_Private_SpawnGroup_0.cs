@@ -31,20 +31,21 @@ namespace Skyless.Assets.Code.Skyless.Game.Spawning
         {
             // Dominant groups are excluded here, so they are never drawn at random.
             List<NodeZoneSpawner.SpawnGroup> list = (from x in this.SpawnGroups
-                                                     where !x.Dominant && x.OpenFor(this.sceneBehaviour)
+                                                     where !x.Dominant && x.OpenFor(this.sceneBehaviour.TryCast<IPossessesQualities>())
                                                      select x).ToList<NodeZoneSpawner.SpawnGroup>();
             // Example: two open non-dominant groups weighted 3 and 1 are drawn about 75% and 25%
             // of the time.
             if (!list.IsNullOrEmpty<NodeZoneSpawner.SpawnGroup>())
             {
-                return this._randomUtility.WeightedRandomSelect(from n in list
-                                                                select new Weighted<NodeZoneSpawner.SpawnGroup>(n));
+                var weighted = new Il2CppSystem.Collections.Generic.List<IWeighted<NodeZoneSpawner.SpawnGroup>>();
+                foreach (var n in list) weighted.Add(n.Cast<IWeighted<NodeZoneSpawner.SpawnGroup>>());
+                return this._randomUtility.GetByRandomWeighted(weighted.Cast<Il2CppSystem.Collections.Generic.IEnumerable<IWeighted<NodeZoneSpawner.SpawnGroup>>>());
             }
             // Fallback: closed groups sort last at int.MaxValue, and the lowest Weighting wins.
             // OrderBy is stable, so ties keep list order. If SpawnGroups is empty, First throws.
             return this.SpawnGroups.OrderBy(delegate (NodeZoneSpawner.SpawnGroup x)
             {
-                if (!x.OpenFor(this.sceneBehaviour))
+                if (!x.OpenFor(this.sceneBehaviour.TryCast<IPossessesQualities>()))
                 {
                     return int.MaxValue;
                 }

@@ -43,8 +43,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
             // to it, so it stays ahead of the field assignments below.
             ClassInjector.DerivedConstructorBody(this);
 
-            Name = lm.Name;
-            ID = lm.Id;
+            Name = lm.LandmarkName;
+            ID = lm.InstanceId;
             // localPosition is a Vector3, and assigning it to a Vector2 drops z, so (3, 4, 7) is
             // stored as (3, 4). It is relative to the parent transform.
             LocalPosition = lm.transform.localPosition;
@@ -52,7 +52,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
             LabelType = lm.LabelType;
             Label = lm.Label;
             MajorPort = lm.MajorPort;
-            Description = lm.Description;
+            Description = lm.LandmarkDescription;
             IconType = lm.IconType;
             WarpTo = lm.WarpTo;
         }

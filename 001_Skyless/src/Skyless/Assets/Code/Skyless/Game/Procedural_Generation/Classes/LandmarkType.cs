@@ -8,5 +8,6 @@ public enum LandmarkType
 	Label,
 	Port,
 	Discovery,
-	Spectacle
+	Spectacle,
+	WarpGate
 }

@@ -106,19 +106,19 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
         {
             // This includes a Landmark on the SceneBehaviour's own object. It skips Landmarks on
             // inactive objects, because the parameterless overload leaves inactive ones out.
-            var landmarks = sceneBehaviour.GetComponentsInChildren<Landmark>();
+            var landmarks = sceneBehaviour.GetComponentsInChildren<LandmarkBehaviour>();
            
             // Both lists are replaced with new empty lists and are not filled anywhere in this
             // method. After the call they hold nothing, even if the scene has landmarks or zones.
             LandmarkDatas = new System.Collections.Generic.List<LandmarkData>();
             NodeZoneDatas = new System.Collections.Generic.List<NodeZoneData>();
 
-            // Every Landmark under the scene gets a LandmarkData with its world position, but only
-            // those whose type is WarpGate are kept. The result replaces the previous
-            // WarpGateDatas entirely, so gates that were removed from the scene drop out of the
-            // list.
+            // Every Landmark under the scene gets a LandmarkData (with its position and warp
+            // target), but only those whose type is WarpGate are kept. The result replaces the
+            // previous WarpGateDatas entirely, so gates that were removed from the scene drop out
+            // of the list.
             WarpGateDatas = System.Linq.Enumerable.ToList<LandmarkData>(
-                landmarks .Select(x => new LandmarkData() { Position = x.transform.position.ToMyStruct(), Type = x.LandmarkType, WarpGateTargetId = x.WarpGateTargetId })
+                landmarks .Select(x => new LandmarkData(x))
                 .Where(x => x.Type == LandmarkType.WarpGate));
             
         }

@@ -14,6 +14,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
     /// </summary>
     public class LandmarkBehaviour : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Type;
+        private static readonly IntPtr NativeFieldInfoPtr_LabelType;
+        private static readonly IntPtr NativeFieldInfoPtr_Label;
+        private static readonly IntPtr NativeFieldInfoPtr_MajorPort;
+        private static readonly IntPtr NativeFieldInfoPtr_WarpTo;
+
         public unsafe UniRx.ReactiveProperty<bool> IsDiscovered
         {
             [CallerCount(0)]
@@ -80,6 +86,11 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
             NativeMethodInfoPtr_SetDiscoveryOnSceneLoad_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, 100672205);
             NativeMethodInfoPtr_StartingDock_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, 100672206);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, 100672207);
+            NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, "Type");
+            NativeFieldInfoPtr_LabelType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, "LabelType");
+            NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, "Label");
+            NativeFieldInfoPtr_MajorPort = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, "MajorPort");
+            NativeFieldInfoPtr_WarpTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LandmarkBehaviour>.NativeClassPtr, "WarpTo");
         }
 
         /// <summary>
@@ -234,5 +245,36 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
         private static readonly IntPtr NativeMethodInfoPtr_StartingDock_Public_Virtual_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        public unsafe LandmarkType Type
+        {
+            get => *(LandmarkType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+            set => *(LandmarkType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
+        }
+
+        public unsafe LabelBehavior.LabelType LabelType
+        {
+            get => *(LabelBehavior.LabelType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LabelType));
+            set => *(LabelBehavior.LabelType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LabelType)) = value;
+        }
+
+        public unsafe string Label
+        {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+
+        public unsafe bool MajorPort
+        {
+            get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MajorPort));
+            set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MajorPort)) = value;
+        }
+
+        public unsafe string WarpTo
+        {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WarpTo)));
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WarpTo), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    
     }
 }
