@@ -208,8 +208,14 @@ namespace UnhollowerBaseLib.Runtime
             {
                 if (ClassesByManaged.TryGetValue(type, out var known)) return known.Ptr;
             }
+            // The wrapper's static constructor binds its class, so it runs first (an interface named
+            // only in an Il2CppImplements list may not have been touched yet).
+            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
-            return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+            var bound = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+            // A plain class whose static constructor only sets its own static fields binds no
+            // class: it gets the class named after it, as a type without a static constructor does.
+            return bound != IntPtr.Zero || type.ContainsGenericParameters ? bound : ClassNamedAfter(type);
         }
 
         internal static IntPtr ClassNamedAfter(Type type)

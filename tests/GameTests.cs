@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Skyless.Assets.Code.Platform;
+using Skyless.Assets.Code.Skyless.Audio.Definitions;
+using Skyless.Assets.Code.Skyless.Audio.Pools;
+using Skyless.Assets.Code.Skyless.Audio.Services;
+using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
+using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
+using Skyless.Assets.Code.Skyless.Game.Services;
+using Skyless.Assets.Code.Skyless.Game.Spawning;
+using Skyless.Assets.Code.Skyless.Game.Weapons;
+using Skyless.Assets.Code.Skyless.Utilities;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+using UniRx;
+using UnityEngine.Audio;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 001 (Assembly-CSharp), its game files: services, world, player, AI, audio and saving.</summary>
+    public unsafe class GameTests
+    {
+        private static T New<T>() where T : Il2CppObjectBase =>
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static IDisposable Native(Type wrapper, string method, Il2CppMethodBody body) =>
+            Il2CppRuntime.RegisterMethod(wrapper, method, body);
+
+        /// <summary>A file helper whose local paths resolve under a fresh folder of this machine's temporary folder.</summary>
+        private static FileHelper TempFiles(out string folder)
+        {
+            folder = Path.Combine(Path.GetTempPath(), "GameTests-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            return new FileHelper(new IConfiguration(New<Configuration>().Pointer)) { _persistentDataPath = folder, _installPath = folder };
+        }
+
+        [Fact]
+        public void TheConfigurationAnswersTheSettingsThatTheGameAsksThroughItsInterface()
+        {
+            var configuration = New<Configuration>();
+            using var heat = Native(typeof(Configuration), "Skyless_Assets_Code_Skyless_Game_Config_IConfiguration_get_HeatDissipation", (self, args) => Il2CppRuntime.Box(2.5f));
+
+            Assert.Equal(2.5f, new IConfiguration(configuration.Pointer).HeatDissipation);
+        }
+
+        [Fact]
+        public void PlayerPrefsAreSavedThroughTheFileHelperAndReadBackByANewHelper()
+        {
+            var files = TempFiles(out var folder);
+            try
+            {
+                var prefs = new ConsolePlayerPrefsHelper { PlayerPrefsFileName = "prefs.txt", Init = true };
+                prefs.Setup(new IFileHelper(files.Pointer));
+                prefs.SetString("vessel", "Lorn Fluke");
+                prefs.SetInt("slot", 3);
+                prefs.SetFloat("volume", 0.5f);
+                prefs.Save();
+
+                Assert.Equal(new[] { folder + "prefs.txt" }, files.GetFileNamesInFolder("").ToArray());
+                var reloaded = new ConsolePlayerPrefsHelper { PlayerPrefsFileName = "prefs.txt" };
+                reloaded.Setup(new IFileHelper(files.Pointer));
+                Assert.Equal("Lorn Fluke", reloaded.GetString("vessel"));
+                Assert.Equal(3, reloaded.GetInt("slot"));
+                Assert.Equal(0.5f, reloaded.GetFloat("volume"));
+                Assert.False(reloaded.HasKey("missing"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void PlayerPrefsSkipMalformedLinesAndDownloadedContentResolvesUnderTheSaveFolder()
+        {
+            var files = TempFiles(out var folder);
+            try
+            {
+                files._installPath = "/install/";
+                Assert.Equal(folder + "_dlc/pack", files.GetFullPath("_dlc/pack"));
+                Assert.Equal("/install/prefs.txt", files.GetFullPath("prefs.txt"));
+                files._installPath = folder;
+                files.SaveTextFile("broken line\nslot\t4\ti\nvessel\t\ts\n", "prefs.txt");
+
+                var prefs = new ConsolePlayerPrefsHelper { PlayerPrefsFileName = "prefs.txt" };
+                prefs.Setup(new IFileHelper(files.Pointer));
+                Assert.Equal(4, prefs.GetInt("slot"));
+                Assert.False(prefs.HasKey("vessel"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void TheSoundEffectServicePlaysTheSoundThatADefinitionNames()
+        {
+            var mixer = New<AudioMixer>();
+            var pool = New<SFXSourcePool>();
+            var source = New<AudioSource>();
+            var group = New<AudioMixerGroup>();
+            var clip = New<AudioClip>();
+            var sound = New<SoundDefinition>();
+            sound.clip = clip;
+            sound.volume = 0.25f;
+            sound.output = "Engines";
+            var played = new List<IntPtr>();
+            var state = new Dictionary<string, object>();
+            using var spawn = Native(typeof(Zenject.MemoryPool<AudioSource>), "Spawn", (self, args) => source.Pointer);
+            using var groups = Native(typeof(AudioMixer), "FindMatchingGroups", (self, args) =>
+                Il2CppRuntime.Arg<string>(args, 0) == "Engines" ? Il2CppRuntime.Return(new Il2CppReferenceArray<AudioMixerGroup>(new[] { group })) : IntPtr.Zero);
+            using var setClip = Native(typeof(AudioSource), "set_clip", (self, args) => { state["clip"] = args[0]; return IntPtr.Zero; });
+            using var setVolume = Native(typeof(AudioSource), "set_volume", (self, args) => { state["volume"] = *(float*)args[0]; return IntPtr.Zero; });
+            using var setGroup = Native(typeof(AudioSource), "set_outputAudioMixerGroup", (self, args) => { state["group"] = args[0]; return IntPtr.Zero; });
+            using var play = Native(typeof(AudioSource), "Play", (self, args) => { played.Add(self); return IntPtr.Zero; });
+
+            var service = new SFXService(mixer, null, pool, null, null, null);
+
+            Assert.Equal(source.Pointer, service.Play(sound).Pointer);
+            Assert.Equal(new[] { source.Pointer }, played);
+            Assert.Equal(clip.Pointer, (IntPtr)state["clip"]);
+            Assert.Equal(0.25f, (float)state["volume"]);
+            Assert.Equal(group.Pointer, (IntPtr)state["group"]);
+        }
+        [Fact]
+        public void TheGameWantsToPauseAtAMajorDockOrInTheChartButNotAtAMinorDock()
+        {
+            // The native reactive properties keep their values per object.
+            var values = new Dictionary<IntPtr, bool>();
+            using var ctor = Native(typeof(ReactiveProperty<bool>), "_ctor", (self, args) => { values[self] = args != null && *(bool*)args[0]; return IntPtr.Zero; });
+            using var get = Native(typeof(ReactiveProperty<bool>), "get_Value", (self, args) => Il2CppRuntime.Box(values.TryGetValue(self, out var v) && v));
+            using var set = Native(typeof(ReactiveProperty<bool>), "set_Value", (self, args) => { values[self] = *(bool*)args[0]; return IntPtr.Zero; });
+
+            var state = new GameState(null);
+            state.InitGameStateReactiveProperties();
+            state.InitGameStateProperties();
+            Assert.True(state.TitleScreen);
+            Assert.False(state.WantGamePaused);
+            state.IsDocked.Value = true;
+            Assert.False(state.WantGamePaused);
+            state.IsMajorDock = true;
+            Assert.True(state.WantGamePaused);
+            state.IsDocked.Value = false;
+            state.InChart.Value = true;
+            Assert.True(state.WantGamePaused);
+        }
+
+        [Fact]
+        public void TheTutorialServiceRecordsTheFirstDockWhenItShowsAHintAndResetsTheHints()
+        {
+            var stored = new Dictionary<string, int>();
+            var preferences = New<IPreferencesService>();
+            using var has = Native(typeof(IPreferencesService), "Has", (self, args) => Il2CppRuntime.Box(stored.ContainsKey(Il2CppRuntime.Arg<string>(args, 0))));
+            using var set = Native(typeof(IPreferencesService), "Set", (self, args) => { stored[Il2CppRuntime.Arg<string>(args, 0)] = *(int*)args[1]; return IntPtr.Zero; });
+            using var getInt = Native(typeof(IPreferencesService), "GetInt", (self, args) => Il2CppRuntime.Box(stored.TryGetValue(Il2CppRuntime.Arg<string>(args, 0), out var v) ? v : 0));
+            var reset = new List<IntPtr>();
+            using var triggered = Native(typeof(Tutorial), "SetTriggered", (self, args) => { if (!*(bool*)args[0]) reset.Add(self); return IntPtr.Zero; });
+            var first = New<Tutorial>();
+            var second = New<Tutorial>();
+            var service = new TutorialService(null, null, null, preferences, null) { _availableTutorials = new Il2CppSystem.Collections.Generic.List<Tutorial>() };
+            service._availableTutorials.Add(first);
+            service._availableTutorials.Add(second);
+
+            service.UpdateFirstTimePort();
+            Assert.True(service._firstTimePort);
+            service.CheckIfTutorialShouldFire();
+            Assert.Equal(new[] { first.Pointer, second.Pointer }, reset);
+            Assert.Equal(1, stored["TutorialDocked"]);
+            service.UpdateFirstTimePort();
+            Assert.False(service._firstTimePort);
+        }
+
+        [Fact]
+        public void ASceneKeepsTheDataOfItsWarpGatesOnly()
+        {
+            var gate = New<LandmarkBehaviour>();
+            gate.Type = LandmarkType.WarpGate;
+            gate.LandmarkName = "Gate of Nadir";
+            gate.WarpTo = "Nadir";
+            var port = New<LandmarkBehaviour>();
+            port.Type = LandmarkType.Port;
+            var where = New<Transform>();
+            using var children = Native(typeof(GameObject), "GetComponentsInChildren", (self, args) => Il2CppRuntime.Return(new Il2CppReferenceArray<Component>(new Component[] { gate, port })));
+            var holder = New<GameObject>();
+            using var owner = Native(typeof(Component), "get_gameObject", (self, args) => holder.Pointer);
+            using var transform = Native(typeof(Component), "get_transform", (self, args) => where.Pointer);
+            using var position = Native(typeof(Transform), "get_localPosition", (self, args) => Il2CppRuntime.Box(new Vector3(3, 4, 7)));
+
+            var scene = new SceneData();
+            scene.UpdateLandmarks(New<SceneBehaviour>());
+
+            var data = Assert.Single(scene.WarpGateDatas);
+            Assert.Equal("Gate of Nadir", data.Name);
+            Assert.Equal("Nadir", data.WarpTo);
+            Assert.Equal(new Vector2(3, 4), data.LocalPosition);
+            Assert.Empty(scene.LandmarkDatas);
+        }
+
+        [Fact]
+        public void AMeleeHitDealsFiveDamageFromTheObjectThatEntersItsTrigger()
+        {
+            var hits = new List<(IntPtr agent, IntPtr source, int damage)>();
+            using var damage = Native(typeof(Actor), "TakeDamage", (self, args) => { hits.Add((self, args[0], *(int*)args[1])); return IntPtr.Zero; });
+            var attacker = New<GameObject>();
+            var collider = New<Collider2D>();
+            using var owner = Native(typeof(Component), "get_gameObject", (self, args) => attacker.Pointer);
+            var handler = new MeleeAttackHandler { AgentController = New<AgentController>() };
+
+            var enter = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnTriggerEnter2D", 1);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = collider.Pointer;
+            IntPtr exc = IntPtr.Zero;
+            // The engine sends the message as a virtual call, which reaches the handler's own method.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(handler.Pointer, enter), handler.Pointer, (void**)args, ref exc);
+
+            Assert.Equal(new[] { (handler.AgentController.Pointer, attacker.Pointer, 5) }, hits);
+        }
+
+        [Fact]
+        public void ASwarmletSnapsToAFarPlayerAndOtherwiseSteersTowardItsTargetAtMostEveryFifthOfASecond()
+        {
+            var swarmlet = new Swarmlet();
+            var body = New<Transform>();
+            var target = New<Transform>();
+            var placed = new List<Vector3>();
+            var steered = new List<IntPtr>();
+            using var transform = Native(typeof(Component), "get_transform", (self, args) => body.Pointer);
+            using var place = Native(typeof(Transform), "set_localPosition", (self, args) => { placed.Add(*(Vector3*)args[0]); return IntPtr.Zero; });
+            using var steer = Native(typeof(FlockGroup), "ApproachTargetEntity", (self, args) => { steered.Add(args[0]); return IntPtr.Zero; });
+            swarmlet._trans = body;
+            swarmlet.SetTargets(target, 1f);
+
+            swarmlet.ProcessUpdate(true, new Vector3(1, 2, 0));
+            Assert.Equal(new[] { new Vector3(1, 2, 0) }, placed);
+            Assert.Empty(steered);
+            swarmlet.ProcessUpdate(false, Vector3.zero);
+            Assert.Equal(new[] { body.Pointer }, steered);
+            Assert.Equal(0.2f, swarmlet.AIUpdate);
+            swarmlet.ProcessUpdate(false, Vector3.zero);
+            Assert.Single(steered);
+        }
+
+        [Fact]
+        public void ASpawnersForcedSetupPoolsTheFirstAgentOfATransientGroupAndDestroysTheOthers()
+        {
+            var pooled = new List<IntPtr>();
+            var destroyed = new List<IntPtr>();
+            var agents = New<IAgentService>();
+            using var pool = Native(typeof(IAgentService), "ReturnPooledAgentView", (self, args) => { pooled.Add(args[0]); return IntPtr.Zero; });
+            using var destroy = Native(typeof(UnityEngine.Object), "Destroy", (self, args) => { destroyed.Add(args[0]); return IntPtr.Zero; });
+            var a = New<GameObject>();
+            var b = New<GameObject>();
+            var c = New<GameObject>();
+            var d = New<GameObject>();
+            var spawner = New<NodeZoneAgentSpawn>();
+            spawner._agentService = agents;
+            spawner.SpawnGroups.Add(new NodeZoneSpawner.SpawnGroup { Transient = true, ToSpawn = new List<GameObject> { a, b } });
+            spawner.SpawnGroups.Add(new NodeZoneSpawner.SpawnGroup { ToSpawn = new List<GameObject> { c, d } });
+
+            spawner.ForceSetupSpawn();
+
+            Assert.Equal(new[] { a.Pointer }, pooled);
+            Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+    }
+}
