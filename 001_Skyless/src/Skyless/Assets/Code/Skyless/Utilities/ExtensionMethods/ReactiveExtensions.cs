@@ -16,8 +16,8 @@ namespace Skyless.Assets.Code.Skyless.Utilities.ExtensionMethods
         /// </summary>
         public static void BindTriggers(this ReactiveProperty<bool> rx, Action onTrue, Action onFalse)
         {
-            rx.Where(isTrue => isTrue).Subscribe(_ => onTrue());
-            rx.Where(isTrue => !isTrue).Subscribe(_ => onFalse());
+            rx.Cast<Il2CppSystem.IObservable<bool>>().Where(isTrue => isTrue).Subscribe(_ => onTrue());
+            rx.Cast<Il2CppSystem.IObservable<bool>>().Where(isTrue => !isTrue).Subscribe(_ => onFalse());
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Skyless.Assets.Code.Skyless.Utilities.ExtensionMethods
         public static void BindSingleTrigger(this ReactiveProperty<bool> rx, Action onValue,
             bool isTrue)
         {
-            rx.Where(value => value == isTrue).Subscribe(_ => onValue());
+            rx.Cast<Il2CppSystem.IObservable<bool>>().Where(value => value == isTrue).Subscribe(_ => onValue());
         }
 
         /// <summary>
@@ -36,12 +36,12 @@ namespace Skyless.Assets.Code.Skyless.Utilities.ExtensionMethods
         public static List<IDisposable> BindTriggersReturnDisposables(this ReactiveProperty<bool> rx, Action onTrue, Action onFalse)
         {
             var disposables = new List<IDisposable>();
-            disposables.Add(rx.Where(isTrue => isTrue).Subscribe(_ =>
+            disposables.Add(rx.Cast<Il2CppSystem.IObservable<bool>>().Where(isTrue => isTrue).Subscribe(_ =>
             {
                 onTrue();
             }));
             
-            disposables.Add(rx.Where(isTrue => !isTrue).Subscribe(_ =>
+            disposables.Add(rx.Cast<Il2CppSystem.IObservable<bool>>().Where(isTrue => !isTrue).Subscribe(_ =>
             {
                 onFalse();
             }));
