@@ -10,6 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 
 		public static string _prefabPath;
 
+		public WrathNotificationFactory(System.IntPtr pointer) : base(pointer) { }
+
 		public WrathNotificationFactory(DiContainer diContainer)
 		{
 			this._diContainer = diContainer;
