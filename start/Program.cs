@@ -21,6 +21,7 @@ namespace Start
             typeof(Zenject.DiContainer).Assembly,
             typeof(Rewired.ReInput).Assembly,
             typeof(InputLoopManager).Assembly,
+            typeof(Galdelio.Assets.Scenes.MasterInstaller).Assembly,
         };
 
         public static int Main(string[] args)

@@ -193,7 +193,6 @@ namespace Skyless.Assets.Code.Skyless.Art.Animations.General
         /// current frame, its tick countdown and ticks per frame, and its culled and destroyed
         /// flags.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class SpriteFrameAnimInfo : Il2CppSystem.ValueType
         {
             private static readonly IntPtr NativeFieldInfoPtr_anim;
