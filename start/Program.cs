@@ -31,8 +31,11 @@ namespace Start
             foreach (var part in Parts) failed += Bind(part);
             // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
             new GogGalaxyManager().Awake();
-            // Part 005: the scene's context, installers and kernel frames (Scene.cs).
+            // Part 005: the scene's context, installers and kernel frames (Scene.cs); the installer is
+            // part 001's MasterInstaller.
             Scene.Run();
+            // Part 001: the scene's root objects and their engine messages (SceneObjects.cs).
+            SceneObjects.Run();
             // Parts 006 and 007: the input system is reset and initialized by the host, which then
             // holds its readiness, players and controllers.
             Rewired.ReInput.Reset();

@@ -36,10 +36,7 @@ namespace Start
             }
         }
 
-        /// <summary>
-        /// The scene's installer. Part 001's Galdelio.Assets.Scenes.MasterInstaller is created here once
-        /// that part is in the build; until then a plain MonoInstaller stands in its place.
-        /// </summary>
-        private static MonoInstallerBase SceneInstaller() => new MonoInstaller();
+        /// <summary>The scene's installer: part 001's Galdelio.Assets.Scenes.MasterInstaller, created through its wrapper.</summary>
+        private static MonoInstallerBase SceneInstaller() => new Galdelio.Assets.Scenes.MasterInstaller();
     }
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using BinarySerializer;
 using csDelaunay;
+using Galdelio.Assets.Scenes;
 using Priderel.Core;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -219,6 +220,74 @@ namespace Tests
             // A native failure in Init reaches the caller.
             Assert.Throws<Il2CppException>(() => New<PS4SaveLoadHelper>().Init());
             PS4SaveLoadHelper._instance = null;
+        }
+
+        // ---- the scene's installer and root objects, as the start sends them the engine's frames ----
+
+        [Fact]
+        public void TheMasterInstallerIsCreatedAndRunAsTheScenesInstaller()
+        {
+            var calls = new List<string>();
+            using var ctor = Il2CppRuntime.RegisterMethod(typeof(MasterInstaller), "_ctor", (self, args) =>
+            {
+                calls.Add("ctor");
+                return IntPtr.Zero;
+            });
+            using var install = Il2CppRuntime.RegisterMethod(typeof(MasterInstaller), "InstallBindings", (self, args) =>
+            {
+                calls.Add("InstallBindings");
+                return IntPtr.Zero;
+            });
+
+            Zenject.MonoInstallerBase installer = new MasterInstaller();
+            installer.InstallBindings();
+            Assert.Equal(new[] { "ctor", "InstallBindings" }, calls);
+            Assert.Null(((MasterInstaller)installer).SpriteLibrary);
+        }
+
+        [Fact]
+        public void ThePlayerCameraAnswersItsFramesOverItsOwnState()
+        {
+            var camera = New<PlayerCamera>();
+            var frames = new List<string>();
+            using var start = Il2CppRuntime.RegisterMethod(typeof(PlayerCamera), "Start", (self, args) =>
+            {
+                var me = (PlayerCamera)Il2CppRuntime.Wrap(typeof(PlayerCamera), self);
+                me._zoom = me.ZoomSpeed * 2;
+                frames.Add("Start");
+                return IntPtr.Zero;
+            });
+            using var late = Il2CppRuntime.RegisterMethod(typeof(PlayerCamera), "LateUpdate", (self, args) =>
+            {
+                var me = (PlayerCamera)Il2CppRuntime.Wrap(typeof(PlayerCamera), self);
+                frames.Add("LateUpdate " + me._zoom);
+                return IntPtr.Zero;
+            });
+
+            camera.ZoomSpeed = 1.5f;
+            camera.Start();
+            camera.LateUpdate();
+            camera.LateUpdate();
+            Assert.Equal(new[] { "Start", "LateUpdate 3", "LateUpdate 3" }, frames);
+        }
+
+        [Fact]
+        public void ThePlayerControllersPiecesReadAndWriteItsNativeState()
+        {
+            var controller = New<PlayerController>();
+            controller._currentRegion = "The Reach";
+            controller._lightsOn = true;
+            controller._previousHull = 40;
+            Assert.Equal(("The Reach", true, 40), (controller._currentRegion, controller._lightsOn, controller._previousHull));
+            Assert.False(New<PlayerController>()._lightsOn);
+
+            // Its delayed message is a native routine that the host steps.
+            int steps = 0;
+            using var moveNext = Il2CppRuntime.RegisterMethod(typeof(PlayerController._DisplayMessageDelayed_d__165), "MoveNext",
+                (self, args) => Il2CppRuntime.Box(++steps < 3));
+            var routine = New<PlayerController._DisplayMessageDelayed_d__165>();
+            while (routine.MoveNext()) { }
+            Assert.Equal(3, steps);
         }
     }
 }
