@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class World : EntityWithName
+    public partial class World : EntityWithName
     {
 
         static World()

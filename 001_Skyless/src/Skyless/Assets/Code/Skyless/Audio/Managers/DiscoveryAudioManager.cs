@@ -2,6 +2,7 @@ using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.Audio.ScriptableObjects;
 using UnityEngine;
 using Skyless.Assets.Code.Skyless.Debugging.Attributes;
+using Skyless.Assets.Code.Skyless.Utilities.Logging;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Managers
 {

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Monobehaviors
     /// A managed view over a native component. Each property reads or writes a native field at its
     /// runtime offset, and each method forwards to the native method of the same name.
     /// </summary>
-    public class AudioLooper : MonoBehaviour
+    public partial class AudioLooper : MonoBehaviour
     {
         /// <summary>
         /// This constructor wraps a native object that already exists. It allocates nothing and

@@ -49,7 +49,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts {
 			// Runs every frame, so window input is re-asserted while a PopupAwardScreen or
 			// ZoneSelectWindow is on top. Only MainPanel instances act, and the flag is set to
 			// true here but never cleared.
-			if (MainPanel && (_director.CurrentTopWindow is PopupAwardScreen || _director.CurrentTopWindow is ZoneSelectWindow))
+			if (MainPanel && (_director.CurrentTopWindow?.TryCast<PopupAwardScreen>() != null || _director.CurrentTopWindow?.TryCast<ZoneSelectWindow>() != null))
 			{
 				_controllerService.IsWindowInput = true;
 			}

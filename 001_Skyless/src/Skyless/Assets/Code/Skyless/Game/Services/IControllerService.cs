@@ -14,7 +14,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services {
     /// and the stored index controller all live on the native object; this class keeps no state of
     /// its own.
     /// </summary>
-    public class IControllerService : Il2CppObjectBase {
+    public partial class IControllerService : Il2CppObjectBase {
         
         private static readonly IntPtr NativeMethodInfoPtr_InitControllerService_Public_Abstract_Virtual_New_Void_IStoryletController_IHoldController_ITutorialService_0;
         
