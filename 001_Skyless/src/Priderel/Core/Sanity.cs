@@ -6,11 +6,11 @@ namespace Priderel.Core
 {
     public class Sanity : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Sanity");
-        private static readonly IntPtr NativeMethodInfoPtr_get___Public_Static_Sanity_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get__", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Virtual_Void_Int32_String_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "Log", 2);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Sanity");
+        private static readonly IntPtr NativeMethodInfoPtr_get___Public_Static_Sanity_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get__", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Virtual_Void_Int32_String_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "Log", 2);
 
-        static Sanity() { Il2CppClassPointerStore<Sanity>.NativeClassPtr = NativeClassPtrOfMembers; IL2CPP.il2cpp_runtime_class_init(NativeClassPtrOfMembers); }
+        static Sanity() { Il2CppClassPointerStore<Sanity>.NativeClassPtr = NativeClassPtrOfCalls; IL2CPP.il2cpp_runtime_class_init(NativeClassPtrOfCalls); }
 
         public Sanity(IntPtr pointer) : base(pointer) { }
 

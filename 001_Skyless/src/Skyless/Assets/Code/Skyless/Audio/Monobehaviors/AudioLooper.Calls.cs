@@ -6,10 +6,10 @@ namespace Skyless.Assets.Code.Skyless.Audio.Monobehaviors
 {
     public partial class AudioLooper
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Audio.Monobehaviors", "AudioLooper");
-        private static readonly IntPtr NativeMethodInfoPtr_On_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "On", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_Off_Public_Virtual_Void_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "Off", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_get_InitialTimer_Public_Virtual_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_InitialTimer", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Audio.Monobehaviors", "AudioLooper");
+        private static readonly IntPtr NativeMethodInfoPtr_On_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "On", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_Off_Public_Virtual_Void_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "Off", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get_InitialTimer_Public_Virtual_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_InitialTimer", 0);
 
         public unsafe void On()
         {

@@ -7,9 +7,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     public partial class ICharacterService
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "ICharacterService");
-        private static readonly IntPtr NativeMethodInfoPtr_get_World_Public_Virtual_World_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_World", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_WriteFromDefinition_Public_Virtual_Void_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "WriteFromDefinition", 1);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "ICharacterService");
+        private static readonly IntPtr NativeMethodInfoPtr_get_World_Public_Virtual_World_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_World", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_WriteFromDefinition_Public_Virtual_Void_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "WriteFromDefinition", 1);
 
         public unsafe World World
         {

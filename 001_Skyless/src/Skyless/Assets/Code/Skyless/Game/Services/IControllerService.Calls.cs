@@ -7,10 +7,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     public partial class IControllerService
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "IControllerService");
-        private static readonly IntPtr NativeMethodInfoPtr_SetController_Public_Virtual_Void_ButtonAction_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "SetController", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_get_IsWindowInput_Public_Virtual_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_IsWindowInput", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_set_IsWindowInput_Public_Virtual_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "set_IsWindowInput", 1);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "IControllerService");
+        private static readonly IntPtr NativeMethodInfoPtr_SetController_Public_Virtual_Void_ButtonAction_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "SetController", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsWindowInput_Public_Virtual_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_IsWindowInput", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set_IsWindowInput_Public_Virtual_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "set_IsWindowInput", 1);
 
         public unsafe void SetController(GamePad.ButtonAction action)
         {

@@ -6,8 +6,8 @@ namespace Skyless.Assets.Code.Skyless.UI
 {
     public partial class IUIDirector
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector");
-        private static readonly IntPtr NativeMethodInfoPtr_get_CurrentTopWindow_Public_Virtual_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_CurrentTopWindow", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector");
+        private static readonly IntPtr NativeMethodInfoPtr_get_CurrentTopWindow_Public_Virtual_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_CurrentTopWindow", 0);
 
         public unsafe Il2CppSystem.Object CurrentTopWindow
         {

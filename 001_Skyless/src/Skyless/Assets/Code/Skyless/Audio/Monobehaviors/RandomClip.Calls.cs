@@ -6,8 +6,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.Monobehaviors
 {
     public partial class RandomClip
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Audio.Monobehaviors", "RandomClip");
-        private static readonly IntPtr NativeMethodInfoPtr_On_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "On", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Audio.Monobehaviors", "RandomClip");
+        private static readonly IntPtr NativeMethodInfoPtr_On_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "On", 0);
 
         public unsafe void On()
         {

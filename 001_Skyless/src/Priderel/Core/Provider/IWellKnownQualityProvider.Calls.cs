@@ -7,8 +7,8 @@ namespace Priderel.Core.Provider
 {
     public partial class IWellKnownQualityProvider
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.Provider", "IWellKnownQualityProvider");
-        private static readonly IntPtr NativeMethodInfoPtr_get_Qualities_Public_Virtual_IEnumerable_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_Qualities", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.Provider", "IWellKnownQualityProvider");
+        private static readonly IntPtr NativeMethodInfoPtr_get_Qualities_Public_Virtual_IEnumerable_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_Qualities", 0);
 
         public unsafe Il2CppSystem.Collections.Generic.IEnumerable<Quality> Qualities
         {

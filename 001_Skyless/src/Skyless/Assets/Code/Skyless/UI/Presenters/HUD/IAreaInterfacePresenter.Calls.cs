@@ -6,10 +6,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 {
     public partial class IAreaInterfacePresenter
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.HUD", "IAreaInterfacePresenter");
-        private static readonly IntPtr NativeMethodInfoPtr_OpenSmall_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "OpenSmall", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_Virtual_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "get_IsActive", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_SetInactive_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "SetInactive", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.HUD", "IAreaInterfacePresenter");
+        private static readonly IntPtr NativeMethodInfoPtr_OpenSmall_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "OpenSmall", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_Virtual_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_IsActive", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_SetInactive_Public_Virtual_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "SetInactive", 0);
 
         public unsafe void OpenSmall()
         {

@@ -6,9 +6,9 @@ namespace Priderel.Core
 {
     public partial class World
     {
-        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "World");
-        private static readonly IntPtr NativeMethodInfoPtr_HasQuality_Public_Virtual_Boolean_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "HasQuality", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_GetQualityState_Public_Virtual_QualityState_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "GetQualityState", 1);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "World");
+        private static readonly IntPtr NativeMethodInfoPtr_HasQuality_Public_Virtual_Boolean_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "HasQuality", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_GetQualityState_Public_Virtual_QualityState_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "GetQualityState", 1);
 
         public unsafe bool HasQuality(Quality quality)
         {
