@@ -21,6 +21,9 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_childCount_Public_Int_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_lossyScale_Public_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_parent_Public_Void_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_root_Public_Transform_0;
 
         static Transform()
         {
@@ -37,9 +40,16 @@ namespace UnityEngine
             NativeMethodInfoPtr_get_localPosition_Public_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "get_localPosition", 0);
             NativeMethodInfoPtr_set_localPosition_Public_Void_Vector3_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "set_localPosition", 1);
             NativeMethodInfoPtr_GetChild_Public_Transform_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "GetChild", 1);
+            NativeMethodInfoPtr_SetParent_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_set_parent_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_parent", "System.Void", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_root_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_root", "UnityEngine.Transform");
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
+
+        public void SetParent(Transform parent) => NativeCall.Invoke(NativeMethodInfoPtr_SetParent_Public_Void_Transform_0, Pointer, parent);
+
+        public Transform root => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_root_Public_Transform_0, Pointer));
 
         public void SetParent(Transform parent, bool worldPositionStays) => NativeCall.Invoke(NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0, Pointer, parent, worldPositionStays);
 
@@ -53,6 +63,7 @@ namespace UnityEngine
         public Transform parent
         {
             get => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_parent_Public_Transform_0, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_parent_Public_Void_Transform_0, Pointer, value);
         }
 
         public Vector3 localScale

@@ -1,7 +1,7 @@
 // Stand-in of Il2Cppmscorlib's Il2CppSystem.Collections.IEnumerator: the wrapper of a native
 // enumerator (a coroutine's state machine) seen through the interface; its members go through the runtime to the object's own methods. A
 // managed enumerator (a C# iterator, such as a coroutine) converts to one: a native object whose
-// members run that enumerator.
+// members run that enumerator. Plain code may hold one as a System.Collections.IEnumerator.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections
 {
-    public class IEnumerator : Il2CppSystem.Object
+    public class IEnumerator : Il2CppSystem.Object, System.Collections.IEnumerator
     {
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext;
         private static readonly IntPtr NativeMethodInfoPtr_get_Current;
@@ -42,6 +42,8 @@ namespace Il2CppSystem.Collections
                 return current == IntPtr.Zero ? null : new Object(current);
             }
         }
+
+        object System.Collections.IEnumerator.Current => Current;
 
         public void Reset()
         {

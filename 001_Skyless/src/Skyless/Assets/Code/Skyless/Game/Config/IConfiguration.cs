@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
     /// the next read. Each read also costs a full native call, so callers in hot loops read once
     /// and keep the result.
     /// </summary>
-    public class IConfiguration : Il2CppObjectBase
+    public partial class IConfiguration : Il2CppObjectBase
     {
         /// <summary>
         /// Every getter in this class follows the same steps: check the pointer, find the override,

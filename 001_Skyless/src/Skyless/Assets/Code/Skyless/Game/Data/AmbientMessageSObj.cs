@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 	/// Proxy for a native ScriptableObject asset whose one field holds the ambient message handler.
 	/// </summary>
 	[global::System.Serializable]
-	public class AmbientMessageSObj : ScriptableObject
+	public partial class AmbientMessageSObj : ScriptableObject
 	{
 		/// <summary>
 		/// Creates a new native instance and runs its native constructor; an exception from the

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services;
 /// Managed wrapper over a native interface object; every call is forwarded to whatever native class
 /// implements it, so no behaviour lives here.
 /// </summary>
-public class IAchievementService : Il2CppObjectBase
+public partial class IAchievementService : Il2CppObjectBase
 {
 	/// <summary>
 	/// Each field holds the native method info for one interface method; all are filled once in the

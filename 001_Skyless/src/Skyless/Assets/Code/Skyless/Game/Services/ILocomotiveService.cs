@@ -16,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// il2cpp_object_get_virtual_method on the live object, so the concrete service's override runs
     /// rather than this abstract declaration.
     /// </summary>
-    public class ILocomotiveService : Il2CppObjectBase
+    public partial class ILocomotiveService : Il2CppObjectBase
     {
         public unsafe PlayerController PlayerActor
         {
@@ -258,7 +258,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// Only Init is exposed here. The Display handle is resolved in the static constructor but has
     /// no wrapper.
     /// </summary>
-    public class IOnScreenMessageService : Il2CppObjectBase
+    public partial class IOnScreenMessageService : Il2CppObjectBase
     {
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
     /// whatever native class implements the interface on the wrapped object, so behaviour depends
     /// on that implementation.
     /// </summary>
-    public class IHUDController : Il2CppObjectBase
+    public partial class IHUDController : Il2CppObjectBase
     {
         /// <summary>
         /// Native method handles, filled once by the static constructor and read on every call.

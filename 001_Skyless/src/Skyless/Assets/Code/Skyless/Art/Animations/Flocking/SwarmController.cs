@@ -108,7 +108,7 @@ namespace Skyless.Assets.Code.Skyless.Art.Animations.Flocking
 							// Eases only the speed back toward _originalSpeed, keeping direction;
 							// with a Lerp factor of 10 * deltaTime, at 60 fps each frame closes
 							// about a sixth of the gap.
-							_swarm[i]._velocity = _swarm[i]._velocity.normalized * Mathf.Lerp(_swarm[i]._velocity.magnitude, _swarm[i]._originalSpeed, 10 * Time.deltaTime);
+							_swarm[i]._velocity = _swarm[i]._velocity.normalized * Mathf.Lerp(_swarm[i]._velocity.magnitude, _swarm[i]._originalSpeed, 10 * UnityEngine.Time.deltaTime);
 						}
 					}
 

@@ -5,7 +5,7 @@ using UnityEngine.Rendering;
 namespace Skyless.Assets.Code.Skyless.Art.Animations.Flocking
 {
     [AddComponentMenu("Flocker/Swarmlet")]
-    public class Swarmlet : MonoBehaviour
+    public partial class Swarmlet : MonoBehaviour
     {
         public Swarmlet(System.IntPtr pointer) : base(pointer) { }
 
