@@ -16,6 +16,9 @@ namespace UniRx
         private static readonly IntPtr NativeMethodInfoPtr_Where_Public_Static_IObservable_1_T_IObservable_1_T_Func_2_T_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TR_IObservable_1_T1_IObservable_1_T2_IObservable_1_T3_IObservable_1_T4_Func_5_T1_T2_T3_T4_TR_0;
         private static readonly IntPtr NativeMethodInfoPtr_EveryUpdate_Public_Static_IObservable_1_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Select_Public_Static_IObservable_1_TR_IObservable_1_T_Func_2_T_TR_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TResult_IObservable_1_TLeft_IObservable_1_TRight_Func_3_TLeft_TRight_TResult_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_TimerFrame_Public_Static_IObservable_1_Int64_Int32_FrameCountType_0;
 
         static Observable()
@@ -28,6 +31,9 @@ namespace UniRx
             NativeMethodInfoPtr_Where_Public_Static_IObservable_1_T_IObservable_1_T_Func_2_T_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>");
             NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TR_IObservable_1_T1_IObservable_1_T2_IObservable_1_T3_IObservable_1_T4_Func_5_T1_T2_T3_T4_TR_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CombineLatest", "System.IObservable<TR>", "System.IObservable<T1>", "System.IObservable<T2>", "System.IObservable<T3>", "System.IObservable<T4>", "UniRx.Operators.CombineLatestFunc<T1,T2,T3,T4,TR>");
             NativeMethodInfoPtr_EveryUpdate_Public_Static_IObservable_1_Int64_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "EveryUpdate", "System.IObservable<System.Int64>");
+            NativeMethodInfoPtr_Select_Public_Static_IObservable_1_TR_IObservable_1_T_Func_2_T_TR_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Select", "System.IObservable<TR>", "System.IObservable<T>", "System.Func<T,TR>");
+            NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TResult_IObservable_1_TLeft_IObservable_1_TRight_Func_3_TLeft_TRight_TResult_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CombineLatest", "System.IObservable<TResult>", "System.IObservable<TLeft>", "System.IObservable<TRight>", "System.Func<TLeft,TRight,TResult>");
+            NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<T>", "System.IObservable<T>");
             NativeMethodInfoPtr_TimerFrame_Public_Static_IObservable_1_Int64_Int32_FrameCountType_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TimerFrame", "System.IObservable<System.Int64>", "System.Int32", "UniRx.FrameCountType");
         }
 
@@ -88,6 +94,30 @@ namespace UniRx
                 IL2CPP.Il2CppObjectBaseToPtr(source1), IL2CPP.Il2CppObjectBaseToPtr(source2), IL2CPP.Il2CppObjectBaseToPtr(source3), IL2CPP.Il2CppObjectBaseToPtr(source4),
                 IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<T1, T2, T3, T4, TR>>(resultSelector)));
             return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<TR>(ret);
+        }
+
+        /// <summary>The selector's result for each of the source's values.</summary>
+        public static Il2CppSystem.IObservable<TR> Select<T, TR>(this Il2CppSystem.IObservable<T> source, System.Func<T, TR> selector)
+        {
+            IntPtr ret = Call(Closed(NativeMethodInfoPtr_Select_Public_Static_IObservable_1_TR_IObservable_1_T_Func_2_T_TR_0, Il2CppClassPointerStore<T>.NativeClassPtr, Il2CppClassPointerStore<TR>.NativeClassPtr),
+                IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<T, TR>>(selector)));
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<TR>(ret);
+        }
+
+        /// <summary>The selector's result over the latest value of each of the two sources, once both have one.</summary>
+        public static Il2CppSystem.IObservable<TResult> CombineLatest<TLeft, TRight, TResult>(Il2CppSystem.IObservable<TLeft> left, Il2CppSystem.IObservable<TRight> right, System.Func<TLeft, TRight, TResult> selector)
+        {
+            IntPtr ret = Call(Closed(NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TResult_IObservable_1_TLeft_IObservable_1_TRight_Func_3_TLeft_TRight_TResult_0,
+                    Il2CppClassPointerStore<TLeft>.NativeClassPtr, Il2CppClassPointerStore<TRight>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr),
+                IL2CPP.Il2CppObjectBaseToPtr(left), IL2CPP.Il2CppObjectBaseToPtr(right), IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<TLeft, TRight, TResult>>(selector)));
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<TResult>(ret);
+        }
+
+        /// <summary>The source seen only as an observable (its subject hidden).</summary>
+        public static Il2CppSystem.IObservable<T> AsObservable<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr ret = Call(Closed(NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr), IL2CPP.Il2CppObjectBaseToPtr(source));
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<T>(ret);
         }
 
         /// <summary>An observable that ticks on every frame's update.</summary>

@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace Rewired
 {
-    public class ActionElementMap : Il2CppSystem.Object
+    public partial class ActionElementMap : Il2CppSystem.Object
     {
         static ActionElementMap()
         {

@@ -2,5 +2,6 @@ namespace Rewired
 {
     public enum ControllerType : int
     {
+        Joystick
     }
 }

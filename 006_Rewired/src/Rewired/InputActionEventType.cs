@@ -2,5 +2,9 @@ namespace Rewired
 {
     public enum InputActionEventType : int
     {
+        AxisActive,
+        ButtonJustPressed,
+        ButtonJustReleased,
+        ButtonPressed
     }
 }

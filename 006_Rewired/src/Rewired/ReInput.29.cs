@@ -154,7 +154,7 @@ namespace Rewired
 			}
 		}
 
-		public sealed class PlayerHelper : CodeHelper
+		public sealed partial class PlayerHelper : CodeHelper
 		{
 			public static unsafe global::Rewired.ReInput.PlayerHelper Instance
 			{

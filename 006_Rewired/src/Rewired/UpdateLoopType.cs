@@ -2,5 +2,6 @@ namespace Rewired
 {
     public enum UpdateLoopType : int
     {
+        Update
     }
 }

@@ -34,5 +34,8 @@ public enum ControlOption
 	UICancel,
 	UISubmit = 26,
 	UITabRight,
-	UITabLeft
+	UITabLeft,
+	Held = 45,
+	Pressed,
+	InverseHeld
 }

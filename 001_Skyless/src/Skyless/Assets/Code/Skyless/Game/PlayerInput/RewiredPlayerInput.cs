@@ -8,10 +8,14 @@ using UniRx;
 
 namespace Skyless.Assets.Code.Skyless.Game.PlayerInput
 {
-	public partial class RewiredPlayerInput
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IPlayerInput))]
+	public partial class RewiredPlayerInput : Il2CppSystem.Object
 	{
-		public RewiredPlayerInput(ILogger logger, IGameState gameState)
+		public RewiredPlayerInput(IntPtr pointer) : base(pointer) { }
+
+		public RewiredPlayerInput(ILogger logger, IGameState gameState) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<RewiredPlayerInput>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			this._logger = logger;
 			this._gameState = gameState;
 			// Player ID 0 is the single Rewired player this class reads.
@@ -81,35 +85,35 @@ namespace Skyless.Assets.Code.Skyless.Game.PlayerInput
 			}
 		}
 
-		public IObservable<ControlVelocity> WhenUpdate
+		public Il2CppSystem.IObservable<ControlVelocity> WhenUpdate
 		{
 			get
 			{
-				return this._whenUpdate.AsObservable<ControlVelocity>();
+				return this._whenUpdate.Cast<Il2CppSystem.IObservable<ControlVelocity>>().AsObservable<ControlVelocity>();
 			}
 		}
 
-		public IObservable<ControlVelocity> WhenKeyHeld
+		public Il2CppSystem.IObservable<ControlVelocity> WhenKeyHeld
 		{
 			get
 			{
-				return this._whenKeyHeldDown.AsObservable<ControlVelocity>();
+				return this._whenKeyHeldDown.Cast<Il2CppSystem.IObservable<ControlVelocity>>().AsObservable<ControlVelocity>();
 			}
 		}
 
-		public IObservable<ControlVelocity> WhenKeyDown
+		public Il2CppSystem.IObservable<ControlVelocity> WhenKeyDown
 		{
 			get
 			{
-				return this._whenKeyDown.AsObservable<ControlVelocity>();
+				return this._whenKeyDown.Cast<Il2CppSystem.IObservable<ControlVelocity>>().AsObservable<ControlVelocity>();
 			}
 		}
 
-		public IObservable<ControlVelocity> WhenKeyUp
+		public Il2CppSystem.IObservable<ControlVelocity> WhenKeyUp
 		{
 			get
 			{
-				return this._whenKeyUp.AsObservable<ControlVelocity>();
+				return this._whenKeyUp.Cast<Il2CppSystem.IObservable<ControlVelocity>>().AsObservable<ControlVelocity>();
 			}
 		}
 

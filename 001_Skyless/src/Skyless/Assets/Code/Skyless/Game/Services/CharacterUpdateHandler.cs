@@ -60,8 +60,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             _characterService = characterService;
             _equipmentService = equipmentService;
             // Supplies count as present only when above zero and not Empty.
-            var haloSupplyStream = _characterObservable.Supplies.Select(x => x > 0 && !x.Equals(SuppliesStatus.Empty));
-            var haloHeatStream = _characterObservable.Heat.Select(x => x > 0 || !x.Equals(HeatStatus.Cold));
+            var haloSupplyStream = _characterObservable.Supplies.Cast<Il2CppSystem.IObservable<SuppliesStatus>>().Select(x => x > 0 && !x.Equals(SuppliesStatus.Empty));
+            var haloHeatStream = _characterObservable.Heat.Cast<Il2CppSystem.IObservable<HeatStatus>>().Select(x => x > 0 || !x.Equals(HeatStatus.Cold));
             // CombineLatest emits nothing until both the supplies and heat streams have produced a
             // value. After that, the halo audio stays on while either fuel or heat is active.
             Observable
@@ -69,17 +69,17 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 .Subscribe(_characterService.ToggleHaloHeatAudio)
                 .AddTo(_disposables);
             
-            _characterObservable.Heat
+            _characterObservable.Heat.Cast<Il2CppSystem.IObservable<HeatStatus>>()
                 .Select(x => x.Equals(HeatStatus.Challenging))
                 .Subscribe(_characterService.ToggleOverheatedAudio)
                 .AddTo(_disposables);
 
-            _characterObservable.Trace
+            _characterObservable.Trace.Cast<Il2CppSystem.IObservable<CharacterStatus>>()
                 .Select(x => x == CharacterStatus.LowTrace || x == CharacterStatus.MidTrace || x == CharacterStatus.HighTrace)
                 .Subscribe(_characterService.ToggleTraceAudio)
                 .AddTo(_disposables);
             
-            _characterObservable.Status.Where(x => x.Equals(CharacterStatus.Dead)).Subscribe(x => PlayerHasDied()).AddTo(_disposables);
+            _characterObservable.Status.Cast<Il2CppSystem.IObservable<CharacterStatus>>().Where(x => x.Equals(CharacterStatus.Dead)).Subscribe(x => PlayerHasDied()).AddTo(_disposables);
         }
 
         private void ReturningToTitle()
@@ -103,7 +103,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         {
             // This is a reverse lookup from quality id to stat. With no match, FirstOrDefault
             // yields the default key.
-            var stat = _wellKnownQualityProvider.QualitiesToStatsMapping.FirstOrDefault(x => x.Value == characterQPossession.Quality.Id).Key;
+            var stat = _wellKnownQualityProvider.QualitiesToStatsMapping.FirstOrDefault(x => x.Value == characterQPossession.AssociatedQuality.Id).Key;
             _characterService.QualityLevelChange(stat,(int) characterQPossession.Level);
         }
 
@@ -146,7 +146,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
         public void SupplyReduce()
         {
-            var value = _characterService.CharacterQPossessions.FirstOrDefault(x => x.Quality.Id == WellKnownQuality.FuelConsumption);
+            var value = _characterService.CharacterQPossessions.FirstOrDefault(x => x.AssociatedQuality.Id == WellKnownQuality.FuelConsumption);
             var noun = value?.Level ?? (int)Quality.Of(WellKnownQuality.FuelConsumption).DefaultLevel ;
             // The consumption is truncated to int and divided by 4 with integer division before
             // being negated, so a consumption of 10 gives 10 / 4 = 2, then -2 percent. Anything
