@@ -10,7 +10,7 @@ namespace Priderel.Core
 	/// Managed wrapper over a native Shop object. Every member reads or writes that object through
 	/// the IL2CPP runtime, so it holds no managed state of its own beyond the native pointer.
 	/// </summary>
-	public class Shop : Entity
+	public partial class Shop : Entity
 	{
 		public unsafe string _Name_k__BackingField
 		{

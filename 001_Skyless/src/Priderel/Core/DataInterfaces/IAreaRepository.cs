@@ -13,7 +13,7 @@ namespace Priderel.Core.DataInterfaces
     /// Managed wrapper over the native area repository; it takes no world and returns every area
     /// meant for the map.
     /// </summary>
-    public class IAreaRepository : Il2CppObjectBase
+    public partial class IAreaRepository : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe global::Il2CppSystem.Collections.Generic.IList<Area> GetAllForMap()

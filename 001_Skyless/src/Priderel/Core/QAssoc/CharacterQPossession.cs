@@ -10,7 +10,7 @@ namespace Priderel.Core.QAssoc
 	/// Managed wrapper over a native CharacterQPossession object; every member reads or writes the
 	/// native instance through base.Pointer, so a wrapper holds no state of its own.
 	/// </summary>
-	public class CharacterQPossession : BaseQPossession
+	public partial class CharacterQPossession : BaseQPossession
 	{
 		[CallerCount(152)]
 		public unsafe CharacterQPossession() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterQPossession>.NativeClassPtr))

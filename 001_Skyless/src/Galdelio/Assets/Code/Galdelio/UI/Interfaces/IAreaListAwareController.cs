@@ -11,7 +11,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Interfaces
     /// Wraps a native interface whose only method handle is resolved but not exposed as a managed
     /// member here.
     /// </summary>
-    public class IAreaListAwareController : Il2CppObjectBase
+    public partial class IAreaListAwareController : Il2CppObjectBase
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_OnAreaListToggled_Public_Abstract_Virtual_New_Void_Boolean_0;
 

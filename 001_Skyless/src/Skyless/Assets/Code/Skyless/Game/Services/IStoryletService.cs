@@ -16,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services;
 /// native object by virtual lookup, rethrows native exceptions, and wraps returned objects or maps
 /// a zero pointer to null.
 /// </summary>
-public class IStoryletService : Il2CppObjectBase
+public partial class IStoryletService : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetStoryletsAvailableCount_Public_Abstract_Virtual_New_Int32_Setting_Area_0;
 

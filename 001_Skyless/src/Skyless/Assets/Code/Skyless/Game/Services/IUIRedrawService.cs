@@ -5,7 +5,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 	/// the native object pointer. Every member forwards to the game runtime and resolves the method
 	/// on the actual object each time it is called.
 	/// </summary>
-	public class IUIRedrawService : UnhollowerBaseLib.Il2CppObjectBase
+	public partial class IUIRedrawService : UnhollowerBaseLib.Il2CppObjectBase
 	{
 		private static readonly nint NativeMethodInfoPtr_RedrawAfterEquipmentChange_Public_Abstract_Virtual_New_Void_Boolean_0;
 

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// follows the same pattern: check the receiver, pack the arguments, dispatch virtually,
     /// rethrow any native exception, then convert the result.
     /// </summary>
-    public class IShopService : Il2CppObjectBase
+    public partial class IShopService : Il2CppObjectBase
     {
         public IShopService(IntPtr pointer) : base(pointer)
         {

@@ -3,7 +3,6 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.QAssoc;
-using Skyless.Assets.Code.Skyless.Domain.ValueObjects;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
@@ -15,13 +14,11 @@ using Priderel.Core.Provider;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.UI.Providers;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
-using Skyless.Assets.Code.Skyless.Extensions;
 using Skyless.Assets.Code.Skyless.Utilities;
 using Skyless.Game.ActivityManagement;
 using Skyless.Game.DataConstants;
-using Skyless.Game.StaticResources;
-using Logger = Skyless.Assets.Code.Skyless.Utilities.Logging.Logger;
 using UniRx;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
@@ -30,6 +27,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
     /// from the character's qualities, opens shops, the bazaar or the bank, and starts the locked
     /// storylet when a visit is refused.
     /// </summary>
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IIndexController))]
     public class IndexController : Controller
     {
         private readonly ILogger _logger;
@@ -74,8 +72,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             IBazaarController bazaarController,
             IRuntimeInputHandler runtimeInputHandler,
             IPresenterFactory<IAreaInterfacePresenter> areaInterfacePresenterFactory,
-            IControllerService controllerService)
+            IControllerService controllerService) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<IndexController>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _logger = logger;
             _areaInterfacePresenterFactory = areaInterfacePresenterFactory;
             _characterService = characterService;
@@ -168,18 +167,18 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             // First throws if no AreaButtonPresenter is in _buttons, unlike the shop, shipyard and
             // bank updates, which return early when their button is absent.
             if (maxAreasAccessible > 0 && !hideOutsideAreas)
-                _buttons.First(x => x is AreaButtonPresenter).Show();
+                _buttons.First(x => x.TryCast<AreaButtonPresenter>() != null).Show();
             else
-                _buttons.First(x => x is AreaButtonPresenter).Hide();
+                _buttons.First(x => x.TryCast<AreaButtonPresenter>() != null).Hide();
         }
 
         public void UpdateShopVisibility(CharacterQPossession characterQPossession)
         {
             // Without a shop button there is nothing to update, so the method returns quietly
             // instead of letting First throw.
-            if (_buttons.Any(x => x is ShopButtonPresenter) == false) return;
+            if (_buttons.Any(x => x.TryCast<ShopButtonPresenter>() != null) == false) return;
 
-            var shopButton = _buttons.First(x => x is ShopButtonPresenter);
+            var shopButton = _buttons.First(x => x.TryCast<ShopButtonPresenter>() != null);
 
             // Hiding first and showing only on access means the button ends up hidden whenever the
             // access check fails.
@@ -193,9 +192,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
         public void UpdateShipyardVisibility(CharacterQPossession characterQPossession)
         {
-            if (_buttons.Any(x => x is ShipyardButtonPresenter) == false) return;
+            if (_buttons.Any(x => x.TryCast<ShipyardButtonPresenter>() != null) == false) return;
 
-            var shipyardButton = _buttons.First(x => x is ShipyardButtonPresenter);
+            var shipyardButton = _buttons.First(x => x.TryCast<ShipyardButtonPresenter>() != null);
 
             shipyardButton.Hide();
 
@@ -207,9 +206,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
         public void UpdateBankVisibility(CharacterQPossession characterQPossession)
         {
-            if (_buttons.Any(x => x is BankButtonPresenter) == false) return;
+            if (_buttons.Any(x => x.TryCast<BankButtonPresenter>() != null) == false) return;
 
-            var bankButton = _buttons.First(x => x is BankButtonPresenter);
+            var bankButton = _buttons.First(x => x.TryCast<BankButtonPresenter>() != null);
 
             bankButton.Hide();
 

@@ -19,7 +19,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers;
 /// Managed handle for a native bank controller; each method forwards to the native implementation
 /// through the IL2CPP runtime, and the wrapper holds only the pointer passed to its constructor.
 /// </summary>
-public class IBankController : Il2CppObjectBase
+public partial class IBankController : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Toggle_Public_Abstract_Virtual_New_Void_0;
 

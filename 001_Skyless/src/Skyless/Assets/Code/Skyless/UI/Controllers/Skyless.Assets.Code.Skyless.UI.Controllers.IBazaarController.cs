@@ -19,7 +19,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers;
 /// Managed handle for a native bazaar controller; every call is forwarded to the native
 /// implementation chosen by the object's runtime class.
 /// </summary>
-public class IBazaarController : Il2CppObjectBase
+public partial class IBazaarController : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_InitController_Public_Abstract_Virtual_New_Void_0;
 

@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
 	/// through the object's vtable at call time, so the same wrapper drives any class that
 	/// implements the interface.
 	/// </summary>
-	public class IStoryletController : Il2CppObjectBase
+	public partial class IStoryletController : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe void Init()

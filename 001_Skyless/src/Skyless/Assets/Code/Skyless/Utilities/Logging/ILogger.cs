@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.Utilities.Logging
 {
-    public class ILogger : Il2CppObjectBase
+    public partial class ILogger : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Info_Public_string_0;
 

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
 {
-    public class PortBehaviour : LandmarkBehaviour
+    public partial class PortBehaviour : LandmarkBehaviour
     {
         static PortBehaviour()
         {

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
 	/// and the two buttons are exposed as members. The other method handles are resolved but not
 	/// called here.
 	/// </summary>
-	public class IAreaInterfacePresenter : Il2CppObjectBase
+	public partial class IAreaInterfacePresenter : Il2CppObjectBase
 	{
 		/// <summary>
 		/// Fetches all eight method handles once when the type is first used. A handle that fails

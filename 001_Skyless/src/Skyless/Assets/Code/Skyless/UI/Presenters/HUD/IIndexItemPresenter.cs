@@ -13,7 +13,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     /// Wraps a native object that implements the game's index item presenter. All members forward
     /// to native methods and hold no managed state of their own.
     /// </summary>
-    public class IIndexItemPresenter : Il2CppObjectBase
+    public partial class IIndexItemPresenter : Il2CppObjectBase
     {
         static IIndexItemPresenter()
         {
