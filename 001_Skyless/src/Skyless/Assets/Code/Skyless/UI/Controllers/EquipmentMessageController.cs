@@ -11,7 +11,8 @@ using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
-	public class EquipmentMessageController
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IEquipmentMessageController))]
+	public class EquipmentMessageController : Il2CppSystem.Object
 	{
 		public EquipmentMessageController(
 			IPresenterFactory<IEquipmentMessagePresenter> messageFactory,
@@ -21,8 +22,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 			IGameState gameState,
 			IUIDirector director,
 			IRuntimeInputHandler runtimeInputHandler
-		)
+		) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<EquipmentMessageController>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			_messageFactory = messageFactory;
 			_equipmentFactory = equipmentFactory;
 			_buttonFactory = buttonFactory;
@@ -32,8 +34,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 			_director = director;
 		}
 
-		public void Basic(string title, string message, Action<List<Slot>> callBack,
-			List<Slot> qualityList)
+		public void Basic(string title, string message, Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Slot>> callBack,
+			Il2CppSystem.Collections.Generic.List<Slot> qualityList)
 		{
 			// Kept in a field, so calling Basic again before the dialog closes replaces the list
 			// any earlier close button will hand out.
@@ -45,7 +47,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 			var action = new MenuButtonAction
 			{
 				TargetField = "Close",
-				CustomCallback = () => ActionThenClose(callBack, equipment)
+				CustomCallback = (Action)(() => ActionThenClose(callBack, equipment))
 			};
 
 			var buttonPres = _buttonFactory.Get();
@@ -54,17 +56,17 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 			equipment = _messageFactory.Get();
 			_equipmentMessagePres = equipment;
 			_equipmentMessagePres.SetEquipmentMessage(title, message,
-				new List<IMenuButtonPresenter> {buttonPres});
+				new Il2CppSystem.Collections.Generic.List<IMenuButtonPresenter> {buttonPres});
 		}
 
-		private void ActionThenClose(Action<List<Slot>> actionToExecute, IEquipmentMessagePresenter equipmentMessagePresenter)
+		private void ActionThenClose(Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Slot>> actionToExecute, IEquipmentMessagePresenter equipmentMessagePresenter)
 		{
 			// The callback gets the slots before the dialog starts animating out, so it runs while
 			// the dialog is still visible.
-			actionToExecute(_qualitiesToBeRemoved);
+			actionToExecute.Invoke(_qualitiesToBeRemoved);
 			// CleanupClose runs only when the out-animation finishes; until then controls stay
 			// locked and the backdrop stays.
-			equipmentMessagePresenter.AnimateOutAndDestroy(CleanupClose);
+			equipmentMessagePresenter.AnimateOutAndDestroy((Action)CleanupClose);
 		}
 
 		private void CleanupClose()
@@ -84,7 +86,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
 		private IUIDirector _director;
 		private IEquipmentMessagePresenter _equipmentMessagePres;
-		private List<Slot> _qualitiesToBeRemoved;
+		private Il2CppSystem.Collections.Generic.List<Slot> _qualitiesToBeRemoved;
 
 		private bool _wasPreviouslyPreventingBackAction;
 	}

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
     /// <summary>
     /// Generic wrapper; T must be a type whose native class pointer is already registered.
     /// </summary>
-    public class IPresenterFactory<T> : Il2CppObjectBase
+    public partial class IPresenterFactory<T> : Il2CppObjectBase
     {
         public IPresenterFactory(IntPtr pointer) : base(pointer) { }
 
@@ -54,6 +54,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
             // exist first.
             IPresenterFactory<T>.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_T_Transform_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, 100669924);
             IPresenterFactory<T>.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_T_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, 100669925);
+            IPresenterFactory<T>.NativeMethodInfoPtr_Get_Public_Virtual_T_None_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "Get", 0);
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

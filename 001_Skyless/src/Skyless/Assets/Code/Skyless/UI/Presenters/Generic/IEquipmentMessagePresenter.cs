@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
     /// Managed wrapper over a native interface; every member forwards to the native object, so
     /// behaviour lives in whatever class implements it natively.
     /// </summary>
-    public class IEquipmentMessagePresenter : Il2CppObjectBase
+    public partial class IEquipmentMessagePresenter : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe UnityEngine.RectTransform EquipmentContainer()

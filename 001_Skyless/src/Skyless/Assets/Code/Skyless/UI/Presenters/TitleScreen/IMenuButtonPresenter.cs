@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen
     /// Wraps a native presenter object; every member dispatches virtually into native code through
     /// InvokeVirtual.
     /// </summary>
-    public class IMenuButtonPresenter : Il2CppObjectBase
+    public partial class IMenuButtonPresenter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_WhenClickButton_Public_Abstract_Virtual_New_get_IObservable_1_Unit_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_ButtonText_Public_Abstract_Virtual_New_get_String_0;

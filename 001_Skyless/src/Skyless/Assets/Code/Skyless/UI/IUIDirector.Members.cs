@@ -1,0 +1,22 @@
+// IUIDirector: the members that plain code of the part calls and that the wrapper pieces lack, going to the
+// native class by name (il2cpp_class_get_method_from_name) and dispatched on the object's own class.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Skyless.Assets.Code.Skyless.UI
+{
+    public partial class IUIDirector
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveBlackDrop_Public_Virtual_Void_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "RemoveBlackDrop", 0);
+
+        [CallerCount(0)]
+        public unsafe void RemoveBlackDrop()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_RemoveBlackDrop_Public_Virtual_Void_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}
