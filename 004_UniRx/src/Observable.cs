@@ -7,7 +7,7 @@ namespace UniRx
     /// <summary>
     /// The factory and operator methods of observables.
     /// </summary>
-    public static class Observable
+    public static partial class Observable
     {
         private static readonly IntPtr NativeClassPtr;
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_IObservable_1_T_Func_2_IObserver_1_T_IDisposable_0;

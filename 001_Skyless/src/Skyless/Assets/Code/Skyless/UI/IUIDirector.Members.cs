@@ -18,5 +18,65 @@ namespace Skyless.Assets.Code.Skyless.UI
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_RemoveBlackDrop_Public_Virtual_Void_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnNavigationMethodChanged_Public_Virtual_UnityEvent_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "get_OnNavigationMethodChanged", 0);
+
+        public unsafe global::UnityEngine.Events.UnityEvent<bool> OnNavigationMethodChanged
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_OnNavigationMethodChanged_Public_Virtual_UnityEvent_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new global::UnityEngine.Events.UnityEvent<bool>(result);
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_NavigateToPanel_Public_Virtual_IObservable_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "get_NavigateToPanel", 0);
+
+        public unsafe global::Il2CppSystem.IObservable<global::Skyless.Assets.Code.Skyless.UI.Interfaces.IPanelPresenter> NavigateToPanel
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_NavigateToPanel_Public_Virtual_IObservable_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new global::Il2CppSystem.IObservable<global::Skyless.Assets.Code.Skyless.UI.Interfaces.IPanelPresenter>(result);
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ReturningToTitleScreen_Public_Virtual_IObservable_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "get_ReturningToTitleScreen", 0);
+
+        public unsafe global::Il2CppSystem.IObservable<bool> ReturningToTitleScreen
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_ReturningToTitleScreen_Public_Virtual_IObservable_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new global::Il2CppSystem.IObservable<bool>(result);
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnFocusedSlot_Public_Virtual_UnityEvent_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "get_OnFocusedSlot", 0);
+
+        public unsafe global::UnityEngine.Events.UnityEvent<global::Priderel.Interfaces.Enums.Category> OnFocusedSlot
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_OnFocusedSlot_Public_Virtual_UnityEvent_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new global::UnityEngine.Events.UnityEvent<global::Priderel.Interfaces.Enums.Category>(result);
+            }
+        }
     }
 }

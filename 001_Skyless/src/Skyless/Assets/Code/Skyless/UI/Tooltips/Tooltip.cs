@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Interfaces.Enums;
-using Skyless.Assets.Code.Skyless.Content;
-using Skyless.Assets.Code.Skyless.Content.Services;
-using Skyless.Assets.Code.Skyless.Content.StringPanel;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.General.Context;
 using Skyless.Assets.Code.Skyless.UI.Chart;
-using Skyless.Assets.Code.Skyless.UI.Chart.LandmarkPresenters;
-using Skyless.Assets.Code.Skyless.UI.Panels;
-using Skyless.Assets.Code.Skyless.UI.Panels.Categories;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.Tooltips;
 using Skyless.Assets.Code.Unity.Extensions;
@@ -18,6 +11,7 @@ using Skyless.Assets.Code.Unity.Extensions.RX;
 using UniRx;
 using UnityEngine;
 using Zenject;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
 namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 {
@@ -25,10 +19,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
     /// A single injected presenter is shared by all bound elements, so Show replaces whatever
     /// tooltip is visible and any Hide closes it.
     /// </summary>
-    public class Tooltip
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(Interfaces.ITooltip))]
+    public class Tooltip : Il2CppSystem.Object
     {
-        public Tooltip(IUIDirector uiDirector, TooltipFactory tooltipFactory, IGameState gameState)
+        public Tooltip(IUIDirector uiDirector, TooltipFactory tooltipFactory, IGameState gameState) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Tooltip>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _uiDirector = uiDirector;
             _tooltipFactory = tooltipFactory;
             _gameState = gameState;
@@ -187,17 +183,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         
         
         #region Inject
-        [Inject]
         private IUIDirector _uiDirector;
-        [Inject]
         private TooltipFactory _tooltipFactory;
-        [Inject]
         private ChartLandmarkFactory _chartLandmarkFactory;
-        [Inject]
         private IGameState _gameState;
-        [Inject]
         private ITooltipPresenter _tooltip;
-        [Inject]
         private IList<IDisposable> _disposables;
         #endregion Inject
     }
