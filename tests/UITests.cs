@@ -27,7 +27,7 @@ namespace Tests
     public unsafe class UITests
     {
         private static T New<T>() where T : Il2CppObjectBase =>
-            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppRuntime.ClassOf(typeof(T))));
 
         private static IDisposable Native(Type wrapper, string method, Il2CppMethodBody body) =>
             Il2CppRuntime.RegisterMethod(wrapper, method, body);
@@ -193,6 +193,236 @@ namespace Tests
         private sealed class Registrations : List<IDisposable>, IDisposable
         {
             public void Dispose() => ForEach(r => r.Dispose());
+        }
+
+        [Fact]
+        public void TheStoryletScreenShowsABranchWhoseClickChoosesItOnceHoweverOftenItIsShown()
+        {
+            using var screen = new Screen();
+            var presentation = New<BranchPresentation>();
+            screen.Add(Native(typeof(BranchPresentation), "get_Name", (self, args) => Il2CppRuntime.Return("Go ashore")));
+            screen.Add(Native(typeof(BranchPresentation), "get_Description", (self, args) => Il2CppRuntime.Return("The dock is quiet.")));
+            var branch = new BranchPresenter { Name = New<TextMeshProUGUI>(), Description = New<TextMeshProUGUI>(), Button = New<Button>() };
+            int chosen = 0;
+            Il2CppSystem.Action choose = (Action)(() => chosen++);
+
+            // The storylet controller reaches the branch through the native interface.
+            new IBranchPresenter(branch.Pointer).Initialize(presentation, choose, null, null);
+            new IBranchPresenter(branch.Pointer).Initialize(presentation, choose, null, null);
+            Assert.Equal("Go ashore", screen.Texts[branch.Name.Pointer]);
+            Assert.Equal("The dock is quiet.", screen.Texts[branch.Description.Pointer]);
+            branch.Button.onClick.Invoke();
+            Assert.Equal(1, chosen);
+        }
+
+        [Theory]
+        [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.BigCost, "7", false)]
+        [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.TinyCost, "7", false)]
+        [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.Contraband, "", true)]
+        public void ABranchsRequirementShowsItsCostOnlyForCostsAndMarksContraband(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType type, string shown, bool contraband)
+        {
+            using var screen = new Screen();
+            var requirement = New<QRequirementPresentation>();
+            var sprite = New<Sprite>();
+            var store = New<Skyless.Assets.Code.Skyless.UBindings.UIBindingsStore>();
+            screen.Add(Native(typeof(QRequirementPresentation), "get_Type", (self, args) => Il2CppRuntime.Box(type)));
+            screen.Add(Native(typeof(QRequirementPresentation), "get_Value", (self, args) => Il2CppRuntime.Box(7)));
+            screen.Add(Native(typeof(QRequirementPresentation), "get_Icon", (self, args) => Il2CppRuntime.Return("smuggled-gin")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UBindings.UIBindingsStore), "get_Instance", (self, args) => store.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UBindings.UIBindingsStore), "GetUISprite", (self, args) =>
+                Il2CppRuntime.Arg<string>(args, 0) == "smuggled-gin" ? sprite.Pointer : IntPtr.Zero));
+            var presenter = new RequirementPresenter { ValueText = New<Text>(), ContrabandIcon = New<Image>() };
+
+            new IRequirementPresenter(presenter.Pointer).Initialize(requirement);
+            Assert.Equal(7, presenter.Value);
+            Assert.Equal(shown, screen.Texts[presenter.ValueText.Pointer]);
+            Assert.Equal(contraband, screen.IsActive(presenter.ContrabandIcon));
+            Assert.Equal(contraband, screen.Sprites.ContainsKey(presenter.ContrabandIcon.Pointer));
+        }
+
+        [Fact]
+        public void AnEventPreviewIsNamedFromItsDescriptionShowsItsOutcomeAndReportsFocusOnceGained()
+        {
+            using var screen = new Screen();
+            var preview = New<EventPreviewPresentation>();
+            string setName = null;
+            screen.Add(Native(typeof(EventPreviewPresentation), "get_EventDescriptionText", (self, args) => Il2CppRuntime.Return("A Storm: Outcome: You escape")));
+            screen.Add(Native(typeof(EventPreviewPresentation), "set_Name", (self, args) => { setName = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(EventPreviewPresentation), "get_Name", (self, args) => Il2CppRuntime.Return(setName)));
+            screen.Add(Native(typeof(EventPreviewPresentation), "get_DescriptionText", (self, args) => Il2CppRuntime.Return("Outcome: You escape")));
+            screen.Add(Native(typeof(EventPreviewPresentation), "get_EventId", (self, args) => Il2CppRuntime.Box(42)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Managers.EventDescriptionFinder), "FindEventNameWithOutcome", (self, args) =>
+                Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(args, 0).Split(':')[0])));
+            bool focused = false;
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "HadFocus", (self, args) => Il2CppRuntime.Box(focused)));
+            var presenter = new EventPreviewPresenter { Name = New<TextMeshProUGUI>(), Description = New<TextMeshProUGUI>() };
+            typeof(EventPreviewPresenter).GetField("Button", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, New<Button>());
+            var selections = new List<RectTransform>();
+
+            new IEventPreviewPresenter(presenter.Pointer).Initialize(preview, null, (Il2CppSystem.Action<RectTransform>)(Action<RectTransform>)selections.Add, null);
+            Assert.Equal(42, presenter.EventId);
+            Assert.Equal("A Storm", screen.Texts[presenter.Name.Pointer]);
+            Assert.Equal("You escape", screen.Texts[presenter.Description.Pointer]);
+            foreach (var focus in new[] { false, true, true, false, true })
+            {
+                focused = focus;
+                Call(presenter, "Update");
+            }
+            Assert.Equal(2, selections.Count);
+        }
+
+        [Fact]
+        public void TheAvailableStoryletsPanelSlidesItsEventsInOneAfterAnother()
+        {
+            var panel = new StoryletAvailablePresenter();
+            var events = new List<IEventPreviewPresenter> { New<IEventPreviewPresenter>(), New<IEventPreviewPresenter>(), New<IEventPreviewPresenter>() };
+            var slid = new List<IntPtr>();
+            using var slide = Native(typeof(IEventPreviewPresenter), "ShowAndSlideIn", (self, args) => { slid.Add(self); return IntPtr.Zero; });
+
+            var list = new Il2CppSystem.Collections.Generic.List<IEventPreviewPresenter>();
+            events.ForEach(list.Add);
+            new IStoryletAvailablePresenter(panel.Pointer).TriggerEventSlideIn(list);
+            Assert.Equal(events.ConvertAll(e => e.Pointer), slid);
+        }
+
+        [Fact]
+        public void TheEndOfTheGameShowsTheEventAndItsResultsTheRegularWinOfAnAgentWithAmbitionsGoingToTheLegacyScreen()
+        {
+            using var screen = new Screen();
+            var end = new EndGameResultPresenter
+            {
+                Title = New<TextMeshProUGUI>(), Description = New<TextMeshProUGUI>(),
+                _gameState = New<IGameState>(), _legacyScreenController = New<ILegacyScreenController>(),
+                _musicService = New<Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService>(),
+                _standardFactory = New<IPresenterFactory<IStandardResultPresenter>>(),
+            };
+            var theEvent = New<EventPresentation>();
+            var act = New<Skyless.Assets.Code.Skyless.Core.Act>();
+            var agent = New<Skyless.Assets.Code.Skyless.Game.Components.AgentItem>();
+            var ambitions = new Il2CppSystem.Collections.Generic.List<Skyless.Assets.Code.Skyless.Game.Components.AmbitionCompleteData>();
+            ambitions.Add(New<Skyless.Assets.Code.Skyless.Game.Components.AmbitionCompleteData>());
+            var win = New<Priderel.Presentation.PresentationData.ResultMessages.QResultPresentation>();
+            var other = New<Priderel.Presentation.PresentationData.ResultMessages.QResultPresentation>();
+            var standard = New<StandardResultPresenter>();
+            var shownResults = new List<IntPtr>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Core.WaitUtilities), "WaitForEndOfFrame", (self, args) => { ((Action)Il2CppRuntime.DelegateOf(args[0]))(); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(IGameState), "get_Act", (self, args) => act.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Core.Act), "get_CurrentAgent", (self, args) => agent.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Components.AgentItem), "get_CompletedAmbitions", (self, args) => ambitions.Pointer));
+            screen.Add(Native(typeof(Priderel.Presentation.PresentationData.ResultMessages.QResultPresentation), "get_resultType", (self, args) =>
+                Il2CppRuntime.Return(self == win.Pointer ? "Q_EndREGULARWIN" : "Q_Wealth")));
+            screen.Add(Native(typeof(EventPresentation), "get_Name", (self, args) => Il2CppRuntime.Return("")));
+            screen.Add(Native(typeof(EventPresentation), "get_Description", (self, args) => Il2CppRuntime.Return("The voyage ends.")));
+            screen.Add(Native(typeof(EventPresentation), "get_text", (self, args) => Il2CppRuntime.Return("Home at last.")));
+            screen.Add(Native(typeof(Component), "get_transform", (self, args) => New<Transform>().Pointer));
+            screen.Add(Native(typeof(IPresenterFactory<IStandardResultPresenter>), "Create", (self, args) => standard.Pointer));
+            screen.Add(Native(typeof(IStandardResultPresenter), "Initialize", (self, args) => { shownResults.Add(args[0]); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(ILegacyScreenController), "SwitchToScreen", (self, args) => { calls.Add("legacy " + *(Skyless.Assets.Code.Skyless.UI.Screens.ScreenType*)args[0]); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService), "FadeSwitchMusic", (self, args) => { calls.Add("music " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+
+            end.Initialize(theEvent, new[] { new Priderel.Interfaces.PresentationInterfaces.IResultPresentation(win.Pointer), new Priderel.Interfaces.PresentationInterfaces.IResultPresentation(other.Pointer) });
+            // No title: the description is the heading.
+            Assert.Equal("The voyage ends.", screen.Texts[end.Title.Pointer]);
+            Assert.Equal("Home at last.", screen.Texts[end.Description.Pointer]);
+            Assert.Equal(new[] { other.Pointer }, shownResults);
+            Assert.Equal(new[] { "legacy EndGameCareerCompleted", "music Music_Victory3" }, calls);
+            Assert.Equal(ambitions[0].Pointer, Assert.Single(end.AmbitionObjects).Pointer);
+        }
+
+        [Fact]
+        public void TheEndOfTheGameClosesOnEnterAndHandsInputBackToTravel()
+        {
+            using var screen = new Screen();
+            var end = new EndGameResultPresenter { _musicService = New<Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService>(), _runtimeInputHandler = New<Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler>() };
+            var pressed = new HashSet<KeyCode>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(UnityEngine.Input), "GetKeyDown", (self, args) => Il2CppRuntime.Box(pressed.Contains(*(KeyCode*)args[0]))));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Audio.Interfaces.IMusicService), "FadeInMusic", (self, args) => { calls.Add("music " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler), "UpdateState", (self, args) => { calls.Add("input " + *(Skyless.Assets.Code.Skyless.Game.Handlers.RuntimeState*)args[0]); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(UnityEngine.Object), "Destroy", (self, args) => { calls.Add(args[0] == screen.ObjectOf(end.Pointer) ? "destroyed" : "?"); return IntPtr.Zero; }));
+
+            Call(end, "Update");
+            Assert.Empty(calls);
+            pressed.Add(KeyCode.KeypadEnter);
+            Call(end, "Update");
+            Assert.Equal(new[] { "music Music_MapIdle", "input Travel", "destroyed" }, calls);
+        }
+
+        [Fact]
+        public void TheBazaarPanelSetsItsTitleAndDescriptionAndHandsOutItsContainers()
+        {
+            var bazaar = new Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.BazaarPresenter { Container = New<RectTransform>(), DeclineContainer = New<RectTransform>(), ScrollRect = New<ChromelessScrollRect>() };
+            var set = new List<string>();
+            using var text = Native(typeof(Skyless.Assets.Code.Unity.Extensions.Common.PresenterExtensions), "SetText", (self, args) =>
+            {
+                set.Add(args[0] == bazaar.Pointer ? Il2CppRuntime.Arg<string>(args, 1) + "|" + Il2CppRuntime.Arg<string>(args, 2) : "?");
+                return IntPtr.Zero;
+            });
+
+            var panel = new Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarPresenter(bazaar.Pointer);
+            panel.UpdateTitleAndDescription("The Bazaar", "Everything has a price");
+            Assert.Equal(new[] { "The Bazaar|Everything has a price" }, set);
+            Assert.Equal(bazaar.Container.Pointer, panel.Container.Pointer);
+            Assert.Equal(bazaar.DeclineContainer.Pointer, panel.DeclineContainer.Pointer);
+            Assert.Equal(bazaar.ScrollRect.Pointer, panel.ScrollRect.Pointer);
+        }
+
+        /// <summary>
+        /// The engine's side of a screen, as the host plays it: texts, active flags, sprites and animator
+        /// triggers are recorded by object; a button's click event keeps its listeners and runs them when
+        /// the button is clicked; each component has its own game object.
+        /// </summary>
+        private sealed class Screen : IDisposable
+        {
+            public readonly Dictionary<IntPtr, string> Texts = new Dictionary<IntPtr, string>();
+            public readonly Dictionary<IntPtr, bool> Active = new Dictionary<IntPtr, bool>();
+            public readonly Dictionary<IntPtr, IntPtr> Sprites = new Dictionary<IntPtr, IntPtr>();
+            public readonly List<string> Triggers = new List<string>();
+            private readonly Dictionary<IntPtr, IntPtr> objects = new Dictionary<IntPtr, IntPtr>();
+            private readonly Dictionary<IntPtr, IntPtr> events = new Dictionary<IntPtr, IntPtr>();
+            private readonly Dictionary<IntPtr, List<Delegate>> listeners = new Dictionary<IntPtr, List<Delegate>>();
+            private readonly Registrations native = new Registrations();
+
+            public Screen()
+            {
+                Il2CppMethodBody text(Dictionary<IntPtr, string> into) => (self, args) => { into[self] = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; };
+                native.Add(Native(typeof(TMP_Text), "set_text", text(Texts)));
+                native.Add(Native(typeof(Text), "set_text", text(Texts)));
+                native.Add(Native(typeof(Text), "get_text", (self, args) => Il2CppRuntime.Return(Texts.TryGetValue(self, out var t) ? t : null)));
+                native.Add(Native(typeof(GameObject), "SetActive", (self, args) => { Active[self] = *(bool*)args[0]; return IntPtr.Zero; }));
+                native.Add(Native(typeof(Component), "get_gameObject", (self, args) => ObjectOf(self)));
+                native.Add(Native(typeof(Image), "set_sprite", (self, args) => { Sprites[self] = args[0]; return IntPtr.Zero; }));
+                native.Add(Native(typeof(Animator), "SetTrigger", (self, args) => { Triggers.Add(Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+                native.Add(Native(typeof(Button), "get_onClick", (self, args) =>
+                {
+                    if (!events.TryGetValue(self, out var e)) events[self] = e = New<Button.ButtonClickedEvent>().Pointer;
+                    return e;
+                }));
+                native.Add(Native(typeof(UnityEngine.Events.UnityEvent), "AddListener", (self, args) =>
+                {
+                    (listeners.TryGetValue(self, out var l) ? l : listeners[self] = new List<Delegate>()).Add(Il2CppRuntime.DelegateOf(args[0]));
+                    return IntPtr.Zero;
+                }));
+                native.Add(Native(typeof(UnityEngine.Events.UnityEvent), "RemoveAllListeners", (self, args) => { listeners.Remove(self); return IntPtr.Zero; }));
+                native.Add(Native(typeof(UnityEngine.Events.UnityEvent), "Invoke", (self, args) =>
+                {
+                    foreach (var l in listeners.TryGetValue(self, out var all) ? all.ToArray() : Array.Empty<Delegate>()) l.DynamicInvoke();
+                    return IntPtr.Zero;
+                }));
+            }
+
+            public IntPtr ObjectOf(IntPtr component)
+            {
+                if (!objects.TryGetValue(component, out var o)) objects[component] = o = New<GameObject>().Pointer;
+                return o;
+            }
+
+            public bool IsActive(Component component) => Active.TryGetValue(ObjectOf(component.Pointer), out var a) && a;
+
+            public void Add(IDisposable registration) => native.Add(registration);
+
+            public void Dispose() => native.Dispose();
         }
 
         private static object Call(object target, string method) =>

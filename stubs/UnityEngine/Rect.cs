@@ -6,5 +6,9 @@ namespace UnityEngine
         public float m_XMin, m_YMin, m_Width, m_Height;
 
         public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
+
+        public float width { get => m_Width; set => m_Width = value; }
+
+        public float height { get => m_Height; set => m_Height = value; }
     }
 }

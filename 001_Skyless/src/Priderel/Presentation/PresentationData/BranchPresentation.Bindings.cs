@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Presentation.PresentationData
 {
-    public class BranchPresentation : EntityPresentation
+    public partial class BranchPresentation : EntityPresentation
     {
 
         static BranchPresentation()

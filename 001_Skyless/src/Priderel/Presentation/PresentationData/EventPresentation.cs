@@ -10,7 +10,7 @@ namespace Priderel.Presentation.PresentationData
     /// the runtime reports. The wrapper keeps no state of its own beyond the native pointer, so all
     /// reads see the current native values.
     /// </summary>
-    public class EventPresentation : EntityPresentation
+    public partial class EventPresentation : EntityPresentation
     {
         public unsafe bool HasLinkedEvent
         {

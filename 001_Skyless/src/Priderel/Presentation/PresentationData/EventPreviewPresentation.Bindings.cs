@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Presentation.PresentationData
 {
-    public class EventPreviewPresentation : EntityPresentation
+    public partial class EventPreviewPresentation : EntityPresentation
     {
 
         static EventPreviewPresentation()

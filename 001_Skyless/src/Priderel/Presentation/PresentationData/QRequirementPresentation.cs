@@ -4,7 +4,7 @@ namespace Priderel.Presentation.PresentationData;
 /// View data for one requirement on a story choice; it carries values to display and holds no
 /// logic.
 /// </summary>
-public class QRequirementPresentation : EntityPresentation
+public partial class QRequirementPresentation : EntityPresentation
 {
 	/// <summary>
 	/// Wraps a native requirement presentation (the bargain, prospect and event presentations hand

@@ -8,7 +8,7 @@ namespace Priderel.Presentation.PresentationData.ResultMessages
     /// to a native method or reads and writes native memory at a field offset, so no state is held
     /// on the managed side.
     /// </summary>
-    public class QResultPresentation : ResultPresentation
+    public partial class QResultPresentation : ResultPresentation
     {
         /// <summary>
         /// Priority is read-only in this wrapper, even though a native setter handle is resolved.

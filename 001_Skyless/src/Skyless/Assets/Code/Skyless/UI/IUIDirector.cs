@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.UI;
 /// the wrapped native object, so the behaviour lives on the native side and this class holds no
 /// state of its own.
 /// </summary>
-public class IUIDirector : Il2CppObjectBase
+public partial class IUIDirector : Il2CppObjectBase
 {
 	/// <summary>
 	/// Each of these fields holds the native method handle for one member. They are filled once in

@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Handlers
     /// forwards to the native virtual method of the wrapped object, and no state is kept on the
     /// managed side.
     /// </summary>
-    public class IRuntimeInputHandler : Il2CppObjectBase
+    public partial class IRuntimeInputHandler : Il2CppObjectBase
     {
         /// <summary>
         /// Each of these method handles is filled once by the static constructor and read by the

@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// made, so nothing is cached on this side. Members are looked up on the object's own class, so
     /// the implementation the pointer refers to decides the behaviour.
     /// </summary>
-    public class IGameState : Il2CppObjectBase
+    public partial class IGameState : Il2CppObjectBase
     {
         /// <summary>
         /// Handle of the native TitleScreen getter. The static constructor fills every static

@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.UI.BaseClasses;
 
-public class PanelPresenter : Presenter
+public partial class PanelPresenter : Presenter
 {
 	private static readonly IntPtr NativeFieldInfoPtr__show;
 

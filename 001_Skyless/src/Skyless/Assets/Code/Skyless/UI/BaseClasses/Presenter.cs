@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.BaseClasses
 {
-    public class Presenter : MonoBehaviour
+    public partial class Presenter : MonoBehaviour
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_PrefabPath_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Void_0;

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
     /// Contract for the older screen, which toggles its creation scene and visibility through
     /// flags.
     /// </summary>
-    public class ILegacyScreenController : Il2CppObjectBase
+    public partial class ILegacyScreenController : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_CreationScene_Public_bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_Show_Public_bool_0;

@@ -1,5 +1,4 @@
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.Panels.Overworld.Panels.Bazaar;
 using Skyless.Assets.Code.Unity.Extensions.Common;
 using Skyless.Assets.Code.Unity.Extensions.UI;
 using TMPro;
@@ -7,8 +6,12 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar
 {
-public class BazaarPresenter : Presenter, IBazaarPresenter
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IBazaarPresenter))]
+public class BazaarPresenter : Presenter
 {
+	public BazaarPresenter(System.IntPtr pointer) : base(pointer) { }
+	public BazaarPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<BazaarPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 	public IUIDirector _uiDirector;
 
 	public ChromelessScrollRect ScrollRect;
@@ -25,7 +28,7 @@ public class BazaarPresenter : Presenter, IBazaarPresenter
 	/// These explicit interface members hand out the serialized fields directly, so callers see
 	/// whatever the inspector assigned, null included.
 	/// </summary>
-	ChromelessScrollRect IBazaarPresenter.ScrollRect
+	ChromelessScrollRect IBazaarPresenter_ScrollRect
 	{
 		get
 		{
@@ -33,7 +36,7 @@ public class BazaarPresenter : Presenter, IBazaarPresenter
 		}
 	}
 
-	RectTransform IBazaarPresenter.Container
+	RectTransform IBazaarPresenter_Container
 	{
 		get
 		{
@@ -41,7 +44,7 @@ public class BazaarPresenter : Presenter, IBazaarPresenter
 		}
 	}
 
-	RectTransform IBazaarPresenter.DeclineContainer
+	RectTransform IBazaarPresenter_DeclineContainer
 	{
 		get
 		{

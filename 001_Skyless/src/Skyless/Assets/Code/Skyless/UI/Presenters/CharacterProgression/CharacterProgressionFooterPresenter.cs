@@ -15,6 +15,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression
 {
 	public class CharacterProgressionFooterPresenter : MonoBehaviour
 	{
+		public CharacterProgressionFooterPresenter(System.IntPtr pointer) : base(pointer) { }
+		public CharacterProgressionFooterPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterProgressionFooterPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 		public Selectable CancelButton
 		{
 			get

@@ -1,19 +1,19 @@
-using Skyless.Assets.Skyless.UI.Framework;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using UnityEngine;
 using EnhancedUI.EnhancedScroller;
 
 using TMPro;
+using Skyless.Assets.Code.Skyless.Game.Services;
 
-using Skyless.Assets.Skyless.Constants;
-using Skyless.Assets.Code.Skyless.UI.Scrolling;
-using Skyless.Assets.Core;
 
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
 {
     public class GamepadTip : EnhancedScrollerCellView
     {
+        public GamepadTip(System.IntPtr pointer) : base(pointer) { }
+        public GamepadTip() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<GamepadTip>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public TextMeshProUGUI _header;
         public TextMeshProUGUI _body;
         public Data _data;

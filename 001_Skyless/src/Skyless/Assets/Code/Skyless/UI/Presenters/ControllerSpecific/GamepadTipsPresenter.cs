@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.Data;
-using Skyless.Assets.Code.Skyless.Game.Event;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.ServiceLocatorCS;
-using Skyless.Assets.Code.Skyless.UI.Components;
-using Skyless.Assets.Code.Skyless.UI.Signals;
 using EnhancedUI.EnhancedScroller;
 using UniRx;
 using UniRx.Triggers;
@@ -16,8 +12,12 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
 {
-    public class GamepadTipsPresenter : BaseClasses.Presenter, IEnhancedScrollerDelegate
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEnhancedScrollerDelegate))]
+    public class GamepadTipsPresenter : BaseClasses.Presenter
     {
+        public GamepadTipsPresenter(System.IntPtr pointer) : base(pointer) { }
+        public GamepadTipsPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<GamepadTipsPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         [SerializeField] private GameObject _popupRoot;
         [SerializeField] private TMPro.TextMeshProUGUI _popupHeader;
         [SerializeField] private TMPro.TextMeshProUGUI _popupBody;
@@ -326,9 +326,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
         }
 
         #region IEnhancedScrollerDelegate
-        int IEnhancedScrollerDelegate.GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
+        int IEnhancedScrollerDelegate_GetNumberOfCells(EnhancedScroller scroller) => _scrollData.Count;
 
-        float IEnhancedScrollerDelegate.GetCellViewSize(EnhancedScroller scroller, int dataIndex)
+        float IEnhancedScrollerDelegate_GetCellViewSize(EnhancedScroller scroller, int dataIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell size scales with _expansionRatio, so the cells grow from 0 to full size as the
@@ -337,7 +337,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific
             return tip.Valid ? _scrollTipPrefab.GetCellSize(tip) * _expansionRatio : 0;
         }
 
-        EnhancedScrollerCellView IEnhancedScrollerDelegate.GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+        EnhancedScrollerCellView IEnhancedScrollerDelegate_GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
         {
             var tip = _scrollData[dataIndex];
             // Cell views are recycled by the scroller, so SetData has to overwrite every field

@@ -4,9 +4,6 @@ using DG.Tweening;
 using Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.Common;
-using Skyless.Assets.Code.Skyless.UI.Extensions;
-using Skyless.Assets.Code.Skyless.UI.Factories;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
@@ -22,6 +19,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
     public class DifficultyMenuPresenter : Presenter
     {
+        public DifficultyMenuPresenter(System.IntPtr pointer) : base(pointer) { }
+        public DifficultyMenuPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DifficultyMenuPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         private IPresenterFactory<IMenuButtonPresenter> _buttonFactory;
         private IRuntimeInputHandler _runtimeInputHandler;
         public TextMeshProUGUI Title;

@@ -1,8 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using Rewired;
-using Skyless.Assets.Code.Skyless.Configs;
-using Skyless.Assets.Code.Skyless.Entities;
-using Skyless.Assets.Code.Skyless.Utils;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
@@ -15,6 +12,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     /// </summary>
     public class EchoBar : MonoBehaviour
     {
+        public EchoBar(System.IntPtr pointer) : base(pointer) { }
+        public EchoBar() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<EchoBar>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         [SerializeField] public Image MainBar;
         [SerializeField] public Image DownBar;
         [SerializeField] public Image UpBar;

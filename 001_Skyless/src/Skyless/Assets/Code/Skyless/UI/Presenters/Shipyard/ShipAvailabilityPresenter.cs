@@ -1,6 +1,6 @@
 using Priderel.Core;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Services;
+using ShipTradeStats = Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using System;
@@ -14,8 +14,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
     /// Shop card for one vessel on offer: price, picture, slot icons with before/after tooltips,
     /// and stat differences against the vessel currently owned.
     /// </summary>
-    public class ShipAvailabilityPresenter : Presenter, IShipAvailabilityPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShipAvailabilityPresenter))]
+    public class ShipAvailabilityPresenter : Presenter
     {
+        public ShipAvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
+        public ShipAvailabilityPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShipAvailabilityPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         private ITooltip? _tooltip;
         private ILocomotiveService? _locoService;
         private bool _currentlySelected;
@@ -51,9 +55,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
         /// Refreshed every frame by Update, so it reflects the owned vessel rather than the last
         /// click.
         /// </summary>
-        bool IShipAvailabilityPresenter.CurrentlySelected => _currentlySelected;
-        Button IShipAvailabilityPresenter.TradeButton { get => TradeButton; set => TradeButton = value; }
-        Image IShipAvailabilityPresenter.ShipImage => ShipImage;
+        bool IShipAvailabilityPresenter_CurrentlySelected => _currentlySelected;
+        Button IShipAvailabilityPresenter_TradeButton { get => TradeButton; set => TradeButton = value; }
+        Image IShipAvailabilityPresenter_ShipImage => ShipImage;
 
         /// <summary>
         /// Build the card once per offer; the stat arguments must carry slot arrays at least as

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Priderel.Core;
-using Skyless.Assets.Code.Skyless.Core;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Services;
@@ -14,8 +13,12 @@ using Zenject;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
-    public partial class AvailabilityPresenter : Presenter, IAvailabilityPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IAvailabilityPresenter))]
+    public partial class AvailabilityPresenter : Presenter
     {
+        public AvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
+        public AvailabilityPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AvailabilityPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public Animator AvailabilityAnimator;
         public TextMeshProUGUI Title;
         public TextMeshProUGUI SovereignBuyCost;
@@ -42,20 +45,20 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         public static string QUAD;
 
-        Button IAvailabilityPresenter.ShopItemButton 
+        Button IAvailabilityPresenter_ShopItemButton 
         {
             get => ShopItemButton;
             set => ShopItemButton = value;
         }
 
-        [Inject] private IPlayerInput _playerInput;
-        [Inject] private IGameState _gameState;
-        [Inject] private IDisposable _disposable;
+        private IPlayerInput _playerInput;
+        private IGameState _gameState;
+        private IDisposable _disposable;
 
         #region Properties
 
         private bool _currentlySelected;
-        Boolean IAvailabilityPresenter.CurrentlySelected => _currentlySelected;
+        Boolean IAvailabilityPresenter_CurrentlySelected => _currentlySelected;
 
         private int CurrentQuantity;
         private int _holdQuantity;
@@ -63,10 +66,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         private int CurrentTotal;
         private int _itemPrice;
         private bool _buyItem;
-        Boolean IAvailabilityPresenter.BuyItem => _buyItem;
+        Boolean IAvailabilityPresenter_BuyItem => _buyItem;
 
         private Availability _availability;
-        Availability IAvailabilityPresenter.Availability => _availability;
+        Availability IAvailabilityPresenter_Availability => _availability;
 
         private IShopPresenter _presenter;
         private bool _toHold;

@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using Skyless.Assets.Code.Unity.Extensions.UI;
 using DG.Tweening;
 using Rewired;
-using Skyless.Assets.Code.Skyless.Inventory;
-using Skyless.Assets.Code.Skyless.Main.State;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific;
-using Skyless.Assets.Code.Skyless.UI.Presenters.UI_Panels;
-using Skyless.Assets.Code.Skyless.UI.Services;
-using Skyless.Assets.Code.Skyless.UI.Utility;
 using ModestTree;
 using UniRx;
 using UnityEngine;
@@ -18,48 +13,46 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using static UnityEngine.Object;
-using UI;
 using Zenject;
 using Debug = Skyless.Assets.Code.Skyless.UI.Utility.Debug;
-using Skyless.Assets.Code.Skyless.Character;
-using Skyless.Assets.Code.Skyless.Main.Services;
 using TMPro;
 using Random = UnityEngine.Random;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
-    public partial class ShopPresenter : PanelPresenter, IShopPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShopPresenter))]
+    public partial class ShopPresenter : PanelPresenter
     {
         #region Properties
         public override string PrefabPath => FileStorage.PREFAB_PATH + "UI/Shop/Shop.prefab";
 
-        CanvasGroup IShopPresenter.ShopCanvasGroup
+        CanvasGroup IShopPresenter_ShopCanvasGroup
         {
             get => ShopCanvasGroup;
             set => ShopCanvasGroup = value;
         }
 
-        RectTransform IShopPresenter.FooterContainer
+        RectTransform IShopPresenter_FooterContainer
         {
             get => FooterContainer;
             set => FooterContainer = value;
         }
 
-        RectTransform IShopPresenter.AvailabilitiesContainer => AvailabilityContainer;
-        ChromelessScrollRect IShopPresenter.ScrollRect => ScrollRect;
-        ControllerPrompts IShopPresenter.MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
-        bool IShopPresenter.Buying => _buy;
-        bool IShopPresenter.ToHold => _toHold;
+        RectTransform IShopPresenter_AvailabilitiesContainer => AvailabilityContainer;
+        ChromelessScrollRect IShopPresenter_ScrollRect => ScrollRect;
+        ControllerPrompts IShopPresenter_MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
+        bool IShopPresenter_Buying => _buy;
+        bool IShopPresenter_ToHold => _toHold;
 
-        IAvailabilityPresenter IShopPresenter.CurrentlySelected
+        IAvailabilityPresenter IShopPresenter_CurrentlySelected
         {
             get => _currentlySelected;
             set => _currentlySelected = value;
         }
 
-        IObservable<Unit> IShopPresenter.OnCloseClick => CloseButton.OnClickAsObservable();
+        IObservable<Unit> IShopPresenter_OnCloseClick => CloseButton.OnClickAsObservable();
 
-        bool IShopPresenter.CloseButtonActive
+        bool IShopPresenter_CloseButtonActive
         {
             set
             {

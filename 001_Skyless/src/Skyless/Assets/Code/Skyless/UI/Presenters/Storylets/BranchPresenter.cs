@@ -3,40 +3,34 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Priderel.Core;
-using Priderel.Core.ChallengeManagement;
-using Priderel.Interfaces.APIInterfaces;
 using Priderel.Interfaces.PresentationInterfaces;
-using Priderel.Presentation.PresentationControllers;
 using Priderel.Presentation.PresentationData;
 using Newtonsoft.Json;
 using Skyless.Assets.Code.Skyless.Game;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
-using Skyless.Assets.Code.Skyless.Game.Handlers.Messaging;
-using Skyless.Assets.Code.Skyless.Game.Persistence;
-using Skyless.Assets.Code.Skyless.Game.UserData;
-using Skyless.Assets.Code.Skyless.UI.Factories;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Cases.AppUIStateMachine;
-using Skyless.Assets.Code.Skyless.CommonVars;
-using Skyless.Assets.Code.Skyless.Game.CommonVars;
 using Skyless.Cases.StoryletEncounterView;
-using Skyless.Assets.Code.Skyless.Game.ModularArchitecture;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
+using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 using Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen;
-using Skyless.Assets.Code.Skyless.UI.Presenters.SettingsScreen;
 using Skyless.Assets.Code.Skyless.Game.Services;
-using Skyless.Assets.Code.Skyless.Game.UserData.Persistence;
-using Skyless.Assets.Code.Skyless.UI.Controllers.ScreenTransitions;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
 using TMPro;
+using Time = UnityEngine.Time;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public partial class BranchPresenter : Presenter, IBranchPresenter, IBoundingRectTransformPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBranchPresenter), typeof(IBoundingRectTransformPresenter))]
+    public partial class BranchPresenter : Presenter
     {
+        public BranchPresenter(System.IntPtr pointer) : base(pointer) { }
+        public BranchPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<BranchPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         private IPresenterFactory<IChallengePresenter> _challengeFactory;
         private IPresenterFactory<IRequirementPresenter> _requirementFactory;
         private IPresenterFactory<IQualityInfoModalPresenter> _qualityInfoFactory;
@@ -80,15 +74,15 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         private int _frameInitialized;
 
         public bool Disabled { get => _disabled; set => _disabled = value; }
-        UnityEngine.UI.Button IBranchPresenter.Button { get => Button; set => Button = value; }
-        float IBranchPresenter.UiHeight => _uiHeight;
-        bool IBranchPresenter.CurrentlySelected => _currentlySelected;
-        Animator IBranchPresenter.Animator => Animator;
-        Animator IBranchPresenter.BranchSlideInAnimator => BranchSlideInAnimator;
-        RectTransform IBranchPresenter.ContainerRect { get => ContainerRect; set => ContainerRect = value; }
-        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
+        UnityEngine.UI.Button IBranchPresenter_Button { get => Button; set => Button = value; }
+        float IBranchPresenter_UiHeight => _uiHeight;
+        bool IBranchPresenter_CurrentlySelected => _currentlySelected;
+        Animator IBranchPresenter_Animator => Animator;
+        Animator IBranchPresenter_BranchSlideInAnimator => BranchSlideInAnimator;
+        RectTransform IBranchPresenter_ContainerRect { get => ContainerRect; set => ContainerRect = value; }
+        RectTransform IBoundingRectTransformPresenter_BoundingRectTransform => BoundingRectTransform;
         public Selectable Selectable => Button;
-        bool IBranchPresenter.MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
+        bool IBranchPresenter_MarkedForRemoval { get => _markedForRemoval; set => _markedForRemoval = value; }
 
         public void Initialize(BranchPresentation theBranch, Action onClick,
             Action<RectTransform> onSelect,

@@ -5,14 +5,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using Priderel.Interfaces.PresentationInterfaces;
 using Priderel.Presentation.PresentationData;
-using Priderel.Presentation.PresentationData.Enums;
-using Priderel.Presentation.PresentationData.ResultDefinitions;
 using Priderel.Presentation.PresentationData.ResultMessages;
 using Skyless.Assets.Code.Skyless;
 using Skyless.Assets.Code.Skyless.Audio.Interfaces;
 using Skyless.Assets.Code.Skyless.Core;
 using Skyless.Assets.Code.Skyless.Game.Components;
-using Skyless.Assets.Code.Skyless.Game.Data.Enums;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
@@ -28,8 +25,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
   /// standard result presenter per result, and switches music. Enter closes it and hands control
   /// back to travel.
   /// </summary>
+  [UnhollowerRuntimeLib.Il2CppImplements(typeof(IEndGameResultPresenter))]
   public class EndGameResultPresenter : Presenter
   {
+      public EndGameResultPresenter(System.IntPtr pointer) : base(pointer) { }
+      public EndGameResultPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<EndGameResultPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
     public TextMeshProUGUI Title;
     public TextMeshProUGUI Description;
     public Button Button;
@@ -58,7 +59,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
           foreach (IResultPresentation message in messages)
           {
             QResultPresentation qResultPresentation;
-            if ((qResultPresentation = message as QResultPresentation) != null && qResultPresentation.resultType == "Q_EndREGULARWIN")
+            if ((qResultPresentation = message.TryCast<QResultPresentation>()) != null && qResultPresentation.resultType == "Q_EndREGULARWIN")
             {
               AgentItem currentAgent = _gameState.Act.CurrentAgent;
               AmbitionCompleteData[] ambitionCompleteDataArray;
@@ -85,17 +86,17 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         }
         // With no title, the description is used as the heading. If Title is null, the else branch
         // still writes to it.
-        if (!string.IsNullOrEmpty(eventPresentation.title) && Title != null)
-          Title.text = eventPresentation.title;
+        if (!string.IsNullOrEmpty(eventPresentation.Name) && Title != null)
+          Title.text = eventPresentation.Name;
         else
-          Title.text = eventPresentation.description;
+          Title.text = eventPresentation.Description;
         // An empty text keeps whatever the prefab's Description already shows.
         if (!string.IsNullOrEmpty(eventPresentation.text))
           Description.text = eventPresentation.text;
         foreach (IResultPresentation message in messages)
         {
           IResultPresentation x = message;
-          QResultPresentation qResultPresentation = x as QResultPresentation;
+          QResultPresentation qResultPresentation = x.TryCast<QResultPresentation>();
           // A regular-win result whose agent has a completed-ambition list switches to the legacy
           // screen instead of getting a result presenter. Every other result is shown as a
           // standard result.
@@ -119,11 +120,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
             }
           }
           IPresenterFactory<IStandardResultPresenter> standardFactory = _standardFactory;
-          // The lambda captures the per-iteration copy x, so each presenter reads its own
-          // message's text.
-          IStandardResultPresenter presenter = standardFactory.Create(() => x.text);
-          presenter.transform.SetParent(transform, false);
-          presenter.Initialize(x);
+          // Each presenter is initialised with its own message (the per-iteration copy x).
+          IStandardResultPresenter presenter = standardFactory.Create(transform);
+          presenter.Cast<Component>().transform.SetParent(transform, false);
+          presenter.Initialize(x.TryCast<QResultPresentation>());
         }
         // Victory music plays over a 2 second fade, with the map idle track named as the following
         // track.
@@ -134,7 +134,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
     private void Update()
     {
       // Either Enter key closes the screen, checked once per frame.
-      if (!Input.GetKeyDown(KeyCode.Return) && !Input.GetKeyDown(KeyCode.KeypadEnter))
+      if (!UnityEngine.Input.GetKeyDown(KeyCode.Return) && !UnityEngine.Input.GetKeyDown(KeyCode.KeypadEnter))
         return;
       Close();
     }

@@ -4,6 +4,7 @@ using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Managers;
 using Skyless.Assets.Scripts.Skyless.Audio;
 using Sirenix.OdinInspector;
@@ -17,8 +18,12 @@ using ImageData = UnityEngine.UI.Image;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public class EventPreviewPresenter : Presenter, IBoundingRectTransformPresenter, IEventPreviewPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBoundingRectTransformPresenter), typeof(IEventPreviewPresenter))]
+    public class EventPreviewPresenter : Presenter
     {
+        public EventPreviewPresenter(System.IntPtr pointer) : base(pointer) { }
+        public EventPreviewPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<EventPreviewPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public bool IsDisabled { get; set; }
 
         [FoldoutGroup("References")] [SerializeField]
@@ -27,9 +32,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         /// <summary>
         /// Lets the interface read and swap the serialized Button, which Selectable also returns.
         /// </summary>
-        Button IEventPreviewPresenter.Button { get => Button; set => Button = value; }
+        Button IEventPreviewPresenter_Button { get => Button; set => Button = value; }
 
-        RectTransform IBoundingRectTransformPresenter.BoundingRectTransform => BoundingRectTransform;
+        RectTransform IBoundingRectTransformPresenter_BoundingRectTransform => BoundingRectTransform;
         public Selectable Selectable => Button;
 
         [FoldoutGroup("References")] [SerializeField] private AudioClip ClickSFX;
@@ -121,6 +126,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         #endregion
 
         public int EventId;
+        public Event PresentationData;
         public Image Icon;
         public TextMeshProUGUI Name;
         public TextMeshProUGUI Description;

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets;
 
-public class IEventPreviewPresenter : Il2CppObjectBase
+public partial class IEventPreviewPresenter : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_EventPreviewPresentation_Action_Action_1_RectTransform_IStoryPanelPresenter_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SlideEventIn_Public_Abstract_Virtual_New_Void_0;

@@ -1,8 +1,6 @@
 using System;
 using Priderel.Core;
-using Priderel.Core.Stories;
 using Priderel.Presentation.PresentationData;
-using Ink;
 using Skyless.Assets.Code.Skyless.Stories.QBindings;
 using Skyless.Assets.Code.Skyless.UBindings;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
@@ -15,8 +13,12 @@ using Skyless.Assets.Code.Skyless.UI.Tooltips;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
 {
-    public class RequirementPresenter : Presenter, IRequirementPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IRequirementPresenter))]
+    public class RequirementPresenter : Presenter
     {
+        public RequirementPresenter(System.IntPtr pointer) : base(pointer) { }
+        public RequirementPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<RequirementPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         private int _value;
 
         public Animator RequirementAnimator;
@@ -54,7 +56,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         /// <summary>
         /// The interface property reads and writes the same public Button field.
         /// </summary>
-        Button IRequirementPresenter.Button
+        Button IRequirementPresenter_Button
         {
             get { return Button; }
             set { Button = value; }

@@ -2,21 +2,22 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
-using RallaLix.UniRx;
+using Priderel.Core;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using TMPro;
 using UniRx;
 using UnityEngine;
-using Whisper.Extensions;
-using Whisper.Utils;
 using Zenject;
 using Observable = UniRx.Observable;
-using Physics2DExtensions = DG.Tweening.Physics2DExtensions;
 using Random = UnityEngine.Random;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets{
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IStoryletAvailablePresenter))]
     public class StoryletAvailablePresenter : PanelPresenter
     {
+        public StoryletAvailablePresenter(System.IntPtr pointer) : base(pointer) { }
+        public StoryletAvailablePresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<StoryletAvailablePresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         /// <summary>
         ///   Storylet Animator to use.
         /// </summary>
@@ -45,14 +46,14 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets{
         ///   Triggers the slide in animation for each event preview presenter in the list.
         /// </summary>
         /// <param name="events"> The list of event preview presenters to slide in. </param>
-        public void TriggerEventSlideIn(List<IEventPreviewPresenter> events)
+        public void TriggerEventSlideIn(Il2CppSystem.Collections.Generic.List<IEventPreviewPresenter> events)
         {
             // The coroutine runs on this component and stops if its GameObject is deactivated or
             // destroyed.
             StartCoroutine(SlideEventsIn(events));
         }
 
-        IEnumerator SlideEventsIn(List<IEventPreviewPresenter> events)
+        IEnumerator SlideEventsIn(Il2CppSystem.Collections.Generic.List<IEventPreviewPresenter> events)
         {
             int slidIn = 0;
             // Count is read on each pass, so previews added to the list while the coroutine runs

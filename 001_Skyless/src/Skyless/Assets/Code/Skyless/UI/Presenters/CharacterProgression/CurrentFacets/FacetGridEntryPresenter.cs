@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Priderel.Core;
-using Priderel.Core.Configuration;
 using Priderel.Presentation.PresentationData;
-using Skyless.Assets.Code.Skyless.Managers;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using TMPro;
@@ -20,8 +18,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
     /// A tile in the current-facets grid; animator parameters "isNew", "isSelected" and "isOver"
     /// drive its looks, and selection is reported back through the callback given to Initialise.
     /// </summary>
-    public class FacetGridEntryPresenter : Presenter, IFacetGridEntryPresenter
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IFacetGridEntryPresenter))]
+    public class FacetGridEntryPresenter : Presenter
     {
+        public FacetGridEntryPresenter(System.IntPtr pointer) : base(pointer) { }
+        public FacetGridEntryPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<FacetGridEntryPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public static string PREFAB_PATH = ConfigManager.IoCConfig.UIPrefabPaths.CharacterProgression.CurrentFacetsGrid;
 
         public Animator Animator;
@@ -38,7 +40,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
         public Action _onSelect;
         public bool _shouldCallOnSelectWhenInitialised;
 
-        Button IFacetGridEntryPresenter.Button => Button;
+        Button IFacetGridEntryPresenter_Button => Button;
 
         public override string PrefabPath => PREFAB_PATH;
 
@@ -46,7 +48,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
 
         public bool Interactable => Button.interactable;
 
-        Button.ButtonClickedEvent IFacetGridEntryPresenter.OnClick => Button.onClick;
+        Button.ButtonClickedEvent IFacetGridEntryPresenter_OnClick => Button.onClick;
 
         public void Initialise(PossessionPresentation facet, Action onSelect)
         {

@@ -3,26 +3,21 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Priderel.Core;
-using Priderel.Core.Currencies.Xp.Services;
 using Priderel.Core.Provider;
-using Priderel.Core.Stats.Services;
-using Skyless.Assets.Code.Skyless.Game.Content.Stats.Definitions;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.Common;
-using Skyless.Assets.Code.Skyless.UI.Common.BasePage;
-using Skyless.Assets.Code.Skyless.UI.Common.ConfirmDialog.Config;
-using Skyless.Assets.Code.Skyless.UI.Views.CharacterProgression.StatUpgrade;
 using TMPro;
 using UniRx;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade
 {
     public partial class StatUpgradePresenter : Presenter
     {
+        public StatUpgradePresenter(System.IntPtr pointer) : base(pointer) { }
+        public StatUpgradePresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<StatUpgradePresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         public override string PrefabPath
         {
             get => PREFAB_PATH;
