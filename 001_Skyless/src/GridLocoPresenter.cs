@@ -1,26 +1,30 @@
 using System.Collections.Generic;
 using Priderel.Core;
-using Priderel.Core.Services;
-using Priderel.Presentation.Prototypes;
 using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.UI.FormatHelpers;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Hold;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
-using Skyless.Assets.Code.Skyless.UI.Data;
 using UnityEngine;
 using UnityEngine.UI;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.Controllers;
-using Skyless.Assets.Code.Skyless.UI.Utils;
+using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
+using UnhollowerBaseLib;
+using Priderel.Interfaces.Enums;
 using Object = UnityEngine.Object;
 
 // ReSharper disable NotResolvedInText
 
-public partial class GridLocoPresenter : Presenter, IGridLocoPresenter
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IGridLocoPresenter))]
+public partial class GridLocoPresenter : Presenter
 {
+	public GridLocoPresenter(System.IntPtr pointer) : base(pointer) { }
+
+	public GridLocoPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<GridLocoPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
 	public virtual string PrefabPath { get; }
 
 
@@ -53,11 +57,11 @@ public partial class GridLocoPresenter : Presenter, IGridLocoPresenter
 	private HoldController _holdController;
 
 	/// <summary>
-	/// Explicit interface members expose the same arrays that Setup rebuilds, so callers see
+	/// The interface's getters (the injected class's get_ methods) expose the same arrays that Setup rebuilds, so callers see
 	/// whatever the last Setup produced.
 	/// </summary>
-	Selectable[] IGridLocoPresenter.TopSlotButtons => TopSlotButtons;
-	Selectable[] IGridLocoPresenter.BottomSlotButtons => BottomSlotButtons;
+	private Il2CppReferenceArray<Selectable> get_TopSlotButtons() => TopSlotButtons;
+	private Il2CppReferenceArray<Selectable> get_BottomSlotButtons() => BottomSlotButtons;
 
 	/// <summary>
 	/// Snapshots the Button of each slot currently in TopSlots and BottomSlots into arrays. Slots
@@ -86,10 +90,10 @@ public partial class GridLocoPresenter : Presenter, IGridLocoPresenter
 	/// <inheritdoc />
 	public void UnHighlight()
 	{
-		// Only top-row slots whose Category is NONE are unhighlighted; bottom-row slots and top
+		// Only top-row slots whose Category is Unspecified (none) are unhighlighted; bottom-row slots and top
 		// slots with any other category keep their state.
-		TopSlots.FindAll((EquipmentSlotPresenter e) => e.Category == Category.NONE)
-			.ForEach(x => x.UnHighlight());
+		TopSlots.FindAll((EquipmentSlotPresenter e) => e.GetCategory() == Category.Unspecified)
+			.ForEach(x => x.Unhighlight());
 	}
 	public void BeginEquip(IEquipment equipment)
 	{
