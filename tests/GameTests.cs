@@ -9,6 +9,7 @@ using Skyless.Assets.Code.Skyless.Audio.Services;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
@@ -269,6 +270,103 @@ namespace Tests
 
             Assert.Equal(new[] { a.Pointer }, pooled);
             Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+    
+
+        [Fact]
+        public void TheInputReaderSwitchesOffAndBackOnThroughItsInterfaceAndRepublishesOnlyWhatIsHeld()
+        {
+            var helper = New<Rewired.ReInput.PlayerHelper>();
+            var held = New<ControlVelocity>();
+            var none = New<ControlVelocity>();
+            var published = new List<IntPtr>();
+            using var players = Native(typeof(Rewired.ReInput.PlayerHelper), "get_Instance", (self, args) => helper.Pointer);
+            using var player = Native(typeof(Rewired.ReInput.PlayerHelper), "GetPlayer", (self, args) => New<Rewired.Player>().Pointer);
+            using var read = Native(typeof(RewiredPlayerInput), "GetInput", (self, args) => Il2CppRuntime.Arg<ControlOption>(args, 0) == ControlOption.Held ? held.Pointer : none.Pointer);
+            using var isNone = Native(typeof(ControlVelocity), "IsNone", (self, args) => Il2CppRuntime.Box(self == none.Pointer));
+            using var next = Native(typeof(Subject<ControlVelocity>), "OnNext", (self, args) =>
+            {
+                published.Add(args[0]);
+                return IntPtr.Zero;
+            });
+            var input = new IPlayerInput(new RewiredPlayerInput(null, null).Pointer);
+
+            input.DisableInput();
+            Assert.False(input.IsEnabled());
+            input.EnableInput();
+
+            Assert.True(input.IsEnabled());
+            Assert.Equal(new[] { held.Pointer }, published);
+        }
+
+        /// <summary>A read-only reactive property of the host, which is observable as UniRx's are.</summary>
+        private static IReadOnlyReactiveProperty<T> Property<T>()
+        {
+            Il2CppRuntime.AddInterface(Il2CppClassPointerStore<IReadOnlyReactiveProperty<T>>.NativeClassPtr, Il2CppClassPointerStore<Il2CppSystem.IObservable<T>>.NativeClassPtr);
+            return New<IReadOnlyReactiveProperty<T>>();
+        }
+
+        /// <summary>A character update handler over a character whose heat, heat limit and overheat limit the host answers; the heat it is told to add lands in added.</summary>
+        private static CharacterUpdateHandler Heated(Func<HeatStatus> heat, int overheatLimit, List<int> added, List<IDisposable> natives)
+        {
+            var heatProperty = Property<HeatStatus>();
+            var limit = Property<int>();
+            natives.Add(Native(typeof(ICharacterObservable), "get_Heat", (self, args) => heatProperty.Pointer));
+            natives.Add(Native(typeof(ICharacterObservable), "get_HeatLimit", (self, args) => limit.Pointer));
+            natives.Add(Native(typeof(ICharacterObservable), "get_Supplies", (self, args) => Property<SuppliesStatus>().Pointer));
+            natives.Add(Native(typeof(ICharacterObservable), "get_Trace", (self, args) => Property<Priderel.Core.CharacterStatus>().Pointer));
+            natives.Add(Native(typeof(ICharacterObservable), "get_Status", (self, args) => Property<Priderel.Core.CharacterStatus>().Pointer));
+            natives.Add(Native(typeof(ICharacterObservable), "get_OverheatLimit", (self, args) => limit.Pointer));
+            natives.Add(Native(typeof(IReadOnlyReactiveProperty<HeatStatus>), "get_Value", (self, args) => Il2CppRuntime.Box(heat())));
+            natives.Add(Native(typeof(IReadOnlyReactiveProperty<int>), "get_Value", (self, args) => Il2CppRuntime.Box(overheatLimit)));
+            natives.Add(Native(typeof(ICharacterService), "AlterHeat", (self, args) =>
+            {
+                added.Add(Il2CppRuntime.Arg<int>(args, 0));
+                return IntPtr.Zero;
+            }));
+            natives.Add(Native(typeof(ObservableExtensions), "Subscribe", (self, args) => New<Il2CppSystem.IDisposable>().Pointer));
+            var handler = new CharacterUpdateHandler(New<ICharacterObservable>(), null, null, null, null);
+            handler.Initialise(New<ICharacterService>(), null);
+            return handler;
+        }
+
+        [Fact]
+        public void TheCharacterUpdateHandlerTellsThroughItsInterfaceWhetherTheShipIsOverheatedOrRecovering()
+        {
+            var natives = new List<IDisposable>();
+            var heat = HeatStatus.Challenging;
+            try
+            {
+                var handler = new ICharacterUpdateHandler(Heated(() => heat, 100, new List<int>(), natives).Pointer);
+                Assert.True(handler.IsPlayerOverheated());
+                Assert.False(handler.IsPlayerRecovering());
+                heat = HeatStatus.Recuperating;
+                Assert.True(handler.IsPlayerRecovering());
+            }
+            finally
+            {
+                natives.ForEach(n => n.Dispose());
+            }
+        }
+
+        [Fact]
+        public void HeatGainedIsDoubledWhileRecoveringAndTrimmedToTheOverheatLimit()
+        {
+            var natives = new List<IDisposable>();
+            var added = new List<int>();
+            var heat = HeatStatus.Recuperating;
+            try
+            {
+                var handler = Heated(() => heat, 100, added, natives);
+                handler.HeatIncrease(15, false);
+                heat = (HeatStatus)90;
+                handler.HeatIncrease(15, false);
+                Assert.Equal(new[] { 30, 10 }, added);
+            }
+            finally
+            {
+                natives.ForEach(n => n.Dispose());
+            }
         }
     }
 }

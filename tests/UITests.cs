@@ -583,5 +583,33 @@ namespace Tests
             var e = Assert.Throws<Il2CppException>(() => New<IShopController>().DisplayShop(New<Shop>()));
             Assert.Contains("no such shop", e.Message);
         }
+    
+
+        [Fact]
+        public void TheLocoGridHandsItsSlotButtonsToItsInterfaceAndUnhighlightsOnlyTopSlotsWithoutACategory()
+        {
+            var grid = new GridLocoPresenter();
+            var plain = New<Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter>();
+            var weapon = New<Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter>();
+            plain.Button = New<Button>();
+            weapon.Button = New<Button>();
+            grid.TopSlots.Add(plain);
+            grid.TopSlots.Add(weapon);
+            var unhighlighted = new List<IntPtr>();
+            using var category = Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter), "GetCategory",
+                (self, args) => Il2CppRuntime.Box(self == weapon.Pointer ? Priderel.Interfaces.Enums.Category.Weapon : Priderel.Interfaces.Enums.Category.Unspecified));
+            using var unhighlight = Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter), "Unhighlight", (self, args) =>
+            {
+                unhighlighted.Add(self);
+                return IntPtr.Zero;
+            });
+
+            grid.Setup(null);
+            var buttons = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.IGridLocoPresenter(grid.Pointer).TopSlotButtons;
+            grid.UnHighlight();
+
+            Assert.Equal(new[] { plain.Button.Pointer, weapon.Button.Pointer }, new[] { buttons[0].Pointer, buttons[1].Pointer });
+            Assert.Equal(new[] { plain.Pointer }, unhighlighted);
+        }
     }
 }
