@@ -368,5 +368,30 @@ namespace Tests
                 natives.ForEach(n => n.Dispose());
             }
         }
+    
+
+        [Fact]
+        public void ASupplyDrainIsAShareOfTheSuppliesMaximumTruncatedTowardZero()
+        {
+            var natives = new List<IDisposable>();
+            var drained = new List<int>();
+            try
+            {
+                var handler = Heated(() => HeatStatus.Cold, 100, new List<int>(), natives);
+                natives.Add(Native(typeof(AssessmentManager), "get_SuppliesMaximumPercentageAsInt", (self, args) => Il2CppRuntime.Box(250)));
+                natives.Add(Native(typeof(ICharacterService), "AlterSupplies", (self, args) =>
+                {
+                    drained.Add(Il2CppRuntime.Arg<int>(args, 0));
+                    return IntPtr.Zero;
+                }));
+                handler.SupplyReducePercentage(-2);
+                handler.SupplyReducePercentage(-1);
+                Assert.Equal(new[] { -5, -2 }, drained);
+            }
+            finally
+            {
+                natives.ForEach(n => n.Dispose());
+            }
+        }
     }
 }
