@@ -3,7 +3,7 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class RightHandPanelBaseController : Controller
+public partial class RightHandPanelBaseController : Controller
 {
 	public unsafe bool _currentlyOpen
 	{

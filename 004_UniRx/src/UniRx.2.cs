@@ -38,6 +38,30 @@ namespace UniRx
             return disposable;
         }
 
+        /// <summary>Ties the disposable to the game object: the native AddTo disposes it when the object is destroyed.</summary>
+        public static unsafe T AddTo<T>(this T disposable, UnityEngine.GameObject gameObject) where T : Il2CppSystem.IDisposable
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
+            nint exception = default;
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddTo_Public_Static_T_T_GameObject_0<T>.Pointer, 0, (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+
+        /// <summary>Ties the disposable to the component's game object, as the game object's AddTo does.</summary>
+        public static unsafe T AddTo<T>(this T disposable, UnityEngine.Component component) where T : Il2CppSystem.IDisposable
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(component);
+            nint exception = default;
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>.Pointer, 0, (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 481489, XrefRangeEnd = 481494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Il2CppSystem.Collections.IEnumerator MonitorTriggerHealth(UniRx.Triggers.ObservableDestroyTrigger trigger, UnityEngine.GameObject targetGameObject)

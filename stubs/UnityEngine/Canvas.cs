@@ -2,6 +2,7 @@
 // stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -13,5 +14,14 @@ namespace UnityEngine
         }
 
         public Canvas(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_worldCamera = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "Canvas"), "get_worldCamera", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set_worldCamera = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "Canvas"), "set_worldCamera", 1);
+
+        public Camera worldCamera
+        {
+            get => NativeCall.Result<Camera>(NativeCall.Invoke(NativeMethodInfoPtr_get_worldCamera, Pointer));
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_worldCamera, Pointer, value);
+        }
     }
 }

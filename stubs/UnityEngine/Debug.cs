@@ -34,6 +34,9 @@ namespace UnityEngine
         /// <summary>The engine's default logger.</summary>
         public static Logger unityLogger { get; } = new Logger();
 
+        /// <summary>Pauses the editor; a player has no editor to pause, so it does nothing.</summary>
+        public static void Break() { }
+
         public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
 
         public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));

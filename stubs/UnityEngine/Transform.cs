@@ -41,6 +41,12 @@ namespace UnityEngine
 
         public Transform(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>The children, as the engine's Transform enumerates them (by index, up to childCount).</summary>
+        public System.Collections.Generic.IEnumerator<Transform> GetEnumerator()
+        {
+            for (int i = 0; i < childCount; i++) yield return GetChild(i);
+        }
+
         public void SetParent(Transform parent, bool worldPositionStays) => NativeCall.Invoke(NativeMethodInfoPtr_SetParent_Public_Void_Transform_Bool_0, Pointer, parent, worldPositionStays);
 
         public int childCount

@@ -13,7 +13,7 @@ namespace Priderel.Presentation.PresentationData;
 /// calls through to the native getter or setter, so every read crosses into the runtime and returns
 /// whatever the native object holds at that moment. Values are not cached on the managed side.
 /// </summary>
-public class PossessionPresentation : EntityPresentation
+public partial class PossessionPresentation : EntityPresentation
 {
     /// <summary>
     /// Each field handle gives the offset of an auto-property's backing field inside the native

@@ -78,5 +78,16 @@ namespace Skyless.Assets.Code.Skyless.UI
                 return result == IntPtr.Zero ? null : new global::UnityEngine.Events.UnityEvent<global::Priderel.Interfaces.Enums.Category>(result);
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_ShowOverlay_Public_Virtual_Void_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "ShowOverlay", 0);
+
+        [CallerCount(0)]
+        public unsafe void ShowOverlay()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ShowOverlay_Public_Virtual_Void_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

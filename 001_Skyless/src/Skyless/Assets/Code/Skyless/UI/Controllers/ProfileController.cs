@@ -5,10 +5,8 @@ using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using JetBrains.Annotations;
 using Priderel.Core.DataObjects;
-using Priderel.Core.DataObjects.Quality;
 using Priderel.Core.Extensions;
 using Priderel.Core.Provider;
-using Priderel.LHC.Narrative;
 using Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Skyless.Extensions;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
@@ -27,6 +25,7 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IProfileController))]
     public class ProfileController : RightHandPanelBaseController
     {
         private readonly ICharacterRepository _characterRepository;
@@ -53,7 +52,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private GameObject _firstSelectable;
         private IDisposable _gamepadActiveDisposable;
 
-        [Inject]
         public ProfileController(
             ICharacterRepository characterRepository,
             ICharacterService characterService,
@@ -68,8 +66,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             IRuntimeInputHandler runtineInputHandler,
             IUIDirector uiDirector,
             IUIRedrawService redrawService,
-            IWellKnownQualityProvider wellKnownQualityProvider)
+            IWellKnownQualityProvider wellKnownQualityProvider) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ProfileController>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterRepository = characterRepository;
             _characterService = characterService;
             _controllerService = controllerService;
@@ -94,7 +93,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             ActivatePanel();
         }
 
-        public override void ActivatePanel()
+        public new void ActivatePanel()
         {
             // The scroll panel must exist before base activation, navigation setup and redraw,
             // because all three read _scrollPanelPresenter.
@@ -185,12 +184,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             }
         }
 
-        protected override bool CanScrollWithGamepad()
+        protected new bool CanScrollWithGamepad()
         {
             return this.isActiveAndEnabled;
         }
 
-        public override void OnSelectedInRadialMenuWhileAlreadyOpen()
+        public new void OnSelectedInRadialMenuWhileAlreadyOpen()
         {
             //Do nothing.  This panel doesn't care about clicking the button again
         }
@@ -214,10 +213,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
             // Every emission of the current character resets the visible list to all presenters.
             // AddTo ends the subscription when this component is destroyed.
-            _characterService.CurrentCharacter.Subscribe(x =>
+            Observable.Return(_characterService.CurrentCharacter).Subscribe(x =>
             {
                 _scrollPanelPresenter.VisiblePresenters = _scrollPanelPresenter.AllPresenters;
-            }).AddTo(this);
+            }).AddTo(gameObject);
 
             var categorySorting = new[]
             {
@@ -288,11 +287,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             //For the associations episode we want to reveal the player's connection towards these items when
             //each highway tile is hit for the first time.  If you have enough connection level, do not display
             //this message.
-            QualityPossession benevolenceConnecitonQuality = _characterService.CurrentCharacter.Value
+            PossessionPresentation benevolenceConnecitonQuality = _characterService.CurrentCharacter
                 .Possessions.FirstOrDefault(p => p.AssociatedQualityKey.Hash == GameConstants.BenevolenceConnection);
-            QualityPossession coverageConnecitonQuality = _characterService.CurrentCharacter.Value.Possessions
+            PossessionPresentation coverageConnecitonQuality = _characterService.CurrentCharacter.Possessions
                 .FirstOrDefault(p => p.AssociatedQualityKey.Hash == GameConstants.CoverageConnection);
-            QualityPossession obligationConnecitonQuality = _characterService.CurrentCharacter.Value.Possessions
+            PossessionPresentation obligationConnecitonQuality = _characterService.CurrentCharacter.Possessions
                 .FirstOrDefault(p => p.AssociatedQualityKey.Hash == GameConstants.ObligationConnection);
 
             // A connection the character does not hold counts as level 0, so it never passes the
@@ -306,13 +305,13 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                 var catPresenter = _qualityCatPres.FirstOrDefault(x => x._categoryHash == category.SortingKeyHash);
                 catPresenter.GroupingClick = b => ToggleGroup(catPresenter, b);
 
-                var possessions = _characterService.CurrentCharacter.Value.Possessions
+                var possessions = _characterService.CurrentCharacter.Possessions
                     .Where(x => x.AssociatedQualityKey != null && x.AssociatedQualityKey.Hash == category.SortingKeyHash)
                     .ToList();
 
                 // Counts all purposes held, not only those in this category. It is the same for
                 // every category.
-                int purposesHeldCount = _characterService.CurrentCharacter.Value.Possessions.Count(p => p.AssociatedQualityKey.IsPurpose);
+                int purposesHeldCount = _characterService.CurrentCharacter.Possessions.Count(p => p.AssociatedQualityKey.IsPurpose);
 
                 catPresenter.Buttons.ForEach(b =>
                 {
@@ -342,7 +341,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                 {
                     possessions.Where(anyPossession).ToList().ForEach(presentation =>
                     {
-                        catPresenter._relianceRenowns = ((IReadOnlyList<PossessionPresentation>)_wellKnownQualityProvider.CharacterTraitPossessionGroupings.FirstOrDefault(p => p.Title == "Reliance").Possessions.Select(p => p.AsPresentation(_characterService.CurrentCharacter.Value)).ToList()).Select(q => q.Level).ToList();
+                        catPresenter._relianceRenowns = ((IReadOnlyList<PossessionPresentation>)_wellKnownQualityProvider.CharacterTraitPossessionGroupings.FirstOrDefault(p => p.Title == "Reliance").Possessions.Select(p => p.AsPresentation(_characterService.CurrentCharacter)).ToList()).Select(q => q.Level).ToList();
                     });
                 }
 
@@ -385,7 +384,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                         // One Mien possession whose Renown counterpart is below level 3 is enough
                         // to keep the Mien buttons disabled at the end of the loop.
                         if (renownLevel.Possessions.Select(
-                                    p => p.AsPresentation(_characterService.CurrentCharacter.Value))
+                                    p => p.AsPresentation(_characterService.CurrentCharacter))
                                 .FirstOrDefault(p => p.QualityDef.Label == b.QualityDef.Label)
                                 .Level < 3)
                         {
@@ -399,7 +398,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                         {
                             dd = catPresenter._associatedPossessions.FirstOrDefault(d =>
                                 d.Item1.Possessions.Select(p =>
-                                    p.AsPresentation(_characterService.CurrentCharacter.Value)).Select(p => p.Label).ToList()
+                                    p.AsPresentation(_characterService.CurrentCharacter)).Select(p => p.Label).ToList()
                                 .Contains(sbSibling));
                         }
 
@@ -527,7 +526,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                     {
                         if (possessions.Any(p => p.QualityDef.Label == enumerator.Current.Label)) continue;
 
-                        var p = enumerator.Current.AsPresentation(_characterService.CurrentCharacter.Value);
+                        var p = enumerator.Current.AsPresentation(_characterService.CurrentCharacter);
                         world = p;
                         possessions.Add(p);
                     }
@@ -552,7 +551,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                                 p.Title == "Renown");
 
                         if (renownLevel.Possessions.Select(
-                                    p => p.AsPresentation(_characterService.CurrentCharacter.Value))
+                                    p => p.AsPresentation(_characterService.CurrentCharacter))
                                 .FirstOrDefault(p => p.QualityDef.Label == b.QualityDef.Label) == null)
                         {
                             catPresenter.RedrawCategoryColour();
@@ -697,7 +696,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             _presenter.Show();
 
             _scrollPanelPresenter.SetPageTitle($"CHARACTER INFO");
-            _scrollPanelPresenter.DescriptionText = $"Here is a summary of {_characterService.CurrentCharacter.Value.Name}'s main attributes, based on your understanding of them. Character info gained on other playthroughs will appear as different.";
+            _scrollPanelPresenter.DescriptionText = $"Here is a summary of {_characterService.CurrentCharacter.Name}'s main attributes, based on your understanding of them. Character info gained on other playthroughs will appear as different.";
             _scrollPanelPresenter.AddBackButton();
 
             var backButton = _scrollPanelPresenter.backButton;
@@ -711,10 +710,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             backButtonNav.ChangeActionText(_scrollPanelPresenter._actionText);
             backButtonNav.ChangeActionIconText(_scrollPanelPresenter._actionIconText);
 
-            _characterService.CurrentCharacter.Subscribe(x =>
+            Observable.Return(_characterService.CurrentCharacter).Subscribe(x =>
             {
                 _scrollPanelPresenter.VisiblePresenters = _scrollPanelPresenter.AllPresenters;
-            }).AddTo(this);
+            }).AddTo(gameObject);
 
             _scrollPanelPresenter.VisiblePresenters = _scrollPanelPresenter.AllPresenters;
 
@@ -791,7 +790,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
                     if (_characterService != null && _characterService.CurrentCharacter != null)
                     {
-                        _characterService.CurrentCharacter.Value.Possessions.Where(rPoss => rPoss.AssociatedQualityKey.Name == pres._possessionRef.AssociatedQualityKey.Name).ToList().ForEach((val) => Debug.Log($"Current Character Possession by name: {val} ID: {val.Id}"));
+                        _characterService.CurrentCharacter.Possessions.Where(rPoss => rPoss.AssociatedQualityKey.Name == pres._possessionRef.AssociatedQualityKey.Name).ToList().ForEach((val) => Debug.Log($"Current Character Possession by name: {val} ID: {val.Id}"));
                     }
 
                     _presenter.PossessionsView.AllPossessions().Where(possession =>
@@ -841,7 +840,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
         private void SetUpScrollPanel()
         {
-            _scrollPanelPresenter = _scrollPanelFactory.Create();
+            _scrollPanelPresenter = _scrollPanelFactory.Get();
         }
 
         [UsedImplicitly]
@@ -850,7 +849,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             Hide();
         }
 
-        public override void Hide()
+        public new void Hide()
         {
             // The profile presenter is hidden before the groups are collapsed, so ToggleGroup runs
             // while _presenter is still set.

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
     /// Managed wrapper for the native IQualityPreviewPresenter type; every member forwards through
     /// the IL2CPP runtime, so the wrapper holds no state of its own.
     /// </summary>
-    public class IQualityPreviewPresenter : Il2CppObjectBase
+    public partial class IQualityPreviewPresenter : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe void Init(global::Priderel.Presentation.PresentationData.PossessionPresentation presentation)

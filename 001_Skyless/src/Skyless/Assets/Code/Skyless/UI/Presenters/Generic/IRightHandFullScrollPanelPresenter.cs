@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
     /// <summary>
     /// Managed proxy for a native interface whose Init receives the scroll-permission check.
     /// </summary>
-    public class IRightHandFullScrollPanelPresenter : Il2CppObjectBase
+    public partial class IRightHandFullScrollPanelPresenter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_Func_1_Boolean_0;
         [CallerCount(0)]

@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
     /// Managed wrapper over a native presenter object; every member forwards to the matching native
     /// virtual method on the wrapped object.
     /// </summary>
-    public class IStatusQualityCategoryPresenter : Il2CppObjectBase
+    public partial class IStatusQualityCategoryPresenter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
 

@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Profile
     /// through a method pointer resolved once in the static constructor, so the proxy holds no
     /// state of its own beyond the wrapped pointer.
     /// </summary>
-    public class IProfilePresenter : Il2CppObjectBase
+    public partial class IProfilePresenter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_String_Texture2D_PossessionPresentation_PossessionPresentation_PossessionPresentation_PossessionPresentation_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Iron_Public_Abstract_Virtual_New_get_StatusWithNumber_0;
