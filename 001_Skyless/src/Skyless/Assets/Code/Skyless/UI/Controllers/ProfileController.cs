@@ -841,6 +841,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private void SetUpScrollPanel()
         {
             _scrollPanelPresenter = _scrollPanelFactory.Get();
+            _presenter = _profilePresenterFactory.Get();
         }
 
         [UsedImplicitly]
