@@ -28,6 +28,8 @@ namespace Start
         {
             Il2CppRuntime.Trace = line => Console.WriteLine("host: " + line);
             int failed = 0;
+            // Part 001: the game's configuration, which a presenter's class reads as it loads.
+            Configuration.Hold();
             foreach (var part in Parts) failed += Bind(part);
             // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
             new GogGalaxyManager().Awake();

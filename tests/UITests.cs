@@ -27,7 +27,7 @@ namespace Tests
     public unsafe class UITests
     {
         private static T New<T>() where T : Il2CppObjectBase =>
-            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppRuntime.ClassOf(typeof(T))));
+            (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static IDisposable Native(Type wrapper, string method, Il2CppMethodBody body) =>
             Il2CppRuntime.RegisterMethod(wrapper, method, body);
@@ -368,6 +368,194 @@ namespace Tests
             Assert.Equal(bazaar.ScrollRect.Pointer, panel.ScrollRect.Pointer);
         }
 
+        [Fact]
+        public void AFacetTileShowsItsLevelAndNewnessReplaysAnEarlySelectionOnceAndForgetsItsNewnessWhenItPlaysIt()
+        {
+            using var screen = new Screen();
+            // The host's IoC configuration, which the tile's class reads its prefab path from as it loads.
+            screen.Add(Native(typeof(Priderel.Core.Configuration.ConfigManager), "get_IoCConfig", (self, args) => New<Priderel.Core.Configuration.IoCConfig>().Pointer));
+            screen.Add(Native(typeof(Priderel.Core.Configuration.IoCConfig), "get_UIPrefabPaths", (self, args) => New<Priderel.Core.Configuration.UIPrefabPaths>().Pointer));
+            screen.Add(Native(typeof(Priderel.Core.Configuration.UIPrefabPaths), "get_CharacterProgression", (self, args) => New<Priderel.Core.Configuration.CharacterProgressionPrefabPaths>().Pointer));
+            var controller = New<ICharacterProgressionController>();
+            var misc = New<Skyless.Assets.Code.Skyless.Managers.IMiscStateManager>();
+            var frame = New<Sprite>();
+            var newFacets = new HashSet<int> { 31 };
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Managers.IoCManager), "get_ICharacterProgressionController", (self, args) => controller.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Managers.IoCManager), "get_IMiscStateManager", (self, args) => misc.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Managers.IMiscStateManager), "GetSprite", (self, args) => Il2CppRuntime.Arg<string>(args, 0) == "card.frame.base" ? frame.Pointer : IntPtr.Zero));
+            screen.Add(Native(typeof(ICharacterProgressionController), "IsIdOfNewFacet", (self, args) => Il2CppRuntime.Box(newFacets.Contains(*(int*)args[0]))));
+            screen.Add(Native(typeof(ICharacterProgressionController), "RemoveIdOfNewFacet", (self, args) => { newFacets.Remove(*(int*)args[0]); return IntPtr.Zero; }));
+            var facet = New<PossessionPresentation>();
+            screen.Add(Native(typeof(PossessionPresentation), "get_QualityId", (self, args) => Il2CppRuntime.Box(31)));
+            screen.Add(Native(typeof(PossessionPresentation), "get_Level", (self, args) => Il2CppRuntime.Box(3)));
+            var tile = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.CurrentFacets.FacetGridEntryPresenter
+            {
+                Animator = New<Animator>(), LevelText = New<TextMeshProUGUI>(), PrimaryStatImage = New<Image>(), _shouldCallOnSelectWhenInitialised = true,
+            };
+            var entry = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.CurrentFacets.IFacetGridEntryPresenter(tile.Pointer);
+            int selected = 0;
+
+            entry.Initialise(facet, (Action)(() => selected++));
+            entry.Initialise(facet, (Action)(() => selected++));
+            Assert.Equal("3", screen.Texts[tile.LevelText.Pointer]);
+            Assert.Equal(frame.Pointer, screen.Sprites[tile.PrimaryStatImage.Pointer]);
+            Assert.True(screen.Bools["isNew"]);
+            Assert.True(screen.Bools["isSelected"]);
+            Assert.Equal(1, selected);
+            entry.PlayNewFacetAnimation();
+            Assert.Empty(newFacets);
+            Assert.Equal(new[] { "playNewTrigger" }, screen.Triggers);
+        }
+
+        /// <summary>A stat upgrade page whose four options, well-known qualities (id 100 + the stat) and character the host holds.</summary>
+        private static Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.StatUpgradePresenter StatPage(
+            Registrations native, Dictionary<IntPtr, (IntPtr quality, Il2CppSystem.Action submit)> options, Dictionary<IntPtr, List<IntPtr>> navigation)
+        {
+            var page = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.StatUpgradePresenter
+            {
+                Hearts = New<Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter>(),
+                Veils = New<Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter>(),
+                Iron = New<Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter>(),
+                Mirrors = New<Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter>(),
+                _wellKnownQualityProvider = New<Priderel.Core.Provider.IWellKnownQualityProvider>(),
+            };
+            var known = New<Priderel.Core.Provider.WellKnownQualities>();
+            var qualities = new Dictionary<int, IntPtr>();
+            var selectables = new Dictionary<IntPtr, IntPtr>();
+            native.Add(Native(typeof(Priderel.Core.Provider.IWellKnownQualityProvider), "GetWellKnownQualities", (self, args) => known.Pointer));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Content.Stats.Definitions.FlourishedStatExtensions), "GetStringId", (self, args) => Il2CppRuntime.Box(100 + *(int*)args[0])));
+            native.Add(Native(typeof(Priderel.Core.Provider.WellKnownQualities), "FindQuality", (self, args) =>
+                qualities.TryGetValue(*(int*)args[0], out var q) ? q : qualities[*(int*)args[0]] = New<Quality>().Pointer));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter), "get_Component", (self, args) =>
+                selectables.TryGetValue(self, out var c) ? c : selectables[self] = New<Selectable>().Pointer));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter), "Initialise", (self, args) =>
+            {
+                options[self] = (args[0], new Il2CppSystem.Action(args[2]));
+                return IntPtr.Zero;
+            }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpgrade.IStatOptionPresenter), "ConfigureNavigation", (self, args) =>
+            {
+                navigation[self] = new List<IntPtr> { args[0], args[1], args[2], args[3] };
+                return IntPtr.Zero;
+            }));
+            return page;
+        }
+
+        [Fact]
+        public void TheStatUpgradePageOffersTheFourPrimaryStatsInARingAndHandsBackTheFirst()
+        {
+            using var native = new Registrations();
+            var options = new Dictionary<IntPtr, (IntPtr quality, Il2CppSystem.Action submit)>();
+            var navigation = new Dictionary<IntPtr, List<IntPtr>>();
+            var page = StatPage(native, options, navigation);
+            var footer = New<Selectable>();
+            var wellKnown = page._wellKnownQualityProvider.GetWellKnownQualities();
+
+            var first = page.Initialise(q => { }, () => { }, footer);
+            var order = new[] { page.Hearts, page.Veils, page.Iron, page.Mirrors };
+            Assert.Equal(order[0].Component.Pointer, first.Pointer);
+            for (int i = 0; i < 4; i++)
+            {
+                // Veils stand on the Stars stat, the second.
+                Assert.Equal(wellKnown.FindQuality(100 + i).Pointer, options[order[i].Pointer].quality);
+                Assert.Equal(new[] { order[(i + 3) % 4].Component.Pointer, order[(i + 1) % 4].Component.Pointer, footer.Pointer, order[i].Component.Pointer }, navigation[order[i].Pointer]);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAStatPreviewsItAtLevelZeroItsConfirmationCommitsItAndItsCancelRestoresTheLevelsUpToThePreviousOne()
+        {
+            using var native = new Registrations();
+            var options = new Dictionary<IntPtr, (IntPtr quality, Il2CppSystem.Action submit)>();
+            var page = StatPage(native, options, new Dictionary<IntPtr, List<IntPtr>>());
+            page._characterService = New<ICharacterService>();
+            page._runtimeInputHandler = New<Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler>();
+            var ids = new Dictionary<IntPtr, int>();
+            var levels = new Dictionary<IntPtr, IntPtr>();
+            var handlers = new Dictionary<string, Action>();
+            var calls = new List<string>();
+            native.Add(Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(ids.TryGetValue(self, out var id) ? id : 0)));
+            native.Add(Native(typeof(Entity), "op_Equality", (self, args) => Il2CppRuntime.Box(args[0] == args[1])));
+            native.Add(Native(typeof(Entity), "set_Id", (self, args) => { ids[self] = *(int*)args[0]; return IntPtr.Zero; }));
+            native.Add(Native(typeof(Quality), "get_Levels", (self, args) => levels.TryGetValue(self, out var l) ? l : IntPtr.Zero));
+            native.Add(Native(typeof(Quality), "set_Levels", (self, args) => { levels[self] = args[0]; return IntPtr.Zero; }));
+            var character = New<Character>();
+            var held = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
+            held.Add(101, 2);
+            native.Add(Native(typeof(ICharacterService), "GetCharacter", (self, args) => character.Pointer));
+            native.Add(Native(typeof(Character), "get_Qualities", (self, args) => held.Pointer));
+            native.Add(Native(typeof(ICharacterService), "TryGetNextStat", (self, args) =>
+            {
+                *(QualityLevel?*)args[1] = new QualityLevel { Label = "Level " + *(uint*)args[0], Level = (int)*(uint*)args[0] };
+                return Il2CppRuntime.Box(*(uint*)args[0] < 5);
+            }));
+            native.Add(Native(typeof(ICharacterService), "CommitStat", (self, args) => { calls.Add("commit " + *(Skyless.Assets.Code.Skyless.Game.Content.Stats.Definitions.FlourishedStat*)args[0]); return IntPtr.Zero; }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler), "RebindInput", (self, args) =>
+            {
+                handlers[Il2CppRuntime.Arg<string>(args, 0) + "/" + Il2CppRuntime.Arg<string>(args, 1)] = (Action)Il2CppRuntime.DelegateOf(args[2]);
+                return IntPtr.Zero;
+            }));
+            var confirmation = New<Skyless.Assets.Code.Skyless.UI.Common.BasePage.ConfirmationPage>();
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "PushUi", (self, args) =>
+            {
+                ((Action<Skyless.Assets.Code.Skyless.UI.Common.BasePage.ConfirmationPage>)Il2CppRuntime.DelegateOf(args[0]))(confirmation);
+                return IntPtr.Zero;
+            }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Common.BasePage.ConfirmationPage), "Initialise", (self, args) => { calls.Add("confirm"); return IntPtr.Zero; }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "PopToUi", (self, args) => { calls.Add("pop"); return IntPtr.Zero; }));
+            var previews = new List<string>();
+            page.Initialise(q => previews.Add(string.Join(",", q.Levels.ConvertAll(l => l.Label + "=" + l.Level))), () => { }, New<Selectable>());
+            var veils = new Quality(options[page.Veils.Pointer].quality);
+            ids[veils.Pointer] = 101;
+            veils.Levels = new List<QualityLevel> { new QualityLevel { Label = "One", Level = 1 }, new QualityLevel { Label = "Two", Level = 2 }, new QualityLevel { Label = "Three", Level = 3 } };
+
+            options[page.Veils.Pointer].submit.Invoke();
+            Assert.Equal(new[] { "One=0" }, previews);
+            Assert.Equal(new[] { "confirm" }, calls);
+            handlers["Submit/ConfirmationModal"]();
+            Assert.Equal(new[] { "confirm", "commit Stars", "pop" }, calls);
+            handlers["Cancel/ConfirmationModal"]();
+            Assert.Equal("One=1,Two=2,Three=0", previews[1]);
+        }
+
+        [Fact]
+        public void TheProgressionFooterSubmitsOnlyWhileItsButtonsShowAndNamesItsButtonsForTheController()
+        {
+            using var screen = new Screen();
+            var footer = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.CharacterProgressionFooterPresenter();
+            foreach (var name in new[] { "_navigationButtons", "_controllerPrompts" })
+                Set(footer, name, New<GameObject>());
+            foreach (var name in new[] { "_submitButtonText", "_submitControllerPromptText", "_cancelButtonText", "_cancelControllerPromptText" })
+                Set(footer, name, New<TextMeshProUGUI>());
+            var input = New<Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler>();
+            Set(footer, "_runtimeInputHandler", input);
+            var controller = New<Skyless.Assets.Code.Skyless.Game.Handlers.ControllerState>();
+            bool gamepad = false;
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler), "get_Controller", (self, args) => controller.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Handlers.ControllerState), "get_UsingLastController", (self, args) => Il2CppRuntime.Box(gamepad)));
+            screen.Add(Native(typeof(TMP_Text), "SetText", (self, args) => { screen.Texts[self] = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; }));
+            int submitted = 0;
+            Action submit = () => submitted++;
+
+            footer.Configure(false, submit, null, true, "Reflect", "Leave");
+            footer.HandleSubmit();
+            Assert.Equal(0, submitted);
+            footer.Configure(true, submit, null, true, "Reflect", "Leave");
+            footer.HandleSubmit();
+            Assert.Equal(1, submitted);
+            Assert.Equal("Reflect", screen.Texts[((TMP_Text)Get(footer, "_submitControllerPromptText")).Pointer]);
+            gamepad = true;
+            footer.OnGamepadActiveChange();
+            Assert.Equal("PRESS START", screen.Texts[((TMP_Text)Get(footer, "_submitButtonText")).Pointer]);
+            Assert.Equal("BACK", screen.Texts[((TMP_Text)Get(footer, "_cancelButtonText")).Pointer]);
+        }
+
+        private static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+
+        private static object Get(object target, string field) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+
         /// <summary>
         /// The engine's side of a screen, as the host plays it: texts, active flags, sprites and animator
         /// triggers are recorded by object; a button's click event keeps its listeners and runs them when
@@ -379,6 +567,7 @@ namespace Tests
             public readonly Dictionary<IntPtr, bool> Active = new Dictionary<IntPtr, bool>();
             public readonly Dictionary<IntPtr, IntPtr> Sprites = new Dictionary<IntPtr, IntPtr>();
             public readonly List<string> Triggers = new List<string>();
+            public readonly Dictionary<string, bool> Bools = new Dictionary<string, bool>();
             private readonly Dictionary<IntPtr, IntPtr> objects = new Dictionary<IntPtr, IntPtr>();
             private readonly Dictionary<IntPtr, IntPtr> events = new Dictionary<IntPtr, IntPtr>();
             private readonly Dictionary<IntPtr, List<Delegate>> listeners = new Dictionary<IntPtr, List<Delegate>>();
@@ -394,6 +583,8 @@ namespace Tests
                 native.Add(Native(typeof(Component), "get_gameObject", (self, args) => ObjectOf(self)));
                 native.Add(Native(typeof(Image), "set_sprite", (self, args) => { Sprites[self] = args[0]; return IntPtr.Zero; }));
                 native.Add(Native(typeof(Animator), "SetTrigger", (self, args) => { Triggers.Add(Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+                native.Add(Native(typeof(Animator), "SetBool", (self, args) => { Bools[Il2CppRuntime.Arg<string>(args, 0)] = *(bool*)args[1]; return IntPtr.Zero; }));
+                native.Add(Native(typeof(GameObject), "get_activeSelf", (self, args) => Il2CppRuntime.Box(Active.TryGetValue(self, out var a) && a)));
                 native.Add(Native(typeof(Button), "get_onClick", (self, args) =>
                 {
                     if (!events.TryGetValue(self, out var e)) events[self] = e = New<Button.ButtonClickedEvent>().Pointer;

@@ -59,6 +59,14 @@ public class Entity : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		set
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&value);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Id_Public_Virtual_Final_New_set_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	[CallerCount(1), CachedScanResults(RefRangeStart = 135017, RefRangeEnd = 135018, XrefRangeStart = 135015, XrefRangeEnd = 135017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -129,7 +137,6 @@ public class Entity : Il2CppSystem.Object
 		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Entity_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675562);
 		NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Entity_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675563);
 		NativeMethodInfoPtr_get_Id_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675564);
-		// The setter handle is resolved, but Id exposes only a getter.
 		NativeMethodInfoPtr_set_Id_Public_Virtual_Final_New_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675565);
 		NativeMethodInfoPtr_Clone_Public_Entity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675566);
 		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100675567);

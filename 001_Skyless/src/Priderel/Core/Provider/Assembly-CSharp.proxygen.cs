@@ -14,7 +14,7 @@ namespace Priderel.Core.Provider
 /// the native implementation, and returns its Quality (or array of Quality), or null when the
 /// native side returns null.
 /// </summary>
-public class IWellKnownQualityProvider : Il2CppObjectBase
+public partial class IWellKnownQualityProvider : Il2CppObjectBase
 {
     /// <summary>
     /// All of these pointers are readonly and assigned only in the static constructor. The pointer

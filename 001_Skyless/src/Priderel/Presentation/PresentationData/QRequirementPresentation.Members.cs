@@ -6,6 +6,11 @@ namespace Priderel.Presentation.PresentationData
 {
     public partial class QRequirementPresentation
     {
+        static QRequirementPresentation()
+        {
+            Il2CppClassPointerStore<QRequirementPresentation>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "QRequirementPresentation");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_get_Disabled_Public_Virtual_bool_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "QRequirementPresentation"), "get_Disabled", 0);
         private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_Virtual_int_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "QRequirementPresentation"), "get_Value", 0);
         private static readonly IntPtr NativeMethodInfoPtr_get_Type_Public_Virtual_RequirementType_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "QRequirementPresentation"), "get_Type", 0);

@@ -8,7 +8,7 @@ using Skyless.Assets.Code.Skyless.Game.Data;
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     // Namespace: Skyless.Assets.Code.Skyless.Game.Services
-    public class ICharacterObservable : Il2CppObjectBase
+    public partial class ICharacterObservable : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_IntPossessionOfChanged_Public_Virtual_IObservable_IList_CharacterQPossession_Func_IList_CharacterQPossession_Boolean_0;
 

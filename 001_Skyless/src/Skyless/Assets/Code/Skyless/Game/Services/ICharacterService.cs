@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// Proxy over the game's character service interface; each member forwards to the native
     /// implementation and holds no state of its own besides the wrapped pointer.
     /// </summary>
-    public class ICharacterService : Il2CppObjectBase
+    public partial class ICharacterService : Il2CppObjectBase
     {
         /// <summary>
         /// Wraps an existing native object; the pointer is not validated here, only when a member

@@ -14,7 +14,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
 	/// This is a managed proxy over a native interface. Every member forwards to whatever native
 	/// object the pointer refers to, and this class keeps no state of its own.
 	/// </summary>
-	public class ICharacterProgressionController : Il2CppObjectBase
+	public partial class ICharacterProgressionController : Il2CppObjectBase
 	{
 		/// <summary>
 		/// The pointer must refer to a live native object implementing this interface. The

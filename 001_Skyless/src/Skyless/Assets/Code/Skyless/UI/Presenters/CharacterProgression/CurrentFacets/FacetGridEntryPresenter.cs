@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Priderel.Core;
+using Priderel.Core.Configuration;
 using Priderel.Presentation.PresentationData;
+using Skyless.Assets.Code.Skyless.Managers;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using TMPro;
@@ -53,13 +55,13 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
         public void Initialise(PossessionPresentation facet, Action onSelect)
         {
             _characterProgressionController = IoCManager.ICharacterProgressionController;
-            _facetId = facet.Quality.Id;
+            _facetId = facet.QualityId;
             _onSelect = onSelect;
 
-            Animator.SetBool("isNew", _characterProgressionController.IsIdOfNewFacet(facet.Quality.Id));
+            Animator.SetBool("isNew", _characterProgressionController.IsIdOfNewFacet(facet.QualityId));
 
             // Concatenating with an empty string converts the level to text.
-            LevelText.text = "" + facet.Quality.Level;
+            LevelText.text = "" + facet.Level;
 
             PrimaryStatImage.sprite = IoCManager.IMiscStateManager.GetSprite("card.frame.base");
             // A selection requested before initialisation is replayed once here, then the flag is
@@ -81,7 +83,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.Current
             // action can report selection twice.
             _disposables = new List<IDisposable>
             {
-                Button.OnClickAsObservable().Subscribe(HandleSelect),
+                Button.OnClickAsObservable().Subscribe(_ => HandleSelect()),
                 this.OnSelectAsObservable().Subscribe(HandleSelect),
                 this.OnPointerEnterAsObservable().Subscribe(_ => HandlePointerEnter()),
                 this.OnPointerExitAsObservable().Subscribe(_ => HandlePointerExit())

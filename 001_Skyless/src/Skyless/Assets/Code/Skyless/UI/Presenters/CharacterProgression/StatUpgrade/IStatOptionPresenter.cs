@@ -13,7 +13,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpg
     /// Proxy over a native interface; calls resolve the implementing class's override at run time
     /// rather than a fixed method.
     /// </summary>
-    public class IStatOptionPresenter : Il2CppObjectBase
+    public partial class IStatOptionPresenter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Button_Public_Abstract_Virtual_New_get_Button_0;
         private static readonly IntPtr NativeMethodInfoPtr_Initialise_Public_Abstract_Virtual_New_Void_Quality_Action_Action_0;

@@ -4,9 +4,12 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Priderel.Core;
 using Priderel.Core.Provider;
+using Skyless.Assets.Code.Skyless.Game.Content.Stats.Definitions;
 using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.UI.Common.BasePage;
+using Skyless.Assets.Code.Skyless.UI.Common.ConfirmDialog.Config;
 using TMPro;
 using UniRx;
 using UnityEngine.UI;
@@ -67,10 +70,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.StatUpg
             var iron = wellKnownQualityProvider.FindQuality(FlourishedStat.Iron.GetStringId());
             var mirrors = wellKnownQualityProvider.FindQuality(FlourishedStat.Mirrors.GetStringId());
 
-            Hearts.Initialise(hearts, () => HandleSubmit(hearts));
-            Veils.Initialise(veils, () => HandleSubmit(veils));
-            Iron.Initialise(iron, () => HandleSubmit(iron));
-            Mirrors.Initialise(mirrors, () => HandleSubmit(mirrors));
+            Hearts.Initialise(hearts, null, (Action)(() => HandleSubmit(hearts)));
+            Veils.Initialise(veils, null, (Action)(() => HandleSubmit(veils)));
+            Iron.Initialise(iron, null, (Action)(() => HandleSubmit(iron)));
+            Mirrors.Initialise(mirrors, null, (Action)(() => HandleSubmit(mirrors)));
 
             return ConfigureNavigation(footerCancelButton);
         }

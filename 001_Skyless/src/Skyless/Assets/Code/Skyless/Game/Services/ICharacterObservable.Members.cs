@@ -1,0 +1,23 @@
+// ICharacterObservable: the native stream of the character's current experience, by name.
+using System;
+using UnhollowerBaseLib;
+
+namespace Skyless.Assets.Code.Skyless.Game.Services
+{
+    public partial class ICharacterObservable
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_OnCurrentExperience_Public_Virtual_IObservable_int__0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "ICharacterObservable"), "get_OnCurrentExperience", 0);
+
+        public unsafe global::Il2CppSystem.IObservable<int> OnCurrentExperience
+        {
+            get
+            {
+                IntPtr* args = null;
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_OnCurrentExperience_Public_Virtual_IObservable_int__0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new global::Il2CppSystem.IObservable<int>(result);
+            }
+        }
+    }
+}
