@@ -15,6 +15,7 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Game.Spawning;
 using Skyless.Assets.Code.Skyless.Game.Weapons;
 using Skyless.Assets.Code.Skyless.Utilities;
+using Priderel.Core;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
@@ -269,6 +270,180 @@ namespace Tests
 
             Assert.Equal(new[] { a.Pointer }, pooled);
             Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+            /// <summary>A shop service over native equipment, character, exchange and quality services whose answers the test holds.</summary>
+        private sealed class ShopWorld : IDisposable
+        {
+            public readonly Dictionary<IntPtr, string> Ids = new Dictionary<IntPtr, string>();
+            public readonly Dictionary<IntPtr, int> Numbers = new Dictionary<IntPtr, int>();
+            public readonly Dictionary<IntPtr, IntPtr> Equipment = new Dictionary<IntPtr, IntPtr>();
+            public readonly Dictionary<IntPtr, IntPtr> Costs = new Dictionary<IntPtr, IntPtr>();
+            public readonly Dictionary<string, string[]> Modifiers = new Dictionary<string, string[]>();
+            public readonly Dictionary<string, Quality> Stats = new Dictionary<string, Quality>();
+            public readonly Il2CppSystem.Collections.Generic.List<Availability> Offered = new Il2CppSystem.Collections.Generic.List<Availability>();
+            public readonly Il2CppSystem.Collections.Generic.List<Priderel.Core.QAssoc.AspectQPossession> Possessions = new Il2CppSystem.Collections.Generic.List<Priderel.Core.QAssoc.AspectQPossession>();
+            public readonly List<string> ListsAsked = new List<string>();
+            public readonly Quality Funds = New<Quality>();
+            public readonly QualitiesPossessable Main = New<QualitiesPossessable>();
+            public bool UnlockedForPlayer;
+            public readonly ShopService Service;
+            private readonly List<IDisposable> _bodies = new List<IDisposable>();
+
+            public ShopWorld()
+            {
+                var character = New<ICharacterService>();
+                var equipment = New<IEquipmentService>();
+                var exchange = New<Priderel.Core.DataInterfaces.IExchangeRepository>();
+                var wellKnown = New<Priderel.Core.Provider.IWellKnownQualityProvider>();
+                IntPtr Number(IntPtr self) => Il2CppRuntime.Box(Numbers.TryGetValue(self, out var n) ? n : 0);
+                _bodies.Add(Native(typeof(Entity), "op_Equality", (self, args) => Il2CppRuntime.Box(args[0] == args[1])));
+                _bodies.Add(Native(typeof(Quality), "get_ID", (self, args) => Il2CppRuntime.Return(Ids[self])));
+                _bodies.Add(Native(typeof(Quality), "IsCurrency", (self, args) => Il2CppRuntime.Box(Ids[self].StartsWith("coin"))));
+                _bodies.Add(Native(typeof(Availability), "get_Equipment", (self, args) => Equipment[self]));
+                _bodies.Add(Native(typeof(Availability), "get_Cost", (self, args) => Costs[self]));
+                _bodies.Add(Native(typeof(Cost), "get_Price", (self, args) => Number(self)));
+                _bodies.Add(Native(typeof(Shop), "get_SectionID", (self, args) => Il2CppRuntime.Return(Ids[self])));
+                _bodies.Add(Native(typeof(Shop), "GetShopQualityListName", (self, args) => Il2CppRuntime.Return(Ids[self] + "_list")));
+                _bodies.Add(Native(typeof(Shop), "IsUnlockable", (self, args) => Il2CppRuntime.Box(!Ids[self].Contains("sealed"))));
+                _bodies.Add(Native(typeof(Shop), "IsShipyard", (self, args) => Il2CppRuntime.Box(Ids[self].Contains("yard"))));
+                _bodies.Add(Native(typeof(IEquipmentService), "GetListOfEquipment", (self, args) => Offered.Pointer));
+                _bodies.Add(Native(typeof(IEquipmentService), "GetEquipmentByID", (self, args) => Offered.First(a => Ids[Equipment[a.Pointer]] == Il2CppRuntime.Arg<string>(args, 0)).Pointer));
+                _bodies.Add(Native(typeof(ICharacterService), "get_MainCharacter", (self, args) => Main.Pointer));
+                _bodies.Add(Native(typeof(ICharacterService), "GetModifierByName", (self, args) =>
+                {
+                    var list = new Il2CppSystem.Collections.Generic.List<string>();
+                    string name = Il2CppRuntime.Arg<string>(args, 0);
+                    ListsAsked.Add(name);
+                    foreach (var v in Modifiers.TryGetValue(name, out var values) ? values : new string[0]) list.Add(v);
+                    return list.Pointer;
+                }));
+                _bodies.Add(Native(typeof(ICharacterService), "ModifyQualityValue", (self, args) => Il2CppRuntime.Box(Numbers[(IntPtr)args[0]] * Numbers[(IntPtr)args[1]])));
+                _bodies.Add(Native(typeof(Priderel.Core.Provider.IWellKnownQualityProvider), "GetDoubleOrNull", (self, args) => Stats[Il2CppRuntime.Arg<string>(args, 0)].Pointer));
+                _bodies.Add(Native(typeof(Priderel.Core.Provider.IWellKnownQualityProvider), "get_Funds", (self, args) => Funds.Pointer));
+                _bodies.Add(Native(typeof(QualitiesPossessable), "get_Possessions", (self, args) => Possessions.Pointer));
+                _bodies.Add(Native(typeof(QualitiesPossessable), "get_MaxListEntries", (self, args) => Il2CppRuntime.Box(3)));
+                _bodies.Add(Native(typeof(QualitiesPossessable), "IsUnlockForPlayer", (self, args) => Il2CppRuntime.Box(UnlockedForPlayer)));
+                _bodies.Add(Native(typeof(Priderel.Core.QAssoc.AspectQPossession), "get_Quality", (self, args) => Equipment[self]));
+                _bodies.Add(Native(typeof(Priderel.Core.QAssoc.BaseClasses.BaseQAssocWithLevel), "get_Level", (self, args) => Number(self)));
+                _bodies.Add(Native(typeof(Priderel.Core.DataInterfaces.IExchangeRepository), "QualityEquals", (self, args) => Il2CppRuntime.Box(args[0] == args[1])));
+                _bodies.Add(Native(typeof(Priderel.Core.DataInterfaces.IExchangeRepository), "MarketPrice", (self, args) => Number((IntPtr)args[0])));
+                foreach (var stat in new[] { "tooltip_armour", "capacity", "crew_space", "weight", "fuel_efficiency" })
+                    Stats[stat] = NewQuality(stat, 1);
+                Service = new ShopService(exchange, null, character, wellKnown, equipment, null, null);
+            }
+
+            public Quality NewQuality(string id, int number = 0)
+            {
+                var quality = New<Quality>();
+                Ids[quality.Pointer] = id;
+                Numbers[quality.Pointer] = number;
+                return quality;
+            }
+
+            public Availability Offer(Quality quality, int price)
+            {
+                var availability = New<Availability>();
+                Equipment[availability.Pointer] = quality.Pointer;
+                var cost = New<Cost>();
+                Numbers[cost.Pointer] = price;
+                Costs[availability.Pointer] = cost.Pointer;
+                Offered.Add(availability);
+                return availability;
+            }
+
+            public Shop NewShop(string section)
+            {
+                var shop = New<Shop>();
+                Ids[shop.Pointer] = section;
+                return shop;
+            }
+
+            public void Possess(Quality quality, int level)
+            {
+                var possession = New<Priderel.Core.QAssoc.AspectQPossession>();
+                Equipment[possession.Pointer] = quality.Pointer;
+                Numbers[possession.Pointer] = level;
+                Possessions.Add(possession);
+            }
+
+            public void Dispose() => _bodies.ForEach(b => b.Dispose());
+        }
+
+        [Fact]
+        public void AShopOffersTheUnlockedEquipmentInTheEquipmentListsOrderAndAShipyardItsUnlockedList()
+        {
+            using var world = new ShopWorld();
+            var a = world.Offer(world.NewQuality("a"), 10);
+            world.Offer(world.NewQuality("b"), 20);
+            var c = world.Offer(world.NewQuality("c"), 30);
+            world.Modifiers["unlocked_bazaar_list"] = new[] { "c", "a", "a" };
+
+            Assert.Equal(new[] { a.Pointer, c.Pointer }, world.Service.ReturnShipsInShop(world.NewShop("bazaar")).Select(x => x.Pointer));
+            Assert.Equal(3, world.Service.ReturnShipsInShop(world.NewShop("shipyard")).Count);
+            Assert.DoesNotContain("unlocked_shipyard_list", world.ListsAsked);
+        }
+
+        [Fact]
+        public void AShopIsShownWhileItsListHasRoomAndOnlyShipyardsWhileThePlayerIsLocked()
+        {
+            using var world = new ShopWorld();
+            world.Modifiers["bazaar_list"] = new[] { "2" };
+            world.Modifiers["shipyard_list"] = new[] { "2" };
+            world.Modifiers["full yard_list"] = new[] { "3" };
+            world.Modifiers["sealed yard_list"] = new[] { "0" };
+            var shops = new[] { world.NewShop("bazaar"), world.NewShop("shipyard"), world.NewShop("full yard"), world.NewShop("sealed yard") };
+
+            Assert.Equal(new[] { shops[1].Pointer }, world.Service.RemoveIneligibleShops(shops).Select(x => x.Pointer));
+            world.UnlockedForPlayer = true;
+            Assert.Equal(new[] { shops[0].Pointer, shops[1].Pointer }, world.Service.RemoveIneligibleShops(shops).Select(x => x.Pointer));
+            Assert.Equal(new[] { shops[0].Pointer }, world.Service.GivenShopsFilterOutShipyards(shops).Select(x => x.Pointer));
+            Assert.True(new IShopService(world.Service.Pointer).IsShopAShipyard(shops[1]));
+        }
+
+        [Fact]
+        public void TheShopServiceValuesTheCurrentTrainAtItsPriceThroughItsInterfaceAndAnUnlistedOneAtNothing()
+        {
+            using var world = new ShopWorld();
+            var train = world.NewQuality("train");
+            world.Offer(train, 400);
+            var shop = new IShopService(world.Service.Pointer);
+
+            Assert.Equal(400, shop.ReturnCurrentTrainsValue(train));
+            Assert.Equal(0, shop.ReturnCurrentTrainsValue(world.NewQuality("unlisted")));
+        }
+
+        [Fact]
+        public void AShipTradeComparesEachStatWithTheCurrentShipAndFuelEfficiencyPerUnitOfPrice()
+        {
+            using var world = new ShopWorld();
+            var ship = world.NewQuality("ship", 4);
+            var current = world.NewQuality("current", 3);
+            world.Offer(ship, 2);
+            world.Offer(current, 1);
+
+            var stats = world.Service.ReturnShipTradeStats(ship, current);
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { stats.Armour, stats.Hold, stats.Quarters, stats.Weight });
+            Assert.Equal(4f / 2 - 3f / 1, stats.FuelEff);
+            world.Numbers[world.Costs[world.Offered[0].Pointer]] = 0;
+            Assert.Equal(0f, world.Service.ReturnShipTradeStats(ship, current).FuelEff);
+            Assert.Throws<NullReferenceException>(() => world.Service.ReturnShipTradeStats(world.NewQuality("unlisted"), current));
+        }
+
+        [Fact]
+        public void APurchaseInFundsWeighsEveryCurrencyAtItsMarketPriceAndOtherwiseTheQualityHeld()
+        {
+            using var world = new ShopWorld();
+            var coin = world.NewQuality("coin", 50);
+            var scrip = world.NewQuality("coin scrip", 2);
+            var coal = world.NewQuality("coal");
+            world.Possess(coin, 3);
+            world.Possess(scrip, 10);
+            world.Possess(coal, 7);
+            var shop = new IShopService(world.Service.Pointer);
+
+            Assert.Equal(3 * 50 + 10 * 2, shop.ReturnCharactersWealthGivenPurchaseQuality(world.Funds));
+            Assert.Equal(7, shop.ReturnCharactersWealthGivenPurchaseQuality(coal));
+            Assert.Throws<Il2CppException>(() => shop.ReturnCharactersWealthGivenPurchaseQuality(world.NewQuality("unheld")));
         }
     }
 }

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class Availability : Entity
+    public partial class Availability : Entity
     {
 
         static Availability()

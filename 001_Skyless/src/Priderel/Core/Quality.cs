@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class Quality : EntityWithName
+    public partial class Quality : EntityWithName
     {
 
         static Quality()

@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib;
 namespace Priderel.Core.DataInterfaces
 {
     // Namespace: Priderel.Core.DataInterfaces
-    public class IExchangeRepository : Il2CppObjectBase
+    public partial class IExchangeRepository : Il2CppObjectBase
     {
         // Constructors
         public IExchangeRepository(IntPtr handle) : base(handle) { }

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 	/// implementation through the runtime, and a failure inside the game is rethrown here as an
 	/// exception.
 	/// </summary>
-	public class IEquipmentService : Il2CppObjectBase
+	public partial class IEquipmentService : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Skyless.Assets.Code.Skyless.Game.Data.IEquipment> GetUnslottedEquipment(global::Skyless.Game.Data.SkylessCharacter character)

@@ -1,10 +1,10 @@
-// ShopService: the wrapper of the native shop service and of its ship trade stats, which the shop service's interface returns (ShopService.cs, a plain version of it over another version's shop and quality API, stays out of the build).
+// ShopService: the wrapper of the native shop service and of its ship trade stats, which the shop service's interface returns; ShopService.cs adds the plain service, injected as an IShopService.
 using System;
 using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-    public class ShopService : Il2CppSystem.Object
+    public partial class ShopService : Il2CppSystem.Object
     {
         static ShopService()
         {
@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
         public ShopService(IntPtr pointer) : base(pointer) { }
 
         /// <summary>The trade figures of a ship that the shipyard compares.</summary>
-        public class ShipTradeStats : Il2CppSystem.Object
+        public partial class ShipTradeStats : Il2CppSystem.Object
         {
             static ShipTradeStats()
             {

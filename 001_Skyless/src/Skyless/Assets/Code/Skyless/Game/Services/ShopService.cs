@@ -11,10 +11,12 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-	public class ShopService
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IShopService))]
+	public partial class ShopService
 	{
-		public ShopService(IExchangeRepository exchangeRepository, ISettingRepository settingRepository, ICharacterService characterService, IWellKnownQualityProvider wellKnownQualityProvider, IEquipmentService equipmentService, ILogger logger, ICharacterUpdateHandler characterUpdateHandler)
+		public ShopService(IExchangeRepository exchangeRepository, ISettingRepository settingRepository, ICharacterService characterService, IWellKnownQualityProvider wellKnownQualityProvider, IEquipmentService equipmentService, ILogger logger, ICharacterUpdateHandler characterUpdateHandler) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShopService>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			this._exchangeRepository = exchangeRepository;
 			this._settingRepository = settingRepository;
 			this._characterService = characterService;
@@ -30,7 +32,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			// The shop list quality's first modifier value must stay below the character's
 			// MaxListEntries. Shipyards need only be unlockable. Other shops also need the main
 			// character to be unlocked for the player.
-			Func<Shop, bool> predicate = (Shop x) => this._characterService.GetModifierByName(x.GetShopQualityListName())[0] < this._characterService.MainCharacter.MaxListEntries && x.IsUnlockable() && (x.IsShipyard() || unlockForPlayer);
+			Func<Shop, bool> predicate = (Shop x) => int.Parse(this._characterService.GetModifierByName(x.GetShopQualityListName())[0]) < this._characterService.MainCharacter.MaxListEntries && x.IsUnlockable() && (x.IsShipyard() || unlockForPlayer);
 			return shops.Where(predicate);
 		}
 
@@ -76,7 +78,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			{
 				// Shipyards return the unlocked list directly, without intersecting it with the
 				// full equipment list.
-				return this._equipmentService.GetListOfEquipment($"unlocked_{shop.GetShopQualityListName()}");
+				return this._equipmentService.GetListOfEquipment($"unlocked_{shop.GetShopQualityListName()}").ToList();
 			}
 			List<string> list = this._equipmentService.GetListOfEquipment().Select((Availability avail) => avail.Equipment.ID).ToList<string>();
 			// Duplicate IDs in the unlocked list are collapsed to one each before matching.
@@ -133,10 +135,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 		/// <summary>
 		/// Each field holds the difference from the current ship, not an absolute value.
 		/// </summary>
-		public class ShipTradeStats : Il2CppSystem.Object
+		public partial class ShipTradeStats : Il2CppSystem.Object
 		{
-			public ShipTradeStats(System.IntPtr pointer) : base(pointer) { }
-
 			public ShipTradeStats() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShipTradeStats>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
 			public int Armour;
