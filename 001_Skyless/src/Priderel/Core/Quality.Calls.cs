@@ -1,38 +1,34 @@
-// Quality: the members that the plain shop service calls and that the wrapper pieces lack, going to the
-// native class by name (il2cpp_class_get_method_from_name) and dispatched on the object's own class.
+// Quality: the members that the character update handler calls and no piece declares (a quality by its id, its default level), bound by name.
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
     public partial class Quality
     {
-        private static readonly IntPtr NativeMethodInfoPtr_get_ID_Public_Virtual_string_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Quality"), "get_ID", 0);
+        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Quality");
+        private static readonly IntPtr NativeMethodInfoPtr_Of_Public_Static_Quality_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "Of", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get_DefaultLevel_Public_Virtual_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_DefaultLevel", 0);
 
-        public unsafe string ID
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_ID_Public_Virtual_string_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(result);
-            }
-        }
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsCurrency_Public_Virtual_bool_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Quality"), "IsCurrency", 0);
-
-        [CallerCount(0)]
-        public unsafe bool IsCurrency()
+        public static unsafe Quality Of(int id)
         {
             IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&id);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_IsCurrency_Public_Virtual_bool_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Of_Public_Static_Quality_Int32_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            return result == IntPtr.Zero ? null : new Quality(result);
+        }
+
+        public unsafe int DefaultLevel
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_DefaultLevel_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
     }
 }

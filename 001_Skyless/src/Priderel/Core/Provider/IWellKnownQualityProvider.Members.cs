@@ -22,5 +22,16 @@ namespace Priderel.Core.Provider
                 return result == IntPtr.Zero ? null : new global::Priderel.Core.Quality(result);
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetWellKnownQualities_Public_Virtual_WellKnownQualities_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.Provider", "IWellKnownQualityProvider"), "GetWellKnownQualities", 0);
+
+        public unsafe WellKnownQualities GetWellKnownQualities()
+        {
+            IntPtr* args = null;
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetWellKnownQualities_Public_Virtual_WellKnownQualities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new WellKnownQualities(result);
+        }
     }
 }
