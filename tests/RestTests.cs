@@ -2,9 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using BinarySerializer;
 using csDelaunay;
 using Galdelio.Assets.Scenes;
+using LetterboxCamera;
+using ReplayPrototype;
+using Rewired;
+using Skyless.Assets.Code.Priderel.Data;
 using Priderel.Core;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -288,6 +293,174 @@ namespace Tests
             var routine = New<PlayerController._DisplayMessageDelayed_d__165>();
             while (routine.MoveNext()) { }
             Assert.Equal(3, steps);
+        }
+
+        // ---- the handlers of engine and host messages: the controller applet, a creature, the tour guide mod ----
+
+        /// <summary>Sends an engine message as the engine does: a virtual call that reaches the behaviour's own method.</summary>
+        private static void Send(Il2CppObjectBase behaviour, string message, params IntPtr[] arguments)
+        {
+            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEngine.MonoBehaviour>.NativeClassPtr, message, arguments.Length);
+            IntPtr exc = IntPtr.Zero;
+            fixed (IntPtr* args = arguments)
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(behaviour.Pointer, method), behaviour.Pointer, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Fact]
+        public void TheControllerAppletGivesEachPlayerTheIndexOfItsFirstJoystickAndPlayerZeroWithoutOneMinusOne()
+        {
+            var joysticks = new Dictionary<IntPtr, int>();
+            var ids = new Dictionary<IntPtr, int>();
+            var players = new Il2CppSystem.Collections.Generic.List<Player>();
+            using var instance = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_Instance", (self, args) => New<ReInput.PlayerHelper>().Pointer);
+            using var count = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_playerCount", (self, args) => Il2CppRuntime.Box(players.Count));
+            using var all = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_Players", (self, args) => players.Pointer);
+            using var id = Il2CppRuntime.RegisterMethod(typeof(Player), "get_id", (self, args) => Il2CppRuntime.Box(ids[self]));
+            using var joystickCount = Il2CppRuntime.RegisterMethod(typeof(Player.ControllerHelper), "get_joystickCount", (self, args) => Il2CppRuntime.Box(joysticks[self]));
+            using var list = Il2CppRuntime.RegisterMethod(typeof(Player.ControllerHelper), "get_Joysticks", (self, args) =>
+            {
+                var owned = new Il2CppSystem.Collections.Generic.List<Joystick>();
+                for (int i = 0; i < joysticks[self]; i++) owned.Add(New<Joystick>());
+                return owned.Pointer;
+            });
+            string Configuration(params int[] counts)
+            {
+                players.Clear();
+                for (int i = 0; i < counts.Length; i++)
+                {
+                    var player = New<Player>();
+                    player.controllers = New<Player.ControllerHelper>();
+                    joysticks[player.controllers.Pointer] = counts[i];
+                    ids[player.Pointer] = i;
+                    players.Add(player);
+                }
+                return New<SwitchControllerApplet>().GetPlayerConfiguration();
+            }
+
+            Assert.Equal("0,1,1", Configuration(1, 0, 2));
+            Assert.Equal("-1,0,2", Configuration(0, 2, 1));
+            Assert.Equal("", Configuration());
+        }
+
+        [Fact]
+        public void AControllerChangeMarksTheAppletDirtyUntilItReopensWhileTheWaitingPromptShows()
+        {
+            IntPtr connected = IntPtr.Zero, disconnected = IntPtr.Zero;
+            using var connect = Il2CppRuntime.RegisterMethod(typeof(ReInput), "add_ControllerConnectedEvent", (self, args) => { connected = args[0]; return IntPtr.Zero; });
+            using var disconnect = Il2CppRuntime.RegisterMethod(typeof(ReInput), "add_ControllerDisconnectedEvent", (self, args) => { disconnected = args[0]; return IntPtr.Zero; });
+            using var players = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_Instance", (self, args) => New<ReInput.PlayerHelper>().Pointer);
+            bool showing = false;
+            using var prompt = Il2CppRuntime.RegisterMethod(typeof(UnityEngine.GameObject), "get_activeSelf", (self, args) => Il2CppRuntime.Box(showing));
+            uOS_controls.GUIManagerLevel._instance = new uOS_controls.GUIManagerLevel { guiTextControllerWaiting = New<UnityEngine.GameObject>() };
+            var applet = new SwitchControllerApplet();
+
+            Send(applet, "Start");
+            Assert.True(applet.initialized);
+            new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(connected).Invoke(New<ControllerStatusChangedEventArgs>());
+            Assert.True(applet.isDirty);
+            Send(applet, "Update");
+            Assert.True(applet.isDirty);
+            showing = true;
+            Send(applet, "Update");
+            Assert.False(applet.isDirty);
+            new Il2CppSystem.Action<ControllerStatusChangedEventArgs>(disconnected).Invoke(New<ControllerStatusChangedEventArgs>());
+            Assert.True(applet.isDirty);
+
+            // A subscription that fails leaves the applet uninitialized, so it never reopens.
+            using var failing = Il2CppRuntime.RegisterMethod(typeof(ReInput), "add_ControllerConnectedEvent", (self, args) => throw new InvalidOperationException("no input manager"));
+            var broken = new SwitchControllerApplet { isDirty = true };
+            Send(broken, "Start");
+            Send(broken, "Update");
+            Assert.True(broken.isDirty);
+            uOS_controls.GUIManagerLevel._instance = null;
+        }
+
+        [Fact]
+        public void ACreatureHitByAHeavyBodyPlaysATenthOfItsScaleAtTheMassRatioAndByALightOneItsScaleAtOne()
+        {
+            var creature = New<UnityEngine.GameObject>();
+            var movement = New<MovementMain>();
+            var own = New<UnityEngine.Rigidbody2D>();
+            var heavy = New<UnityEngine.GameObject>();
+            var light = New<UnityEngine.GameObject>();
+            var masses = new Dictionary<IntPtr, float> { [own.Pointer] = 4f };
+            var components = new Dictionary<(IntPtr, IntPtr), IntPtr>
+            {
+                [(creature.Pointer, UnhollowerRuntimeLib.Il2CppType.Of<MovementMain>().Pointer)] = movement.Pointer,
+                [(creature.Pointer, UnhollowerRuntimeLib.Il2CppType.Of<UnityEngine.Rigidbody2D>().Pointer)] = own.Pointer,
+            };
+            foreach (var (hitter, mass) in new[] { (heavy, 2000f), (light, 10f) })
+            {
+                var body = New<UnityEngine.Rigidbody2D>();
+                masses[body.Pointer] = mass;
+                components[(hitter.Pointer, UnhollowerRuntimeLib.Il2CppType.Of<UnityEngine.Rigidbody2D>().Pointer)] = body.Pointer;
+            }
+            var played = new List<(float pitch, float volume)>();
+            float pitch = 0;
+            var hooks = new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Component), "get_gameObject", (self, args) => creature.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.GameObject), "GetComponent", (self, args) => components.GetValueOrDefault((self, args[0]))),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.GameObject), "get_transform", (self, args) => New<UnityEngine.Transform>().Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Transform), "get_localScale", (self, args) => Il2CppRuntime.Box(new UnityEngine.Vector3(2, 2, 1))),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Rigidbody2D), "get_mass", (self, args) => Il2CppRuntime.Box(masses[self])),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.AudioSource), "set_pitch", (self, args) => { pitch = *(float*)args[0]; return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.AudioSource), "set_volume", (self, args) => { played.Add((pitch, *(float*)args[0])); return IntPtr.Zero; }),
+            };
+            try
+            {
+                var enemy = new EnemyClass { hitAudio = New<UnityEngine.AudioSource>() };
+                Send(enemy, "Start");
+                Assert.True(movement.isRunning);
+
+                foreach (var hitter in new[] { heavy, light, New<UnityEngine.GameObject>() })
+                {
+                    var collision = New<UnityEngine.Collision2D>();
+                    using var other = Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Collision2D), "get_gameObject", (self, args) => hitter.Pointer);
+                    Send(enemy, "OnCollisionEnter2D", collision.Pointer);
+                }
+                // The third object has no body: no sound.
+                Assert.Equal(new[] { (0.2f, 500f), (2f, 1f) }, played);
+            }
+            finally
+            {
+                foreach (var hook in hooks) hook.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheTourGuideMakesTheFirstPromotedWorldCurrentOnTheStoryletSceneOnly()
+        {
+            var manager = New<SettingsManager>();
+            manager.worldProvider = New<WorldProvider>();
+            var core = New<SettingsCore>();
+            var first = New<World>();
+            var promoted = new Il2CppSystem.Collections.Generic.List<World>();
+            using var find = Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Object), "FindObjectOfType", (self, args) =>
+                args[0] == UnhollowerRuntimeLib.Il2CppType.Of<SettingsManager>().Pointer ? manager.Pointer : core.Pointer);
+            var getPromoted = (IntPtr)typeof(WorldProvider).GetField("GetPromotedWorldsMethod", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Il2CppRuntime.Register(getPromoted, (self, args) => promoted.Pointer);
+            try
+            {
+                MelonLoader.MelonMod mod = new LostLoraTourGuide.LostLoraTourGuide();
+                // With no promoted world the first one can't be taken.
+                Assert.Throws<Il2CppException>(() => mod.OnSceneWasLoaded(2, "Storylet"));
+                Assert.Null(core.currentWorld);
+
+                promoted.Add(first);
+                promoted.Add(New<World>());
+                mod.OnSceneWasLoaded(1, "Harbour");
+                Assert.Null(core.currentWorld);
+                mod.OnSceneWasLoaded(2, "Storylet");
+                Assert.Equal(first.Pointer, core.currentWorld.Pointer);
+                Assert.Equal(2, core.worlds.Count);
+                Assert.NotEqual(promoted.Pointer, core.worlds.Pointer);
+            }
+            finally
+            {
+                Il2CppRuntime.Register(getPromoted, null);
+            }
         }
     }
 }

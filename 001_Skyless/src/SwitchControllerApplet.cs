@@ -12,8 +12,8 @@ public partial class SwitchControllerApplet : MonoBehaviour
 		// If subscribing throws, initialized stays false and Update never opens the applet.
 		try
 		{
-			ReInput.ControllerConnectedEvent += this.OnControllerChanged;
-			ReInput.ControllerDisconnectedEvent += this.OnControllerChanged;
+			ReInput.add_ControllerConnectedEvent((Action<ControllerStatusChangedEventArgs>)this.OnControllerChanged);
+			ReInput.add_ControllerDisconnectedEvent((Action<ControllerStatusChangedEventArgs>)this.OnControllerChanged);
 			this.initialized = true;
 		}
 		catch

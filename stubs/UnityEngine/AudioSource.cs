@@ -2,6 +2,7 @@
 // object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -41,6 +42,13 @@ namespace UnityEngine
         }
 
         public AudioSource(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_pitch = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioSource"), "set_pitch", 1);
+
+        public float pitch
+        {
+            set => NativeCall.Invoke(NativeMethodInfoPtr_set_pitch, Pointer, value);
+        }
 
         public unsafe AudioClip clip
         {

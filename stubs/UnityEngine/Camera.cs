@@ -26,6 +26,11 @@ namespace UnityEngine
 
         public Camera(IntPtr pointer) : base(pointer) { }
 
+        private static readonly IntPtr NativeMethodInfoPtr_ScreenToWorldPoint = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera"), "ScreenToWorldPoint", 1);
+
+        /// <summary>The world point under a screen point (pixels, z the distance from the camera).</summary>
+        public Vector3 ScreenToWorldPoint(Vector3 position) => NativeCall.Result<Vector3>(NativeCall.Invoke(NativeMethodInfoPtr_ScreenToWorldPoint, Pointer, position));
+
         public float fieldOfView
         {
             get => NativeCall.Result<float>(NativeCall.Invoke(NativeMethodInfoPtr_get_fieldOfView, Pointer));

@@ -2,6 +2,7 @@
 // object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -22,6 +23,11 @@ namespace UnityEngine
         }
 
         public Collision2D(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_gameObject = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "Collision2D"), "get_gameObject", 0);
+
+        /// <summary>The game object that this one collided with.</summary>
+        public GameObject gameObject => NativeCall.Result<GameObject>(NativeCall.Invoke(NativeMethodInfoPtr_get_gameObject, Pointer));
 
         public unsafe Collider2D collider
         {

@@ -1,16 +1,12 @@
 using System;
-using HarmonyLib;
 using UnityEngine;
 using MelonLoader;
-using GameProvider;
 using UnityEngine.EventSystems;
 using Rewired;
 using Rewired.UI;
 using TMPro;
-using I2.Loc;
 using Rewired.Data;
 using UnityEngine.SceneManagement;
-using Feedme_Update;
 
 namespace LetterboxCamera
 {

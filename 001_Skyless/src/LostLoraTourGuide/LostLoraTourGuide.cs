@@ -1,6 +1,5 @@
 using MelonLoader;
 using ReplayPrototype;
-using ReplayPrototype.HarmonyPatches;
 using Il2CppSystem.Collections.Generic;
 using Priderel.Core;
 using Priderel.Core.Interfaces;

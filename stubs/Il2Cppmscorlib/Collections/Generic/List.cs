@@ -14,6 +14,7 @@ namespace Il2CppSystem.Collections.Generic
         private static readonly IntPtr NativeFieldInfoPtr__items;
         private static readonly IntPtr NativeFieldInfoPtr__size;
         private static readonly IntPtr NativeMethodInfoPtr__ctor;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_IEnumerable;
         private static readonly IntPtr NativeMethodInfoPtr_get_Count;
         private static readonly IntPtr NativeMethodInfoPtr_get_Item;
         private static readonly IntPtr NativeMethodInfoPtr_set_Item;
@@ -37,6 +38,7 @@ namespace Il2CppSystem.Collections.Generic
             NativeFieldInfoPtr__items = IL2CPP.GetIl2CppField(klass, "_items");
             NativeFieldInfoPtr__size = IL2CPP.GetIl2CppField(klass, "_size");
             NativeMethodInfoPtr__ctor = IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", 0);
+            NativeMethodInfoPtr__ctor_IEnumerable = IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", 1);
             NativeMethodInfoPtr_get_Count = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_Count", 0);
             NativeMethodInfoPtr_get_Item = IL2CPP.il2cpp_class_get_method_from_name(klass, "get_Item", 1);
             NativeMethodInfoPtr_set_Item = IL2CPP.il2cpp_class_get_method_from_name(klass, "set_Item", 2);
@@ -66,6 +68,12 @@ namespace Il2CppSystem.Collections.Generic
         public List() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
         {
             NativeCall.Invoke(NativeMethodInfoPtr__ctor, Pointer);
+        }
+
+        /// <summary>A new list of the collection's items, in order.</summary>
+        public List(IEnumerable<T> collection) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
+        {
+            NativeCall.Invoke(NativeMethodInfoPtr__ctor_IEnumerable, Pointer, collection);
         }
 
         public int Count => NativeCall.Result<int>(NativeCall.Invoke(NativeMethodInfoPtr_get_Count, Pointer));
@@ -128,6 +136,14 @@ namespace Il2CppSystem.Collections.Generic
             Il2CppRuntime.Register(NativeMethodInfoPtr__ctor, (self, args) =>
             {
                 Store(self, NativeSlots<T>.NewArray(4), 0);
+                return IntPtr.Zero;
+            });
+            Il2CppRuntime.Register(NativeMethodInfoPtr__ctor_IEnumerable, (self, args) =>
+            {
+                if (args[0] == IntPtr.Zero) throw new ArgumentNullException("collection");
+                Store(self, NativeSlots<T>.NewArray(4), 0);
+                foreach (T item in (System.Collections.Generic.IEnumerable<T>)new IEnumerable<T>(args[0]))
+                    NativeCall.Invoke(NativeMethodInfoPtr_Add, self, item);
                 return IntPtr.Zero;
             });
             Il2CppRuntime.Register(NativeMethodInfoPtr_get_Count, (self, args) => Il2CppRuntime.Box(Size(self)));
