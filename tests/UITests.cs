@@ -767,6 +767,37 @@ namespace Tests
         }
 
         [Fact]
+        public void TheProfileTakesItsPanelsFromTheFactoriesOnActivationAndRedrawsThemOnlyWhileOpen()
+        {
+            var scroll = New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter>();
+            var profilePresenter = New<IProfilePresenter>();
+            bool open = false;
+            var calls = new List<string>();
+            using var native = new Registrations
+            {
+                Native(typeof(IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter>), "Get", (self, args) => scroll.Pointer),
+                Native(typeof(IPresenterFactory<IProfilePresenter>), "Get", (self, args) => profilePresenter.Pointer),
+                Native(typeof(RightHandPanelBaseController), "ActivatePanel", (self, args) => { calls.Add("base activate"); return IntPtr.Zero; }),
+                Native(typeof(RightHandPanelBaseController), "get_isActiveAndEnabled", (self, args) => Il2CppRuntime.Box(open)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter), "set_FilterButtons", (self, args) => { calls.Add("filters " + new Il2CppSystem.Collections.Generic.List<Button>(args[0]).Count); return IntPtr.Zero; }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter), "Redraw", (self, args) => { calls.Add(self == scroll.Pointer ? "scroll redraw" : "?"); return IntPtr.Zero; }),
+                Native(typeof(IProfilePresenter), "Redraw", (self, args) => { calls.Add(self == profilePresenter.Pointer ? "profile redraw" : "?"); return IntPtr.Zero; }),
+            };
+            var profile = new ProfileController(null, null, null, null, null, New<IPresenterFactory<IProfilePresenter>>(), null,
+                New<IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter>>(), null, null, null, null, null, null);
+
+            profile.ToggleAndActivate();
+            Assert.Contains("base activate", calls);
+            Assert.Contains("filters 0", calls);
+            Assert.DoesNotContain(calls, c => c.EndsWith("redraw"));
+
+            calls.Clear();
+            open = true;
+            new IProfileController(profile.Pointer).RedrawProfileIfOpen();
+            Assert.Equal(new[] { "profile redraw", "scroll redraw" }, calls);
+        }
+
+        [Fact]
         public void ANativeFailureInsideAScreenCallComesBackAsAnException()
         {
             using var display = Native(typeof(IShopController), "DisplayShop", (self, args) => throw new InvalidOperationException("no such shop"));
