@@ -79,6 +79,17 @@ namespace Skyless.Assets.Code.Skyless.UI
             }
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_ShowOverlay_Public_Virtual_Void_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "ShowOverlay", 0);
+
+        [CallerCount(0)]
+        public unsafe void ShowOverlay()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ShowOverlay_Public_Virtual_Void_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_get_hippie_Public_Virtual_UIStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI", "IUIDirector"), "get_hippie", 0);
 
         public unsafe global::Skyless.Cases.AppUIStateMachine.UIStateMachine hippie
