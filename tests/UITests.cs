@@ -550,6 +550,45 @@ namespace Tests
             Assert.Equal("BACK", screen.Texts[((TMP_Text)Get(footer, "_cancelButtonText")).Pointer]);
         }
 
+        [Fact]
+        public void TheDifficultyMenuShowsTheCharactersSettingsLinksTheCyclersAndHidesBeforeItsAcceptOrCancel()
+        {
+            using var screen = new Screen();
+            var menu = new Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DifficultyMenuPresenter
+            {
+                AcceptButton = New<Button>(), CancelButton = New<Button>(),
+                ProjectileSpeedText = New<TextMeshProUGUI>(), SurvivalText = New<TextMeshProUGUI>(), AimingAssistanceText = New<TextMeshProUGUI>(),
+                ProjectileSpeedCopy = new[] { "Slow", "Fast" }, SurvivalCopy = new[] { "Off", "On" }, AimingAssistanceCopy = new[] { "None", "Some", "Full" },
+            };
+            var cyclers = new[] { "ProjectileSpeedCycler", "SurvivalCycler", "AimingAssistanceCycler" };
+            foreach (var name in cyclers) Set(menu, name, New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.TMPCyclerField>());
+            menu.AimingAssistanceCycler.onValueDecreased = New<UnityEngine.Events.UnityEvent>();
+            menu.AimingAssistanceCycler.onValueIncreased = New<UnityEngine.Events.UnityEvent>();
+            var config = New<Skyless.Game.Data.CharConfiguration>();
+            var character = New<Skyless.Game.Data.SkylessCharacter>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(Skyless.Game.Data.SkylessCharacter), "get_CharConfiguration", (self, args) => config.Pointer));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_ProjectileSpeed", (self, args) => Il2CppRuntime.Box(1)));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_SurvivalMode", (self, args) => Il2CppRuntime.Box(0)));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_AimingAssistance", (self, args) => Il2CppRuntime.Box(2)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.IAnimationParameters), "get_Hide", (self, args) => Il2CppRuntime.Return("hide")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "SetAnimator", (self, args) => { calls.Add("animator " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+            foreach (var cycle in new[] { "CycleLeft", "CycleRight" })
+                screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.TMPCyclerField), cycle, (self, args) =>
+                {
+                    calls.Add(cycle + " " + Array.Find(cyclers, n => ((Il2CppObjectBase)Get(menu, n)).Pointer == self));
+                    return IntPtr.Zero;
+                }));
+
+            menu.Init(true, () => calls.Add("end"), () => calls.Add("cancel"), character);
+            Assert.Equal(new[] { "Fast", "Off", "Full" }, new[] { screen.Texts[menu.ProjectileSpeedText.Pointer], screen.Texts[menu.SurvivalText.Pointer], screen.Texts[menu.AimingAssistanceText.Pointer] });
+            menu.AimingAssistanceCycler.onValueDecreased.Invoke();
+            menu.AimingAssistanceCycler.onValueIncreased.Invoke();
+            Call(menu, "Accept");
+            Call(menu, "Cancel");
+            Assert.Equal(new[] { "CycleLeft ProjectileSpeedCycler", "CycleRight SurvivalCycler", "animator hide", "end", "animator hide", "cancel" }, calls);
+        }
+
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 

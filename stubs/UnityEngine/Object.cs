@@ -26,6 +26,11 @@ namespace UnityEngine
         /// <summary>Destroys the engine object (the engine removes it at the end of the frame).</summary>
         public static void Destroy(Object obj) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, obj);
 
+        private static readonly IntPtr NativeMethodInfoPtr_Destroy_Delayed = ObjectMethod("Destroy", 2);
+
+        /// <summary>Destroys the engine object after a delay in seconds.</summary>
+        public static void Destroy(Object obj, float t) => NativeCall.Invoke(NativeMethodInfoPtr_Destroy_Delayed, IntPtr.Zero, obj, t);
+
         private static IntPtr ObjectMethod(string name, int args) =>
             IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object"), name, args);
 

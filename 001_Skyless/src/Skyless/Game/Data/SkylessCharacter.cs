@@ -14,7 +14,7 @@ namespace Skyless.Game.Data
 	/// through the IL2CPP runtime or reads and writes the native field directly at its runtime
 	/// offset. No state is kept on the managed side, so each read shows the live native value.
 	/// </summary>
-	public class SkylessCharacter : Character
+	public partial class SkylessCharacter : Character
 	{
 		/// <summary>
 		/// Creates a brand new native object. It is allocated first with il2cpp_object_new, then

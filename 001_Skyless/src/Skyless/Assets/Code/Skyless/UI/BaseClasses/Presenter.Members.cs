@@ -1,4 +1,4 @@
-// Presenter: the native presenter's focus check (whether its selectable had the UI's focus) its push of a UI page of a type, configured by a callback, and its pop back to the UI under it, by name.
+// Presenter: the native presenter's focus check (whether its selectable had the UI's focus) its push of a UI page of a type, configured by a callback, its pop back to the UI under it, and the setting of its animator's parameter, by name.
 using System;
 using UnhollowerBaseLib;
 
@@ -39,6 +39,17 @@ namespace Skyless.Assets.Code.Skyless.UI.BaseClasses
         {
             IntPtr exc = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_PopToUi_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetAnimator_Public_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.BaseClasses", "Presenter"), "SetAnimator", 1);
+
+        public unsafe void SetAnimator(string parameter)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(parameter);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetAnimator_Public_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

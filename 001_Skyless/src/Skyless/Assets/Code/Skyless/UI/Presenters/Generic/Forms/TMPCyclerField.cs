@@ -13,6 +13,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms
         private static readonly IntPtr NativeFieldInfoPtr_onValueIncreased;
         private static readonly IntPtr NativeMethodInfoPtr_CycleLeft_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_CycleRight_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_Presenter_String_0;
 
         static TMPCyclerField()
         {
@@ -22,6 +23,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms
             NativeFieldInfoPtr_onValueIncreased = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMPCyclerField>.NativeClassPtr, "onValueIncreased");
             NativeMethodInfoPtr_CycleLeft_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMPCyclerField>.NativeClassPtr, "CycleLeft", 0);
             NativeMethodInfoPtr_CycleRight_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMPCyclerField>.NativeClassPtr, "CycleRight", 0);
+            NativeMethodInfoPtr_Init_Public_Void_Presenter_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMPCyclerField>.NativeClassPtr, "Init", 2);
         }
 
         public TMPCyclerField(IntPtr pointer) : base(pointer) { }
@@ -72,6 +74,17 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms
             IntPtr* args = stackalloc IntPtr[1];
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_CycleRight_Public_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>Sets the field up for its owner with the values it cycles through.</summary>
+        public unsafe void Init(Presenter owner, string[] values)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
+            args[1] = values == null ? IntPtr.Zero : new Il2CppStringArray(values).Pointer;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Init_Public_Void_Presenter_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
