@@ -589,6 +589,48 @@ namespace Tests
             Assert.Equal(new[] { "CycleLeft ProjectileSpeedCycler", "CycleRight SurvivalCycler", "animator hide", "end", "animator hide", "cancel" }, calls);
         }
 
+        [Fact]
+        public void TheEchoBarRestartsBothSequencesOnAFallRestartsTheTrailAloneWhileItLagsAndSnapsBackOnAReset()
+        {
+            using var native = new Registrations();
+            var bar = new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.EchoBar { MainBar = New<Image>(), DownBar = New<Image>(), UpBar = New<Image>() };
+            var main = New<DG.Tweening.Sequence>();
+            var down = New<DG.Tweening.Sequence>();
+            Set(bar, "_mainBarSequence", main);
+            Set(bar, "_downBarSequence", down);
+            var transforms = new Dictionary<IntPtr, IntPtr>();
+            var scales = new Dictionary<IntPtr, Vector3>();
+            var calls = new List<string>();
+            string name(IntPtr sequence) => sequence == main.Pointer ? "main" : "down";
+            native.Add(Native(typeof(Component), "get_transform", (self, args) => transforms.TryGetValue(self, out var t) ? t : transforms[self] = New<Transform>().Pointer));
+            native.Add(Native(typeof(Transform), "get_localScale", (self, args) => Il2CppRuntime.Box(scales.TryGetValue(self, out var v) ? v : default)));
+            native.Add(Native(typeof(Transform), "set_localScale", (self, args) => { scales[self] = *(Vector3*)args[0]; return IntPtr.Zero; }));
+            native.Add(Native(typeof(DG.Tweening.TweenExtensions), "IsPlaying", (self, args) => Il2CppRuntime.Box(true)));
+            foreach (var control in new[] { "Kill", "Rewind" })
+                native.Add(Native(typeof(DG.Tweening.TweenExtensions), control, (self, args) => { calls.Add(control + " " + name(args[0])); return IntPtr.Zero; }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SequenceExtensions), "ApplyTweenRestart", (self, args) => { calls.Add("restart " + name(args[0])); return IntPtr.Zero; }));
+            float x(Image image) => scales[transforms[image.Pointer]].x;
+
+            bar.SetInitialValue(0.8f);
+            bar.SetValue(0.5f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "restart main", "restart down" }, calls);
+            calls.Clear();
+            bar.DownBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "restart down" }, calls);
+            calls.Clear();
+            bar.MainBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            Call(bar, "Update");
+            Assert.Empty(calls);
+            bar.SetInitialValue(0.5f);
+            bar.DownBar.transform.localScale = bar.MainBar.transform.localScale = new Vector3(0.2f, 1, 1);
+            bar.SetValue(0.2f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "Rewind main", "Rewind down" }, calls);
+            Assert.Equal((0.2f, 0.2f), (x(bar.MainBar), x(bar.DownBar)));
+        }
+
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 

@@ -45,5 +45,10 @@ namespace UnityEngine
             get => NativeCall.Result<Vector2>(NativeCall.Invoke(NativeMethodInfoPtr_get_pivot_Public_Vector2_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_pivot_Public_Void_Vector2_0, Pointer, value);
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_rect_Public_Rect_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform"), false, "get_rect", "UnityEngine.Rect");
+
+        /// <summary>The rectangle in the transform's local space.</summary>
+        public Rect rect => NativeCall.Result<Rect>(NativeCall.Invoke(NativeMethodInfoPtr_get_rect_Public_Rect_0, Pointer));
     }
 }
