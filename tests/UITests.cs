@@ -631,6 +631,41 @@ namespace Tests
             Assert.Equal((0.2f, 0.2f), (x(bar.MainBar), x(bar.DownBar)));
         }
 
+        [Fact]
+        public void AGamepadTipShowsItsTutorialsTitleAndFormattedBodyEnlargesItsTextsAndTakesTheTutorialsName()
+        {
+            using var screen = new Screen();
+            var tip = new Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.GamepadTip
+            {
+                _header = New<TextMeshProUGUI>(), _body = New<TextMeshProUGUI>(),
+                _largeTextSetters = new[] { New<Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.LargerTextSetter>() },
+            };
+            var prefs = New<IPreferencesService>();
+            var state = New<IGameState>();
+            var tutorial = New<Skyless.Assets.Code.Skyless.Game.Data.Tutorial>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "GetTitle", (self, args) => Il2CppRuntime.Return(args[0] == prefs.Pointer && args[1] == state.Pointer ? "Dive" : null)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "GetBody", (self, args) => Il2CppRuntime.Return("hold [B]")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "get_Name", (self, args) => Il2CppRuntime.Return("tutorial.dive")));
+            screen.Add(Native(typeof(TMP_Text), "SetText", (self, args) => { screen.Texts[self] = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.TextFormat), "ToStringAsync", (self, args) => Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(args, 0).ToUpper())));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.TextExtensions), "SetTextAsync", (self, args) =>
+            {
+                screen.Texts[args[0]] = ((Func<string, string>)Il2CppRuntime.DelegateOf(args[2]))(Il2CppRuntime.Arg<string>(args, 1));
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.TutorialHelpers), "SetLargerTextIfNeeded", (self, args) =>
+            {
+                calls.Add("larger " + new Il2CppReferenceArray<Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.LargerTextSetter>(args[2])[0].Pointer.Equals(tip._largeTextSetters[0].Pointer));
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(UnityEngine.Object), "set_name", (self, args) => { calls.Add("name " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+
+            tip.SetData(new Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.GamepadTip.Data { Tutorial = tutorial }, false, false, null, prefs, state);
+            Assert.Equal(("Dive", "HOLD [B]"), (screen.Texts[tip._header.Pointer], screen.Texts[tip._body.Pointer]));
+            Assert.Equal(new[] { "larger True", "name tutorial.dive" }, calls);
+        }
+
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 

@@ -22,7 +22,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
 	/// same pointer see the same values.
 	/// </summary>
 	[Serializable]
-	public class Tutorial : ScriptableObject
+	public partial class Tutorial : ScriptableObject
 	{
         private static readonly IntPtr NativeMethodInfoPtr_IsTriggered_Public_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetTriggered_Public_Void_Boolean_0;
