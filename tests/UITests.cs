@@ -949,5 +949,47 @@ namespace Tests
             Assert.Equal(new[] { plain.Button.Pointer, weapon.Button.Pointer }, new[] { buttons[0].Pointer, buttons[1].Pointer });
             Assert.Equal(new[] { plain.Pointer }, unhighlighted);
         }
+
+        [Fact]
+        public void AShopItemBuysIntoAndSellsFromWhereTheGameStatesExchangeSendsItTheQuantityItsButtonsStepTo()
+        {
+            using var screen = new Screen();
+            var item = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.AvailabilityPresenter
+            {
+                QuantityOfItemsWhenBuying = New<Text>(), QuantityOfItemsWhenSelling = New<Text>(), BuyInputField = New<InputField>(), SellInputField = New<InputField>(),
+            };
+            var state = New<IGameState>();
+            Set(item, "_gameState", state);
+            var coins = New<Quality>();
+            var hold = 0;
+            var done = new List<string>();
+            screen.Add(Native(typeof(InputField), "get_text", (self, args) => Il2CppRuntime.Return(screen.Texts.TryGetValue(self, out var t) ? t : null)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData), "_ctor", (self, args) =>
+            {
+                new Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData(self).Quantity = *(int*)args[1];
+                return IntPtr.Zero;
+            }));
+            // The native game state sends the trade to the hold.
+            screen.Add(Native(typeof(IGameState), "Exchange", (self, args) =>
+            {
+                Il2CppRuntime.DelegateOf(args[2]).DynamicInvoke(coins, new Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData(args[0]));
+                return IntPtr.Zero;
+            }));
+            Action<Quality, Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData> refused = (q, d) => done.Add("bank");
+            item.Initialize(New<Availability>(), true, 0, false, 0, null, refused, refused, (q, d) => hold += d.Quantity, (q, d) => hold -= d.Quantity, false, () => done.Add("callback " + hold));
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.IAvailabilityPresenter(item.Pointer);
+
+            screen.Texts[item.BuyInputField.Pointer] = "2";
+            item.ControllerIncrement(true, false);
+            shop.ProcessExchange();
+            Assert.Equal("3", screen.Texts[item.QuantityOfItemsWhenBuying.Pointer]);
+
+            item.SetToBuy(false, true);
+            screen.Texts[item.SellInputField.Pointer] = "x";
+            item.ControllerIncrement(false, false);
+            shop.ProcessExchange();
+            Assert.Equal(new[] { "callback 3", "callback 2" }, done);
+            Assert.Equal((true, "1", 0), (shop.BuyItem == false, screen.Texts[item.QuantityOfItemsWhenSelling.Pointer], shop.ReturnQuantity()));
+        }
     }
 }

@@ -93,6 +93,7 @@ namespace UnityEngine
         public static Color black => new Color(0f, 0f, 0f, 1f);
         public static Color clear => new Color(0f, 0f, 0f, 0f);
         public static Color magenta => new Color(1f, 0f, 1f, 1f);
+        public static Color cyan => new Color(0f, 1f, 1f, 1f);
 
         public float maxColorComponent => Math.Max(Math.Max(r, g), b);
 

@@ -27,6 +27,8 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator UnityAction<T>(System.Action<T> d) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<UnityAction<T>>(d);
     }
 
     public sealed class UnityAction<T0, T1> : Il2CppSystem.MulticastDelegate

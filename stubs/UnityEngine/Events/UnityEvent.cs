@@ -50,6 +50,12 @@ namespace UnityEngine.Events
         /// <summary>A new event: a native object on which the engine's constructor runs.</summary>
         public UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr)) =>
             NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, ".ctor", 0), Pointer);
+
+        public void AddListener(UnityAction<T> call) =>
+            NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, "AddListener", 1), Pointer, call);
+
+        /// <summary>The plain callers' form: the managed delegate becomes the native listener.</summary>
+        public void AddListener(System.Action<T> call) => AddListener((UnityAction<T>)call);
     }
 
     public class UnityEvent<T0, T1> : UnityEventBase

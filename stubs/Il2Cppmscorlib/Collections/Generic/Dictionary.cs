@@ -137,6 +137,9 @@ namespace Il2CppSystem.Collections.Generic
             return NativeCall.Result<bool>(result);
         }
 
+        /// <summary>The value under the key, or the value type's default where the key is absent.</summary>
+        public TValue GetValueOrDefault(TKey key) => TryGetValue(key, out var value) ? value : default;
+
         public bool Remove(TKey key) => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_Remove, Pointer, key));
 
         public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() =>

@@ -106,5 +106,19 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
         public ShopTransactionData(IntPtr a) : base(a)
         {
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Availability_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Data", "ShopTransactionData"), ".ctor", 2);
+
+        /// <summary>A new native transaction of the quantity of what the availability offers, its constructor run.</summary>
+        public unsafe ShopTransactionData(global::Priderel.Core.Availability availability, int quantity)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopTransactionData>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(availability);
+            args[1] = (IntPtr)(&quantity);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Availability_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

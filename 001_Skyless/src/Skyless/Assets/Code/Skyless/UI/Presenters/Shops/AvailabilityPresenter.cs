@@ -53,7 +53,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         private IPlayerInput _playerInput;
         private IGameState _gameState;
-        private IDisposable _disposable;
+        private System.Collections.Generic.ICollection<IDisposable> _disposable;
 
         #region Properties
 
@@ -277,7 +277,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             var curr = 0f;
             while(curr < _quantityDelay)
             {
-                curr += Time.deltaTime;
+                curr += UnityEngine.Time.deltaTime;
                 yield return null;
             }
             _quantityCoolingdown = false;
