@@ -991,5 +991,45 @@ namespace Tests
             Assert.Equal(new[] { "callback 3", "callback 2" }, done);
             Assert.Equal((true, "1", 0), (shop.BuyItem == false, screen.Texts[item.QuantityOfItemsWhenSelling.Pointer], shop.ReturnQuantity()));
         }
+
+        [Fact]
+        public void TheShopScreenShowsTheCoinsTheSpaceAndTheCargoWhichWhileSellingAreWhatTheHoldLeavesAndHolds()
+        {
+            using var screen = new Screen();
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopPresenter
+            {
+                CurrencyText = New<TMP_Text>(), MaxHoldText = New<TMP_Text>(), OccupiedHoldText = New<TMP_Text>(), Title = New<TMP_Text>(), Description = New<TMP_Text>(),
+            };
+            var backEnd = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd>();
+            var buying = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText>();
+            var selling = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText>();
+            Set(shop, "_backEnd", backEnd);
+            Set(shop, "_occupiedHold", 30);
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd), "get_Settings", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd), "get_TextInterpreter", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEndSettings), "get_General", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_Inventory", (s, a) => buying.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_SellInventory", (s, a) => selling.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_Currency", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText), "get_Title", (s, a) => Il2CppRuntime.Return(s == buying.Pointer ? "Space {weightAvailable}" : s == selling.Pointer ? "Free {weightAvailable}" : "Sovereigns")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText), "get_InlineTitle", (s, a) => Il2CppRuntime.Return(s == buying.Pointer ? "Carrying {weightOccupied}" : "Cargo {weightOccupied}")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.TextKeyExtensions), "ToKey", (s, a) => Il2CppRuntime.Return("key." + Il2CppRuntime.Arg<string>(a, 0))));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.TextInterpreter), "GetCharaters", (s, a) =>
+            {
+                *(IntPtr*)a[1] = IL2CPP.ManagedStringToIl2Cpp(Il2CppRuntime.Arg<string>(a, 0) + "!");
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(TMP_Text), "get_text", (s, a) => Il2CppRuntime.Return(screen.Texts.TryGetValue(s, out var t) ? t : null)));
+            (string, string, string, string) shown() => (screen.Texts[shop.CurrencyText.Pointer], screen.Texts[shop.MaxHoldText.Pointer], screen.Texts[shop.OccupiedHoldText.Pointer], screen.Texts[shop.Title.Pointer]);
+
+            shop._buy = true;
+            shop.UpdateStats(120, 40, 50, false);
+            Assert.Equal(("120", "Space 50", "Carrying 40", "key.Sovereigns!"), shown());
+
+            shop._buy = false;
+            shop.UpdateStats(90, 40, 50, false);
+            Assert.Equal(("90", "Free 20", "Cargo 30", "key.Sovereigns!"), shown());
+        }
     }
 }

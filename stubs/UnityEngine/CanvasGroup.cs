@@ -2,6 +2,7 @@
 // object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine
 {
@@ -13,5 +14,11 @@ namespace UnityEngine
         }
 
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
+
+        public bool interactable
+        {
+            get => NativeCall.Result<bool>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr, "get_interactable", 0), Pointer));
+            set => NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr, "set_interactable", 1), Pointer, value);
+        }
     }
 }

@@ -39,6 +39,14 @@ namespace UnityEngine
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_GetComponentInChildren_Public_Component_Type_0, Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 
+        /// <summary>The component of type T on this component's object or its children (inactive ones too if asked), or null.</summary>
+        public T GetComponentInChildren<T>(bool includeInactive) where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "GetComponentInChildren", 2), Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>(), includeInactive));
+
+        /// <summary>The component of type T on this component's object or its parents, or null.</summary>
+        public T GetComponentInParent<T>() where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "GetComponentInParent", 1), Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
+
         /// <summary>The components of type T on this component's object and its children.</summary>
         public T[] GetComponentsInChildren<T>() where T : Component => gameObject.GetComponentsInChildren<T>(false);
 

@@ -18,6 +18,15 @@ namespace UnityEngine.EventSystems
 
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Whether the component is active and enabled, as the engine answers.</summary>
+        public unsafe bool IsActive()
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UIBehaviour>.NativeClassPtr, "IsActive", 0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         /// <summary>The engine's first message to the component; the engine's own body runs natively.</summary>
         protected virtual void Awake() => NativeCall.Invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0, Pointer);
     }

@@ -2,6 +2,7 @@
 // wrapper over the runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.UI
 {
@@ -13,5 +14,17 @@ namespace UnityEngine.UI
         }
 
         public ScrollRect(IntPtr pointer) : base(pointer) { }
+
+        private static IntPtr Method(string name, int argsCount) => IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ScrollRect>.NativeClassPtr, name, argsCount);
+
+        public Vector2 normalizedPosition
+        {
+            get => NativeCall.Result<Vector2>(NativeCall.Invoke(Method("get_normalizedPosition", 0), Pointer));
+            set => NativeCall.Invoke(Method("set_normalizedPosition", 1), Pointer, value);
+        }
+
+        public Vector2 velocity => NativeCall.Result<Vector2>(NativeCall.Invoke(Method("get_velocity", 0), Pointer));
+
+        public Scrollbar verticalScrollbar => NativeCall.Result<Scrollbar>(NativeCall.Invoke(Method("get_verticalScrollbar", 0), Pointer));
     }
 }

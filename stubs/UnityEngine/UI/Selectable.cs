@@ -22,6 +22,9 @@ namespace UnityEngine.UI
 
         public Selectable(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>The image the selectable shows as its target graphic.</summary>
+        public Image image => NativeCall.Result<Image>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Selectable>.NativeClassPtr, "get_image", 0), Pointer));
+
         public bool interactable
         {
             get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_interactable_Public_Bool_0, Pointer));

@@ -632,5 +632,15 @@ namespace Skyless.Assets.Code.Unity.Extensions.UI
                 IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowedToScroll), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_allowScroll_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Unity.Extensions.UI", "ChromelessScrollRect"), "get_allowScroll", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set_allowScroll_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Unity.Extensions.UI", "ChromelessScrollRect"), "set_allowScroll", 1);
+
+        /// <summary>Whether the view scrolls (the shop screen turns it on), by name.</summary>
+        public bool allowScroll
+        {
+            get => global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Call<bool>(NativeMethodInfoPtr_get_allowScroll_Public_Boolean_0, this);
+            set => global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Call(NativeMethodInfoPtr_set_allowScroll_Public_Void_Boolean_0, this, global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Value(value));
+        }
 	}
 }

@@ -231,5 +231,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         public IAvailabilityPresenter(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The transform of the item behind the interface (a component of the scene), as the engine answers.</summary>
+        public UnityEngine.Transform transform => new UnityEngine.Component(Pointer).transform;
     }
 }

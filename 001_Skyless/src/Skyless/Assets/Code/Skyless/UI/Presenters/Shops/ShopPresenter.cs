@@ -14,15 +14,22 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using static UnityEngine.Object;
 using Zenject;
-using Debug = Skyless.Assets.Code.Skyless.UI.Utility.Debug;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
+using Debug = UnityEngine.Debug;
 using TMPro;
 using Random = UnityEngine.Random;
+using Priderel.Core;
+using Skyless.Assets.Code.Skyless.Game.PlayerInput;
+using Skyless.Assets.Code.Skyless.Game.Services;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShopPresenter))]
     public partial class ShopPresenter : PanelPresenter
     {
+        public ShopPresenter(System.IntPtr pointer) : base(pointer) { }
+        public ShopPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShopPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         #region Properties
         public override string PrefabPath => FileStorage.PREFAB_PATH + "UI/Shop/Shop.prefab";
 
@@ -50,7 +57,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             set => _currentlySelected = value;
         }
 
-        IObservable<Unit> IShopPresenter_OnCloseClick => CloseButton.OnClickAsObservable();
+        Il2CppSystem.IObservable<Unit> IShopPresenter_OnCloseClick => CloseButton.OnClickAsObservable();
 
         bool IShopPresenter_CloseButtonActive
         {
@@ -98,11 +105,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         public FlipperPresenter BuyingSellingFlipperPresenter;
         public FlipperPresenter HoldBankFlipperPresenter;
 
-        [Inject] GameState _gameState;
-        [Inject] PlayerInput _playerInput;
-        [Inject] ICharacterService _characterService;
-        [Inject] IControllerService _controllerService;
-        [Inject] IUIDirector _uiDirector;
+        GameState _gameState;
+        PlayerInput _playerInput;
+        ICharacterService _characterService;
+        IControllerService _controllerService;
+        IUIDirector _uiDirector;
 
         public new bool _hasBeenSetup;
 
@@ -164,7 +171,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
                 // The loop counter is copied so each listener keeps its own index. Only the first
                 // flipper (index 0) switches with true.
                 var index = i;
-                toggle.GetComponentInChildren<Button>(true).onClick.AddListener((UnityAction)(() =>
+                toggle.GetComponentInChildren<Button>(true).onClick.AddListener((System.Action)(() =>
                 {
                     _backEnd.AudioManager.PlaySoundEffect("ShopClick");
                     SwitchDestination(index == 0);
@@ -234,8 +241,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
                         volumeDelta) =>
                     _backEnd.AudioManager.PlaySoundEffect("ShopClick");
 
-                if (SellButton != null) SellButton.GetComponentInChildren<Button>().onClick.AddListener((UnityAction)(() => SwitchDestination(false)));
-                if (BuyButton != null) BuyButton.GetComponentInChildren<Button>().onClick.AddListener((UnityAction)(() => ToggleBuySellDestination()));
+                if (SellButton != null) SellButton.GetComponentInChildren<Button>().onClick.AddListener((System.Action)(() => SwitchDestination(false)));
+                if (BuyButton != null) BuyButton.GetComponentInChildren<Button>().onClick.AddListener((System.Action)(() => ToggleBuySellDestination()));
             }
 
             // These are reset on every Initialize, even when the one-time setup is skipped.
@@ -477,7 +484,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             else _heightStored = true;
 
             // The cooldown counts down by frame time and can end slightly below zero.
-            if (_cooldown > 0) _cooldown -= Time.deltaTime;
+            if (_cooldown > 0) _cooldown -= UnityEngine.Time.deltaTime;
 
 
             if (_shouldAutoScroll && _canProcessInput)
@@ -487,11 +494,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
                 // remaining gap each frame. With LERP_TIME 5 at 60 fps, the fraction is 5 * 0.0167
                 // ≈ 0.08.
                 if (verticalScrollBarValue > 0.3f) verticalScrollBarValue = 0.1f;
-                _scrollRect.verticalScrollbar.value = Mathf.Lerp(verticalScrollBarValue, 1, LERP_TIME * Time.deltaTime);
+                _scrollRect.verticalScrollbar.value = Mathf.Lerp(verticalScrollBarValue, 1, LERP_TIME * UnityEngine.Time.deltaTime);
             }
 
             // Tab always tabs backward, and only while the shop canvas group is interactable.
-            if (Input.GetKeyDown(KeyCode.Tab) && ShopCanvasGroup.interactable) OnTab(TabDirection.Backward);
+            if (UnityEngine.Input.GetKeyDown(KeyCode.Tab) && ShopCanvasGroup.interactable) OnTab(TabDirection.Backward);
         }
 
         private void EnableKeyboardControls(ControlVelocity controlVelocity)

@@ -1,0 +1,19 @@
+// IControllerService: the event raised as the gamepad becomes active or inactive, which the shop screen listens to, by name.
+using System;
+using UnhollowerBaseLib;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+
+namespace Skyless.Assets.Code.Skyless.Game.Services
+{
+    public partial class IControllerService
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(NativeClassPtrOfCalls, "add_OnGamepadActiveChange", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(NativeClassPtrOfCalls, "remove_OnGamepadActiveChange", 1);
+
+        public event Action OnGamepadActiveChange
+        {
+            add => ShopNative.Call(NativeMethodInfoPtr_add_OnGamepadActiveChange_Public_Void_Action_0, this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action)value));
+            remove => ShopNative.Call(NativeMethodInfoPtr_remove_OnGamepadActiveChange_Public_Void_Action_0, this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action)value));
+        }
+    }
+}
