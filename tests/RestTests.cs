@@ -462,5 +462,90 @@ namespace Tests
                 Il2CppRuntime.Register(getPromoted, null);
             }
         }
+
+        // ---- DebugController: the debug menu shows and hides, and sets, raises and lowers a quality ----
+
+        private static DebugController DebugMenu(Skyless.Assets.Code.Skyless.Game.Services.ICharacterService characterService = null, Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler runtimeInputHandler = null) =>
+            new DebugController(null, null, characterService, null, null, null, null, null, null, null, null, null, null, null, null, null, null, runtimeInputHandler);
+
+        [Fact]
+        public void TogglingTheDebugMenuShowsItWithTheInputPromptsThenHidesIt()
+        {
+            var calls = new List<string>();
+            using var show = Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Controller), "Show", (self, args) => { calls.Add("Show"); return IntPtr.Zero; });
+            using var hide = Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Controller), "Hide", (self, args) => { calls.Add("Hide"); return IntPtr.Zero; });
+            using var inputs = Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler), "ShowInputs", (self, args) => { calls.Add("ShowInputs"); return IntPtr.Zero; });
+            var menu = DebugMenu(runtimeInputHandler: New<Skyless.Assets.Code.Skyless.Game.Handlers.IRuntimeInputHandler>());
+            var toggle = typeof(DebugController).GetMethod("ToggleDebugMenu", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            toggle.Invoke(menu, null);
+            Assert.Equal(new[] { "Show", "ShowInputs" }, calls);
+            toggle.Invoke(menu, null);
+            Assert.Equal(new[] { "Show", "ShowInputs", "Hide" }, calls);
+
+            // The program reaches the same menu through its interface.
+            calls.Clear();
+            var asInterface = new Skyless.Assets.Code.Skyless.UI.Interfaces.IDebugController(menu.Pointer);
+            asInterface.Show(null);
+            asInterface.Hide();
+            Assert.Equal(new[] { "Show", "ShowInputs", "Hide" }, calls);
+        }
+
+        /// <summary>A debug menu over a primary character whose quality 7 is of the given type; records what reaches the quality and the location.</summary>
+        private static (DebugController menu, Quality quality, List<string> calls, IDisposable[] hooks) StatMenu(int type)
+        {
+            var calls = new List<string>();
+            var character = New<Skyless.Game.Data.SkylessCharacter>();
+            var possession = New<Priderel.Core.QAssoc.CharacterQPossession>();
+            var location = New<Area>();
+            var quality = New<Quality>();
+            var hooks = new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(self == quality.Pointer ? 7 : 0)),
+                Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.Services.ICharacterService), "get_CurrentCharacter", (self, args) => character.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(Skyless.Game.Data.SkylessCharacter), "GetQuality", (self, args) => Il2CppRuntime.Arg<int>(args, 0) == 7 ? possession.Pointer : IntPtr.Zero),
+                Il2CppRuntime.RegisterMethod(typeof(Skyless.Game.Data.SkylessCharacter), "get_CurrentLocation", (self, args) => location.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.CharacterQPossession), "get_Type", (self, args) => Il2CppRuntime.Box(type)),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.CharacterQPossession), "AsQPos", (self, args) => self),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.CharacterQPossession), "get_BasePyramidPosition", (self, args) => Il2CppRuntime.Box(3)),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.BaseClasses.BaseQAssoc), "get_AssociatedQuality", (self, args) => quality.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.CharacterQPossession), "SetValue", (self, args) => { calls.Add("SetValue " + Il2CppRuntime.Arg<int>(args, 0)); return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(Priderel.Core.QAssoc.CharacterQPossession), "ChangeValueBy", (self, args) => { calls.Add("ChangeValueBy " + Il2CppRuntime.Arg<int>(args, 0)); return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(Area), "SetPossession", (self, args) => { calls.Add($"SetPossession {Il2CppRuntime.Arg<Quality>(args, 0).Id} {Il2CppRuntime.Arg<int>(args, 1)} {Il2CppRuntime.Arg<int>(args, 2)}"); return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(Area), "AlterPossession", (self, args) => { calls.Add($"AlterPossession {Il2CppRuntime.Arg<Quality>(args, 0).Id} {Il2CppRuntime.Arg<int>(args, 1)} {Il2CppRuntime.Arg<int>(args, 2)}"); return IntPtr.Zero; }),
+            };
+            return (DebugMenu(New<Skyless.Assets.Code.Skyless.Game.Services.ICharacterService>()), quality, calls, hooks);
+        }
+
+        private static void Stat(DebugController menu, string name, Quality quality, int amount) =>
+            typeof(DebugController).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { quality, amount });
+
+        [Fact]
+        public void TheDebugMenusStatButtonsSetRaiseAndLowerAQualityOfThePrimaryCharacter()
+        {
+            var (menu, quality, calls, hooks) = StatMenu(1);
+            try
+            {
+                Stat(menu, "SetStat", quality, 5);
+                Stat(menu, "PlusStat", quality, 2);
+                Stat(menu, "MinusStat", quality, 2);
+                Assert.Equal(new[] { "SetValue 5", "ChangeValueBy 2", "ChangeValueBy -2" }, calls);
+            }
+            finally { foreach (var hook in hooks) hook.Dispose(); }
+        }
+
+        [Fact]
+        public void TheDebugMenusStatButtonsWriteAQPosQualityAsAPossessionAtTheCurrentLocation()
+        {
+            var (menu, quality, calls, hooks) = StatMenu((int)QualityType.QUALITY_ENUM_QPOS);
+            try
+            {
+                Stat(menu, "SetStat", quality, 5);
+                Stat(menu, "PlusStat", quality, 2);
+                Stat(menu, "MinusStat", quality, 2);
+                Assert.Equal(new[] { "SetPossession 7 3 5", "AlterPossession 7 3 2", "AlterPossession 7 3 -2" }, calls);
+            }
+            finally { foreach (var hook in hooks) hook.Dispose(); }
+        }
     }
 }

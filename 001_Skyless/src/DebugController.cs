@@ -17,7 +17,9 @@ using Skyless.Assets.Code.Skyless.Game.Handlers;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu;
 using Priderel.Core.Provider;
+using Skyless.Assets.Code.Skyless.Extensions;
 
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IDebugController))]
 public partial class DebugController : Controller {
     private IRepositoryManager _repositoryManager;
     private IQualityRepository _qualityRepository;
@@ -53,7 +55,8 @@ public partial class DebugController : Controller {
     
     private bool _gameWasPausedAlready;
 
-    public DebugController(IRepositoryManager repositoryManager, IQualityRepository qualityRepository, ICharacterService characterService, IStoryletController storyletController, IGameState gameState, IPresenterFactory<IDebugPresenter> presenterFactory, IPresenterFactory<IDebugButtonPresenter> menuButtonFactory, IPresenterFactory<ITimerButtonPresenter> timerButtonFactory, IConfiguration configuration, IWorldGenerator worldGenerator, IWorldManager worldManager, IWellKnownQualityProvider wnqp, ISceneLoader sceneLoader, IChartController chartController, ILocomotiveService locomotiveService, IWorldDataRepository worldDataRepository, IPlayerInput playerInput, IRuntimeInputHandler runtimeInputHandler) {
+    public DebugController(IRepositoryManager repositoryManager, IQualityRepository qualityRepository, ICharacterService characterService, IStoryletController storyletController, IGameState gameState, IPresenterFactory<IDebugPresenter> presenterFactory, IPresenterFactory<IDebugButtonPresenter> menuButtonFactory, IPresenterFactory<ITimerButtonPresenter> timerButtonFactory, IConfiguration configuration, IWorldGenerator worldGenerator, IWorldManager worldManager, IWellKnownQualityProvider wnqp, ISceneLoader sceneLoader, IChartController chartController, ILocomotiveService locomotiveService, IWorldDataRepository worldDataRepository, IPlayerInput playerInput, IRuntimeInputHandler runtimeInputHandler) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DebugController>()) {
+        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
         _repositoryManager = repositoryManager;
         _qualityRepository = qualityRepository;
         _characterService = characterService;
@@ -90,7 +93,7 @@ public partial class DebugController : Controller {
     /// </summary>
     private void RenderQPos() {
         _allQualities.Where(x => x.Type == QualityType.QUALITY_ENUM_QPOS)
-            .Select(x => _characterService.PrimaryCharacter.Data.Qualities.First(y => y.Id == x.Id))
+            .Select(x => _characterService.CurrentCharacter.Data.Qualities.First(y => y.Id == x.Id))
             .ForEach(x => {
                 _qPosButtons.Add(CreateQPosEditButton(transform.parent, x));
                 _timerQPosButtons.Add(CreateTimerQPosEditButton(transform.parent, x));
@@ -161,7 +164,7 @@ public partial class DebugController : Controller {
         _qPosButtons = new List<IDebugButtonPresenter>();
         _timerQPosButtons = new List<ITimerButtonPresenter>();
         _warpButtons = new List<IDebugButtonPresenter>();
-        var character = _characterService.PrimaryCharacter;
+        var character = _characterService.CurrentCharacter;
 
         // ReSharper disable once ObjectCreationAsStatement
         _presenterFactory.CreateToggleButton(transform, "Overwrite Generated Scenes", (set) => {
@@ -248,10 +251,10 @@ public partial class DebugController : Controller {
         _presenterFactory.CreateMenuButton(transform, "Full Heal", () => {
             // Health, Hunger and Thirst are each set to their calculated maximum. First() throws
             // if the character lacks one of them.
-            _allQualities.Where(x => x.Id == _wnqp.Health || x.Id == _wnqp.Hunger || x.Id == _wnqp.Thirst).ForEach(quality => {
-                var qpos = _characterService.PrimaryCharacter.Data.Qualities.First(y => y.Id == quality.Id);
+            _allQualities.Where(x => x.Id == _wnqp.Health().Id || x.Id == _wnqp.Hunger().Id || x.Id == _wnqp.Thirst().Id).ForEach(quality => {
+                var qpos = _characterService.CurrentCharacter.Data.Qualities.First(y => y.Id == quality.Id);
 
-                _characterService.PrimaryCharacter.GetQuality(quality.Id).SetValue(qpos.CalculatedMax(), null);
+                _characterService.CurrentCharacter.GetQuality(quality.Id).SetValue(qpos.CalculatedMax(), null);
             });
         });
         _presenterFactory.CreateMenuButton(transform, "Revive", () => _worldManager.DebugForceRevive());
@@ -296,7 +299,7 @@ public partial class DebugController : Controller {
 
         _genericEdit = GetComponent<DebugStatAdjuster>();
         // Only qualities that are non-empty and have a non-empty Id are offered for editing.
-        _genericEdit.Setup(_characterService.PrimaryCharacter.Data.Qualities, _qualityRepository.AllQualities.Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
+        _genericEdit.Setup(_characterService.CurrentCharacter.Data.Qualities, _qualityRepository.AllQualities.Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
     }
 
     private void SetupDateAdjuster(Quality startq) {
@@ -314,13 +317,13 @@ public partial class DebugController : Controller {
     /// pyramid position. All other qualities are set on the character directly.
     /// </summary>
     private void SetStat(Quality q, int amt) {
-        if (_characterService.PrimaryCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id).AsQPos();
+        if (_characterService.CurrentCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id).AsQPos();
 
-            _characterService.PrimaryCharacter.CurrentLocation.SetPossession(pos.Quality, pos.BasePyramidPosition, amt, null);
+            _characterService.CurrentCharacter.CurrentLocation.SetPossession(pos.AssociatedQuality, pos.BasePyramidPosition, amt, null);
         }
         else {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id);
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id);
 
             pos.SetValue(amt, null);
         }
@@ -330,13 +333,13 @@ public partial class DebugController : Controller {
     /// location's possession.
     /// </summary>
     private void PlusStat(Quality q, int amt) {
-        if (_characterService.PrimaryCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id).AsQPos();
+        if (_characterService.CurrentCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id).AsQPos();
 
-            _characterService.PrimaryCharacter.CurrentLocation.AlterPossession(pos.Quality, pos.BasePyramidPosition, amt, null);
+            _characterService.CurrentCharacter.CurrentLocation.AlterPossession(pos.AssociatedQuality, pos.BasePyramidPosition, amt, null);
         }
         else {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id);
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id);
 
             pos.ChangeValueBy(amt, null);
         }
@@ -346,13 +349,13 @@ public partial class DebugController : Controller {
     /// int.MinValue in an unchecked context still gives int.MinValue.
     /// </summary>
     private void MinusStat(Quality q, int amt) {
-        if (_characterService.PrimaryCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id).AsQPos();
+        if (_characterService.CurrentCharacter.GetQuality(q.Id).Type == QualityType.QUALITY_ENUM_QPOS) {
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id).AsQPos();
 
-            _characterService.PrimaryCharacter.CurrentLocation.AlterPossession(pos.Quality, pos.BasePyramidPosition, -amt, null);
+            _characterService.CurrentCharacter.CurrentLocation.AlterPossession(pos.AssociatedQuality, pos.BasePyramidPosition, -amt, null);
         }
         else {
-            var pos = _characterService.PrimaryCharacter.GetQuality(q.Id);
+            var pos = _characterService.CurrentCharacter.GetQuality(q.Id);
 
             pos.ChangeValueBy(-amt, null);
         }

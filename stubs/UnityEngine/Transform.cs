@@ -24,6 +24,7 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_SetParent_Public_Void_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_parent_Public_Void_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_root_Public_Transform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DetachChildren_Public_Void_0;
 
         static Transform()
         {
@@ -43,6 +44,7 @@ namespace UnityEngine
             NativeMethodInfoPtr_SetParent_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "SetParent", "System.Void", "UnityEngine.Transform");
             NativeMethodInfoPtr_set_parent_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_parent", "System.Void", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_root_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_root", "UnityEngine.Transform");
+            NativeMethodInfoPtr_DetachChildren_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Transform>.NativeClassPtr, "DetachChildren", 0);
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
@@ -54,6 +56,9 @@ namespace UnityEngine
         }
 
         public void SetParent(Transform parent) => NativeCall.Invoke(NativeMethodInfoPtr_SetParent_Public_Void_Transform_0, Pointer, parent);
+
+        /// <summary>Unparents all the children.</summary>
+        public void DetachChildren() => NativeCall.Invoke(NativeMethodInfoPtr_DetachChildren_Public_Void_0, Pointer);
 
         public Transform root => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_root_Public_Transform_0, Pointer));
 

@@ -2,15 +2,22 @@
 // wrapper over the runtime stand-in's object, with the members that the parts call.
 using System;
 using UnhollowerBaseLib;
+using NativeCall = Il2CppSystem.Collections.Generic.NativeCall;
 
 namespace UnityEngine.UI
 {
     public class ScrollRect : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_content_Public_RectTransform_0;
+
         static ScrollRect()
         {
             Il2CppClassPointerStore<ScrollRect>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "ScrollRect");
+            NativeMethodInfoPtr_get_content_Public_RectTransform_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<ScrollRect>.NativeClassPtr, "get_content", 0);
         }
+
+        /// <summary>The scrolled content.</summary>
+        public RectTransform content => NativeCall.Result<RectTransform>(NativeCall.Invoke(NativeMethodInfoPtr_get_content_Public_RectTransform_0, Pointer));
 
         public ScrollRect(IntPtr pointer) : base(pointer) { }
     }

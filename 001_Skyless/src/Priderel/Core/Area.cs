@@ -9,7 +9,7 @@ namespace Priderel.Core
     /// native accessor or reads and writes the native field in place, so no state lives on the
     /// managed side.
     /// </summary>
-    public class Area : EntityWithName
+    public partial class Area : EntityWithName
     {
         /// <summary>
         /// Map text for this area, read and written through the native virtual accessor pair.

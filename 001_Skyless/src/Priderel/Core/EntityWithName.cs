@@ -7,7 +7,7 @@ namespace Priderel.Core;
 /// <summary>
 /// Adds a name to Entity; all calls forward to the native EntityWithName.
 /// </summary>
-public class EntityWithName : Entity
+public partial class EntityWithName : Entity
 {
 	public unsafe string Name
 	{

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class Event : EntityWithName
+    public partial class Event : EntityWithName
     {
 
         static Event()

@@ -8,7 +8,7 @@ namespace Priderel.Core.DataInterfaces
     /// <summary>
     /// Managed proxy for the native quality repository; it has three bound interface methods.
     /// </summary>
-    public class IQualityRepository : Il2CppObjectBase
+    public partial class IQualityRepository : Il2CppObjectBase
     {
         public IQualityRepository(IntPtr pointer) : base(pointer) { }
         

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.Extensions
 {
-    public static class SkylessExtensions
+    public static partial class SkylessExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_String_Object_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Extensions", "SkylessExtensions"), "Log", 2);
 

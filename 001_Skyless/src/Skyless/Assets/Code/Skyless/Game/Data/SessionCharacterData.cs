@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
     /// Proxy over the native character data for the current session; fields live in native memory,
     /// not in this object.
     /// </summary>
-    public class SessionCharacterData : ScriptableObject
+    public partial class SessionCharacterData : ScriptableObject
     {
         private static readonly IntPtr NativeFieldInfoPtr_Name;
         private static readonly IntPtr NativeFieldInfoPtr_Region;

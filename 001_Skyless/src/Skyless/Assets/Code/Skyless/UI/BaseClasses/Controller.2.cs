@@ -15,7 +15,7 @@ using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 
 namespace Skyless.Assets.Code.Skyless.UI.BaseClasses
 {
-    public unsafe class Controller : Il2CppSystem.Object
+    public unsafe partial class Controller : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr__Director_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__Alerter_k__BackingField;

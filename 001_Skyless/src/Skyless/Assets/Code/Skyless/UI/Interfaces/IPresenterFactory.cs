@@ -55,6 +55,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
             IPresenterFactory<T>.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_T_Transform_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, 100669924);
             IPresenterFactory<T>.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_T_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, 100669925);
             IPresenterFactory<T>.NativeMethodInfoPtr_Get_Public_Virtual_T_None_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "Get", 0);
+            IPresenterFactory<T>.NativeMethodInfoPtr_CreateToggleButton_Public_Virtual_void_Transform_string_Action_bool_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "CreateToggleButton", 4);
+            IPresenterFactory<T>.NativeMethodInfoPtr_CreateMenuButton_Public_Virtual_void_Transform_string_Action_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "CreateMenuButton", 3);
+            IPresenterFactory<T>.NativeMethodInfoPtr_CreateHorizontalScrollContainer_Public_Virtual_Transform_Transform_string_bool_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "CreateHorizontalScrollContainer", 3);
+            IPresenterFactory<T>.NativeMethodInfoPtr_CreateQualityChangeButton_Public_Virtual_void_Transform_SkylessCharacter_int_string_string_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IPresenterFactory<T>>.NativeClassPtr, "CreateQualityChangeButton", 5);
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

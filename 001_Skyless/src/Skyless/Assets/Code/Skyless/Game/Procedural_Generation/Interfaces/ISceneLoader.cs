@@ -15,5 +15,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces
         /// whether loading is under way.
         /// </summary>
         void LoadSceneCollection(List<SceneLoadingModel> scenesToLoad, Action<float> progressCallback);
+        bool EditorOnlyLockScene { get; set; }
+        void Save();
+        void ReloadCurrentScene();
+        void LoadScene(string sceneName);
     }
 }

@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces
 	/// Wrapper over a native interface type. Every call dispatches through the native object's own
 	/// override, so behaviour comes from whatever native class implements the interface.
 	/// </summary>
-	public class IWorldGenerator : Il2CppObjectBase
+	public partial class IWorldGenerator : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe void GenerateRegion(Region region)

@@ -8,7 +8,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces
 	/// Wrapper over a native interface type. Calls dispatch to the implementing native object's
 	/// override.
 	/// </summary>
-	public class IWorldManager : Il2CppObjectBase
+	public partial class IWorldManager : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe void LateInitialise()

@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
     /// text, the number entry field and the set, plus and minus buttons, and forwards every call to
     /// the native object.
     /// </summary>
-    public class DebugDateAdjuster : global::Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter
+    public partial class DebugDateAdjuster : global::Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter
     {
         public unsafe string PrefabPath { [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89754, XrefRangeEnd = 89755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

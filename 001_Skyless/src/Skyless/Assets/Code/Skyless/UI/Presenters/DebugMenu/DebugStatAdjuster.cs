@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 {
-	public class DebugStatAdjuster : Presenter
+	public partial class DebugStatAdjuster : Presenter
 	{
 		public DebugStatAdjuster(System.IntPtr pointer) : base(pointer) { }
 

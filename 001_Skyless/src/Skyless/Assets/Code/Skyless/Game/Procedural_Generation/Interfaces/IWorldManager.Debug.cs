@@ -1,0 +1,32 @@
+// IWorldManager: the members that the debug menu (DebugController) calls and that the wrapper pieces lack, bound by name on the native class and dispatched on the object's own class.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces
+{
+    public partial class IWorldManager
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_DebugForceRevive_Public_Virtual_void_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces", "IWorldManager"), "DebugForceRevive", 0);
+
+        [CallerCount(0)]
+        public unsafe void DebugForceRevive()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DebugForceRevive_Public_Virtual_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_DebugForceDeath_Public_Virtual_void_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces", "IWorldManager"), "DebugForceDeath", 0);
+
+        [CallerCount(0)]
+        public unsafe void DebugForceDeath()
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DebugForceDeath_Public_Virtual_void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}
