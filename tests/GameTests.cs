@@ -9,7 +9,9 @@ using Skyless.Assets.Code.Skyless.Audio.Services;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Game.Spawning;
@@ -269,6 +271,85 @@ namespace Tests
 
             Assert.Equal(new[] { a.Pointer }, pooled);
             Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+
+        /// <summary>A repository over two regions of the configuration, at (1, 2, 3) and (4, 5, 6); coordinates compare and name by x, y, z.</summary>
+        private static IWorldDataRepository World(out RegionData first, out RegionData second, out IDisposable[] natives)
+        {
+            first = new RegionData { Id = "first", ExplorationXP = 10, MajorLabels = 20, MinorLabels = 30, coordinates = new Region { x = 1, y = 2, z = 3 } };
+            second = new RegionData { Id = "second", ExplorationXP = 40, MajorLabels = 50, MinorLabels = 60, coordinates = new Region { x = 4, y = 5, z = 6 } };
+            var regions = new Il2CppReferenceArray<RegionData>(new[] { first, second });
+            natives = new[]
+            {
+                Native(typeof(IConfiguration), "get_BaseGameRegions", (self, args) => Il2CppRuntime.Return(regions)),
+                Native(typeof(Region), "Equals", (self, args) =>
+                {
+                    Region a = new Region(self), b = Il2CppRuntime.Arg<Region>(args, 0);
+                    return Il2CppRuntime.Box(b != null && a.x == b.x && a.y == b.y && a.z == b.z);
+                }),
+                Native(typeof(Region), "GetId", (self, args) => { var r = new Region(self); return Il2CppRuntime.Return($"{r.x}_{r.y}_{r.z}"); }),
+            };
+            var repository = new WorldDataRepository(new IConfiguration(New<Configuration>().Pointer));
+            return new IWorldDataRepository(repository.Pointer);
+        }
+
+        [Fact]
+        public void TheWorldDataRepositoryFindsTheConfiguredRegionsByCoordinatesAndByIdAndAnswersTheirExperience()
+        {
+            var world = World(out var first, out var second, out var natives);
+            try
+            {
+                Assert.Equal(second.Pointer, world.GetRegion(new Region { x = 4, y = 5, z = 6 }).Pointer);
+                Assert.Equal(new[] { first.Pointer, second.Pointer }, world.GetAllRegions().Select(r => r.Pointer));
+                Assert.Equal("4_5_6", world.GetRegionById("second"));
+                var at = new Region { x = 1, y = 2, z = 3 };
+                Assert.Equal((10, 20, 30), (world.ReturnExplorationExpForRegion(at), world.ReturnMajorLabelExpForRegion(at), world.ReturnMinorLabelExpForRegion(at)));
+            }
+            finally
+            {
+                foreach (var n in natives) n.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheWorldDataRepositoryThrowsForCoordinatesOrAnIdThatNoRegionHas()
+        {
+            var world = World(out _, out _, out var natives);
+            try
+            {
+                Assert.Throws<Il2CppException>(() => world.GetRegion(new Region { x = 9, y = 9, z = 9 }));
+                Assert.Throws<Il2CppException>(() => world.ReturnExplorationExpForRegion(new Region { x = 3, y = 2, z = 1 }));
+                Assert.Throws<Il2CppException>(() => world.GetRegionById("missing"));
+            }
+            finally
+            {
+                foreach (var n in natives) n.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheWorldDataRepositoryAnswersAScenesDataByNameInTheRegionOfItsSegmentSharingTheStoredSegments()
+        {
+            var world = World(out _, out var second, out var natives);
+            try
+            {
+                var segments = new SceneSegments();
+                var stored = new Il2CppSystem.Collections.Generic.Dictionary<string, SceneData>();
+                stored.Add("a", new SceneData { SceneName = "Other", segments = new SceneSegments() });
+                stored.Add("b", new SceneData { SceneName = "Hub", segments = segments });
+                second.scenes = new RegionScenes { SceneData = stored };
+                var scene = new SkylessScene { Name = "Hub", ParentSegment = new Segment { ParentRegion = new Region { x = 4, y = 5, z = 6 } } };
+
+                var data = (SceneData)Il2CppRuntime.ManagedObject(world.GetScene(scene).Pointer);
+
+                Assert.Equal("Hub", data.SceneName);
+                Assert.Same(segments, data.segments);
+                Assert.DoesNotContain(data, stored.Values);
+            }
+            finally
+            {
+                foreach (var n in natives) n.Dispose();
+            }
         }
     }
 }

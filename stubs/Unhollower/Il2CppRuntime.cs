@@ -928,6 +928,10 @@ namespace UnhollowerBaseLib.Runtime
                 case string s: return NewString(s);
                 case Il2CppObjectBase o: return o.Pointer;
                 case IntPtr p: return p;
+                // A managed method of an injected class answering a managed array of wrappers: the
+                // native array of those objects, as the caller's wrapper reads it.
+                case Array a when typeof(Il2CppObjectBase).IsAssignableFrom(a.GetType().GetElementType()):
+                    return ((Il2CppObjectBase)Activator.CreateInstance(typeof(Il2CppReferenceArray<>).MakeGenericType(a.GetType().GetElementType()), a)).Pointer;
             }
             Type t = value.GetType();
             int size = NativeSizeOf(t);

@@ -10,7 +10,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Dictionary<TKey, TValue> : Object
+    public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>
     {
         private static readonly IntPtr NativeFieldInfoPtr__keys;
         private static readonly IntPtr NativeFieldInfoPtr__values;
@@ -104,7 +104,7 @@ namespace Il2CppSystem.Collections.Generic
             public KeyCollection(IntPtr pointer) : base(pointer) { }
         }
 
-        public class ValueCollection : Object
+        public class ValueCollection : Object, System.Collections.Generic.IEnumerable<TValue>
         {
             static ValueCollection()
             {
@@ -112,6 +112,19 @@ namespace Il2CppSystem.Collections.Generic
             }
 
             public ValueCollection(IntPtr pointer) : base(pointer) { }
+
+            // Plain code walks the values with LINQ and foreach: the entries of the dictionary the
+            // view holds, read through the dictionary's native enumerator.
+            public System.Collections.Generic.IEnumerator<TValue> GetEnumerator()
+            {
+                foreach (var pair in (System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>)new Dictionary<TKey, TValue>(Owner()))
+                    yield return pair.Value;
+            }
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+            private unsafe IntPtr Owner() =>
+                *(IntPtr*)(Pointer + Il2CppRuntime.FieldOffset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, "_dictionary")));
         }
 
         public TValue this[TKey key]
@@ -141,6 +154,15 @@ namespace Il2CppSystem.Collections.Generic
 
         public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() =>
             NativeCall.Result<IEnumerator<KeyValuePair<TKey, TValue>>>(NativeCall.Invoke(NativeMethodInfoPtr_GetEnumerator, Pointer));
+
+        // Plain code walks the entries with LINQ and foreach: the native enumerator driven through the runtime.
+        System.Collections.Generic.IEnumerator<KeyValuePair<TKey, TValue>> System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>.GetEnumerator()
+        {
+            var e = GetEnumerator();
+            while (e.MoveNext()) yield return e.Current;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => ((System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>)this).GetEnumerator();
 
         // ---- the native bodies ----
 

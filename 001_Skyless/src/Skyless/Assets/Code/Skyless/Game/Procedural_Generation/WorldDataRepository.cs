@@ -17,6 +17,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
         {
             UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _configuration = configuration;
+            _allRegions = configuration.BaseGameRegions;
         }
 
         private IGameState _gameState;
@@ -94,7 +95,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
 
         public string GetRegionById(string regionId)
         {
-            bool Check(RegionData x) => x.RegionId == regionId;
+            bool Check(RegionData x) => x.Id == regionId;
             var region = _allRegions.First(Check);
             // Returns the id built from the coordinates, not the region data, and throws when no
             // region has the given RegionId.
@@ -105,30 +106,30 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
         {
             // Same lookup as GetRegion, so it throws the same way on unknown coordinates.
             var regionData = _allRegions.First(x => x.coordinates.Equals(region));
-            return regionData.ExplorationExp;
+            return regionData.ExplorationXP;
         }
 
         public int ReturnMajorLabelExpForRegion(Region region)
         {
             var regionData = _allRegions.First(x => x.coordinates.Equals(region));
-            return regionData.MajorPoeticLabelExp;
+            return regionData.MajorLabels;
         }
 
         public int ReturnMinorLabelExpForRegion(Region region)
         {
             var regionData = _allRegions.First(x => x.coordinates.Equals(region));
-            return regionData.MinorPoeticLabelExp;
+            return regionData.MinorLabels;
         }
 
         public SceneData GetScene(SkylessScene scene)
         {
-            var sceneEntry = GetRegion(scene.region.Coordinates)
-                .scenes.SceneData.Values.First(x => x.sceneName == scene.sceneName);
+            var sceneEntry = GetRegion(scene.ParentSegment.ParentRegion)
+                .scenes.SceneData.Values.First(x => x.SceneName == scene.Name);
             // Returns a new SceneData holding the requested name and the stored segments. The
             // segments object itself is shared with the stored scene, not copied.
             return new SceneData
             {
-                sceneName = scene.sceneName,
+                SceneName = scene.Name,
                 segments = sceneEntry.segments
             };
         }

@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
     /// write barrier, while value fields are read and written in place at their native offsets.
     /// </summary>
     [Serializable]
-    public class Region : Il2CppSystem.Object
+    public partial class Region : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_Id;
         private static readonly IntPtr NativeFieldInfoPtr_Segments;

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
 	/// field in place at an offset looked up at runtime, so nothing is cached on the managed side
 	/// and changes are seen by native code at once.
 	/// </summary>
-	public class RegionData : ScriptableObject
+	public partial class RegionData : ScriptableObject
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 114066, XrefRangeEnd = 114067, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
     /// Stores the data about a scene, such as the name, the type, the size.
     /// This data is used to generate the scene.
     /// </summary>
-    public class SceneData: ScriptableObject
+    public partial class SceneData: ScriptableObject
     {
         public SceneData(System.IntPtr pointer) : base(pointer) { }
 

@@ -7,7 +7,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
     /// <summary>
     /// Native map segment with its owning region, grid position, scene and discovered flag.
     /// </summary>
-    [Serializable] public class Segment : Il2CppSystem.Object
+    [Serializable] public partial class Segment : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_ParentRegion;
         private static readonly IntPtr NativeFieldInfoPtr_Position;
