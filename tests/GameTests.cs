@@ -11,6 +11,7 @@ using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
+using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
@@ -350,6 +351,41 @@ namespace Tests
             {
                 foreach (var n in natives) n.Dispose();
             }
+        }
+
+        /// <summary>A grid of radius 40 in 4 rings (bands of 10), 8 points a side, whose segment offsets are 0.4 apart.</summary>
+        private static void RegionGrid()
+        {
+            RegionGenerator.myRad = 40f;
+            RegionGenerator.lengthOfSide = 4;
+            RegionGenerator.pointsPerSide = 8;
+            RegionGenerator.segments = new Il2CppStructArray<float>(new[] { 0.4f, 0.8f, 1.2f, 1.6f, 2f, 2.4f, 2.8f, 1.2f, 1.6f });
+        }
+
+        [Fact]
+        public void TheRegionLocationHelperPlacesAWorldPositionOnTheRingAndSegmentGridClampingPastTheLastPointOfASide()
+        {
+            RegionGrid();
+
+            Assert.Equal(new Vector3(10, 20, 2), RegionLocationHelper.GetPositionInRegion(new Vector3(0, 25, 0), Vector3.zero, 5, 30));
+            Assert.Equal(new Vector3(30, 40, 2), RegionLocationHelper.GetPositionInRegion(new Vector3(125, 0, 0), new Vector3(100, 0, 0), 5, 30));
+            Assert.Equal(new Vector3(3, 6, 0), RegionLocationHelper.GetPositionInRegion(new Vector3(0, 7, 0), Vector3.zero, 5, 30));
+        }
+
+        [Fact]
+        public void TheRegionLocationHelperFindsTheRegionAPositionLiesInBetweenExclusiveBoundsAndTheNearestRegion()
+        {
+            RegionGrid();
+            // (0, 25, 0) lies at (10, 20, 2) on the grid, 22 from the origin.
+            var onLowerBound = new RegionData { Center = Vector3.zero, Y = 22, InnerRadius = 30 };
+            var within = new RegionData { Center = Vector3.zero, Y = 21, InnerRadius = 30 };
+            var onUpperBound = new RegionData { Center = Vector3.zero, Y = 0, InnerRadius = 22 };
+
+            Assert.Same(within, RegionLocationHelper.GetRegion(new Vector3(0, 25, 0), new[] { onLowerBound, within }));
+            Assert.Null(RegionLocationHelper.GetRegion(new Vector3(0, 25, 0), new[] { onLowerBound, onUpperBound }));
+            var far = new RegionData { Center = new Vector3(100, 0, 0) };
+            var near = new RegionData { Center = new Vector3(0, 30, 0) };
+            Assert.Same(near, RegionLocationHelper.FindNearestRegion(new Vector3(0, 25, 0), new[] { far, near }));
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation
 	/// so every access goes through the object's pointer.
 	/// </summary>
 	[Serializable]
-	public class SegmentPosition : Il2CppSystem.Object
+	public partial class SegmentPosition : Il2CppSystem.Object
 	{
 		public unsafe int Ring
 		{
