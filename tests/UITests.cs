@@ -797,6 +797,111 @@ namespace Tests
             Assert.Equal(new[] { "profile redraw", "scroll redraw" }, calls);
         }
 
+        private static Il2CppSystem.Collections.Generic.List<T> NativeList<T>(params T[] items)
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<T>();
+            foreach (var item in items) list.Add(item);
+            return list;
+        }
+
+        private static Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.CharacterProgressionController Progression(
+            ICharacterProgressionService service = null, ICharacterService character = null, IEventRepository events = null) =>
+            new(null, null, service, character, events, null, null, null, null, null);
+
+        [Fact]
+        public void TheProgressionPanelGroupsEveryTwistsRewardsFirstThenEachLinkedTwistWithItsDirectlyLinkedStoryEffects()
+        {
+            var parent = New<Branch>();
+            Branch linked = New<Branch>(), alone = New<Branch>(), story = New<Branch>();
+            var body = New<Quality>();
+            var effect = New<Priderel.Core.QAssoc.EventQEffect>();
+            var affected = new Dictionary<IntPtr, QualitiesAffected>();
+            QualitiesAffected Affected(IntPtr branch) => affected.TryGetValue(branch, out var a) ? a : affected[branch] = New<QualitiesAffected>();
+            var storyEffects = Affected(story.Pointer);
+            IntPtr named = IntPtr.Zero;
+            using var native = new Registrations
+            {
+                Native(typeof(ICharacterProgressionService), "GetChildBranches", (self, args) =>
+                    { named = args[0]; return NativeList(linked, alone).Pointer; }),
+                Native(typeof(Branch), "get_LinkTo", (self, args) => (self == linked.Pointer ? NativeList(story) : NativeList<Branch>()).Pointer),
+                Native(typeof(Branch), "GetLinkedBranches", (self, args) => NativeList<Branch>().Pointer),
+                Native(typeof(Branch), "GetDirectlyLinkedBranches", (self, args) => (self == linked.Pointer ? NativeList(story) : NativeList<Branch>()).Pointer),
+                Native(typeof(Branch), "get_QualitiesAffected", (self, args) => Affected(self).Pointer),
+                Native(typeof(QualitiesAffected), "get_Effects", (self, args) =>
+                    (self == storyEffects.Pointer ? NativeList(effect) : NativeList<Priderel.Core.QAssoc.EventQEffect>()).Pointer),
+                Native(typeof(Priderel.Core.QAssoc.BaseClasses.BaseQAssoc), "get_AssociatedQuality", (self, args) => body.Pointer),
+                Native(typeof(Quality), "get_IsBody", (self, args) => Il2CppRuntime.Box(true)),
+            };
+            var controller = Progression(New<ICharacterProgressionService>());
+
+            var lists = new ICharacterProgressionController(controller.Pointer).GetAvailableFacetRewardLists(parent);
+
+            Assert.Equal(parent.Pointer, named);
+            Assert.Equal(2, lists.Count);
+            Assert.Equal(2, lists[0].Count);
+            Assert.Equal(2, lists[1].Count);
+        }
+
+        [Fact]
+        public void OnlyUnusedEnabledFacetBranchesWithARangeTheCharacterMeetsAreAvailableInPriorityOrderIgnoringTheSaloonRequirement()
+        {
+            var ids = new Dictionary<IntPtr, int>();
+            var levels = new Dictionary<IntPtr, int>();
+            Quality Q(int id, int level) { var q = New<Quality>(); ids[q.Pointer] = id; levels[q.Pointer] = level; return q; }
+            Quality low = Q(1, 1), high = Q(2, 5);
+            var branches = new Dictionary<IntPtr, (int priority, Quality min, Quality max, int requirement, bool used, bool enabled)>();
+            Branch B(int priority, Quality min, Quality max, int requirement = 0, bool used = false, bool enabled = true)
+            {
+                var b = New<Branch>();
+                branches[b.Pointer] = (priority, min, max, requirement, used, enabled);
+                return b;
+            }
+            var second = B(2, low, high, requirement: 212);
+            var first = B(1, low, high);
+            var all = NativeList(second, B(0, high, high), B(0, null, high), B(0, low, high, used: true),
+                B(0, low, high, enabled: false), B(0, low, high, requirement: 99), first);
+            var requirementOf = new Dictionary<IntPtr, IntPtr>();
+            var seen = new List<int>();
+            int maximum = 0;
+            using var native = new Registrations
+            {
+                Native(typeof(IEventRepository), "RestrictBranch", (self, args) => { maximum = Il2CppRuntime.Arg<int>(args, 0); return all.Pointer; }),
+                Native(typeof(IEventRepository), "EnabledBranch", (self, args) => Il2CppRuntime.Box(branches[args[0]].enabled)),
+                Native(typeof(IEventRepository), "BranchHasBeenUsed", (self, args) => Il2CppRuntime.Box(branches[args[0]].used)),
+                Native(typeof(Branch), "get_Priority", (self, args) => Il2CppRuntime.Box(branches[self].priority)),
+                Native(typeof(Branch), "get_Availability", (self, args) => { var a = New<Availability>(); requirementOf[a.Pointer] = self; return a.Pointer; }),
+                Native(typeof(Availability), "get_MinQuality", (self, args) => branches[requirementOf[self]].min?.Pointer ?? IntPtr.Zero),
+                Native(typeof(Availability), "get_MaxQuality", (self, args) => branches[requirementOf[self]].max?.Pointer ?? IntPtr.Zero),
+                Native(typeof(Availability), "GetListOfAllRequirements", (self, args) =>
+                {
+                    var requirement = branches[requirementOf[self]].requirement;
+                    var list = NativeList<Priderel.Core.QAssoc.EventQRequirement>();
+                    if (requirement != 0) list.Add(New<Priderel.Core.QAssoc.EventQRequirement>());
+                    if (requirement != 0) ids[list[0].Pointer] = requirement;
+                    return list.Pointer;
+                }),
+                Native(typeof(Priderel.Core.QAssoc.BaseClasses.BaseQAssoc), "get_AssociatedQuality", (self, args) => Q(ids[self], 0).Pointer),
+                Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(ids[self])),
+                Native(typeof(ICharacterService), "QualityLevel", (self, args) => Il2CppRuntime.Box(levels[args[0]])),
+                Native(typeof(Entity), "op_Equality", (self, args) => Il2CppRuntime.Box(args[0] == args[1])),
+                Native(typeof(ICharacterService), "CharacterMeets", (self, args) =>
+                {
+                    var requirements = new Il2CppSystem.Collections.Generic.List<Priderel.Core.QAssoc.EventQRequirement>(args[0]);
+                    bool meets = true;
+                    for (int i = 0; i < requirements.Count; i++) { seen.Add(requirements[i].Quality); meets &= requirements[i].Quality != 99; }
+                    return Il2CppRuntime.Box(meets);
+                }),
+            };
+            var controller = Progression(null, New<ICharacterService>(), New<IEventRepository>());
+
+            var facets = new ICharacterProgressionController(controller.Pointer).AvailableFacets;
+
+            Assert.Equal(15, maximum);
+            Assert.Equal(new[] { first.Pointer, second.Pointer }, new[] { facets[0].Pointer, facets[1].Pointer });
+            Assert.Equal(2, facets.Count);
+            Assert.DoesNotContain(212, seen);
+        }
+
         [Fact]
         public void ANativeFailureInsideAScreenCallComesBackAsAnException()
         {

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class Branch : EntityWithName
+    public partial class Branch : EntityWithName
     {
 
         static Branch()

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Runtime;
 namespace Priderel.Core.DataInterfaces
 {
     // Priderel.Core.DataInterfaces.IEventRepository
-    public unsafe class IEventRepository : Il2CppObjectBase
+    public unsafe partial class IEventRepository : Il2CppObjectBase
     {
         /// <summary>
         /// Runs once, before any member of this class is first used. The class pointer must be

@@ -9,7 +9,7 @@ namespace Priderel.Core.QAssoc
 	/// Native EventQEffect wrapper exposing a nullable integer priority. An unset priority is a
 	/// Nullable with no value, not a null reference.
 	/// </summary>
-	public class EventQEffect : BaseQEffect
+	public partial class EventQEffect : BaseQEffect
 	{
 		public unsafe Il2CppSystem.Nullable<int> Priority
 		{

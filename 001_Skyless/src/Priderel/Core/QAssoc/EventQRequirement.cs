@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 namespace Priderel.Core.QAssoc
 {
 	// Priderel.Core.QAssoc.EventQRequirement
-	public class EventQRequirement : Priderel.Core.QAssoc.BaseClasses.BaseQRequirement
+	public partial class EventQRequirement : Priderel.Core.QAssoc.BaseClasses.BaseQRequirement
 	{
 		/// <summary>
 		/// Wraps an existing native object by pointer without running the game's constructor; the

@@ -5,7 +5,7 @@ using UnhollowerRuntimeLib;
 
 namespace Priderel.Presentation.Interfaces
 {
-    public class IStoryFormatter : Il2CppObjectBase
+    public partial class IStoryFormatter : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_ExceptionalFriendshipQuality_Public_Abstract_Virtual_New_get_Quality_0;
         private static readonly IntPtr NativeMethodInfoPtr_ReplaceDynamicVariableNameTokens_Public_Abstract_Virtual_New_String_String_Character_0;

@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Priderel.Presentation.PresentationData {
 	/// Managed wrapper over a native IL2CPP object; every member reads or writes the native
 	/// instance, so no state lives on the managed side.
 	/// </summary>
-	public class QFacetEffectsPresentation : global::Priderel.Presentation.PresentationData.EntityPresentation {
+	public partial class QFacetEffectsPresentation : global::Priderel.Presentation.PresentationData.EntityPresentation {
 		
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 123212, RefRangeEnd = 123213, XrefRangeStart = 123199, XrefRangeEnd = 123212, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

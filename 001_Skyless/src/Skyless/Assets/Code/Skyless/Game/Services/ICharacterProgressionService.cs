@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-    public class ICharacterProgressionService : Il2CppObjectBase
+    public partial class ICharacterProgressionService : Il2CppObjectBase
     {
         private static readonly IntPtr AwardExperienceToPlayerMethod;
         private static readonly IntPtr GetAvailableFacetsMethod;

@@ -3,11 +3,10 @@ using System.Linq;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Core.Provider;
-using Priderel.Core.UI.Extensions;
+using Priderel.Core.QAssoc;
 using Priderel.Presentation;
 using Priderel.Presentation.Interfaces;
 using Priderel.Presentation.PresentationData;
-using Priderel.Presentation.Quality;
 using Il2CppSystem.Collections.Generic;
 using Skyless.Assets.Code.Priderel.Presentation.PresentationData;
 using Skyless.Assets.Code.Game.Common.Character;
@@ -17,7 +16,6 @@ using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression;
 using Skyless.Assets.Code.Skyless.UI.Providers;
-using Skyless.Game.DataInterfaces.Ambitions;
 using Skyless.Game.DataInterfaces.Traits;
 using UnityEngine;
 using KnowledgeDict =
@@ -33,19 +31,11 @@ using StatDictionary =
 
 namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(ICharacterProgressionController))]
     public partial class CharacterProgressionController : Controller
     {
         public new CharacterProgressionSceneBehaviour? SceneBehaviour { get; set; }
 
-        private readonly ICharacterObservable _characterObservable;
-        private readonly IPresenterFactory<ICharacterProgressionPresenter> _characterProgressionPresenterFactory;
-        private readonly ICharacterProgressionService _characterProgressionService;
-        private readonly ICharacterService _characterService;
-        private readonly IEventRepository _eventRepository;
-        private readonly IStoryFormatter _formatter;
-        private readonly IStoryletService _storyletService;
-        private readonly ITooltip _tooltip;
-        private readonly IWellKnownQualityProvider _wellKnownQualityProvider;
         private readonly IWellKnownSpriteProvider _wellKnownSpriteProvider;
 
         private ICharacterProgressionPresenter _characterProgressionPresenter;
@@ -62,8 +52,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
             IStoryletService storyletService,
             ITooltip tooltip,
             IWellKnownQualityProvider wellKnownQualityProvider,
-            IWellKnownSpriteProvider wellKnownSpriteProvider)
+            IWellKnownSpriteProvider wellKnownSpriteProvider) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterProgressionController>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             _characterObservable = characterObservable;
             _characterProgressionPresenterFactory = characterProgressionPresenterFactory;
             _characterProgressionService = characterProgressionService;
@@ -212,7 +203,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
 
             // Icons are stored per facet group, so any level or variant in a group resolves to the
             // same icon.
-            var facetQualityGroupId = Player.FacetGroupDefinition.GetFacetGroupForFacet(q);
+            var facetQualityGroupId = Game.Player.FacetGroupDefinition.GetFacetGroupForFacet(q);
 
             // The missing-icon error is only logged for qualities the service confirms are facets.
             // Other qualities quietly return null.
@@ -381,7 +372,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression
 
             Action<Quality, Quality> regFct = (q, facetQuality) =>
             {
-                var facetQualityGroupId = Player.FacetGroupDefinition.GetFacetGroupForFacet(q);
+                var facetQualityGroupId = Game.Player.FacetGroupDefinition.GetFacetGroupForFacet(q);
                 // A level only registers if its id is the group id itself. Other levels of the
                 // same quality are ignored, so each group maps to its base quality.
                 if (facetQualityGroupId != facetQuality.Id)
