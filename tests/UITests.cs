@@ -1019,6 +1019,37 @@ namespace Tests
         }
 
         [Fact]
+        public void AFacetsIconIsItsGroupsFromTheQualityOrLowerLevelWhoseIdIsTheGroupAmongThoseTheCharacterHas()
+        {
+            var ids = new Dictionary<IntPtr, int>();
+            var groups = new Dictionary<IntPtr, int>();
+            var levels = new Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<Quality>>();
+            Quality Q(int id, int group) { var q = New<Quality>(); ids[q.Pointer] = id; groups[q.Pointer] = group; return q; }
+            Quality trait = Q(10, 10), traitLevel = Q(11, 10), missing = Q(20, 20), ambition = Q(31, 30), ambitionBase = Q(30, 30);
+            levels[ambition.Pointer] = NativeList(ambitionBase, Q(31, 30), Q(32, 30));
+            var owned = new[] { trait, missing, ambition };
+            using var native = new Registrations
+            {
+                Native(typeof(ICharacterService), "ForAllQualitiesMeetingPredicate", (self, args) =>
+                {
+                    var action = new Il2CppSystem.Action<Quality>(args[0]);
+                    foreach (var q in owned) action.Invoke(q);
+                    return IntPtr.Zero;
+                }),
+                Native(typeof(ICharacterService), "QualityLevel", (self, args) => Il2CppRuntime.Box(args[0] == missing.Pointer ? 0 : 1)),
+                Native(typeof(Quality), "get_AvailableLevels", (self, args) => (levels.TryGetValue(self, out var l) ? l : NativeList<Quality>()).Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.Game.Player.FacetGroupDefinition), "GetFacetGroupForFacet", (self, args) => Il2CppRuntime.Box(groups[args[0]])),
+                Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(ids[self])),
+                Native(typeof(Quality), "get_Icon", (self, args) => self),
+            };
+            var controller = new ICharacterProgressionController(Progression(New<ICharacterProgressionService>(), New<ICharacterService>()).Pointer);
+
+            Assert.Equal(trait.Pointer, controller.GetFacetSpriteForQuality(traitLevel).Pointer);
+            Assert.Equal(ambitionBase.Pointer, controller.GetFacetSpriteForQuality(ambition).Pointer);
+            Assert.Null(controller.GetFacetSpriteForQuality(missing));
+        }
+
+        [Fact]
         public void ANativeFailureInsideAScreenCallComesBackAsAnException()
         {
             using var display = Native(typeof(IShopController), "DisplayShop", (self, args) => throw new InvalidOperationException("no such shop"));
