@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
@@ -1166,6 +1167,51 @@ namespace Tests
             shop._buy = false;
             shop.UpdateStats(90, 40, 50, false);
             Assert.Equal(("90", "Free 20", "Cargo 30", "key.Sovereigns!"), shown());
+        }
+
+        [Fact]
+        public void AShipOnOfferShowsItsStatsWithTheirChangeFromTheCurrentShipGreenOnlyWhenTheyGrowAndItsTradeButtonTradesIt()
+        {
+            using var screen = new Screen();
+            var ship = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter
+            {
+                Cost = New<TextMeshProUGUI>(), TradeButton = New<Button>(), ShipImage = New<Image>(), SlotPrototypeRoot = New<Image>(),
+                Armour = New<TextMeshProUGUI>(), ArmourDiff = New<TextMeshProUGUI>(), Quarters = New<TextMeshProUGUI>(), QuartersDiff = New<TextMeshProUGUI>(),
+                Hold = New<TextMeshProUGUI>(), HoldDiff = New<TextMeshProUGUI>(), FuelEfficiency = New<TextMeshProUGUI>(), FuelEfficiencyDiff = New<TextMeshProUGUI>(),
+            };
+            var offer = New<Availability>();
+            var definition = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition>();
+            var slots = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.SlotGroup>();
+            var weapons = new Il2CppSystem.Collections.Generic.List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.WeaponSlot>();
+            var cost = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.PurchaseCost>();
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            void add(Type type, string name, Il2CppMethodBody body) => screen.Add(Native(type, name, body));
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Strings), "Get", (s, a) => Il2CppRuntime.Return("[" + Il2CppRuntime.Arg<string>(a, 0) + "]"));
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Strings), "Format", (s, a) => Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(a, 1) + " per day"));
+            add(typeof(Availability), "get_Ship", (s, a) => definition.Pointer);
+            add(typeof(Availability), "get_Purchase", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Purchase), "get_Cost", (s, a) => cost.Pointer);
+            foreach (var group in new[] { "get_Bridge", "get_Aux", "get_Plating" }) add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), group, (s, a) => slots.Pointer);
+            foreach (var group in new[] { "get_WeaponLarge", "get_WeaponSmall" }) add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), group, (s, a) => weapons.Pointer);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameInstaller), "get_Container", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer>().Pointer);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer), "get_Services", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameServices), "get_Assets", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameAssets), "get_PrototypeBank", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.PrototypeBank), "get_Instance", self);
+            add(typeof(Transform), "Find", (s, a) => New<Transform>().Pointer);
+            add(typeof(Component), "get_transform", (s, a) => New<Transform>().Pointer);
+            var now = new Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats { Armour = 10, Quarters = 4, Hold = 30, FuelEff = 2f };
+            var next = new Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats { Armour = 12, Quarters = 4, Hold = 25, FuelEff = 3f };
+            var traded = new List<string>();
+            Il2CppSystem.Action<Quality, Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter, int, Availability> onTrade =
+                (Action<Quality, Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter, int, Availability>)((q, p, value, a) => traded.Add($"{q.Pointer == cost.Pointer} {p == ship} {value} {a.Pointer == offer.Pointer}"));
+
+            ship.Initialize(offer, false, onTrade, offer, now, next, 7);
+            Assert.Equal("[UI_VEHICLE_AVAILABILITY_FREE]", screen.Texts[ship.Cost.Pointer]);
+            Assert.Equal(new[] { "12", "<color=\"#00ff00\">[+2]</color>", "4", "<color=\"#ff0000\">[0]</color>", "25[UI_VEHICLE_METRIC_TONS]", "<color=\"#ff0000\">[-5]</color>", "3 per day", "<color=\"#00ff00\">[+1]</color>" },
+                new[] { ship.Armour, ship.ArmourDiff, ship.Quarters, ship.QuartersDiff, ship.Hold, ship.HoldDiff, ship.FuelEfficiency, ship.FuelEfficiencyDiff }.Select(t => screen.Texts[t.Pointer]));
+            ship.TradeButton.onClick.Invoke();
+            Assert.Equal(new[] { "True True 7 True" }, traded);
         }
     }
 }

@@ -22,6 +22,18 @@ namespace TMPro
 
         public TMP_Text(IntPtr pointer) : base(pointer) { }
 
+        public float fontSize
+        {
+            get => NativeCall.Result<float>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "get_fontSize", 0), Pointer));
+            set => NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "set_fontSize", 1), Pointer, value);
+        }
+
+        public UnityEngine.Material fontMaterial
+        {
+            get => NativeCall.Result<UnityEngine.Material>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "get_fontMaterial", 0), Pointer));
+            set => NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, "set_fontMaterial", 1), Pointer, value);
+        }
+
         public string text
         {
             get => NativeCall.Result<string>(NativeCall.Invoke(NativeMethodInfoPtr_get_text_Public_String_0, Pointer));

@@ -56,6 +56,9 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParent_Public_Component_Type_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), "GetComponentInParent", 1);
 
         /// <summary>The component of type T on this object or its parents, or null.</summary>
+        public T GetComponentInChildren<T>(bool includeInactive) where T : Il2CppObjectBase =>
+            NativeCall.Result<T>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentInChildren", 2), Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>(), includeInactive));
+
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase =>
             NativeCall.Result<T>(NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentInChildren", 1), Pointer, UnhollowerRuntimeLib.Il2CppType.Of<T>()));
 

@@ -55,6 +55,10 @@ namespace UnityEngine
         }
 
         /// <summary>The first loaded object of type T, or null.</summary>
+        /// <summary>The first loaded object of type T, inactive ones too if asked, or null.</summary>
+        public static T FindObjectOfType<T>(bool includeInactive) where T : Object =>
+            NativeCall.Result<Object>(NativeCall.Invoke(ObjectMethod("FindObjectOfType", 2), IntPtr.Zero, UnhollowerRuntimeLib.Il2CppType.Of<T>(), includeInactive))?.Cast<T>();
+
         public static T FindObjectOfType<T>() where T : Object =>
             NativeCall.Result<Object>(NativeCall.Invoke(NativeMethodInfoPtr_FindObjectOfType, IntPtr.Zero, UnhollowerRuntimeLib.Il2CppType.Of<T>()))?.Cast<T>();
 

@@ -24,6 +24,9 @@ namespace UnityEngine.UI
 
         public Image(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Sizes the image to its sprite's own size.</summary>
+        public void SetNativeSize() => NativeCall.Invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Image>.NativeClassPtr, "SetNativeSize", 0), Pointer);
+
         /// <summary>The sprite the image shows.</summary>
         public unsafe Sprite sprite
         {

@@ -7,8 +7,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     public partial class IControllerService
     {
-        private static readonly IntPtr NativeMethodInfoPtr_add_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(NativeClassPtrOfCalls, "add_OnGamepadActiveChange", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_remove_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(NativeClassPtrOfCalls, "remove_OnGamepadActiveChange", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(ShopNative.Class("Skyless.Assets.Code.Skyless.Game.Services", "IControllerService"), "add_OnGamepadActiveChange", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnGamepadActiveChange_Public_Void_Action_0 = ShopNative.Method(ShopNative.Class("Skyless.Assets.Code.Skyless.Game.Services", "IControllerService"), "remove_OnGamepadActiveChange", 1);
 
         public event Action OnGamepadActiveChange
         {

@@ -148,6 +148,16 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			public int Weight;
 
 			public float FuelEff;
+
+			public int[] WeaponLargeSlots;
+
+			public int[] WeaponSmallSlots;
+
+			public int[] BridgeSlotShackle;
+
+			public int[] PlatingSlotShackle;
+
+			public int[] AuxSlotShackle;
 		}
 	}
 }

@@ -3,6 +3,7 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using ShipTradeStats = Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
 using Skyless.Assets.Code.Skyless.UI.Interfaces;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
 using System;
 using TMPro;
 using UnityEngine;
@@ -15,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
     /// and stat differences against the vessel currently owned.
     /// </summary>
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShipAvailabilityPresenter))]
-    public class ShipAvailabilityPresenter : Presenter
+    public partial class ShipAvailabilityPresenter : Presenter
     {
         public ShipAvailabilityPresenter(System.IntPtr pointer) : base(pointer) { }
         public ShipAvailabilityPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShipAvailabilityPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
@@ -217,29 +218,29 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
             const string differenceFormat = "<color=\"{0}\">[{1}]</color>";
 
             //ship stats
-            Armour.text = newShipTradeStats.Hull.ToString();
+            Armour.text = newShipTradeStats.Armour.ToString();
             // Positive differences are green with an explicit plus; zero and negative both fall
             // into the red branch, so an unchanged stat shows red [0].
-            var armourDiff = newShipTradeStats.Hull - currentShipTradeStats.Hull;
+            var armourDiff = newShipTradeStats.Armour - currentShipTradeStats.Armour;
             ArmourDiff.text =
                 armourDiff > 0 ?
                 string.Format(differenceFormat, "#00ff00", "+" + armourDiff) :
                 string.Format(differenceFormat, "#ff0000", armourDiff);
-            Quarters.text = newShipTradeStats.CrewSpace.ToString();
-            var qDiff = newShipTradeStats.CrewSpace - currentShipTradeStats.CrewSpace;
+            Quarters.text = newShipTradeStats.Quarters.ToString();
+            var qDiff = newShipTradeStats.Quarters - currentShipTradeStats.Quarters;
             QuartersDiff.text =
                 qDiff > 0 ?
                 string.Format(differenceFormat, "#00ff00", "+" + qDiff) :
                 string.Format(differenceFormat, "#ff0000", qDiff);
-            Hold.text = newShipTradeStats.CargoHold + Strings.Get("UI_VEHICLE_METRIC_TONS");
-            var holdDiff = newShipTradeStats.CargoHold - currentShipTradeStats.CargoHold;
+            Hold.text = newShipTradeStats.Hold + Strings.Get("UI_VEHICLE_METRIC_TONS");
+            var holdDiff = newShipTradeStats.Hold - currentShipTradeStats.Hold;
             HoldDiff.text =
                 holdDiff > 0 ?
                 string.Format(differenceFormat, "#00ff00", "+" + holdDiff) :
                 string.Format(differenceFormat, "#ff0000", holdDiff);
             // Fuel burn uses the same rule, so a higher burn is shown green like the other stats.
-            FuelEfficiency.text = Strings.Format("UI_VEHICLE_EFFICIENCY_STRING", newShipTradeStats.FuelBurn.ToString());
-            var fuelDiff = newShipTradeStats.FuelBurn - currentShipTradeStats.FuelBurn;
+            FuelEfficiency.text = Strings.Format("UI_VEHICLE_EFFICIENCY_STRING", newShipTradeStats.FuelEff.ToString());
+            var fuelDiff = newShipTradeStats.FuelEff - currentShipTradeStats.FuelEff;
             FuelEfficiencyDiff.text =
                 fuelDiff > 0 ?
                 string.Format(differenceFormat, "#00ff00", "+" + fuelDiff) :

@@ -9,6 +9,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
     public partial class AvailabilityPresenter
     {
+        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<AvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(AvailabilityPresenter));
         private static readonly IntPtr NativeClassPtrOfPanel = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "AvailabilityPresenter");
         private static readonly IntPtr NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0 = ShopNative.Method(NativeClassPtrOfPanel, "SetBuyButtonColour", 1);
         private static readonly IntPtr NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0 = ShopNative.Method(NativeClassPtrOfPanel, "SetSellButtonColour", 1);

@@ -23,6 +23,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         IInventoryService _inventoryService;
         List<(object input, IDisposable disposable)> _inputSubscriptions = new List<(object input, IDisposable disposable)>();
 
+        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShopPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShopPresenter));
         private static readonly IntPtr NativeClassPtrOfMembers = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ShopPresenter");
         private static readonly IntPtr NativeMethodInfoPtr_ControllerTools_Private_Void_0 = ShopNative.Method(NativeClassPtrOfMembers, "ControllerTools", 0);
         private static readonly IntPtr NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0 = ShopNative.Method(NativeClassPtrOfMembers, "IsMouseOverButton", 0);

@@ -1,0 +1,18 @@
+// Availability: the members that the shipyard's ship item reads and the wrapper pieces lack: the purchase (its cost)
+// and the ship on offer, going to the native class by name.
+using System;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+
+namespace Priderel.Core
+{
+    public partial class Availability
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_Purchase_Public_Purchase_0 = ShopNative.Method(ShopNative.Class("Priderel.Core", "Availability"), "get_Purchase", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0 = ShopNative.Method(ShopNative.Class("Priderel.Core", "Availability"), "get_Ship", 0);
+
+        public Purchase Purchase => ShopNative.Call<Purchase>(NativeMethodInfoPtr_get_Purchase_Public_Purchase_0, this);
+
+        public ShipDefinition Ship => ShopNative.Call<ShipDefinition>(NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0, this);
+    }
+}

@@ -1,0 +1,18 @@
+// GameSignalBus: the wrapper of the container's native signal bus: the signal of a type, by name.
+using System;
+using UnhollowerBaseLib;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
+{
+    public class GameSignalBus : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<GameSignalBus>.NativeClassPtr = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "GameSignalBus");
+
+        public GameSignalBus(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSignal_Public_T_0 = ShopNative.Method(NativeClassPtr, "GetSignal", 0);
+
+        public T GetSignal<T>() where T : Il2CppObjectBase => ShopNative.Call<T>(NativeMethodInfoPtr_GetSignal_Public_T_0, this);
+    }
+}

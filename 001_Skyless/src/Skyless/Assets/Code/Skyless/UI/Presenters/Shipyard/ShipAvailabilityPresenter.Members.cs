@@ -1,0 +1,17 @@
+// ShipAvailabilityPresenter: the static availability that its Update compares the character's ship with, which no
+// piece declares, going to the native class by name.
+using System;
+using Priderel.Core;
+using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+
+namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
+{
+    public partial class ShipAvailabilityPresenter
+    {
+        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShipAvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShipAvailabilityPresenter));
+        private static readonly IntPtr NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0 = ShopNative.Method(ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "ShipAvailabilityPresenter"), "get_Availability", 0);
+
+        public static Availability Availability => ShopNative.Call<Availability>(NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0, null);
+    }
+}
