@@ -8,13 +8,16 @@ using Skyless.Assets.Code.Skyless.Audio.Pools;
 using Skyless.Assets.Code.Skyless.Audio.Services;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.Game.Data;
+using Skyless.Assets.Code.Skyless.Game.PlayerInput;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Game.Spawning;
 using Skyless.Assets.Code.Skyless.Game.Weapons;
 using Skyless.Assets.Code.Skyless.Utilities;
+using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
@@ -269,6 +272,87 @@ namespace Tests
 
             Assert.Equal(new[] { a.Pointer }, pooled);
             Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+
+        private sealed class Bodies : List<IDisposable>, IDisposable { public void Dispose() => ForEach(b => b.Dispose()); }
+
+        /// <summary>A port joined as the native PortBehaviour, standing at (4, 2) with the services it is injected with.</summary>
+        private static PortBehaviour Port(List<string> calls, Bodies bodies)
+        {
+            var port = new PortBehaviour
+            {
+                _characterService = New<ICharacterService>(), _config = New<IConfiguration>(), _controllerService = New<IControllerService>(),
+                _dockingService = New<IDockingService>(), _interactionPrompt = New<IInteractionPrompt>(), _locomotiveService = New<ILocomotiveService>(),
+                DockingAudio = New<RandomClip>(),
+            };
+            var where = New<Transform>();
+            Il2CppMethodBody note(string name) => (self, args) => { calls.Add(name); return IntPtr.Zero; };
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_transform", (self, args) => where.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Transform), "get_position", (self, args) => Il2CppRuntime.Box(new Vector3(4, 2, 0))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "Pause", note("pause")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "Play", note("play")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "SetLocomotivePosition", (self, args) => { calls.Add("place " + *(Vector3*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IDockingService), "TryEnterDockingSequenceAsync", (self, args) => { calls.Add(args[0] == port.Pointer ? "dock here" : "dock elsewhere"); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(RandomClip), "PlayRandom", note("sound")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "DockToPosition", (self, args) => { calls.Add("character " + *(Vector3*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IControllerService), "EnterExploreState", note("explore")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IInteractionPrompt), "setPromptMenu", note("menu prompt")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PortBehaviour), "ProvideResources", note("provide")));
+            return port;
+        }
+
+        [Fact]
+        public void APortDocksTheVesselWithTheLocomotivePausedAndUndocksItAtThePortWithTheLocomotivePlaying()
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            port._inDockArea = port._inDockingSequence = true;
+
+            port.DockVessel();
+            port.FinishedDockingSequence();
+            port.Undock();
+
+            Assert.Equal(new[] { "pause", "dock here", "sound", "character " + new Vector3(4, 3.2f, 0), "explore", "place " + new Vector3(4, 2, 0), "play" }, calls);
+            Assert.False(port._inDockArea || port._inDockingSequence);
+        }
+
+        [Theory]
+        [InlineData(false, false, "provide", "")]
+        [InlineData(true, false, "", "menu prompt")]
+        [InlineData(true, true, "", "")]
+        public void OnlyAMinorPortProvidesResourcesAndOnlyAMajorPortWithoutAreasSetsTheMenuPromptOnceDocked(bool major, bool areas, string interact, string docked)
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            port.IsMajorPort = major;
+            if (areas) port.ListofAreas.Add(3);
+
+            port.InteractPressed();
+            Assert.Equal(interact, string.Join(",", calls));
+            calls.Clear();
+            port.FinishedDockingSequence();
+            Assert.Equal(docked, string.Join(",", calls.Where(c => c == "menu prompt")));
+        }
+
+        [Fact]
+        public void ThePortHandlesTheEnginesTriggerMessagesThroughTheLandmarksOwnHandlers()
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            var collider = New<Collider2D>();
+            using var landmark = Native(typeof(LandmarkBehaviour), "OnTriggerEnter2D", (self, args) => { calls.Add(self == port.Pointer && args[0] == collider.Pointer ? "landmark enter" : "?"); return IntPtr.Zero; });
+
+            var enter = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnTriggerEnter2D", 1);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = collider.Pointer;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(port.Pointer, enter), port.Pointer, (void**)args, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(new[] { "landmark enter" }, calls);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.PlayerInput
     /// Managed handle for a native ControlVelocity object. It stores only the native pointer, and
     /// every property or method call goes through the IL2CPP runtime.
     /// </summary>
-    public class ControlVelocity : Il2CppSystem.Object
+    public partial class ControlVelocity : Il2CppSystem.Object
     {
 		/// <summary>
 		/// Wraps a pointer to an object that already exists on the native side. No native object is

@@ -8,7 +8,7 @@ namespace Skyless.Assets.Code.Skyless.Game.PlayerInput
     /// Il2CppSystem.Object, because an interface has no concrete object layout. Every member is
     /// dispatched to the implementing class at call time.
     /// </summary>
-    public class IPlayerInput : Il2CppObjectBase
+    public partial class IPlayerInput : Il2CppObjectBase
     {
 		/// <summary>
 		/// The pointer must refer to a native object that implements IPlayerInput. Nothing here

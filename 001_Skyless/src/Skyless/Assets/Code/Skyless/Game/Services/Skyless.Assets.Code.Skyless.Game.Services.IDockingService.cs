@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 /// Managed proxy over a native IL2CPP object; every call dispatches through the runtime, so a
 /// wrapped pointer must stay valid for the life of this wrapper.
 /// </summary>
-public class IDockingService : Il2CppObjectBase
+public partial class IDockingService : Il2CppObjectBase
 {
 	/// <summary>
 	/// Method handle resolved once in the static constructor; no managed caller method is exposed

@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
     /// Contract for the on-screen interaction prompt; each content pair sets a text against a
     /// control option, and the list type comes from the Il2Cpp runtime, not the .NET base library.
     /// </summary>
-    public class IInteractionPrompt : Il2CppObjectBase
+    public partial class IInteractionPrompt : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_IsVisible_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Show_Public_List_Tuple_string__ControlOption___0;

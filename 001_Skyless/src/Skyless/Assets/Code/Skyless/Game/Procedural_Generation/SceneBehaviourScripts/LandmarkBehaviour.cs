@@ -12,7 +12,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
     /// through pointers resolved once in the static constructor, so the object behind this wrapper
     /// must stay alive while the wrapper is used.
     /// </summary>
-    public class LandmarkBehaviour : MonoBehaviour
+    public partial class LandmarkBehaviour : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_Type;
         private static readonly IntPtr NativeFieldInfoPtr_LabelType;

@@ -1,4 +1,4 @@
-// PortBehaviour: the wrapper of the native behaviour of a port in the world, at which the player docks (PortBehaviour.cs, a plain version of it over another version's landmark, prompt, docking and locomotive API, stays out of the build).
+// PortBehaviour: the wrapper of the native behaviour of a port in the world, at which the player docks; PortBehaviour.cs, a plain version of it, is joined to it as the injected class (its docking, prompt and trigger logic runs through the native object).
 using System;
 using UnhollowerBaseLib;
 

@@ -23,8 +23,13 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 	/// Port landmark: shows the interaction prompt, docks and undocks the vessel, and supplies
 	/// resources at ports that are not major.
 	/// </summary>
-	public class PortBehaviour : LandmarkBehaviour
+	public partial class PortBehaviour : LandmarkBehaviour
 	{
+		public PortBehaviour() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<PortBehaviour>())
+		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+		}
+
 		//--------------------------
 		// Inject
 		//------------------------
@@ -84,7 +89,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 
 		private void AttemptingToMove()
 		{
-			_interactionPrompt.hide();
+			_interactionPrompt.Hide();
 		}
 
 		private void OnTriggerEnter2D(Collider2D other) => base.OnTriggerEnter2D(other);
@@ -105,7 +110,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 			// docking sequence.
 			if (_inDockingSequence)
 			{
-				_interactionPrompt.hide();
+				_interactionPrompt.Hide();
 				return;
 			}
 
@@ -127,7 +132,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 				_interactionPrompt.setPromptMenu();
 			}
 
-			_interactionPrompt.show();
+			_interactionPrompt.Show();
 
 			Input_InteractionIconChange();
 		}
@@ -148,14 +153,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 		/// <summary>
 		/// setup docking
 		/// </summary>
-		public void Dock()
+		public void DockVessel() // named apart from the native Dock property (PortBehaviour.Members.cs)
 		{
 			// Locomotion is paused before the docking sequence starts, and Undock resumes it with
 			// Play.
 			_locomotiveService.Pause();
 			_dockingService.TryEnterDockingSequenceAsync(this);
 
-			DockingAudio.PlayRandomClip();
+			DockingAudio.PlayRandom();
 		}
 
 		/// <summary>
