@@ -6,6 +6,7 @@ using Skyless.Assets.Code.Platform;
 using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Audio.Pools;
 using Skyless.Assets.Code.Skyless.Audio.Services;
+using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
@@ -353,6 +354,49 @@ namespace Tests
 
             Assert.Equal(IntPtr.Zero, exc);
             Assert.Equal(new[] { "landmark enter" }, calls);
+        }
+
+        /// <summary>An agent at (1, 1) facing an opponent at (4, 5) tagged "Enemy", as an agent's context.</summary>
+        private static IAgentContext Duel(Bodies bodies)
+        {
+            var context = New<IAgentContext>();
+            GameObject agent = New<GameObject>(), opponent = New<GameObject>();
+            Transform mine = New<Transform>(), theirs = New<Transform>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_Agent", (self, args) => agent.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_Opponent", (self, args) => opponent.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GameObject), "get_transform", (self, args) => self == agent.Pointer ? mine.Pointer : theirs.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_transform", (self, args) => self));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Transform), "get_position", (self, args) => Il2CppRuntime.Box(self == mine.Pointer ? new Vector3(1, 1, 0) : new Vector3(4, 5, 0))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_tag", (self, args) => Il2CppRuntime.Return(self == theirs.Pointer ? "Enemy" : "Player")));
+            return context;
+        }
+
+        [Fact]
+        public void AConditionMeasuresTheDistanceFromTheAgentToItsOpponent()
+        {
+            using var bodies = new Bodies();
+            var context = Duel(bodies);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Condition), "DistanceBetween", (self, args) => Il2CppRuntime.Box(Vector3.Distance(*(Vector3*)args[0], *(Vector3*)args[1]))));
+
+            Assert.Equal(5f, new Condition { Type = ConditionType.DistanceFromOpponent }.Evaluate(context));
+        }
+
+        [Theory]
+        [InlineData("Enemy", 0f)]
+        [InlineData("Player", 1f)]
+        public void AForeignTeamConditionFlagsAnOpponentWhoseTagIsNotOfTheAgentsTeam(string friendly, float flag)
+        {
+            using var bodies = new Bodies();
+            var context = Duel(bodies);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "IsFriendlyTeam", (self, args) => Il2CppRuntime.Box(Il2CppRuntime.Arg<string>(args, 0) == friendly)));
+
+            Assert.Equal(flag, new Condition { Type = ConditionType.ForeignTeam }.Evaluate(context));
+        }
+
+        [Fact]
+        public void AConditionOfATypeWithoutARuleFails()
+        {
+            Assert.Throws<KeyNotFoundException>(() => new Condition { Type = ConditionType.LineOfSight }.Evaluate(New<IAgentContext>()));
         }
     }
 }

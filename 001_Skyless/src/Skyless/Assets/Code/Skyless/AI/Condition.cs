@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.AI {
@@ -36,12 +34,13 @@ namespace Skyless.Assets.Code.Skyless.AI {
       /// ForeignTeam and OpponentHasTarget return 1 or 0, so they act as flags. Distance, Angle and
       /// Hull return raw magnitudes.
       /// </summary>
-      public Condition() {
+      public Condition() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Condition>()) {
+         UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
          _conditionTypes = new Dictionary<ConditionType, Func<IAgentContext, float>> {
-            {ConditionType.Distance,
+            {ConditionType.DistanceFromOpponent,
                (context => DistanceBetween(context.MyTransform.position, context.OpponentTransform.position))},
-            {ConditionType.Hull, (context => OpponentHullRemaining(context.OpponentTransform.gameObject))},
-            {ConditionType.Angle,
+            {ConditionType.OpponentsHullRemaining, (context => OpponentHullRemaining(context.OpponentTransform.gameObject))},
+            {ConditionType.OpponentsAngleRelativeToAgent,
                (context => AngleBetweenFacing(context.MyTransform.gameObject, context.OpponentTransform.position))},
             {ConditionType.ForeignTeam, (context => context.IsFriendlyTeam(context.OpponentTransform.transform.tag) ? 0f : 1f)},
             {ConditionType.OpponentHasTarget, (context => context.OpponentTransform.gameObject.GetComponent<TurretAgent>().HasTargetOpponent() ? 1f : 0f)}

@@ -21,5 +21,7 @@ public enum ConditionType
 	PlayersHeadlightOn,
 	NodeAngleRelativeToAgent,
 	NodeDistanceRelativeToAgent,
-	OpponentsHullRemaining
+	OpponentsHullRemaining,
+	ForeignTeam,
+	OpponentHasTarget
 }

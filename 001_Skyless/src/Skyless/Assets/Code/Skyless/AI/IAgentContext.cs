@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.AI
 	/// runtime's virtual dispatch to whichever class implements it, so behavior comes from the
 	/// native implementation.
 	/// </summary>
-	public class IAgentContext : Il2CppObjectBase
+	public partial class IAgentContext : Il2CppObjectBase
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_get_Tags_Public_Abstract_Virtual_New_get_IEnumerable_1_ActorTag_0;
 
