@@ -47,6 +47,12 @@ namespace UnityEngine
 
         public Transform(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>The children, as the engine's Transform enumerates them (by index, up to childCount).</summary>
+        public System.Collections.Generic.IEnumerator<Transform> GetEnumerator()
+        {
+            for (int i = 0; i < childCount; i++) yield return GetChild(i);
+        }
+
         public void SetParent(Transform parent) => NativeCall.Invoke(NativeMethodInfoPtr_SetParent_Public_Void_Transform_0, Pointer, parent);
 
         public Transform root => NativeCall.Result<Transform>(NativeCall.Invoke(NativeMethodInfoPtr_get_root_Public_Transform_0, Pointer));
