@@ -6,6 +6,7 @@ using Skyless.Assets.Code.Platform;
 using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Audio.Pools;
 using Skyless.Assets.Code.Skyless.Audio.Services;
+using Galdelio.Assets.Code.Galdelio.AI;
 using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
@@ -397,6 +398,75 @@ namespace Tests
         public void AConditionOfATypeWithoutARuleFails()
         {
             Assert.Throws<KeyNotFoundException>(() => new Condition { Type = ConditionType.LineOfSight }.Evaluate(New<IAgentContext>()));
+        }
+
+        /// <summary>A node graph of nodes at the given places, whose debugging log is kept in logs.</summary>
+        private static NodeGraph Graph(Bodies bodies, List<string> logs, params Vector2[] places)
+        {
+            var graph = new NodeGraph();
+            var at = new Dictionary<IntPtr, Vector2>();
+            foreach (var place in places)
+            {
+                var node = New<PathNode>();
+                at[node.Pointer] = place;
+                graph.Nodes.Add(node);
+            }
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "GetPosition", (self, args) => Il2CppRuntime.Box(at[self])));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Kriptograf), "LogObject", (self, args) =>
+            {
+                logs.Add(Il2CppRuntime.Arg<string>(args, 0) + ": " + Il2CppRuntime.Arg<string>(args, 1));
+                return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr);
+            }));
+            return graph;
+        }
+
+        [Fact]
+        public void AnActorRegisteredInANodeGraphStartsAtTheNearestNodeAndLeavesWhenTheGraphIsDestroyed()
+        {
+            using var bodies = new Bodies();
+            var logs = new List<string>();
+            var graph = Graph(bodies, logs, new Vector2(0, 0), new Vector2(5, 5), new Vector2(2, 1));
+            var actor = New<Actor>();
+            IntPtr start = IntPtr.Zero;
+            var destroyed = new List<IntPtr>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_Position2D", (self, args) => Il2CppRuntime.Box(new Vector2(3, 2))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "set_CurrentNode", (self, args) => { start = args[0]; return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_CurrentNode", (self, args) => start));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "OnDestroy", (self, args) => { destroyed.Add(self); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_gameObject", (self, args) => New<GameObject>().Pointer));
+
+            graph.RegisterActor(actor);
+            Assert.Equal(graph.Nodes[2].Pointer, start);
+            Assert.Equal(new[] { actor }, graph.Actors);
+
+            // The engine sends OnDestroy as a virtual call, which reaches the graph's own handler.
+            var onDestroy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnDestroy", 0);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(graph.Pointer, onDestroy), graph.Pointer, null, ref exc);
+
+            Assert.Equal(new[] { actor.Pointer }, destroyed);
+            Assert.Empty(graph.Actors);
+            Assert.Equal("Registered Actor: ", logs.Single());
+        }
+
+        [Fact]
+        public void TheNearestNodeInSightIsTheNearestUnlessAnObstacleHidesItThenItsNeighbourNearestTheWayRound()
+        {
+            using var bodies = new Bodies();
+            var logs = new List<string>();
+            var graph = Graph(bodies, logs, new Vector2(0, 0), new Vector2(4, 0), new Vector2(0, 4));
+            var near = graph.Nodes[0];
+            var connections = new Il2CppSystem.Collections.Generic.List<PathNode>();
+            connections.Add(graph.Nodes[1]);
+            connections.Add(graph.Nodes[2]);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "get_Connections", (self, args) => connections.Pointer));
+            bool blocked = false;
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(NPCAI), "GetObstaclePath", (self, args) => { *(Vector2*)args[2] = new Vector2(1, 3); return Il2CppRuntime.Box(blocked); }));
+
+            Assert.Equal(near.Pointer, graph.GetClosestNodeLOS(new Vector2(1, 1)).Pointer);
+            blocked = true;
+            Assert.Equal(graph.Nodes[2].Pointer, graph.GetClosestNodeLOS(new Vector2(1, 1)).Pointer);
+            Assert.Equal(new[] { "GetClosestNodeLOS: obstaclePath:False", "GetClosestNodeLOS: obstaclePath:True" }, logs);
         }
     }
 }

@@ -3,7 +3,7 @@ using System;
 using UnhollowerBaseLib;
 using UnityEngine;
 
-public class Actor : MonoBehaviour
+public partial class Actor : MonoBehaviour
 {
     static Actor()
     {

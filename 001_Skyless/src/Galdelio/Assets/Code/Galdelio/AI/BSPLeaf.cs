@@ -10,7 +10,7 @@ namespace Galdelio.Assets.Code.Galdelio.AI
     /// Managed proxy for one native BSP leaf component: its bounds, depth, end flag and navigation
     /// node indices.
     /// </summary>
-    public class BSPLeaf : MonoBehaviour
+    public partial class BSPLeaf : MonoBehaviour
     {
         [CallerCount(4)]
         [CachedScanResults(RefRangeStart = 121110, RefRangeEnd = 121114, XrefRangeStart = 121102, XrefRangeEnd = 121110, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

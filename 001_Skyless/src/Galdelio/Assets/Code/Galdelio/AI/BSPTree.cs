@@ -10,7 +10,7 @@ namespace Galdelio.Assets.Code.Galdelio.AI
     /// Managed proxy for the native BSP tree that splits the level into leaves and finds the leaf
     /// holding a position.
     /// </summary>
-    public class BSPTree : MonoBehaviour
+    public partial class BSPTree : MonoBehaviour
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 121186, XrefRangeEnd = 121198, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -7,7 +7,7 @@ using Skyless.Assets.Code.Skyless.AI;
 namespace Galdelio.Assets.Code.Galdelio.AI
 {
     [Serializable]
-    public class PathNode : Il2CppSystem.Object
+    public partial class PathNode : Il2CppSystem.Object
     {
         [CachedScanResults(RefRangeStart = 121489, RefRangeEnd = 121490, XrefRangeStart = 121485, XrefRangeEnd = 121489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(1)]

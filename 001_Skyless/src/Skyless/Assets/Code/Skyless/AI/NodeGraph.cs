@@ -11,7 +11,7 @@ namespace Skyless.Assets.Code.Skyless.AI
 	/// Holds the waypoints and the characters on one map; waypoint queries are linear scans over
 	/// Nodes.
 	/// </summary>
-	public class NodeGraph : MonoBehaviour
+	public partial class NodeGraph : MonoBehaviour
 	{
 		public NodeGraph(System.IntPtr pointer) : base(pointer) { }
 
