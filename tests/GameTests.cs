@@ -468,5 +468,82 @@ namespace Tests
             Assert.Equal(graph.Nodes[2].Pointer, graph.GetClosestNodeLOS(new Vector2(1, 1)).Pointer);
             Assert.Equal(new[] { "GetClosestNodeLOS: obstaclePath:False", "GetClosestNodeLOS: obstaclePath:True" }, logs);
         }
+
+        /// <summary>An armament joined as the native Armament, fired by a new actor through the services its locators hand out.</summary>
+        private static Armament Armed(Bodies bodies, string turretTarget, out Actor firer)
+        {
+            var actor = firer = New<Actor>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(CharacterServiceImplementation), "get_Instance", (self, args) => New<ICharacterService>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(RandomUtilityImplementation), "get_Instance", (self, args) => New<Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility>().Pointer));
+            var armament = new Armament { TurretAnimator = New<Animator>() };
+            armament.InitiateFiring("Enemies", turretTarget, New<ICharacterUpdateHandler>(), actor);
+            return armament;
+        }
+
+        [Fact]
+        public void AnArmamentOnUpdateStopsFiringWhileItsTargetIsOutOfItsRangeWidenedByTheFirersBounds()
+        {
+            using var bodies = new Bodies();
+            var armament = Armed(bodies, "two", out var firer);
+            var target = New<ProjectileTarget>();
+            var owner = New<Actor>();
+            var bounds = New<BoundingBox>();
+            bounds.radius = 1.5f;
+            var firing = new List<bool>();
+            var ranges = new List<(IntPtr, IntPtr, float)>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "FindCharacterByRelation", (self, args) => *(ActorRelation*)args[0] == ActorRelation.HostileFriendly ? target.Pointer : IntPtr.Zero));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ProjectileTarget), "get_Owner", (self, args) => owner.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_BoundingBox", (self, args) => bounds.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GeneralUtilities), "IsCharacterAtALSRange", (self, args) => { ranges.Add((args[0], args[1], *(float*)args[2])); return Il2CppRuntime.Box(false); }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Animator), "SetBool", (self, args) => { firing.Add(*(bool*)args[1]); return IntPtr.Zero; }));
+
+            // The engine sends Update as a virtual call, which reaches the armament's own handler.
+            var update = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "Update", 0);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(armament.Pointer, update), armament.Pointer, null, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(target.Pointer, armament.currentTarget.Pointer);
+            Assert.Equal(new[] { (firer.Pointer, owner.Pointer, 1.5f) }, ranges);
+            Assert.Equal(new[] { true, false }, firing);
+        }
+
+        [Theory]
+        [InlineData(true, true, true)]
+        [InlineData(true, false, false)]
+        [InlineData(false, false, false)]
+        public void AnArmamentsAgentConditionsHoldOnlyWhenEveryTestIsMet(bool first, bool second, bool expected)
+        {
+            var tests = new[] { New<Test>(), New<Test>() };
+            using var met = Native(typeof(Test), "IsMet", (self, args) => Il2CppRuntime.Box(self == tests[0].Pointer ? first : second));
+
+            Assert.Equal(expected, new Armament { AgentConditions = tests }.TestConditions(New<IAgentContext>()));
+        }
+
+        [Theory]
+        [InlineData(false, 1)]
+        [InlineData(true, 0)]
+        public void AMeleeCooldownAddsTheWeaponsHeatAndCoolsDownOnlyWhileTheFirerIsNotOverheating(bool overheating, int cooldowns)
+        {
+            using var bodies = new Bodies();
+            var armament = Armed(bodies, "two", out var firer);
+            armament.HeatIncrease = 7;
+            armament.Cooldown = 0.5f;
+            var view = New<AgentKnowledgeView>();
+            var heat = new List<int>();
+            int drawn = 0;
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(AgentKnowledgeView), "AddHeat", (self, args) => { heat.Add(*(int*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(AgentKnowledgeView), "get_IsOverheating", (self, args) => Il2CppRuntime.Box(overheating)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility), "GetFactoredRandomFloatFromRange", (self, args) => { drawn++; return Il2CppRuntime.Box(0f); }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Time), "get_deltaTime", (self, args) => Il2CppRuntime.Box(0.1f)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Time), "get_fixedDeltaTime", (self, args) => Il2CppRuntime.Box(0.1f)));
+            *(IntPtr*)(firer.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Actor>.NativeClassPtr, "_agentKnowledgeView"))) = view.Pointer;
+
+            armament.TriggerMeleeWeaponCooldown();
+
+            Assert.Equal(new[] { 7 }, heat);
+            Assert.Equal(cooldowns, drawn);
+            Assert.False(armament.WeaponCoolingdown);
+        }
     }
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Art.Managers
 {
-    public class GameManager : MonoBehaviour
+    public partial class GameManager : MonoBehaviour
     {
         private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Art.Managers", "GameManager");
         private static readonly IntPtr NativeMethodInfoPtr_get_EntityRenderer_Public_Static_EntityRenderer_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_EntityRenderer", 0);

@@ -10,7 +10,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// implementing native class through virtual dispatch and rethrows native exceptions as managed
     /// ones.
     /// </summary>
-    public class ICharacterUpdateHandler : Il2CppObjectBase
+    public partial class ICharacterUpdateHandler : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe void Initialise(ICharacterService characterService, IEquipmentService equipmentService)

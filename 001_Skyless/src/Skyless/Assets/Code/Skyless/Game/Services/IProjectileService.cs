@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 	/// Wrapper over the native interface type; it holds a pointer to a native object and exposes no
 	/// callable methods here, only cached method handles.
 	/// </summary>
-	public class IProjectileService : Il2CppObjectBase
+	public partial class IProjectileService : Il2CppObjectBase
 	{
 		static IProjectileService()
 		{

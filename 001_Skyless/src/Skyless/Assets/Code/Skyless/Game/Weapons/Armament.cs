@@ -10,10 +10,12 @@ using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Game;
 using Skyless.Assets.Code.Skyless.Game.Config;
 using Skyless.Assets.Code.Skyless.Utilities.Randomisation;
+using Skyless.Assets.Code.Skyless.Art.Managers;
+using Time = UnityEngine.Time;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
-	public class Armament : Equipment
+	public partial class Armament : Equipment
 	{
 		public Armament(System.IntPtr pointer) : base(pointer) { }
 
@@ -183,7 +185,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			if (GetComponent<RandomClip>() != null)
 			{
 				if (!Audio.IsPlaying)
-					Audio.Play();
+					Audio.PlayRandom();
 			}
 
 			FireArmament();
@@ -404,7 +406,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			//For every condition, if we meet it, mark the index of tests[] as true
 			for (int i = 0; i < AgentConditions.Length; i++)
 			{
-				tests[i] = AgentConditions[i].Test(agentContext);
+				tests[i] = AgentConditions[i].IsMet(agentContext);
 				if (tests[i] == true)
 					j++;
 			}

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
-    public class Projectile : MonoBehaviour
+    public partial class Projectile : MonoBehaviour
     {
         static Projectile()
         {

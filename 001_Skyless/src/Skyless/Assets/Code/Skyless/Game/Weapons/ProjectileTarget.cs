@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 	/// Plain native object pairing an angle with a transform; it has only the pointer constructor,
 	/// so instances come from existing native objects.
 	/// </summary>
-	public class ProjectileTarget : Il2CppSystem.Object
+	public partial class ProjectileTarget : Il2CppSystem.Object
 	{
 		private static readonly System.IntPtr NativeFieldInfoPtr_Angle;
 

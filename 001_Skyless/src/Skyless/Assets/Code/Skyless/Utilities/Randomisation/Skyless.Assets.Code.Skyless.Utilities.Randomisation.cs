@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib;
 
 namespace Skyless.Assets.Code.Skyless.Utilities.Randomisation;
 
-public class IRandomUtility : Il2CppObjectBase
+public partial class IRandomUtility : Il2CppObjectBase
 {
 	private sealed class MethodInfoStoreGeneric_RandomTake_Public_Abstract_Virtual_New_T_IList_1_T_0<T>
 	{
