@@ -550,6 +550,122 @@ namespace Tests
             Assert.Equal("BACK", screen.Texts[((TMP_Text)Get(footer, "_cancelButtonText")).Pointer]);
         }
 
+        [Fact]
+        public void TheDifficultyMenuShowsTheCharactersSettingsLinksTheCyclersAndHidesBeforeItsAcceptOrCancel()
+        {
+            using var screen = new Screen();
+            var menu = new Skyless.Assets.Code.Skyless.UI.Presenters.Generic.DifficultyMenuPresenter
+            {
+                AcceptButton = New<Button>(), CancelButton = New<Button>(),
+                ProjectileSpeedText = New<TextMeshProUGUI>(), SurvivalText = New<TextMeshProUGUI>(), AimingAssistanceText = New<TextMeshProUGUI>(),
+                ProjectileSpeedCopy = new[] { "Slow", "Fast" }, SurvivalCopy = new[] { "Off", "On" }, AimingAssistanceCopy = new[] { "None", "Some", "Full" },
+            };
+            var cyclers = new[] { "ProjectileSpeedCycler", "SurvivalCycler", "AimingAssistanceCycler" };
+            foreach (var name in cyclers) Set(menu, name, New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.TMPCyclerField>());
+            menu.AimingAssistanceCycler.onValueDecreased = New<UnityEngine.Events.UnityEvent>();
+            menu.AimingAssistanceCycler.onValueIncreased = New<UnityEngine.Events.UnityEvent>();
+            var config = New<Skyless.Game.Data.CharConfiguration>();
+            var character = New<Skyless.Game.Data.SkylessCharacter>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(Skyless.Game.Data.SkylessCharacter), "get_CharConfiguration", (self, args) => config.Pointer));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_ProjectileSpeed", (self, args) => Il2CppRuntime.Box(1)));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_SurvivalMode", (self, args) => Il2CppRuntime.Box(0)));
+            screen.Add(Native(typeof(Skyless.Game.Data.CharConfiguration), "get_AimingAssistance", (self, args) => Il2CppRuntime.Box(2)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.IAnimationParameters), "get_Hide", (self, args) => Il2CppRuntime.Return("hide")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "SetAnimator", (self, args) => { calls.Add("animator " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+            foreach (var cycle in new[] { "CycleLeft", "CycleRight" })
+                screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Forms.TMPCyclerField), cycle, (self, args) =>
+                {
+                    calls.Add(cycle + " " + Array.Find(cyclers, n => ((Il2CppObjectBase)Get(menu, n)).Pointer == self));
+                    return IntPtr.Zero;
+                }));
+
+            menu.Init(true, () => calls.Add("end"), () => calls.Add("cancel"), character);
+            Assert.Equal(new[] { "Fast", "Off", "Full" }, new[] { screen.Texts[menu.ProjectileSpeedText.Pointer], screen.Texts[menu.SurvivalText.Pointer], screen.Texts[menu.AimingAssistanceText.Pointer] });
+            menu.AimingAssistanceCycler.onValueDecreased.Invoke();
+            menu.AimingAssistanceCycler.onValueIncreased.Invoke();
+            Call(menu, "Accept");
+            Call(menu, "Cancel");
+            Assert.Equal(new[] { "CycleLeft ProjectileSpeedCycler", "CycleRight SurvivalCycler", "animator hide", "end", "animator hide", "cancel" }, calls);
+        }
+
+        [Fact]
+        public void TheEchoBarRestartsBothSequencesOnAFallRestartsTheTrailAloneWhileItLagsAndSnapsBackOnAReset()
+        {
+            using var native = new Registrations();
+            var bar = new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.EchoBar { MainBar = New<Image>(), DownBar = New<Image>(), UpBar = New<Image>() };
+            var main = New<DG.Tweening.Sequence>();
+            var down = New<DG.Tweening.Sequence>();
+            Set(bar, "_mainBarSequence", main);
+            Set(bar, "_downBarSequence", down);
+            var transforms = new Dictionary<IntPtr, IntPtr>();
+            var scales = new Dictionary<IntPtr, Vector3>();
+            var calls = new List<string>();
+            string name(IntPtr sequence) => sequence == main.Pointer ? "main" : "down";
+            native.Add(Native(typeof(Component), "get_transform", (self, args) => transforms.TryGetValue(self, out var t) ? t : transforms[self] = New<Transform>().Pointer));
+            native.Add(Native(typeof(Transform), "get_localScale", (self, args) => Il2CppRuntime.Box(scales.TryGetValue(self, out var v) ? v : default)));
+            native.Add(Native(typeof(Transform), "set_localScale", (self, args) => { scales[self] = *(Vector3*)args[0]; return IntPtr.Zero; }));
+            native.Add(Native(typeof(DG.Tweening.TweenExtensions), "IsPlaying", (self, args) => Il2CppRuntime.Box(true)));
+            foreach (var control in new[] { "Kill", "Rewind" })
+                native.Add(Native(typeof(DG.Tweening.TweenExtensions), control, (self, args) => { calls.Add(control + " " + name(args[0])); return IntPtr.Zero; }));
+            native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SequenceExtensions), "ApplyTweenRestart", (self, args) => { calls.Add("restart " + name(args[0])); return IntPtr.Zero; }));
+            float x(Image image) => scales[transforms[image.Pointer]].x;
+
+            bar.SetInitialValue(0.8f);
+            bar.SetValue(0.5f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "restart main", "restart down" }, calls);
+            calls.Clear();
+            bar.DownBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "restart down" }, calls);
+            calls.Clear();
+            bar.MainBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            Call(bar, "Update");
+            Assert.Empty(calls);
+            bar.SetInitialValue(0.5f);
+            bar.DownBar.transform.localScale = bar.MainBar.transform.localScale = new Vector3(0.2f, 1, 1);
+            bar.SetValue(0.2f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Kill main", "Kill down", "Rewind main", "Rewind down" }, calls);
+            Assert.Equal((0.2f, 0.2f), (x(bar.MainBar), x(bar.DownBar)));
+        }
+
+        [Fact]
+        public void AGamepadTipShowsItsTutorialsTitleAndFormattedBodyEnlargesItsTextsAndTakesTheTutorialsName()
+        {
+            using var screen = new Screen();
+            var tip = new Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.GamepadTip
+            {
+                _header = New<TextMeshProUGUI>(), _body = New<TextMeshProUGUI>(),
+                _largeTextSetters = new[] { New<Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.LargerTextSetter>() },
+            };
+            var prefs = New<IPreferencesService>();
+            var state = New<IGameState>();
+            var tutorial = New<Skyless.Assets.Code.Skyless.Game.Data.Tutorial>();
+            var calls = new List<string>();
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "GetTitle", (self, args) => Il2CppRuntime.Return(args[0] == prefs.Pointer && args[1] == state.Pointer ? "Dive" : null)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "GetBody", (self, args) => Il2CppRuntime.Return("hold [B]")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.Tutorial), "get_Name", (self, args) => Il2CppRuntime.Return("tutorial.dive")));
+            screen.Add(Native(typeof(TMP_Text), "SetText", (self, args) => { screen.Texts[self] = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.TextFormat), "ToStringAsync", (self, args) => Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(args, 0).ToUpper())));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.TextExtensions), "SetTextAsync", (self, args) =>
+            {
+                screen.Texts[args[0]] = ((Func<string, string>)Il2CppRuntime.DelegateOf(args[2]))(Il2CppRuntime.Arg<string>(args, 1));
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.TutorialHelpers), "SetLargerTextIfNeeded", (self, args) =>
+            {
+                calls.Add("larger " + new Il2CppReferenceArray<Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.LargerTextSetter>(args[2])[0].Pointer.Equals(tip._largeTextSetters[0].Pointer));
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(UnityEngine.Object), "set_name", (self, args) => { calls.Add("name " + Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; }));
+
+            tip.SetData(new Skyless.Assets.Code.Skyless.UI.Presenters.ControllerSpecific.GamepadTip.Data { Tutorial = tutorial }, false, false, null, prefs, state);
+            Assert.Equal(("Dive", "HOLD [B]"), (screen.Texts[tip._header.Pointer], screen.Texts[tip._body.Pointer]));
+            Assert.Equal(new[] { "larger True", "name tutorial.dive" }, calls);
+        }
+
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 
@@ -804,6 +920,34 @@ namespace Tests
 
             var e = Assert.Throws<Il2CppException>(() => New<IShopController>().DisplayShop(New<Shop>()));
             Assert.Contains("no such shop", e.Message);
+        }
+    
+
+        [Fact]
+        public void TheLocoGridHandsItsSlotButtonsToItsInterfaceAndUnhighlightsOnlyTopSlotsWithoutACategory()
+        {
+            var grid = new GridLocoPresenter();
+            var plain = New<Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter>();
+            var weapon = New<Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter>();
+            plain.Button = New<Button>();
+            weapon.Button = New<Button>();
+            grid.TopSlots.Add(plain);
+            grid.TopSlots.Add(weapon);
+            var unhighlighted = new List<IntPtr>();
+            using var category = Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter), "GetCategory",
+                (self, args) => Il2CppRuntime.Box(self == weapon.Pointer ? Priderel.Interfaces.Enums.Category.Weapon : Priderel.Interfaces.Enums.Category.Unspecified));
+            using var unhighlight = Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Hold.EquipmentSlotPresenter), "Unhighlight", (self, args) =>
+            {
+                unhighlighted.Add(self);
+                return IntPtr.Zero;
+            });
+
+            grid.Setup(null);
+            var buttons = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.IGridLocoPresenter(grid.Pointer).TopSlotButtons;
+            grid.UnHighlight();
+
+            Assert.Equal(new[] { plain.Button.Pointer, weapon.Button.Pointer }, new[] { buttons[0].Pointer, buttons[1].Pointer });
+            Assert.Equal(new[] { plain.Pointer }, unhighlighted);
         }
     }
 }
