@@ -959,5 +959,81 @@ namespace Tests
             Assert.Equal(7, shop.ReturnCharactersWealthGivenPurchaseQuality(coal));
             Assert.Throws<Il2CppException>(() => shop.ReturnCharactersWealthGivenPurchaseQuality(world.NewQuality("unheld")));
         }
+
+        /// <summary>A passion service joined as the native PassionService, over new services; the tags it asks for are kept in asked.</summary>
+        private static PassionService Passions(Bodies bodies, List<Tag> asked, bool wander = false)
+        {
+            var service = new PassionService
+            {
+                _characterService = New<ICharacterService>(), _randomUtility = New<Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility>(),
+                _worldDataRepository = New<IWorldDataRepository>(), _metaNodeGraph = New<MetaNodeGraph>(),
+            };
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(TagUtilities), "ToTagSet", (self, args) => { asked.Add(*(Tag*)args[0]); return new Il2CppStructArray<Tag>(1).Pointer; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility), "ValueIsWithinRange", (self, args) => Il2CppRuntime.Box(wander)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_characterModule", (self, args) => New<CharacterModule>().Pointer));
+            return service;
+        }
+
+        /// <summary>Path nodes, each at its index as its position id.</summary>
+        private static PathNode[] Positioned(Bodies bodies, int count)
+        {
+            var nodes = Enumerable.Range(0, count).Select(_ => New<PathNode>()).ToArray();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "get_positionID", (self, args) => Il2CppRuntime.Box(Array.FindIndex(nodes, n => n.Pointer == self))));
+            return nodes;
+        }
+
+        [Theory]
+        [InlineData(false, Tag.CatchAll + 7)]
+        [InlineData(true, Tag.CatchAll)]
+        public void AnAgentsPassionForANodeSeeksTheReachableNodesOfItsTagOrNowAndThenOfTheCatchAllTag(bool wander, Tag sought)
+        {
+            using var bodies = new Bodies();
+            var asked = new List<Tag>();
+            var service = Passions(bodies, asked, wander);
+            var graphs = new List<IntPtr>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IWorldDataRepository), "GetReachableNodesMatching", (self, args) => { graphs.Add(args[1]); return new Il2CppSystem.Collections.Generic.List<PathNode>().Pointer; }));
+            var passion = new Passion { target = Passion.Target.Node, nodeTag = Tag.CatchAll + 7 };
+
+            // Reached through the native interface, as an agent's controller holds the service.
+            Assert.Null(new IPassionService(service.Pointer).GetTargetNode(passion, New<IAgentContext>()));
+            Assert.Equal(sought, asked.Last());
+            Assert.Single(graphs);
+        }
+
+        [Fact]
+        public void AnAgentsPassionForALandmarkLeadsItToThePathNodeAtTheFirstMatchingMetaNodesPosition()
+        {
+            using var bodies = new Bodies();
+            var service = Passions(bodies, new List<Tag>());
+            var meta = New<MetaNodesAndConnections>();
+            var metaNodes = new Il2CppSystem.Collections.Generic.List<MetaNode>();
+            var nowhere = New<MetaNode>();
+            metaNodes.Add(nowhere);
+            metaNodes.Add(New<MetaNode>());
+            var nodes = new Il2CppSystem.Collections.Generic.List<PathNode>();
+            foreach (var each in Positioned(bodies, 3)) nodes.Add(each);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNode), "get_position", (self, args) => Il2CppRuntime.Box(self == nowhere.Pointer ? 9 : 2)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNodeGraph), "GetMetaNodeWithTagSet", (self, args) => meta.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNodesAndConnections), "get_Items", (self, args) => metaNodes.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IWorldDataRepository), "get_Repository", (self, args) => New<PathNodeRepository>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNodeRepository), "get_Items", (self, args) => nodes.Pointer));
+
+            var node = service.GetTargetNode(new Passion { target = Passion.Target.Landmark }, New<IAgentContext>());
+
+            Assert.Equal(nodes[2].Pointer, node.Pointer);
+        }
+
+        [Fact]
+        public void AnAgentWithoutAPassionHeadsForTheNodeFarthestFromItsCharacter()
+        {
+            using var bodies = new Bodies();
+            var service = Passions(bodies, new List<Tag>());
+            var far = New<PathNode>();
+            var distances = new List<int>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "GetFarthestNode", (self, args) => { distances.Add(*(int*)args[1]); return far.Pointer; }));
+
+            Assert.Equal(far.Pointer, service.GetTargetNode(null, New<IAgentContext>()).Pointer);
+            Assert.Equal(new[] { 300 }, distances);
+        }
     }
 }

@@ -1,10 +1,10 @@
-// PassionService: the wrapper of the native passion service (PassionService.cs, a plain version of it over other helpers, stays out of the build).
+// PassionService: the wrapper of the native passion service; PassionService.cs, a plain version of it, is joined to it as the injected class implementing IPassionService (its choice of passion and target node runs for real).
 using System;
 using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {
-    public class PassionService : Il2CppSystem.Object
+    public partial class PassionService : Il2CppSystem.Object
     {
         static PassionService()
         {
@@ -13,5 +13,10 @@ namespace Skyless.Assets.Code.Skyless.AI
         }
 
         public PassionService(IntPtr pointer) : base(pointer) { }
+
+        public PassionService() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<PassionService>())
+        {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+        }
     }
 }

@@ -8,7 +8,8 @@ using Galdelio.Assets.Code.Galdelio.AI;
 
 namespace Skyless.Assets.Code.Skyless.AI
 {
-    public class PassionService 
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPassionService))]
+    public partial class PassionService 
     {
         public ILocomotiveService _playerController { get; set; }
         public ICharacterService _characterService { get; set; }

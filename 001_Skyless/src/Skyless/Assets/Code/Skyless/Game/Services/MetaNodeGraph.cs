@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
-    public class MetaNodeGraph : Il2CppSystem.Object
+    public partial class MetaNodeGraph : Il2CppSystem.Object
     {
         static MetaNodeGraph()
         {

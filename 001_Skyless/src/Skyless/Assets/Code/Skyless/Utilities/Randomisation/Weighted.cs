@@ -8,7 +8,7 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Randomisation
 	/// Proxy over the native generic Weighted&lt;T&gt;, pairing an int weight with an item. Only
 	/// getters are exposed, although native setters are resolved.
 	/// </summary>
-	public class Weighted<T> : Il2CppSystem.Object
+	public partial class Weighted<T> : Il2CppSystem.Object
 	{
 		public unsafe int Weight
 		{

@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces
 	/// Managed wrapper over a native IL2CPP interface type. Every call forwards to the object
 	/// behind the wrapped pointer; no data is held on the managed side.
 	/// </summary>
-	public class IWorldDataRepository : Il2CppObjectBase
+	public partial class IWorldDataRepository : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe Il2CppReferenceArray<RegionData> GetAllRegions()
