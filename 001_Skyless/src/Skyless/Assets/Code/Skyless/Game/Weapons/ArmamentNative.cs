@@ -1,4 +1,4 @@
-// ArmamentNative: the calls by name that the wrappers written for Armament.cs share (a method of a class of the part found by name, an invoke dispatched on the object's own class, a native field read or written at its offset).
+// ArmamentNative: the calls by name that the wrappers written for Armament.cs and PassionService.cs share (a method of a class of the part found by name, an invoke dispatched on the object's own class, a native field read or written at its offset).
 using System;
 using UnhollowerBaseLib;
 
