@@ -1213,5 +1213,66 @@ namespace Tests
             ship.TradeButton.onClick.Invoke();
             Assert.Equal(new[] { "True True 7 True" }, traded);
         }
+
+        [Fact]
+        public void AShopItemsTotalIsItsQuantityTimesTheCoinsPriceBuyingFromTheNegatedCostAndSellingFromThePrice()
+        {
+            using var screen = new Screen();
+            var item = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.AvailabilityPresenter
+            {
+                QuantityOfItemsWhenBuying = New<Text>(), QuantityOfItemsWhenSelling = New<Text>(), BuyInputField = New<InputField>(), SellInputField = New<InputField>(),
+                SovereignBuyCost = New<TextMeshProUGUI>(), SovereignSellPrice = New<TextMeshProUGUI>(),
+            };
+            Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Data.QualityId, int> coins(int n)
+            {
+                var d = new Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Data.QualityId, int>();
+                d.Add(Skyless.Assets.Code.Skyless.Game.Data.QualityId.Coins, n);
+                return d;
+            }
+            screen.Add(Native(typeof(Availability), "get_BuyCost", (s, a) => coins(5).Pointer));
+            screen.Add(Native(typeof(Availability), "get_SellPrice", (s, a) => coins(6).Pointer));
+            screen.Add(Native(typeof(InputField), "get_text", (s, a) => Il2CppRuntime.Return(screen.Texts.TryGetValue(s, out var t) ? t : null)));
+            item.Initialize(New<Availability>(), true, 0, false, 0, null, null, null, null, null, false, null);
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.IAvailabilityPresenter(item.Pointer);
+
+            shop.ResetItem();
+            screen.Texts[item.BuyInputField.Pointer] = "2";
+            item.ControllerIncrement(true, false);
+            Call(item, "Update");
+            Assert.Equal("15", screen.Texts[item.SovereignBuyCost.Pointer]);
+
+            item.SetToBuy(false, true);
+            shop.ResetItem();
+            screen.Texts[item.SellInputField.Pointer] = "3";
+            item.ControllerIncrement(false, false);
+            Call(item, "Update");
+            Assert.Equal("24", screen.Texts[item.SovereignSellPrice.Pointer]);
+        }
+
+        [Fact]
+        public void AShipOnOfferCanBeTradedForOnlyWhileTheCharactersShipIsAnotherModel()
+        {
+            var ship = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter { TradeButton = New<Button>() };
+            var owned = 3;
+            bool? interactable = null;
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            using var native = new Registrations
+            {
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameInstaller), "get_Container", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer>().Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer), "get_Services", self),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameServices), "get_Character", (s, a) => New<ICharacterService>().Pointer),
+                Native(typeof(ICharacterService), "get_ShipType", (s, a) => Il2CppRuntime.Box(owned)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter), "get_Availability", (s, a) => New<Availability>().Pointer),
+                Native(typeof(Availability), "get_Ship", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition>().Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), "get_ShipModel", (s, a) => Il2CppRuntime.Box(3)),
+                Native(typeof(Selectable), "set_interactable", (s, a) => { interactable = *(bool*)a[0]; return IntPtr.Zero; }),
+            };
+
+            Call(ship, "Update");
+            Assert.Equal((false, true), (interactable, new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter(ship.Pointer).CurrentlySelected));
+            owned = 4;
+            Call(ship, "Update");
+            Assert.True(interactable);
+        }
     }
 }
