@@ -46,6 +46,141 @@ namespace Tests
             return new FileHelper(new IConfiguration(New<Configuration>().Pointer)) { _persistentDataPath = folder, _installPath = folder };
         }
 
+        /// <summary>A discovery joined as the program holds it, over a game state whose locomotive record the test keeps.</summary>
+        private sealed class DiscoveryWorld : IDisposable
+        {
+            public readonly DiscoveryBehaviour Discovery = new DiscoveryBehaviour();
+            public readonly List<string> Calls = new List<string>();
+            public bool Docked, Cleared;
+            public int LastDocked = 42;
+            private readonly List<IDisposable> _bodies = new List<IDisposable>();
+
+            public DiscoveryWorld()
+            {
+                var locomotive = New<GameStateLocomotive>();
+                var flow = New<ShipDockFlow>();
+                var quality = New<GameStateQuality>();
+                Set("_gameState", New<IGameState>());
+                Set("_locomotiveService", New<ILocomotiveService>());
+                Set("_chartController", New<Skyless.Assets.Code.Skyless.UI.Interfaces.IChartController>());
+                Set("_availableDiscoveries", New<IAvailableDiscoveries>());
+                Set("SceneBehaviour", New<SceneBehaviour>());
+                Body(typeof(IGameState), "get_Locomotive", (self, args) => locomotive.Pointer);
+                Body(typeof(IGameState), "Quality", (self, args) => { Calls.Add("quality " + *(int*)args[0]); return quality.Pointer; });
+                Body(typeof(GameStateQuality), "Use", (self, args) => { Calls.Add("use " + *(int*)args[0]); return Il2CppRuntime.Box(true); });
+                Body(typeof(GameStateLocomotive), "GetDocked", (self, args) => Il2CppRuntime.Box(Docked));
+                Body(typeof(GameStateLocomotive), "SetDocked", (self, args) => { Docked = *(bool*)args[0]; return IntPtr.Zero; });
+                Body(typeof(GameStateLocomotive), "GetClearedToDock", (self, args) => Il2CppRuntime.Box(Cleared));
+                Body(typeof(GameStateLocomotive), "SetClearedToDock", (self, args) => { Cleared = *(bool*)args[0]; return IntPtr.Zero; });
+                Body(typeof(GameStateLocomotive), "GetLastDockedDiscovery", (self, args) => Il2CppRuntime.Box(LastDocked));
+                Body(typeof(GameStateLocomotive), "SetLastDockedDiscovery", (self, args) => { LastDocked = *(int*)args[0]; return IntPtr.Zero; });
+                Body(typeof(GameStateLocomotive), "InitialiseNavigation", (self, args) => { Calls.Add("navigation"); return IntPtr.Zero; });
+                Body(typeof(SceneBehaviour), "get_Seed", (self, args) => Il2CppRuntime.Box(42));
+                Body(typeof(DiscoveryBehaviour), "get_Id", (self, args) => Il2CppRuntime.Box(7));
+                Body(typeof(ILocomotiveService), "get_Instance", (self, args) => New<MonoBehaviour>().Pointer);
+                Body(typeof(Component), "GetComponentInChildren", (self, args) => flow.Pointer);
+                Body(typeof(ShipDockFlow), "AttemptDock", (self, args) => { Calls.Add("attempt dock"); return IntPtr.Zero; });
+                Body(typeof(ShipDockFlow), "EmergencyUndock", (self, args) => { Calls.Add("emergency undock"); return IntPtr.Zero; });
+                Body(typeof(Skyless.Assets.Code.Skyless.UI.Interfaces.IChartController), "CreateDockingController",
+                    (self, args) => { Calls.Add(args[1] == Discovery.Pointer ? "docking controller here" : "docking controller"); return IntPtr.Zero; });
+                Body(typeof(IAvailableDiscoveries), "SetAvailabilityTemp", (self, args) => { Calls.Add($"available {*(int*)args[0]} {*(bool*)args[1]}"); return IntPtr.Zero; });
+            }
+
+            public void Set(string field, object value) =>
+                typeof(DiscoveryBehaviour).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(Discovery, value);
+
+            public void Body(Type wrapper, string method, Il2CppMethodBody body) => _bodies.Add(Native(wrapper, method, body));
+
+            public void Dispose() => _bodies.ForEach(b => b.Dispose());
+        }
+
+        [Fact]
+        public void ADockableDiscoveryDocksTheShipWhenDiscoveredAndItsStartingDockMarksTheShipDockedThere()
+        {
+            using var world = new DiscoveryWorld();
+            var discovery = world.Discovery;
+            discovery.IsDockableDiscovery = true;
+            var requirement = New<EditableQualityRequirement>();
+            var idea = New<Quality>();
+            world.Body(typeof(EditableQualityRequirement), "get_Idea", (self, args) => idea.Pointer);
+            world.Body(typeof(EditableQualityRequirement), "get_EditableValue", (self, args) => Il2CppRuntime.Box(-2));
+            world.Body(typeof(Priderel.Core.Entity), "get_Id", (self, args) => Il2CppRuntime.Box(self == idea.Pointer ? 5 : 0));
+            discovery.qualityRequirements = new List<EditableQualityRequirement> { requirement };
+
+            discovery.Discovered();
+            Assert.Equal(new[] { "docking controller here", "attempt dock" }, world.Calls);
+
+            // The program starts the dock through the native landmark, which reaches the discovery's own method.
+            world.Calls.Clear();
+            ((LandmarkBehaviour)discovery).StartingDock();
+            Assert.True(world.Docked);
+            Assert.Equal(42, world.LastDocked);
+            Assert.Equal(new[] { "available 7 True", "quality 5", "use -2" }, world.Calls);
+
+            // Docked already, or last docked at another discovery: no new dock.
+            world.Calls.Clear();
+            discovery.Discovered();
+            world.Docked = false;
+            world.LastDocked = 9;
+            discovery.Discovered();
+            Assert.Empty(world.Calls);
+        }
+
+        [Fact]
+        public void ADestroyedDiscoveryForgetsTheLastDockAndUndocksTheShipAtOnceRevokingAClearanceToDock()
+        {
+            using var world = new DiscoveryWorld();
+            var played = new List<string>();
+            world.Body(typeof(Animator), "Play", (self, args) => { played.Add(Il2CppRuntime.Arg<string>(args, 0)); return IntPtr.Zero; });
+            var chart = New<Skyless.Assets.Code.Skyless.UI.Interfaces.IChartController>();
+            world.Body(typeof(IGameState), "get_ChartController", (self, args) => chart.Pointer);
+            world.Body(typeof(Skyless.Assets.Code.Skyless.UI.Interfaces.IChartController), "SetChartPaused", (self, args) => { world.Calls.Add("paused " + *(bool*)args[0]); return IntPtr.Zero; });
+            world.Body(typeof(PieEventManager), "get_Instance", (self, args) => New<PieEventManager>().Pointer);
+            world.Discovery.DockAnimator = New<Animator>();
+            world.Docked = world.Cleared = true;
+
+            world.Discovery.HandleDestruction();
+            Assert.Equal(-1, world.LastDocked);
+            Assert.Equal(new[] { "Undock" }, played);
+            Assert.False(world.Cleared);
+            Assert.Equal(new[] { "emergency undock", "paused True", "navigation" }, world.Calls);
+
+            // Docked but no longer cleared: only the emergency undock.
+            world.Calls.Clear();
+            world.Discovery.HandleDestruction();
+            Assert.Equal(new[] { "emergency undock" }, world.Calls);
+        }
+
+        [Fact]
+        public void AnInteractionSoundIsTheOverridesNamedClipNoneOrElseTheDefaultOfTheInteractionType()
+        {
+            using var world = new DiscoveryWorld();
+            var group = New<Skyless.Assets.Code.Skyless.Audio.Interfaces.SoundGroup>();
+            var sounds = new Dictionary<string, SoundDefinition>();
+            var fired = new List<IntPtr>();
+            world.Set("_sfxService", New<Skyless.Assets.Code.Skyless.Audio.Interfaces.ISFXService>());
+            world.Set("AudioManager", new Skyless.Assets.Code.Skyless.Audio.Managers.DiscoveryAudioManager());
+            world.Body(typeof(Skyless.Assets.Code.Skyless.Audio.Interfaces.ISFXService), "ByGroup", (self, args) => group.Pointer);
+            world.Body(typeof(Skyless.Assets.Code.Skyless.Audio.Interfaces.SoundGroup), "GetWith", (self, args) =>
+            {
+                string key = Il2CppRuntime.Arg<string>(args, 0) == "Name" ? Il2CppRuntime.Arg<string>(args, 1) : "type " + *(int*)args[1];
+                if (!sounds.ContainsKey(key)) sounds[key] = New<SoundDefinition>();
+                return sounds[key].Pointer;
+            });
+            world.Body(typeof(Skyless.Assets.Code.Skyless.Audio.Managers.DiscoveryAudioManager), "FireOnceSoundEffect", (self, args) => { fired.Add(args[0]); return IntPtr.Zero; });
+            var discovery = world.Discovery;
+            discovery.InteractionType = Skyless.Assets.Code.Skyless.UI.Enums.DiscoveryInteraction.Type.MemoryImportant;
+
+            discovery.PlayInteractionSound();
+            discovery.InteractionSoundOverride = Skyless.Assets.Code.Skyless.UI.Enums.DiscoveryInteractionSoundType.Keypad;
+            discovery.PlayInteractionSound();
+            discovery.InteractionSoundOverride = Skyless.Assets.Code.Skyless.UI.Enums.DiscoveryInteractionSoundType.None;
+            discovery.PlayInteractionSound();
+
+            int memory = (int)Skyless.Assets.Code.Skyless.UI.Enums.DiscoveryInteraction.Type.MemoryImportant;
+            Assert.Equal(new[] { sounds["type " + memory].Pointer, sounds["D_ItemPickup_TripleBYe4"].Pointer, IntPtr.Zero }, fired);
+        }
+
         [Fact]
         public void TheConfigurationAnswersTheSettingsThatTheGameAsksThroughItsInterface()
         {

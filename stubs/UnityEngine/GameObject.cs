@@ -109,6 +109,9 @@ namespace UnityEngine
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_active_Public_Void_Bool_0, Pointer, value);
         }
 
+        /// <summary>Whether the object carries the tag.</summary>
+        public bool CompareTag(string tag) => this.tag == tag;
+
         public unsafe string tag
         {
             get

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.Audio.Interfaces
 {
-    public class ISFXService : Il2CppObjectBase
+    public partial class ISFXService : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_PlaySFX_Public_Abstract_Virtual_New_Void_AudioClip_0;
 

@@ -7,7 +7,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 namespace Skyless.Assets.Code.Skyless.Audio.Managers
 {
     [DontRefactor]
-    public class DiscoveryAudioManager : MonoBehaviour
+    public partial class DiscoveryAudioManager : MonoBehaviour
     {
         public DiscoveryAudioManager(System.IntPtr pointer) : base(pointer) { }
 

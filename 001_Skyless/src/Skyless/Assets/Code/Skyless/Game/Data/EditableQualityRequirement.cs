@@ -7,7 +7,7 @@ using UnhollowerRuntimeLib;
 namespace Skyless.Assets.Code.Skyless.Game.Data
 {
     [Serializable]
-    public class EditableQualityRequirement : Il2CppSystem.Object
+    public partial class EditableQualityRequirement : Il2CppSystem.Object
     {
         /// <summary>
         /// This wraps an existing native object at the given pointer and does not create a new

@@ -21,7 +21,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Data
     /// method checks the receiver, resolves the virtual slot on the native object, invokes it, then
     /// rethrows any native exception as a managed one.
     /// </summary>
-    public class IAvailableDiscoveries : Il2CppObjectBase
+    public partial class IAvailableDiscoveries : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_AddDiscovery_Public_Abstract_Virtual_New_Void_Int32_DiscoveryBehaviour_0;
 

@@ -8,7 +8,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
     /// Wraps a native game object that implements the time service; every call goes through the
     /// IL2CPP runtime on the pointer held by the base class.
     /// </summary>
-    public class ITime : Il2CppObjectBase
+    public partial class ITime : Il2CppObjectBase
     {
         static ITime()
         {

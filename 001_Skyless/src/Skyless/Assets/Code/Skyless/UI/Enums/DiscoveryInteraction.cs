@@ -9,7 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Enums;
 /// Managed wrapper over the game's native DiscoveryInteraction class, forwarding calls to the
 /// IL2CPP runtime.
 /// </summary>
-public class DiscoveryInteraction : Il2CppSystem.Object
+public partial class DiscoveryInteraction : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetHumanReadableName_Public_Static_String_Enum_0;
 

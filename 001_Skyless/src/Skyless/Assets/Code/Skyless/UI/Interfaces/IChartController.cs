@@ -15,7 +15,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Interfaces
     /// through il2cpp_object_get_virtual_method, so the implementing controller's override runs,
     /// not the abstract slot.
     /// </summary>
-    public class IChartController : Il2CppObjectBase
+    public partial class IChartController : Il2CppObjectBase
     {
         // Properties
         public unsafe List<LandmarkData> LandmarksFound

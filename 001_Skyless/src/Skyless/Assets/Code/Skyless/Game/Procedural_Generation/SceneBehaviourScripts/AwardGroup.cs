@@ -11,7 +11,7 @@ using UnhollowerBaseLib;
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
 {
   [System.Serializable]
-  public class AwardGroup : Il2CppSystem.Object
+  public partial class AwardGroup : Il2CppSystem.Object
   {
     private static readonly System.IntPtr NativeFieldInfoPtr_Weighting;
     private static readonly System.IntPtr NativeFieldInfoPtr_QualitiesRequired;

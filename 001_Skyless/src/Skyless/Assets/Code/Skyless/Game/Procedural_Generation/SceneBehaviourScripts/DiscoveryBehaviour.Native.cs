@@ -1,10 +1,10 @@
-// DiscoveryBehaviour: the wrapper of the native behaviour of a discovery in the world (DiscoveryBehaviour.cs, a plain version of it over other services, stays out of the build).
+// DiscoveryBehaviour: the wrapper of the native behaviour of a discovery in the world; DiscoveryBehaviour.cs adds the plain behaviour, injected over it (DiscoveryBehaviour.Members.cs).
 using System;
 using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts
 {
-    public class DiscoveryBehaviour : LandmarkBehaviour
+    public partial class DiscoveryBehaviour : LandmarkBehaviour
     {
         static DiscoveryBehaviour()
         {

@@ -377,7 +377,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
             // time. Persistent discoveries are kept once the countdown ends.
             while (_timer < TimeToDespawn)
             {
-                _timer += Time.deltaTime;
+                _timer += UnityEngine.Time.deltaTime;
                 yield return null;
             }
 

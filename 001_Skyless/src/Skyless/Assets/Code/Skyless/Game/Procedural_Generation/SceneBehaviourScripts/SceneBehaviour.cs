@@ -17,7 +17,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 /// native object through the runtime, so behaviour lives in native code and this type only marshals
 /// arguments, results and exceptions.
 /// </summary>
-public class SceneBehaviour : MonoBehaviour
+public partial class SceneBehaviour : MonoBehaviour
 {
 	/// <summary>
 	/// Wrapper for the native nested "&lt;&gt;c" class. It holds the singleton instance and cached

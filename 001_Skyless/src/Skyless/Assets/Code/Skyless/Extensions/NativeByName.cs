@@ -1,0 +1,39 @@
+// NativeByName: calls of the wrapper members bound by name (the pieces *.Calls.cs / *.Members.cs) into the runtime,
+// with arguments packed as the wrappers pack them: an object's pointer, a value's address.
+using System;
+using UnhollowerBaseLib;
+
+namespace Skyless.Assets.Code.Skyless.Extensions
+{
+    internal static unsafe class NativeByName
+    {
+        /// <summary>The method of that name and number of parameters on the class of the assembly, namespace and name.</summary>
+        public static IntPtr Method(string assembly, string ns, string klass, string name, int parameters) =>
+            IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass(assembly, ns, klass), name, parameters);
+
+        /// <summary>Calls the method on the object (as its own class overrides it), or statically where self is null.</summary>
+        public static IntPtr Invoke(IntPtr method, Il2CppObjectBase self, params object[] args)
+        {
+            IntPtr* slots = stackalloc IntPtr[Math.Max(1, args.Length)];
+            for (int i = 0; i < args.Length; i++) slots[i] = Slot(args[i]);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr target = self == null ? method : IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(self), method);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtr(self), (void**)slots, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result;
+        }
+
+        private static IntPtr Slot(object value) => value switch
+        {
+            null => IntPtr.Zero,
+            string s => IL2CPP.ManagedStringToIl2Cpp(s),
+            Il2CppSystem.ValueType v => IL2CPP.il2cpp_object_unbox(v.Pointer),
+            Il2CppObjectBase o => o.Pointer,
+            IntPtr p => p,
+            _ => IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.Runtime.Il2CppRuntime.Return(value)),
+        };
+
+        /// <summary>The call's result as T (a wrapper, a string, or an unboxed value).</summary>
+        public static T Result<T>(IntPtr result) => IL2CPP.PointerToValueGeneric<T>(result, false, true);
+    }
+}
