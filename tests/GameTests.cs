@@ -6,8 +6,11 @@ using Skyless.Assets.Code.Platform;
 using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Audio.Pools;
 using Skyless.Assets.Code.Skyless.Audio.Services;
+using Galdelio.Assets.Code.Galdelio.AI;
+using Skyless.Assets.Code.Skyless.AI;
 using Skyless.Assets.Code.Skyless.Art.Animations.Flocking;
 using Skyless.Assets.Code.Skyless.Game.Config;
+using Skyless.Assets.Code.Skyless.Audio.Monobehaviors;
 using Skyless.Assets.Code.Skyless.Game.Data;
 using Skyless.Assets.Code.Skyless.Game.Procedural_Generation;
 using Skyless.Assets.Code.Skyless.Game.PlayerInput;
@@ -19,6 +22,7 @@ using Skyless.Assets.Code.Skyless.Game.Services;
 using Skyless.Assets.Code.Skyless.Game.Spawning;
 using Skyless.Assets.Code.Skyless.Game.Weapons;
 using Skyless.Assets.Code.Skyless.Utilities;
+using Skyless.Assets.Code.Skyless.UI.Interfaces;
 using Priderel.Core;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -409,6 +413,276 @@ namespace Tests
 
             Assert.Equal(new[] { a.Pointer }, pooled);
             Assert.Equal(new[] { c.Pointer, d.Pointer }, destroyed);
+        }
+
+        private sealed class Bodies : List<IDisposable>, IDisposable { public void Dispose() => ForEach(b => b.Dispose()); }
+
+        /// <summary>A port joined as the native PortBehaviour, standing at (4, 2) with the services it is injected with.</summary>
+        private static PortBehaviour Port(List<string> calls, Bodies bodies)
+        {
+            var port = new PortBehaviour
+            {
+                _characterService = New<ICharacterService>(), _config = New<IConfiguration>(), _controllerService = New<IControllerService>(),
+                _dockingService = New<IDockingService>(), _interactionPrompt = New<IInteractionPrompt>(), _locomotiveService = New<ILocomotiveService>(),
+                DockingAudio = New<RandomClip>(),
+            };
+            var where = New<Transform>();
+            Il2CppMethodBody note(string name) => (self, args) => { calls.Add(name); return IntPtr.Zero; };
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_transform", (self, args) => where.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Transform), "get_position", (self, args) => Il2CppRuntime.Box(new Vector3(4, 2, 0))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "Pause", note("pause")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "Play", note("play")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ILocomotiveService), "SetLocomotivePosition", (self, args) => { calls.Add("place " + *(Vector3*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IDockingService), "TryEnterDockingSequenceAsync", (self, args) => { calls.Add(args[0] == port.Pointer ? "dock here" : "dock elsewhere"); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(RandomClip), "PlayRandom", note("sound")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "DockToPosition", (self, args) => { calls.Add("character " + *(Vector3*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IControllerService), "EnterExploreState", note("explore")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IInteractionPrompt), "setPromptMenu", note("menu prompt")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PortBehaviour), "ProvideResources", note("provide")));
+            return port;
+        }
+
+        [Fact]
+        public void APortDocksTheVesselWithTheLocomotivePausedAndUndocksItAtThePortWithTheLocomotivePlaying()
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            port._inDockArea = port._inDockingSequence = true;
+
+            port.DockVessel();
+            port.FinishedDockingSequence();
+            port.Undock();
+
+            Assert.Equal(new[] { "pause", "dock here", "sound", "character " + new Vector3(4, 3.2f, 0), "explore", "place " + new Vector3(4, 2, 0), "play" }, calls);
+            Assert.False(port._inDockArea || port._inDockingSequence);
+        }
+
+        [Theory]
+        [InlineData(false, false, "provide", "")]
+        [InlineData(true, false, "", "menu prompt")]
+        [InlineData(true, true, "", "")]
+        public void OnlyAMinorPortProvidesResourcesAndOnlyAMajorPortWithoutAreasSetsTheMenuPromptOnceDocked(bool major, bool areas, string interact, string docked)
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            port.IsMajorPort = major;
+            if (areas) port.ListofAreas.Add(3);
+
+            port.InteractPressed();
+            Assert.Equal(interact, string.Join(",", calls));
+            calls.Clear();
+            port.FinishedDockingSequence();
+            Assert.Equal(docked, string.Join(",", calls.Where(c => c == "menu prompt")));
+        }
+
+        [Fact]
+        public void ThePortHandlesTheEnginesTriggerMessagesThroughTheLandmarksOwnHandlers()
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var port = Port(calls, bodies);
+            var collider = New<Collider2D>();
+            using var landmark = Native(typeof(LandmarkBehaviour), "OnTriggerEnter2D", (self, args) => { calls.Add(self == port.Pointer && args[0] == collider.Pointer ? "landmark enter" : "?"); return IntPtr.Zero; });
+
+            var enter = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnTriggerEnter2D", 1);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = collider.Pointer;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(port.Pointer, enter), port.Pointer, (void**)args, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(new[] { "landmark enter" }, calls);
+        }
+
+        /// <summary>An agent at (1, 1) facing an opponent at (4, 5) tagged "Enemy", as an agent's context.</summary>
+        private static IAgentContext Duel(Bodies bodies)
+        {
+            var context = New<IAgentContext>();
+            GameObject agent = New<GameObject>(), opponent = New<GameObject>();
+            Transform mine = New<Transform>(), theirs = New<Transform>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_Agent", (self, args) => agent.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_Opponent", (self, args) => opponent.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GameObject), "get_transform", (self, args) => self == agent.Pointer ? mine.Pointer : theirs.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_transform", (self, args) => self));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Transform), "get_position", (self, args) => Il2CppRuntime.Box(self == mine.Pointer ? new Vector3(1, 1, 0) : new Vector3(4, 5, 0))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_tag", (self, args) => Il2CppRuntime.Return(self == theirs.Pointer ? "Enemy" : "Player")));
+            return context;
+        }
+
+        [Fact]
+        public void AConditionMeasuresTheDistanceFromTheAgentToItsOpponent()
+        {
+            using var bodies = new Bodies();
+            var context = Duel(bodies);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Condition), "DistanceBetween", (self, args) => Il2CppRuntime.Box(Vector3.Distance(*(Vector3*)args[0], *(Vector3*)args[1]))));
+
+            Assert.Equal(5f, new Condition { Type = ConditionType.DistanceFromOpponent }.Evaluate(context));
+        }
+
+        [Theory]
+        [InlineData("Enemy", 0f)]
+        [InlineData("Player", 1f)]
+        public void AForeignTeamConditionFlagsAnOpponentWhoseTagIsNotOfTheAgentsTeam(string friendly, float flag)
+        {
+            using var bodies = new Bodies();
+            var context = Duel(bodies);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "IsFriendlyTeam", (self, args) => Il2CppRuntime.Box(Il2CppRuntime.Arg<string>(args, 0) == friendly)));
+
+            Assert.Equal(flag, new Condition { Type = ConditionType.ForeignTeam }.Evaluate(context));
+        }
+
+        [Fact]
+        public void AConditionOfATypeWithoutARuleFails()
+        {
+            Assert.Throws<KeyNotFoundException>(() => new Condition { Type = ConditionType.LineOfSight }.Evaluate(New<IAgentContext>()));
+        }
+
+        /// <summary>A node graph of nodes at the given places, whose debugging log is kept in logs.</summary>
+        private static NodeGraph Graph(Bodies bodies, List<string> logs, params Vector2[] places)
+        {
+            var graph = new NodeGraph();
+            var at = new Dictionary<IntPtr, Vector2>();
+            foreach (var place in places)
+            {
+                var node = New<PathNode>();
+                at[node.Pointer] = place;
+                graph.Nodes.Add(node);
+            }
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "GetPosition", (self, args) => Il2CppRuntime.Box(at[self])));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Kriptograf), "LogObject", (self, args) =>
+            {
+                logs.Add(Il2CppRuntime.Arg<string>(args, 0) + ": " + Il2CppRuntime.Arg<string>(args, 1));
+                return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr);
+            }));
+            return graph;
+        }
+
+        [Fact]
+        public void AnActorRegisteredInANodeGraphStartsAtTheNearestNodeAndLeavesWhenTheGraphIsDestroyed()
+        {
+            using var bodies = new Bodies();
+            var logs = new List<string>();
+            var graph = Graph(bodies, logs, new Vector2(0, 0), new Vector2(5, 5), new Vector2(2, 1));
+            var actor = New<Actor>();
+            IntPtr start = IntPtr.Zero;
+            var destroyed = new List<IntPtr>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_Position2D", (self, args) => Il2CppRuntime.Box(new Vector2(3, 2))));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "set_CurrentNode", (self, args) => { start = args[0]; return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_CurrentNode", (self, args) => start));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "OnDestroy", (self, args) => { destroyed.Add(self); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_gameObject", (self, args) => New<GameObject>().Pointer));
+
+            graph.RegisterActor(actor);
+            Assert.Equal(graph.Nodes[2].Pointer, start);
+            Assert.Equal(new[] { actor }, graph.Actors);
+
+            // The engine sends OnDestroy as a virtual call, which reaches the graph's own handler.
+            var onDestroy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnDestroy", 0);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(graph.Pointer, onDestroy), graph.Pointer, null, ref exc);
+
+            Assert.Equal(new[] { actor.Pointer }, destroyed);
+            Assert.Empty(graph.Actors);
+            Assert.Equal("Registered Actor: ", logs.Single());
+        }
+
+        [Fact]
+        public void TheNearestNodeInSightIsTheNearestUnlessAnObstacleHidesItThenItsNeighbourNearestTheWayRound()
+        {
+            using var bodies = new Bodies();
+            var logs = new List<string>();
+            var graph = Graph(bodies, logs, new Vector2(0, 0), new Vector2(4, 0), new Vector2(0, 4));
+            var near = graph.Nodes[0];
+            var connections = new Il2CppSystem.Collections.Generic.List<PathNode>();
+            connections.Add(graph.Nodes[1]);
+            connections.Add(graph.Nodes[2]);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "get_Connections", (self, args) => connections.Pointer));
+            bool blocked = false;
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(NPCAI), "GetObstaclePath", (self, args) => { *(Vector2*)args[2] = new Vector2(1, 3); return Il2CppRuntime.Box(blocked); }));
+
+            Assert.Equal(near.Pointer, graph.GetClosestNodeLOS(new Vector2(1, 1)).Pointer);
+            blocked = true;
+            Assert.Equal(graph.Nodes[2].Pointer, graph.GetClosestNodeLOS(new Vector2(1, 1)).Pointer);
+            Assert.Equal(new[] { "GetClosestNodeLOS: obstaclePath:False", "GetClosestNodeLOS: obstaclePath:True" }, logs);
+        }
+
+        /// <summary>An armament joined as the native Armament, fired by a new actor through the services its locators hand out.</summary>
+        private static Armament Armed(Bodies bodies, string turretTarget, out Actor firer)
+        {
+            var actor = firer = New<Actor>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(CharacterServiceImplementation), "get_Instance", (self, args) => New<ICharacterService>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(RandomUtilityImplementation), "get_Instance", (self, args) => New<Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility>().Pointer));
+            var armament = new Armament { TurretAnimator = New<Animator>() };
+            armament.InitiateFiring("Enemies", turretTarget, New<ICharacterUpdateHandler>(), actor);
+            return armament;
+        }
+
+        [Fact]
+        public void AnArmamentOnUpdateStopsFiringWhileItsTargetIsOutOfItsRangeWidenedByTheFirersBounds()
+        {
+            using var bodies = new Bodies();
+            var armament = Armed(bodies, "two", out var firer);
+            var target = New<ProjectileTarget>();
+            var owner = New<Actor>();
+            var bounds = New<BoundingBox>();
+            bounds.radius = 1.5f;
+            var firing = new List<bool>();
+            var ranges = new List<(IntPtr, IntPtr, float)>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "FindCharacterByRelation", (self, args) => *(ActorRelation*)args[0] == ActorRelation.HostileFriendly ? target.Pointer : IntPtr.Zero));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ProjectileTarget), "get_Owner", (self, args) => owner.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_BoundingBox", (self, args) => bounds.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GeneralUtilities), "IsCharacterAtALSRange", (self, args) => { ranges.Add((args[0], args[1], *(float*)args[2])); return Il2CppRuntime.Box(false); }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Animator), "SetBool", (self, args) => { firing.Add(*(bool*)args[1]); return IntPtr.Zero; }));
+
+            // The engine sends Update as a virtual call, which reaches the armament's own handler.
+            var update = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "Update", 0);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(armament.Pointer, update), armament.Pointer, null, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(target.Pointer, armament.currentTarget.Pointer);
+            Assert.Equal(new[] { (firer.Pointer, owner.Pointer, 1.5f) }, ranges);
+            Assert.Equal(new[] { true, false }, firing);
+        }
+
+        [Theory]
+        [InlineData(true, true, true)]
+        [InlineData(true, false, false)]
+        [InlineData(false, false, false)]
+        public void AnArmamentsAgentConditionsHoldOnlyWhenEveryTestIsMet(bool first, bool second, bool expected)
+        {
+            var tests = new[] { New<Test>(), New<Test>() };
+            using var met = Native(typeof(Test), "IsMet", (self, args) => Il2CppRuntime.Box(self == tests[0].Pointer ? first : second));
+
+            Assert.Equal(expected, new Armament { AgentConditions = tests }.TestConditions(New<IAgentContext>()));
+        }
+
+        [Theory]
+        [InlineData(false, 1)]
+        [InlineData(true, 0)]
+        public void AMeleeCooldownAddsTheWeaponsHeatAndCoolsDownOnlyWhileTheFirerIsNotOverheating(bool overheating, int cooldowns)
+        {
+            using var bodies = new Bodies();
+            var armament = Armed(bodies, "two", out var firer);
+            armament.HeatIncrease = 7;
+            armament.Cooldown = 0.5f;
+            var view = New<AgentKnowledgeView>();
+            var heat = new List<int>();
+            int drawn = 0;
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(AgentKnowledgeView), "AddHeat", (self, args) => { heat.Add(*(int*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(AgentKnowledgeView), "get_IsOverheating", (self, args) => Il2CppRuntime.Box(overheating)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility), "GetFactoredRandomFloatFromRange", (self, args) => { drawn++; return Il2CppRuntime.Box(0f); }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Time), "get_deltaTime", (self, args) => Il2CppRuntime.Box(0.1f)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Time), "get_fixedDeltaTime", (self, args) => Il2CppRuntime.Box(0.1f)));
+            *(IntPtr*)(firer.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Actor>.NativeClassPtr, "_agentKnowledgeView"))) = view.Pointer;
+
+            armament.TriggerMeleeWeaponCooldown();
+
+            Assert.Equal(new[] { 7 }, heat);
+            Assert.Equal(cooldowns, drawn);
+            Assert.False(armament.WeaponCoolingdown);
         }
 
         /// <summary>A repository over two regions of the configuration, at (1, 2, 3) and (4, 5, 6); coordinates compare and name by x, y, z.</summary>
@@ -819,6 +1093,82 @@ namespace Tests
             Assert.Equal(3 * 50 + 10 * 2, shop.ReturnCharactersWealthGivenPurchaseQuality(world.Funds));
             Assert.Equal(7, shop.ReturnCharactersWealthGivenPurchaseQuality(coal));
             Assert.Throws<Il2CppException>(() => shop.ReturnCharactersWealthGivenPurchaseQuality(world.NewQuality("unheld")));
+        }
+
+        /// <summary>A passion service joined as the native PassionService, over new services; the tags it asks for are kept in asked.</summary>
+        private static PassionService Passions(Bodies bodies, List<Tag> asked, bool wander = false)
+        {
+            var service = new PassionService
+            {
+                _characterService = New<ICharacterService>(), _randomUtility = New<Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility>(),
+                _worldDataRepository = New<IWorldDataRepository>(), _metaNodeGraph = New<MetaNodeGraph>(),
+            };
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(TagUtilities), "ToTagSet", (self, args) => { asked.Add(*(Tag*)args[0]); return new Il2CppStructArray<Tag>(1).Pointer; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Utilities.Randomisation.IRandomUtility), "ValueIsWithinRange", (self, args) => Il2CppRuntime.Box(wander)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IAgentContext), "get_characterModule", (self, args) => New<CharacterModule>().Pointer));
+            return service;
+        }
+
+        /// <summary>Path nodes, each at its index as its position id.</summary>
+        private static PathNode[] Positioned(Bodies bodies, int count)
+        {
+            var nodes = Enumerable.Range(0, count).Select(_ => New<PathNode>()).ToArray();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNode), "get_positionID", (self, args) => Il2CppRuntime.Box(Array.FindIndex(nodes, n => n.Pointer == self))));
+            return nodes;
+        }
+
+        [Theory]
+        [InlineData(false, Tag.CatchAll + 7)]
+        [InlineData(true, Tag.CatchAll)]
+        public void AnAgentsPassionForANodeSeeksTheReachableNodesOfItsTagOrNowAndThenOfTheCatchAllTag(bool wander, Tag sought)
+        {
+            using var bodies = new Bodies();
+            var asked = new List<Tag>();
+            var service = Passions(bodies, asked, wander);
+            var graphs = new List<IntPtr>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IWorldDataRepository), "GetReachableNodesMatching", (self, args) => { graphs.Add(args[1]); return new Il2CppSystem.Collections.Generic.List<PathNode>().Pointer; }));
+            var passion = new Passion { target = Passion.Target.Node, nodeTag = Tag.CatchAll + 7 };
+
+            // Reached through the native interface, as an agent's controller holds the service.
+            Assert.Null(new IPassionService(service.Pointer).GetTargetNode(passion, New<IAgentContext>()));
+            Assert.Equal(sought, asked.Last());
+            Assert.Single(graphs);
+        }
+
+        [Fact]
+        public void AnAgentsPassionForALandmarkLeadsItToThePathNodeAtTheFirstMatchingMetaNodesPosition()
+        {
+            using var bodies = new Bodies();
+            var service = Passions(bodies, new List<Tag>());
+            var meta = New<MetaNodesAndConnections>();
+            var metaNodes = new Il2CppSystem.Collections.Generic.List<MetaNode>();
+            var nowhere = New<MetaNode>();
+            metaNodes.Add(nowhere);
+            metaNodes.Add(New<MetaNode>());
+            var nodes = new Il2CppSystem.Collections.Generic.List<PathNode>();
+            foreach (var each in Positioned(bodies, 3)) nodes.Add(each);
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNode), "get_position", (self, args) => Il2CppRuntime.Box(self == nowhere.Pointer ? 9 : 2)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNodeGraph), "GetMetaNodeWithTagSet", (self, args) => meta.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(MetaNodesAndConnections), "get_Items", (self, args) => metaNodes.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(IWorldDataRepository), "get_Repository", (self, args) => New<PathNodeRepository>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(PathNodeRepository), "get_Items", (self, args) => nodes.Pointer));
+
+            var node = service.GetTargetNode(new Passion { target = Passion.Target.Landmark }, New<IAgentContext>());
+
+            Assert.Equal(nodes[2].Pointer, node.Pointer);
+        }
+
+        [Fact]
+        public void AnAgentWithoutAPassionHeadsForTheNodeFarthestFromItsCharacter()
+        {
+            using var bodies = new Bodies();
+            var service = Passions(bodies, new List<Tag>());
+            var far = New<PathNode>();
+            var distances = new List<int>();
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "GetFarthestNode", (self, args) => { distances.Add(*(int*)args[1]); return far.Pointer; }));
+
+            Assert.Equal(far.Pointer, service.GetTargetNode(null, New<IAgentContext>()).Pointer);
+            Assert.Equal(new[] { 300 }, distances);
         }
     }
 }
