@@ -54,6 +54,7 @@ namespace Tests
         private sealed class DiscoveryWorld : IDisposable
         {
             public readonly DiscoveryBehaviour Discovery = new DiscoveryBehaviour();
+            public readonly MonoBehaviour Ship = New<MonoBehaviour>();
             public readonly List<string> Calls = new List<string>();
             public bool Docked, Cleared;
             public int LastDocked = 42;
@@ -81,7 +82,7 @@ namespace Tests
                 Body(typeof(GameStateLocomotive), "InitialiseNavigation", (self, args) => { Calls.Add("navigation"); return IntPtr.Zero; });
                 Body(typeof(SceneBehaviour), "get_Seed", (self, args) => Il2CppRuntime.Box(42));
                 Body(typeof(DiscoveryBehaviour), "get_Id", (self, args) => Il2CppRuntime.Box(7));
-                Body(typeof(ILocomotiveService), "get_Instance", (self, args) => New<MonoBehaviour>().Pointer);
+                Body(typeof(ILocomotiveService), "get_Instance", (self, args) => Ship.Pointer);
                 Body(typeof(Component), "GetComponentInChildren", (self, args) => flow.Pointer);
                 Body(typeof(ShipDockFlow), "AttemptDock", (self, args) => { Calls.Add("attempt dock"); return IntPtr.Zero; });
                 Body(typeof(ShipDockFlow), "EmergencyUndock", (self, args) => { Calls.Add("emergency undock"); return IntPtr.Zero; });
@@ -128,6 +129,61 @@ namespace Tests
             world.LastDocked = 9;
             discovery.Discovered();
             Assert.Empty(world.Calls);
+        }
+
+        [Fact]
+        public void ANarratorTickNearTheShipDocksItOrBypassesTheApproachWhileNoFactionIsUnboundOrAllWarsAreAtTheirMost()
+        {
+            using var world = new DiscoveryWorld();
+            var discovery = world.Discovery;
+            discovery.Dock = New<GameObject>();
+            discovery.PreContentEffects = new List<EditableQualityRequirement>();
+            var shipAt = New<Transform>();
+            var here = New<Transform>();
+            var distance = 5f;
+            world.Body(typeof(Component), "get_transform", (self, args) => self == world.Ship.Pointer ? shipAt.Pointer : here.Pointer);
+            world.Body(typeof(Transform), "get_position", (self, args) => Il2CppRuntime.Box(self == here.Pointer ? new Vector3(distance, 0, 0) : new Vector3(0, 0, 0)));
+            var faction = New<GameStateFaction>();
+            IntPtr unbound = IntPtr.Zero;
+            var war = New<GameStateFaction.Standing>();
+            var wars = new Il2CppSystem.Collections.Generic.List<GameStateFaction.Standing>();
+            wars.Add(war);
+            int level = 5;
+            world.Body(typeof(IGameState), "get_Faction", (self, args) => faction.Pointer);
+            world.Body(typeof(GameStateFaction), "get_Unbound", (self, args) => unbound);
+            world.Body(typeof(GameStateFaction), "InsertUnfactionedQuality", (self, args) => { world.Calls.Add("unfactioned"); return IntPtr.Zero; });
+            world.Body(typeof(GameStateFaction), "get_AtWarWith", (self, args) => wars.Pointer);
+            var standing = New<Priderel.Core.QAssoc.Interfaces.IQAssocWithLevel>();
+            world.Body(typeof(GameStateFaction.Standing), "Quality", (self, args) => standing.Pointer);
+            world.Body(typeof(GameStateFaction.Standing), "get_MaximumValue", (self, args) => Il2CppRuntime.Box(5));
+            world.Body(typeof(Priderel.Core.QAssoc.Interfaces.IQAssocWithLevel), "get_Level", (self, args) => Il2CppRuntime.Box(level));
+            world.Body(typeof(ShipDockFlow), "BypassApproach", (self, args) => { world.Calls.Add("bypass"); return IntPtr.Zero; });
+            var tick = typeof(DiscoveryBehaviour).GetMethod("TimeIncrement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            // No unbound faction quality yet: it is inserted and the clearance withdrawn.
+            world.Cleared = true;
+            tick.Invoke(discovery, null);
+            Assert.Equal(new[] { "unfactioned", "bypass" }, world.Calls);
+            Assert.False(world.Cleared);
+
+            // Every war at its most: the approach is bypassed too.
+            world.Calls.Clear();
+            world.Cleared = true;
+            unbound = faction.Pointer;
+            tick.Invoke(discovery, null);
+            Assert.Equal(new[] { "bypass" }, world.Calls);
+
+            // Too far for docking, then close enough with a war below its most: the ship docks, once.
+            world.Calls.Clear();
+            world.Cleared = true;
+            level = 3;
+            distance = 20f;
+            tick.Invoke(discovery, null);
+            Assert.Empty(world.Calls);
+            distance = 5f;
+            tick.Invoke(discovery, null);
+            tick.Invoke(discovery, null);
+            Assert.Equal(new[] { "docking controller here", "attempt dock" }, world.Calls);
         }
 
         [Fact]
