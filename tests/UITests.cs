@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
@@ -1084,6 +1085,194 @@ namespace Tests
 
             Assert.Equal(new[] { plain.Button.Pointer, weapon.Button.Pointer }, new[] { buttons[0].Pointer, buttons[1].Pointer });
             Assert.Equal(new[] { plain.Pointer }, unhighlighted);
+        }
+
+        [Fact]
+        public void AShopItemBuysIntoAndSellsFromWhereTheGameStatesExchangeSendsItTheQuantityItsButtonsStepTo()
+        {
+            using var screen = new Screen();
+            var item = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.AvailabilityPresenter
+            {
+                QuantityOfItemsWhenBuying = New<Text>(), QuantityOfItemsWhenSelling = New<Text>(), BuyInputField = New<InputField>(), SellInputField = New<InputField>(),
+            };
+            var state = New<IGameState>();
+            Set(item, "_gameState", state);
+            var coins = New<Quality>();
+            var hold = 0;
+            var done = new List<string>();
+            screen.Add(Native(typeof(InputField), "get_text", (self, args) => Il2CppRuntime.Return(screen.Texts.TryGetValue(self, out var t) ? t : null)));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData), "_ctor", (self, args) =>
+            {
+                new Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData(self).Quantity = *(int*)args[1];
+                return IntPtr.Zero;
+            }));
+            // The native game state sends the trade to the hold.
+            screen.Add(Native(typeof(IGameState), "Exchange", (self, args) =>
+            {
+                Il2CppRuntime.DelegateOf(args[2]).DynamicInvoke(coins, new Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData(args[0]));
+                return IntPtr.Zero;
+            }));
+            Action<Quality, Skyless.Assets.Code.Skyless.Game.Data.ShopTransactionData> refused = (q, d) => done.Add("bank");
+            item.Initialize(New<Availability>(), true, 0, false, 0, null, refused, refused, (q, d) => hold += d.Quantity, (q, d) => hold -= d.Quantity, false, () => done.Add("callback " + hold));
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.IAvailabilityPresenter(item.Pointer);
+
+            screen.Texts[item.BuyInputField.Pointer] = "2";
+            item.ControllerIncrement(true, false);
+            shop.ProcessExchange();
+            Assert.Equal("3", screen.Texts[item.QuantityOfItemsWhenBuying.Pointer]);
+
+            item.SetToBuy(false, true);
+            screen.Texts[item.SellInputField.Pointer] = "x";
+            item.ControllerIncrement(false, false);
+            shop.ProcessExchange();
+            Assert.Equal(new[] { "callback 3", "callback 2" }, done);
+            Assert.Equal((true, "1", 0), (shop.BuyItem == false, screen.Texts[item.QuantityOfItemsWhenSelling.Pointer], shop.ReturnQuantity()));
+        }
+
+        [Fact]
+        public void TheShopScreenShowsTheCoinsTheSpaceAndTheCargoWhichWhileSellingAreWhatTheHoldLeavesAndHolds()
+        {
+            using var screen = new Screen();
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopPresenter
+            {
+                CurrencyText = New<TMP_Text>(), MaxHoldText = New<TMP_Text>(), OccupiedHoldText = New<TMP_Text>(), Title = New<TMP_Text>(), Description = New<TMP_Text>(),
+            };
+            var backEnd = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd>();
+            var buying = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText>();
+            var selling = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText>();
+            Set(shop, "_backEnd", backEnd);
+            Set(shop, "_occupiedHold", 30);
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd), "get_Settings", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEnd), "get_TextInterpreter", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.BackEndSettings), "get_General", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_Inventory", (s, a) => buying.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_SellInventory", (s, a) => selling.Pointer));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.GeneralSettings), "get_Currency", self));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText), "get_Title", (s, a) => Il2CppRuntime.Return(s == buying.Pointer ? "Space {weightAvailable}" : s == selling.Pointer ? "Free {weightAvailable}" : "Sovereigns")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.MenuText), "get_InlineTitle", (s, a) => Il2CppRuntime.Return(s == buying.Pointer ? "Carrying {weightOccupied}" : "Cargo {weightOccupied}")));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.TextKeyExtensions), "ToKey", (s, a) => Il2CppRuntime.Return("key." + Il2CppRuntime.Arg<string>(a, 0))));
+            screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shops.TextInterpreter), "GetCharaters", (s, a) =>
+            {
+                *(IntPtr*)a[1] = IL2CPP.ManagedStringToIl2Cpp(Il2CppRuntime.Arg<string>(a, 0) + "!");
+                return IntPtr.Zero;
+            }));
+            screen.Add(Native(typeof(TMP_Text), "get_text", (s, a) => Il2CppRuntime.Return(screen.Texts.TryGetValue(s, out var t) ? t : null)));
+            (string, string, string, string) shown() => (screen.Texts[shop.CurrencyText.Pointer], screen.Texts[shop.MaxHoldText.Pointer], screen.Texts[shop.OccupiedHoldText.Pointer], screen.Texts[shop.Title.Pointer]);
+
+            shop._buy = true;
+            shop.UpdateStats(120, 40, 50, false);
+            Assert.Equal(("120", "Space 50", "Carrying 40", "key.Sovereigns!"), shown());
+
+            shop._buy = false;
+            shop.UpdateStats(90, 40, 50, false);
+            Assert.Equal(("90", "Free 20", "Cargo 30", "key.Sovereigns!"), shown());
+        }
+
+        [Fact]
+        public void AShipOnOfferShowsItsStatsWithTheirChangeFromTheCurrentShipGreenOnlyWhenTheyGrowAndItsTradeButtonTradesIt()
+        {
+            using var screen = new Screen();
+            var ship = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter
+            {
+                Cost = New<TextMeshProUGUI>(), TradeButton = New<Button>(), ShipImage = New<Image>(), SlotPrototypeRoot = New<Image>(),
+                Armour = New<TextMeshProUGUI>(), ArmourDiff = New<TextMeshProUGUI>(), Quarters = New<TextMeshProUGUI>(), QuartersDiff = New<TextMeshProUGUI>(),
+                Hold = New<TextMeshProUGUI>(), HoldDiff = New<TextMeshProUGUI>(), FuelEfficiency = New<TextMeshProUGUI>(), FuelEfficiencyDiff = New<TextMeshProUGUI>(),
+            };
+            var offer = New<Availability>();
+            var definition = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition>();
+            var slots = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.SlotGroup>();
+            var weapons = new Il2CppSystem.Collections.Generic.List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.WeaponSlot>();
+            var cost = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.PurchaseCost>();
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            void add(Type type, string name, Il2CppMethodBody body) => screen.Add(Native(type, name, body));
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Strings), "Get", (s, a) => Il2CppRuntime.Return("[" + Il2CppRuntime.Arg<string>(a, 0) + "]"));
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Strings), "Format", (s, a) => Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(a, 1) + " per day"));
+            add(typeof(Availability), "get_Ship", (s, a) => definition.Pointer);
+            add(typeof(Availability), "get_Purchase", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Purchase), "get_Cost", (s, a) => cost.Pointer);
+            foreach (var group in new[] { "get_Bridge", "get_Aux", "get_Plating" }) add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), group, (s, a) => slots.Pointer);
+            foreach (var group in new[] { "get_WeaponLarge", "get_WeaponSmall" }) add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), group, (s, a) => weapons.Pointer);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameInstaller), "get_Container", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer>().Pointer);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer), "get_Services", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameServices), "get_Assets", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameAssets), "get_PrototypeBank", self);
+            add(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.PrototypeBank), "get_Instance", self);
+            add(typeof(Transform), "Find", (s, a) => New<Transform>().Pointer);
+            add(typeof(Component), "get_transform", (s, a) => New<Transform>().Pointer);
+            var now = new Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats { Armour = 10, Quarters = 4, Hold = 30, FuelEff = 2f };
+            var next = new Skyless.Assets.Code.Skyless.Game.Services.ShopService.ShipTradeStats { Armour = 12, Quarters = 4, Hold = 25, FuelEff = 3f };
+            var traded = new List<string>();
+            Il2CppSystem.Action<Quality, Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter, int, Availability> onTrade =
+                (Action<Quality, Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter, int, Availability>)((q, p, value, a) => traded.Add($"{q.Pointer == cost.Pointer} {p == ship} {value} {a.Pointer == offer.Pointer}"));
+
+            ship.Initialize(offer, false, onTrade, offer, now, next, 7);
+            Assert.Equal("[UI_VEHICLE_AVAILABILITY_FREE]", screen.Texts[ship.Cost.Pointer]);
+            Assert.Equal(new[] { "12", "<color=\"#00ff00\">[+2]</color>", "4", "<color=\"#ff0000\">[0]</color>", "25[UI_VEHICLE_METRIC_TONS]", "<color=\"#ff0000\">[-5]</color>", "3 per day", "<color=\"#00ff00\">[+1]</color>" },
+                new[] { ship.Armour, ship.ArmourDiff, ship.Quarters, ship.QuartersDiff, ship.Hold, ship.HoldDiff, ship.FuelEfficiency, ship.FuelEfficiencyDiff }.Select(t => screen.Texts[t.Pointer]));
+            ship.TradeButton.onClick.Invoke();
+            Assert.Equal(new[] { "True True 7 True" }, traded);
+        }
+
+        [Fact]
+        public void AShopItemsTotalIsItsQuantityTimesTheCoinsPriceBuyingFromTheNegatedCostAndSellingFromThePrice()
+        {
+            using var screen = new Screen();
+            var item = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.AvailabilityPresenter
+            {
+                QuantityOfItemsWhenBuying = New<Text>(), QuantityOfItemsWhenSelling = New<Text>(), BuyInputField = New<InputField>(), SellInputField = New<InputField>(),
+                SovereignBuyCost = New<TextMeshProUGUI>(), SovereignSellPrice = New<TextMeshProUGUI>(),
+            };
+            Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Data.QualityId, int> coins(int n)
+            {
+                var d = new Il2CppSystem.Collections.Generic.Dictionary<Skyless.Assets.Code.Skyless.Game.Data.QualityId, int>();
+                d.Add(Skyless.Assets.Code.Skyless.Game.Data.QualityId.Coins, n);
+                return d;
+            }
+            screen.Add(Native(typeof(Availability), "get_BuyCost", (s, a) => coins(5).Pointer));
+            screen.Add(Native(typeof(Availability), "get_SellPrice", (s, a) => coins(6).Pointer));
+            screen.Add(Native(typeof(InputField), "get_text", (s, a) => Il2CppRuntime.Return(screen.Texts.TryGetValue(s, out var t) ? t : null)));
+            item.Initialize(New<Availability>(), true, 0, false, 0, null, null, null, null, null, false, null);
+            var shop = new Skyless.Assets.Code.Skyless.UI.Presenters.Shops.IAvailabilityPresenter(item.Pointer);
+
+            shop.ResetItem();
+            screen.Texts[item.BuyInputField.Pointer] = "2";
+            item.ControllerIncrement(true, false);
+            Call(item, "Update");
+            Assert.Equal("15", screen.Texts[item.SovereignBuyCost.Pointer]);
+
+            item.SetToBuy(false, true);
+            shop.ResetItem();
+            screen.Texts[item.SellInputField.Pointer] = "3";
+            item.ControllerIncrement(false, false);
+            Call(item, "Update");
+            Assert.Equal("24", screen.Texts[item.SovereignSellPrice.Pointer]);
+        }
+
+        [Fact]
+        public void AShipOnOfferCanBeTradedForOnlyWhileTheCharactersShipIsAnotherModel()
+        {
+            var ship = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter { TradeButton = New<Button>() };
+            var owned = 3;
+            bool? interactable = null;
+            IntPtr self(IntPtr s, IntPtr* a) => s;
+            using var native = new Registrations
+            {
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameInstaller), "get_Container", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer>().Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer), "get_Services", self),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameServices), "get_Character", (s, a) => New<ICharacterService>().Pointer),
+                Native(typeof(ICharacterService), "get_ShipType", (s, a) => Il2CppRuntime.Box(owned)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter), "get_Availability", (s, a) => New<Availability>().Pointer),
+                Native(typeof(Availability), "get_Ship", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition>().Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), "get_ShipModel", (s, a) => Il2CppRuntime.Box(3)),
+                Native(typeof(Selectable), "set_interactable", (s, a) => { interactable = *(bool*)a[0]; return IntPtr.Zero; }),
+            };
+
+            Call(ship, "Update");
+            Assert.Equal((false, true), (interactable, new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter(ship.Pointer).CurrentlySelected));
+            owned = 4;
+            Call(ship, "Update");
+            Assert.True(interactable);
         }
     }
 }
