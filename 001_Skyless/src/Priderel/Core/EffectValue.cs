@@ -1,7 +1,7 @@
 // EffectValue: the native Priderel.Core class of an effect's amount; only its constructor from a number is called.
 using System;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Priderel.Core
 {

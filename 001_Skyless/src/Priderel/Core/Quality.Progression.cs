@@ -4,7 +4,7 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using Priderel.Presentation.PresentationData;
 using UnityEngine;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Priderel.Core
 {

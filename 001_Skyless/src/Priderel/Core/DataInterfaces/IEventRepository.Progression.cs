@@ -2,7 +2,7 @@
 // interface by name.
 using System;
 using Il2CppSystem.Collections.Generic;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Priderel.Core.DataInterfaces
 {

@@ -2,7 +2,7 @@
 // change type and an amount, as the character-progression controller uses them.
 using System;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Priderel.Core.QAssoc
 {

@@ -1,6 +1,6 @@
 // IStoryFormatter: a quality's name with its level, on the native interface by name.
 using System;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Priderel.Presentation.Interfaces
 {

@@ -12,15 +12,33 @@ namespace Skyless.Assets.Code.Skyless.Extensions
             IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass(assembly, ns, klass), name, parameters);
 
         /// <summary>Calls the method on the object (as its own class overrides it), or statically where self is null.</summary>
-        public static IntPtr Invoke(IntPtr method, Il2CppObjectBase self, params object[] args)
+        public static IntPtr Invoke(IntPtr method, Il2CppObjectBase self, params object[] args) =>
+            Run(self == null ? method : IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(self), method), IL2CPP.Il2CppObjectBaseToPtr(self), args);
+
+        private static IntPtr Run(IntPtr method, IntPtr self, object[] args)
         {
             IntPtr* slots = stackalloc IntPtr[Math.Max(1, args.Length)];
             for (int i = 0; i < args.Length; i++) slots[i] = Slot(args[i]);
             IntPtr exc = IntPtr.Zero;
-            IntPtr target = self == null ? method : IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(self), method);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(target, IL2CPP.Il2CppObjectBaseToPtr(self), (void**)slots, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)slots, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result;
+        }
+
+        /// <summary>A new native object of the class, its constructor of that many arguments run with them.</summary>
+        public static IntPtr New(IntPtr klass, params object[] args)
+        {
+            IntPtr obj = IL2CPP.il2cpp_object_new(klass);
+            Run(IL2CPP.il2cpp_class_get_method_from_name(klass, ".ctor", args.Length), obj, args);
+            return obj;
+        }
+
+        /// <summary>A managed sequence as a new native list, for the calls that take one.</summary>
+        public static Il2CppSystem.Collections.Generic.List<T> List<T>(System.Collections.Generic.IEnumerable<T> items)
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<T>();
+            foreach (var item in items) list.Add(item);
+            return list;
         }
 
         private static IntPtr Slot(object value) => value switch
@@ -34,6 +52,6 @@ namespace Skyless.Assets.Code.Skyless.Extensions
         };
 
         /// <summary>The call's result as T (a wrapper, a string, or an unboxed value).</summary>
-        public static T Result<T>(IntPtr result) => IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        public static T Result<T>(IntPtr result) => result == IntPtr.Zero ? default : IL2CPP.PointerToValueGeneric<T>(result, false, true);
     }
 }

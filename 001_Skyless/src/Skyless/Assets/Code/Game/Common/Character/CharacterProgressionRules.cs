@@ -1,7 +1,7 @@
 // CharacterProgressionRules: the native static rules of what the character can afford, called by name.
 using System;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Game.Common.Character
 {

@@ -1,7 +1,7 @@
 // ICharacterRules: the native character rules interface; only its static facet maximum is called, by name.
 using System;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Game.Common.Character
 {

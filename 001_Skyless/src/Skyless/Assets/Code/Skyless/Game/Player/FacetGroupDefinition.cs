@@ -2,7 +2,7 @@
 using System;
 using Priderel.Core;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Player
 {

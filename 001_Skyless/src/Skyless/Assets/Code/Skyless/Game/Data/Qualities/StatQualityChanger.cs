@@ -3,7 +3,7 @@
 using System;
 using Priderel.Core.QAssoc;
 using UnhollowerBaseLib;
-using N = global::Skyless.Assets.Code.Skyless.UI.Controllers.CharacterProgression.NativeByName;
+using N = global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Data.Qualities
 {
