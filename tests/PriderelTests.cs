@@ -264,5 +264,89 @@ namespace Tests
         [InlineData("hull", "a")]
         public void TheIndefiniteArticleFollowsTheWordsStartWithItsExceptions(string word, string article) =>
             Assert.Equal(article, word.CorrectIndefiniteArticleFor());
+
+        // The data repositories: the quality repository loads its content through the deserialization
+        // service, and the program reaches it through IQualityRepository.
+        private sealed class QualityContent : IDisposable
+        {
+            public readonly Dictionary<IntPtr, (string name, int id, QualityUrgency urgency, Cost cost)> Of = new();
+            public readonly Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<Quality>> Spends = new();
+            public readonly List<(IntPtr from, IntPtr into)> Copies = new();
+            private readonly IDisposable[] bodies;
+
+            public QualityContent(Dictionary<string, Quality[]> files) => bodies = new[]
+            {
+                Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "Deserialize",
+                    (self, args) =>
+                    {
+                        var list = new Il2CppSystem.Collections.Generic.List<Quality>();
+                        foreach (var quality in files[Il2CppRuntime.Arg<string>(args, 0)]) list.Add(quality);
+                        return Il2CppRuntime.Return(list);
+                    }),
+                Native(typeof(EntityWithName), "get_Name", (self, args) => Il2CppRuntime.Return(Of[self].name)),
+                Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(Of[self].id)),
+                Native(typeof(Quality), "get_Urgency", (self, args) => Il2CppRuntime.Box(Of[self].urgency)),
+                Native(typeof(Quality), "get_CostToSpend", (self, args) => Il2CppRuntime.Return(Of[self].cost)),
+                Native(typeof(Cost), "get_Quality", (self, args) => Il2CppRuntime.Return(Spends[self])),
+                Native(typeof(Quality), "CopyInto", (self, args) => { Copies.Add((self, args[0])); return IntPtr.Zero; }),
+            };
+
+            public Quality Add(string name, int id, QualityUrgency urgency, params Quality[] spends)
+            {
+                var quality = New<Quality>();
+                Cost cost = null;
+                if (spends != null)
+                {
+                    cost = New<Cost>();
+                    Spends[cost.Pointer] = new Il2CppSystem.Collections.Generic.List<Quality>();
+                    foreach (var s in spends) Spends[cost.Pointer].Add(s);
+                }
+                Of[quality.Pointer] = (name, id, urgency, cost);
+                return quality;
+            }
+
+            public void Dispose() { foreach (var b in bodies) b.Dispose(); }
+        }
+
+        [Fact]
+        public void TheQualityRepositoryServesTheSecondChanceQualitiesThatSpendAQuality()
+        {
+            var files = new Dictionary<string, Quality[]>();
+            using var content = new QualityContent(files);
+            const QualityUrgency Normal = (QualityUrgency)1;
+            var hull = content.Add("Hull", 7, Normal, content.Add("Fuel", 9, Normal, null));
+            var plain = content.Add("Plain", 10, Normal, null);
+            var retry = content.Add("Retry", 11, QualityUrgency.SecondChance, hull);
+            var other = content.Add("Other", 12, QualityUrgency.SecondChance, plain);
+            files["qualities"] = new[] { hull, plain, retry, other };
+            var repository = new Priderel.Data.QualityRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null);
+            Assert.False(repository.Ready);
+            repository.Load("qualities");
+
+            var program = repository.Cast<IQualityRepository>();
+            Assert.Equal(4, System.Linq.Enumerable.Count(program.GetAllQualityContentEagerly()));
+            Assert.Equal(new[] { retry.Pointer }, System.Linq.Enumerable.Select(program.GetSecondChanceQualitiesFor(hull), q => q.Pointer));
+            // A quality with no cost to spend has no list at all, not an empty one.
+            Assert.Null(program.GetSecondChanceQualitiesFor(plain));
+        }
+
+        [Fact]
+        public void ReloadingQualitiesCopiesEachIntoTheStoredDefinitionOfItsName()
+        {
+            var files = new Dictionary<string, Quality[]>();
+            using var content = new QualityContent(files);
+            var stored = content.Add("Hull", 7, QualityUrgency.SecondChance, null);
+            var update = content.Add("Hull", 7, QualityUrgency.SecondChance, null);
+            var added = content.Add("Sails", 8, QualityUrgency.SecondChance, null);
+            files["first"] = new[] { stored };
+            files["update"] = new[] { update, added };
+            var repository = new Priderel.Data.QualityRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null);
+            repository.Load("first");
+            content.Copies.Clear();
+
+            repository.Load("update");
+            Assert.Equal(new[] { (update.Pointer, stored.Pointer), (added.Pointer, IntPtr.Zero) }, content.Copies);
+            Assert.Equal(new[] { update.Pointer, added.Pointer }, System.Linq.Enumerable.Select(repository.GetAllQualityContentEagerly(), q => q.Pointer));
+        }
     }
 }

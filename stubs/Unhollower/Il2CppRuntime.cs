@@ -932,12 +932,28 @@ namespace UnhollowerBaseLib.Runtime
                 // native array of those objects, as the caller's wrapper reads it.
                 case Array a when typeof(Il2CppObjectBase).IsAssignableFrom(a.GetType().GetElementType()):
                     return ((Il2CppObjectBase)Activator.CreateInstance(typeof(Il2CppReferenceArray<>).MakeGenericType(a.GetType().GetElementType()), a)).Pointer;
+                // A managed method of an injected class answering a managed sequence of wrappers (a
+                // plain IList or IEnumerable): a native list of those objects, read by the caller's
+                // wrapper of the native IList or IEnumerable.
+                case System.Collections.IEnumerable sequence when WrapperElementType(value.GetType()) is Type element:
+                    var list = (Il2CppObjectBase)Activator.CreateInstance(typeof(Il2CppSystem.Collections.Generic.List<>).MakeGenericType(element));
+                    var add = list.GetType().GetMethod("Add");
+                    foreach (object item in sequence) add.Invoke(list, new[] { item });
+                    return list.Pointer;
             }
             Type t = value.GetType();
             int size = NativeSizeOf(t);
             byte* data = stackalloc byte[Math.Max(size, 8)];
             WriteValue(t, value, (IntPtr)data);
             return BoxData(ClassOf(t), (IntPtr)data);
+        }
+
+        private static Type WrapperElementType(Type sequence)
+        {
+            foreach (Type i in sequence.GetInterfaces())
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>) && typeof(Il2CppObjectBase).IsAssignableFrom(i.GetGenericArguments()[0]))
+                    return i.GetGenericArguments()[0];
+            return null;
         }
 
         private static readonly System.Reflection.MethodInfo ReadAtMethod = typeof(Il2CppRuntime).GetMethod(nameof(ReadAt), BindingFlags.Static | BindingFlags.NonPublic);

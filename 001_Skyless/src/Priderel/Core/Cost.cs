@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Priderel.Core
 {
-    public class Cost : Il2CppSystem.Object
+    public partial class Cost : Il2CppSystem.Object
     {
         static Cost()
         {

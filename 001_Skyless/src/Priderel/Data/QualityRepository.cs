@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using Il2CppSystem.IO;
 using System.Linq;
 using Priderel.Core;
 using Priderel.Data.BaseClasses;
@@ -9,10 +9,14 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 
 namespace Priderel.Data
 {
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(Priderel.Core.DataInterfaces.IQualityRepository))]
 	public class QualityRepository : RepositoryWithNameGet<Quality>
 	{
-		public QualityRepository(IDeserializationService serializationService, ILogger logger) : base(logger)
+		public QualityRepository(System.IntPtr pointer) : base(pointer, null) { }
+
+		public QualityRepository(IDeserializationService serializationService, ILogger logger) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<QualityRepository>(), logger)
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			this._serializationService = serializationService;
 		}
 

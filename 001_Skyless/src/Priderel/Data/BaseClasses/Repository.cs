@@ -9,7 +9,7 @@ namespace Priderel.Data.BaseClasses
     /// Wrapper of the native base of the game's content repositories (ExchangeRepository derives
     /// from it); each closed T maps to its own closed native class.
     /// </summary>
-    public class Repository<T> : Il2CppSystem.Object
+    public partial class Repository<T> : Il2CppSystem.Object
     {
         static Repository()
         {

@@ -12,7 +12,7 @@ namespace Priderel.Data.BaseClasses
 
 		private bool _ready;
 
-		protected RepositoryWithNameGet(ILogger logger) : base(logger)
+		protected RepositoryWithNameGet(System.IntPtr pointer, ILogger logger) : base(pointer, logger)
 		{
 		}
 

@@ -8,7 +8,7 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Serialization
 	/// Managed proxy for a native interface object; every member forwards to the concrete native
 	/// implementation behind Pointer, and no logic of the service itself runs here.
 	/// </summary>
-	public class IDeserializationService : Il2CppObjectBase
+	public partial class IDeserializationService : Il2CppObjectBase
 	{
 		/// <summary>
 		/// Reads the file extension the concrete loading service reports, via a single native call
