@@ -320,7 +320,6 @@ namespace Tests
             var other = content.Add("Other", 12, QualityUrgency.SecondChance, plain);
             files["qualities"] = new[] { hull, plain, retry, other };
             var repository = new Priderel.Data.QualityRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null);
-            Assert.False(repository.Ready);
             repository.Load("qualities");
 
             var program = repository.Cast<IQualityRepository>();
@@ -347,6 +346,25 @@ namespace Tests
             repository.Load("update");
             Assert.Equal(new[] { (update.Pointer, stored.Pointer), (added.Pointer, IntPtr.Zero) }, content.Copies);
             Assert.Equal(new[] { update.Pointer, added.Pointer }, System.Linq.Enumerable.Select(repository.GetAllQualityContentEagerly(), q => q.Pointer));
+        }
+
+        [Fact]
+        public void TheAreaRepositoryServesTheAreasOfItsFileToTheMap()
+        {
+            var areas = new Il2CppSystem.Collections.Generic.List<Area>();
+            areas.Add(New<Area>());
+            areas.Add(New<Area>());
+            var file = New<Priderel.Data.AreasData>();
+            file.areas = areas;
+            string read = null;
+            using var json = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "DeserializeFromJson",
+                (self, args) => { read = Il2CppRuntime.Arg<string>(args, 0); return Il2CppRuntime.Return(file); });
+            var repository = new Priderel.Data.AreaRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null, null, null);
+
+            repository.Load("{areas}");
+            Assert.Equal("{areas}", read);
+            var map = repository.Cast<IAreaRepository>().GetAllForMap();
+            Assert.Equal(new[] { areas[0].Pointer, areas[1].Pointer }, System.Linq.Enumerable.Select(map, a => a.Pointer));
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using Il2CppSystem.IO;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Priderel.Data.BaseClasses;
@@ -10,14 +10,18 @@ using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 
 namespace Priderel.Data
 {
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IAreaRepository))]
 	public class AreaRepository : RepositoryWithNameGet<Area>
 	{
 		private readonly IDeserializationService _serializationService;
 
 		private readonly IQualityRepository _qualityRepository;
 
-		public AreaRepository(IDeserializationService serializationService, ILogger logger, IQualityRepository qualityRepository, IConfiguration configuration) : base(serializationService, logger, qualityRepository, configuration)
+		public AreaRepository(System.IntPtr pointer) : base(pointer, null) { }
+
+		public AreaRepository(IDeserializationService serializationService, ILogger logger, IQualityRepository qualityRepository, IConfiguration configuration) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<AreaRepository>(), logger)
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			this._serializationService = serializationService;
 			this._qualityRepository = qualityRepository;
 		}

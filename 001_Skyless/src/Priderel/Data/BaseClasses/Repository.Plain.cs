@@ -55,6 +55,9 @@ namespace Priderel.Data.BaseClasses
         /// <summary>Every cached entity (empty before the content is loaded).</summary>
         public IList<T> All() => this._cache ?? new List<T>();
 
+        /// <summary>Every cached entity, as the map shows them.</summary>
+        public IList<T> GetAllForMap() => this.All();
+
         public IEnumerable<T> All(Func<T, bool> filter) => this.All().Where(filter);
 
         /// <summary>The entities of a world: the cache holds the content of the world it was loaded for.</summary>

@@ -1,4 +1,4 @@
-// IDeserializationService: the generic Deserialize<T> that the plain repositories call (from a content string and from a resource reader), bound by name.
+// IDeserializationService: the generic Deserialize<T>, DeserializeFromJson<T> and DeserializeFromReader<T> that the plain repositories call (from a content string and from a resource reader), bound by name.
 using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.Utilities.Serialization
@@ -14,5 +14,17 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Serialization
 		/// <summary>The entities of type T that the resource reader holds.</summary>
 		public Il2CppSystem.Collections.Generic.IEnumerable<T> Deserialize<T>(Il2CppSystem.IO.BinaryReader reader) =>
 			NativeByName.Result<Il2CppSystem.Collections.Generic.IEnumerable<T>>(NativeByName.Invoke(NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_IEnumerable_1_T_1, this, reader));
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeFromJson_Public_Abstract_Virtual_New_T_String_Object_0 = NativeByName.Method("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Utilities.Serialization", "IDeserializationService", "DeserializeFromJson", 2);
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeFromReader_Public_Abstract_Virtual_New_T_BinaryReader_Object_0 = NativeByName.Method("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Utilities.Serialization", "IDeserializationService", "DeserializeFromReader", 2);
+
+		/// <summary>The T that the json holds; the second argument is the settings to read it with (null for the defaults).</summary>
+		public T DeserializeFromJson<T>(string json, Il2CppSystem.Object settings) =>
+			NativeByName.Result<T>(NativeByName.Invoke(NativeMethodInfoPtr_DeserializeFromJson_Public_Abstract_Virtual_New_T_String_Object_0, this, json, settings));
+
+		/// <summary>The T that the resource reader holds, as DeserializeFromJson reads a json.</summary>
+		public T DeserializeFromReader<T>(Il2CppSystem.IO.BinaryReader reader, Il2CppSystem.Object settings) =>
+			NativeByName.Result<T>(NativeByName.Invoke(NativeMethodInfoPtr_DeserializeFromReader_Public_Abstract_Virtual_New_T_BinaryReader_Object_0, this, reader, settings));
 	}
 }
