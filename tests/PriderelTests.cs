@@ -366,5 +366,21 @@ namespace Tests
             var map = repository.Cast<IAreaRepository>().GetAllForMap();
             Assert.Equal(new[] { areas[0].Pointer, areas[1].Pointer }, System.Linq.Enumerable.Select(map, a => a.Pointer));
         }
+
+        [Fact]
+        public void ThePersonaRepositoryReadsItsFileUnderItsSlugAndServesItForAWorld()
+        {
+            var personae = new Il2CppSystem.Collections.Generic.List<Persona>();
+            personae.Add(New<Persona>());
+            string asked = null;
+            using var read = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "Deserialize",
+                (self, args) => { asked = Il2CppRuntime.Arg<string>(args, 0) + "/" + Il2CppRuntime.Arg<string>(args, 1); return Il2CppRuntime.Return(personae); });
+            var repository = new Skyless.Assets.Code.Priderel.Data.PersonaRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null, null, null);
+
+            repository.Load("crew");
+            Assert.Equal("persona/crew", asked);
+            var ofWorld = repository.Cast<IPersonaRepository>().GetByWorld(New<World>());
+            Assert.Equal(new[] { personae[0].Pointer }, System.Linq.Enumerable.Select(ofWorld, p => p.Pointer));
+        }
     }
 }

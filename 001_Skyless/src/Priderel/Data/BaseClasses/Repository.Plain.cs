@@ -55,6 +55,8 @@ namespace Priderel.Data.BaseClasses
         /// <summary>Every cached entity (empty before the content is loaded).</summary>
         public IList<T> All() => this._cache ?? new List<T>();
 
+        public IList<T> GetAll() => this.All();
+
         /// <summary>Every cached entity, as the map shows them.</summary>
         public IList<T> GetAllForMap() => this.All();
 

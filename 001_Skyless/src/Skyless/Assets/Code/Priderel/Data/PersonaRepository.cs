@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using Il2CppSystem.IO;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
 using Skyless.Assets.Code.Skyless.Utilities.Logging;
@@ -9,16 +9,20 @@ using JetBrains.Annotations;
 
 namespace Skyless.Assets.Code.Priderel.Data
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPersonaRepository))]
     public class PersonaRepository : global::Priderel.Data.BaseClasses.Repository<Persona>
     {
         private readonly IDeserializationService _serializationService;
         private readonly ISettingRepository _settingRepository;
         private readonly IQualityRepository _qualityRepository;
 
+        public PersonaRepository(System.IntPtr pointer) : base(pointer, null) { }
+
         public PersonaRepository(IDeserializationService serializationService, ILogger logger,
             ISettingRepository settingRepository, IQualityRepository qualityRepository)
-            : base(serializationService, logger, settingRepository, qualityRepository)
+            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<PersonaRepository>(), logger)
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             // The same services go to the base class; these fields keep local references for the
             // deserializer lambda.
             _serializationService = serializationService;
