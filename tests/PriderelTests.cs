@@ -382,5 +382,22 @@ namespace Tests
             var ofWorld = repository.Cast<IPersonaRepository>().GetByWorld(New<World>());
             Assert.Equal(new[] { personae[0].Pointer }, System.Linq.Enumerable.Select(ofWorld, p => p.Pointer));
         }
+
+        [Fact]
+        public void TheDomicileRepositoryServesItsLoadedDomicilesForAWorld()
+        {
+            var domiciles = new Il2CppSystem.Collections.Generic.List<Domicile>();
+            domiciles.Add(New<Domicile>());
+            domiciles.Add(New<Domicile>());
+            using var read = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "DeserializeFrom",
+                (self, args) => Il2CppRuntime.Arg<string>(args, 0) == "homes" ? Il2CppRuntime.Return(domiciles) : IntPtr.Zero);
+            var repository = new Skyless.Assets.Code.Priderel.Data.DomicileRepository(null, New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>());
+            var program = repository.Cast<IDomicileRepository>();
+            // Before any content is loaded there is no cache to read.
+            Assert.Throws<Il2CppException>(() => program.GetForWorld(New<World>()));
+
+            repository.Load("homes");
+            Assert.Equal(new[] { domiciles[0].Pointer, domiciles[1].Pointer }, System.Linq.Enumerable.Select(program.GetForWorld(New<World>()), d => d.Pointer));
+        }
     }
 }

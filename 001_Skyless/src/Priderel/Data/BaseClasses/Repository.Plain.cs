@@ -13,7 +13,13 @@ namespace Priderel.Data.BaseClasses
     {
         private readonly ILogger _repositoryLogger;
 
-        private List<T> _cache;
+        /// <summary>The entities loaded (null until the content is loaded).</summary>
+        protected sealed class EntityCache
+        {
+            public List<T> items;
+        }
+
+        protected readonly EntityCache remoteEntityCache = new EntityCache();
 
         /// <summary>The injected object (the subclass's ClassInjector.DerivedConstructorPointer) and the logger.</summary>
         protected Repository(IntPtr pointer, ILogger logger) : this(pointer)
@@ -25,7 +31,7 @@ namespace Priderel.Data.BaseClasses
         public virtual string Slug => null;
 
         /// <summary>Whether the content has been loaded.</summary>
-        public virtual bool Ready => this._cache != null;
+        public virtual bool Ready => this.remoteEntityCache.items != null;
 
         protected virtual Func<string, IEnumerable<T>> Deserializer => null;
 
@@ -45,7 +51,7 @@ namespace Priderel.Data.BaseClasses
             // Hydrate runs while the previous content is still cached, so it can reach the stored
             // definitions that an entity updates.
             List<T> loaded = entities.Select(this.Hydrate).ToList();
-            this._cache = loaded;
+            this.remoteEntityCache.items = loaded;
             this._repositoryLogger?.Info("Repository " + this.Slug + ": " + loaded.Count + " loaded");
         }
 
@@ -53,7 +59,7 @@ namespace Priderel.Data.BaseClasses
         public T Get(string name) => this.All().FirstOrDefault(e => (e as Priderel.Core.EntityWithName)?.Name == name);
 
         /// <summary>Every cached entity (empty before the content is loaded).</summary>
-        public IList<T> All() => this._cache ?? new List<T>();
+        public IList<T> All() => this.remoteEntityCache.items ?? new List<T>();
 
         public IList<T> GetAll() => this.All();
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
+using Il2CppSystem.IO;
 using System.Linq;
 using Priderel.Core;
 using Priderel.Data.BaseClasses;
@@ -9,12 +9,16 @@ using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 
 namespace Skyless.Assets.Code.Priderel.Data
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(global::Priderel.Core.DataInterfaces.IDomicileRepository))]
     public class DomicileRepository : Repository<Domicile>
     {
         private readonly IDeserializationService _serializationService;
 
-        public DomicileRepository(ILogger logger, IDeserializationService serializationService) : base(logger, serializationService)
+        public DomicileRepository(System.IntPtr pointer) : base(pointer, null) { }
+
+        public DomicileRepository(ILogger logger, IDeserializationService serializationService) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DomicileRepository>(), logger)
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             // Kept here because both deserializer lambdas below read it when they run.
             _serializationService = serializationService;
         }
@@ -30,14 +34,14 @@ namespace Skyless.Assets.Code.Priderel.Data
         }
 
         protected override Func<string, IEnumerable<Domicile>> Deserializer =>
-            s => _serializationService.DeserializeFrom<List<Domicile>>(s);
+            s => _serializationService.DeserializeFrom<Il2CppSystem.Collections.Generic.List<Domicile>>(s);
 
         /// <summary>
         /// Binary resources are read through the same service, into the same list type as text
         /// input.
         /// </summary>
         protected override Func<BinaryReader, IEnumerable<Domicile>> DeserializerFromResources =>
-            r => _serializationService.DeserializeFrom<List<Domicile>>(r);
+            r => _serializationService.DeserializeFrom<Il2CppSystem.Collections.Generic.List<Domicile>>(r);
 
         public IEnumerable<Domicile> GetForWorld(World world)
         {
