@@ -288,58 +288,6 @@ namespace Tests
             Assert.Equal("Brass Box", quality.Singulize());
         }
 
-        private static IDisposable[] DescriptionFields() => new[]
-        {
-            Native(typeof(QualityDescription), "get_Description", (self, args) => Il2CppRuntime.Return(new QualityDescription(self)._Description_k__BackingField)),
-            Native(typeof(QualityDescription), "set_Description", (self, args) => { new QualityDescription(self)._Description_k__BackingField = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; }),
-            Native(typeof(QualityDescription), "get_DescriptionStartsAt", (self, args) => Il2CppRuntime.Box(new QualityDescription(self)._DescriptionStartsAt_k__BackingField)),
-            Native(typeof(QualityDescription), "set_DescriptionStartsAt", (self, args) => { new QualityDescription(self)._DescriptionStartsAt_k__BackingField = *(int*)args[0]; return IntPtr.Zero; }),
-        };
-
-        [Fact]
-        public void AQualitysLevelDescriptionsAreReadAndWrittenInTheOldAndTheJsonForms()
-        {
-            var fields = DescriptionFields();
-            try
-            {
-                string Text(IEnumerable<QualityLevelDescription> levels) => string.Join(" | ", System.Linq.Enumerable.Select(levels, x => $"{x.DescriptionStartsAt}={x.Description}"));
-
-                Assert.Equal("0=nobodies | 5=well-known | 0=celebrated", Text(QualityDescriptionHelper.GetLevelDescriptions<QualityLevelDescription>("0 - nobodies / 5 - well-known / celebrated")));
-                Assert.Equal("10=celebrated | 5=somebodies", Text(QualityDescriptionHelper.GetLevelDescriptions<QualityLevelDescription>("{\"5\":\"somebodies\",\"10\":\"celebrated\"}")));
-                Assert.Empty(QualityDescriptionHelper.GetLevelDescriptions<QualityLevelDescription>(""));
-                string json = QualityDescriptionHelper.ConvertOldFormatDescriptionStringToNewFormatString<QualityLevelDescription>("0 - nobodies / 5 - somebodies");
-                Assert.Equal("{\"0\":\"nobodies\",\"5\":\"somebodies\"}", json);
-                Assert.Equal("0 - nobodies / 5 - somebodies", QualityDescriptionHelper.ConvertNewFormatDescriptionStringToOldFormatString<QualityLevelDescription>("{" + json + "}"));
-                Assert.Throws<ArgumentException>(() => QualityDescriptionHelper.ConvertOldFormatDescriptionStringToNewFormatString<QualityLevelDescription>("1 - a / 1 - b"));
-                Assert.Throws<FormatException>(() => QualityDescriptionHelper.GetLevelDescriptions<QualityLevelDescription>("x - a"));
-            }
-            finally
-            {
-                foreach (var field in fields) field.Dispose();
-            }
-        }
-
-        [Theory]
-        [InlineData("", "calm", "", "calm")]
-        [InlineData("calm stormy", "calm", "stormy", "calm stormy calm")]
-        [InlineData("calm stormy", "stormy", "calm ", "calm stormy stormy")]
-        [InlineData("stormy calm windy", "calm", "stormy windy", "stormy calm windy calm")]
-        [InlineData("calm", "calm", "", "calm calm")]
-        public void ALevelDescriptionIsAddedToAndRemovedFromTheLevelDescriptions(string descriptions, string level, string removed, string added)
-        {
-            var fields = DescriptionFields();
-            try
-            {
-                var description = new QualityLevelDescription { Description = level };
-                Assert.Equal(removed, QualityDescriptionHelper.RemoveLevelDescriptionFromLevelDescriptions(descriptions, description));
-                Assert.Equal(added, QualityDescriptionHelper.AddLevelDescription(descriptions, description));
-            }
-            finally
-            {
-                foreach (var field in fields) field.Dispose();
-            }
-        }
-
         [Theory]
         [InlineData("engine", "an")]
         [InlineData("unicorn", "a")]

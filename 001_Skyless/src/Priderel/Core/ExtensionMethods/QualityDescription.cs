@@ -42,15 +42,6 @@ namespace Priderel.Core.ExtensionMethods
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
-			set
-			{
-				// The helper's plain piece sets the level a description starts at (its Level).
-				nint exception = global::System.IntPtr.Zero;
-				nint* arguments = stackalloc nint[1];
-				arguments[0] = (nint)(&value);
-				nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(QualityDescription.NativeMethodInfoPtr_set_DescriptionStartsAt_Public_set_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-			}
 		}
 
 		public unsafe string Description

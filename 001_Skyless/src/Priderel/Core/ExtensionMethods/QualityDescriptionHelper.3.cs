@@ -9,7 +9,6 @@ namespace Priderel.Core.ExtensionMethods
 {
     public abstract partial class QualityDescriptionHelper
     { 
-#if QUALITY_DESCRIPTION_FROM_CONTENT_SERVICE // left out as a repeat of the native GetQualityDescription bound in QualityDescriptionHelper.cs: it reads a static QualityRepository and a ContentProvider that exist nowhere, so it can't run here
         public static T GetQualityDescription<T>(string name, int qualityLevel) where T : QualityDescription, new()
         {
             var qualitiesList = QualityRepository.GetAsListOfQualities<T>();
@@ -49,8 +48,6 @@ namespace Priderel.Core.ExtensionMethods
                 }
             }
         }
-
-#endif
 
         //QP/QA SPECIFIC: gets string of level descriptions minus a given level description (specifically empty ones).
         public static string RemoveLevelDescriptionFromLevelDescriptions<T>(string levelDescriptions, T level) where T : QualityDescription, new()
@@ -137,7 +134,7 @@ namespace Priderel.Core.ExtensionMethods
 
             // Results are sorted highest level first. The old-format path keeps the source order
             // instead.
-            return result.Select(x => new T() { DescriptionStartsAt = x.Key, Description = x.Value, }).OrderByDescending(x => x.DescriptionStartsAt).ToList();
+            return result.Select(x => new T() { Level = x.Key, Description = x.Value, }).OrderByDescending(x => x.Level).ToList();
         }
     
         /// <summary>
@@ -161,17 +158,17 @@ namespace Priderel.Core.ExtensionMethods
                 if (dashIndex < 0)
                 {
                     // An entry with no dash gets level 0.
-                    return new T { DescriptionStartsAt = 0, Description = x.Trim(), };
+                    return new T { Level = 0, Description = x.Trim(), };
                 }
 
-                return new T { DescriptionStartsAt = int.Parse(x.Substring(0, dashIndex)), Description = x.Substring(dashIndex + 1).Trim(), };
+                return new T { Level = int.Parse(x.Substring(0, dashIndex)), Description = x.Substring(dashIndex + 1).Trim(), };
             }).ToList();
         }
 
         public static string GetLevelDescriptionForOldFormatAsString<T>(IEnumerable<T> levelDescriptions) where T : QualityDescription, new()
         {
             // For example, levels 0 and 5 give "0 - nobodies / 5 - somebodies".
-            return string.Join(" / ", levelDescriptions.Select(x => $"{x.DescriptionStartsAt} - {x.Description}"));
+            return string.Join(" / ", levelDescriptions.Select(x => $"{x.Level} - {x.Description}"));
         }
 
         public static string ConvertOldFormatDescriptionStringToNewFormatString<T>(string oldFormatString) where T : QualityDescription, new()
@@ -194,7 +191,7 @@ namespace Priderel.Core.ExtensionMethods
         private static string FormatAndSerializeToJson<T>(IEnumerable<T> levelDescriptions) where T : QualityDescription, new()
         {
             //ex { "0" : "nobodies", "5" : "somebodies", "10" : "celebrated" }
-            var dict = levelDescriptions.ToDictionary(x => x.DescriptionStartsAt, y => y.Description);
+            var dict = levelDescriptions.ToDictionary(x => x.Level, y => y.Description);
             return SerializationHelper.Serialize(dict);
         }
 
@@ -211,7 +208,7 @@ namespace Priderel.Core.ExtensionMethods
             var dict = SerializationHelper.Deserialize<Dictionary<int, string>>(levelDescriptions);
 
             // This keeps the dictionary's order with no sorting, unlike GetLevelDescriptions.
-            return dict.Select(x => new T() { DescriptionStartsAt = x.Key, Description = x.Value }).ToList();
+            return dict.Select(x => new T() { Level = x.Key, Description = x.Value }).ToList();
         }
     }
 }
