@@ -5,6 +5,7 @@ using System.Reflection;
 using Priderel;
 using Priderel.Core;
 using Priderel.Core.DataInterfaces;
+using Priderel.Core.ExtensionMethods;
 using Priderel.Core.Interfaces;
 using Priderel.Core.QAssoc;
 using Priderel.Core.QAssoc.BaseClasses;
@@ -255,6 +256,36 @@ namespace Tests
                 Hook("OnApplicationQuit").Invoke(null, null);
                 Directory.Delete(data, true);
             }
+        }
+
+        [Fact]
+        public void AQualitysQuantityTurnsIntoTextByItsType()
+        {
+            var quality = New<Quality>();
+            string qualityName = "Brass Lamp";
+            QualityType type = QualityType.Equipment;
+            using var name = Native(typeof(EntityWithName), "get_Name", (self, args) => Il2CppRuntime.Return(qualityName));
+            using var kind = Native(typeof(Quality), "get_Type", (self, args) => Il2CppRuntime.Box((int)type));
+
+            Assert.Equal("Carrying a Brass Lamp", quality.DescribeQuantity(1));
+            type = QualityType.Friend;
+            Assert.Equal("Trusts Brass Lamp", quality.DescribeQuantity(4));
+            Assert.Equal("Knows Brass Lamp", quality.DescribeQuantity(3));
+            Assert.Equal("Met Brass Lamp", quality.DescribeQuantity(0));
+            (type, qualityName) = (QualityType.Goal, "Sea Chart:");
+            Assert.Equal("No Sea Charts", quality.DescribeQuantity(0));
+            Assert.Equal("Has a Sea Chart", quality.DescribeQuantity(1));
+            Assert.Equal("Has Sea Charts", quality.DescribeQuantity(2));
+            Assert.Equal("Has 5 Sea Charts", quality.DescribeQuantity(5));
+            (type, qualityName) = (QualityType.Cost, "A Crate of Rum");
+            Assert.Equal("3 Crate of Rum", quality.DescribeQuantity(3));
+            qualityName = "A Box Lid";
+            Assert.Equal("Boxes Lid", quality.Pluralize());
+            (type, qualityName) = (QualityType.Skill, "An Eye for Weather");
+            Assert.Equal("3:Eye for Weather", quality.DescribeQuantity(3));
+            Assert.Equal("", quality.DescribeQuantity(-1));
+            qualityName = "Brass Boxes";
+            Assert.Equal("Brass Box", quality.Singulize());
         }
 
         [Theory]
