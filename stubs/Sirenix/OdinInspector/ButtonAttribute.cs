@@ -7,8 +7,6 @@ namespace Sirenix.OdinInspector
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ButtonAttribute : Attribute
     {
-        public ButtonAttribute() { }
-
         public ButtonAttribute(string name, int buttonSize) { }
     }
 }

@@ -7,8 +7,6 @@ namespace Sirenix.OdinInspector
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class FoldoutGroupAttribute : Attribute
     {
-        public string GroupName;
-
-        public FoldoutGroupAttribute(string groupName) { GroupName = groupName; }
+        public FoldoutGroupAttribute(string groupName) { }
     }
 }
