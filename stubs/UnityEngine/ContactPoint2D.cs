@@ -8,6 +8,5 @@ namespace UnityEngine
         internal Vector2 m_Normal;
 
         public Vector2 point => m_Point;
-        public Vector2 normal => m_Normal;
     }
 }

@@ -15,8 +15,6 @@ namespace UnityEngine
         public static bool Approximately(float a, float b) =>
             Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8f);
 
-        public static float Atan(float f) => (float)Math.Atan(f);
-
         public static float Atan2(float y, float x) => (float)Math.Atan2(y, x);
 
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
@@ -26,8 +24,6 @@ namespace UnityEngine
         public static float Clamp01(float value) => Clamp(value, 0f, 1f);
 
         public static float Floor(float f) => (float)Math.Floor(f);
-
-        public static int FloorToInt(float f) => (int)Math.Floor(f);
 
         public static float Round(float f) => (float)Math.Round(f);
 
@@ -43,12 +39,6 @@ namespace UnityEngine
         public static float Max(float a, float b) => a > b ? a : b;
 
         public static int Max(int a, int b) => a > b ? a : b;
-
-        public static float Min(float a, float b) => a < b ? a : b;
-
-        public static int Min(int a, int b) => a < b ? a : b;
-
-        public static float Sqrt(float f) => (float)Math.Sqrt(f);
 
         public static float Sin(float f) => (float)Math.Sin(f);
     }

@@ -12,8 +12,6 @@ namespace UnityEngine
         public static float Range(float minInclusive, float maxInclusive) =>
             minInclusive + (float)Source.NextDouble() * (maxInclusive - minInclusive);
 
-        public static float value => (float)Source.NextDouble();
-
         /// <summary>A random point inside the sphere of radius 1.</summary>
         public static Vector3 insideUnitSphere
         {
