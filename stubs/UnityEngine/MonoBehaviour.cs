@@ -42,9 +42,6 @@ namespace UnityEngine
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
 
-        /// <summary>Stops a coroutine: one started here has already run to its end, so nothing is left to stop.</summary>
-        public void StopCoroutine(Coroutine routine) { }
-
         /// <summary>Stops the coroutines of that method name: those started here have already run to their end.</summary>
         public void StopCoroutine(string methodName) { }
     }

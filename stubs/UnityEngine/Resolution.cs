@@ -7,9 +7,9 @@ namespace UnityEngine
         private int m_Height;
         private int m_RefreshRate;
 
-        public int width { get => m_Width; set => m_Width = value; }
-        public int height { get => m_Height; set => m_Height = value; }
-        public int refreshRate { get => m_RefreshRate; set => m_RefreshRate = value; }
+        public int width => m_Width;
+        public int height => m_Height;
+        public int refreshRate => m_RefreshRate;
 
         public override string ToString() => width + " x " + height + " @ " + refreshRate + "Hz";
     }

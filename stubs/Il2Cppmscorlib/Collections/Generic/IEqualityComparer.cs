@@ -8,7 +8,6 @@ namespace Il2CppSystem.Collections.Generic
     public class IEqualityComparer<T> : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_Equals;
-        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode;
 
         static IEqualityComparer()
         {
@@ -16,7 +15,6 @@ namespace Il2CppSystem.Collections.Generic
                 IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEqualityComparer`1"),
                 new[] { Il2CppClassPointerStore<T>.NativeClassPtr });
             NativeMethodInfoPtr_Equals = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IEqualityComparer<T>>.NativeClassPtr, "Equals", 2);
-            NativeMethodInfoPtr_GetHashCode = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<IEqualityComparer<T>>.NativeClassPtr, "GetHashCode", 1);
         }
 
         public IEqualityComparer(IntPtr pointer) : base(pointer) { }
@@ -27,13 +25,6 @@ namespace Il2CppSystem.Collections.Generic
             args[0] = (IntPtr)IL2CPP.ValueTypeToPointer(x);
             args[1] = (IntPtr)IL2CPP.ValueTypeToPointer(y);
             return *(bool*)IL2CPP.il2cpp_object_unbox(Call(NativeMethodInfoPtr_Equals, args));
-        }
-
-        public unsafe int GetHashCode(T obj)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)IL2CPP.ValueTypeToPointer(obj);
-            return *(int*)IL2CPP.il2cpp_object_unbox(Call(NativeMethodInfoPtr_GetHashCode, args));
         }
 
         private unsafe IntPtr Call(IntPtr method, IntPtr* args)
