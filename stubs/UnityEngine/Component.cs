@@ -9,7 +9,6 @@ namespace UnityEngine
     public class Component : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_tag_Public_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_set_tag_Public_Void_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_gameObject_Public_GameObject_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
@@ -22,7 +21,6 @@ namespace UnityEngine
             NativeMethodInfoPtr_get_gameObject_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject");
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_tag_Public_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "get_tag", 0);
-            NativeMethodInfoPtr_set_tag_Public_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Component>.NativeClassPtr, "set_tag", 1);
         }
 
         public Component(IntPtr pointer) : base(pointer) { }
@@ -68,14 +66,6 @@ namespace UnityEngine
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
-            }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
     

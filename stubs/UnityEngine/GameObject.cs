@@ -9,13 +9,11 @@ namespace UnityEngine
     public class GameObject : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_tag_Public_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_set_tag_Public_Void_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_layer_Public_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_layer_Public_Void_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_Find_Public_Static_GameObject_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_active_Public_Bool_0;
-        private static readonly IntPtr NativeMethodInfoPtr_set_active_Public_Void_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_activeSelf_Public_Bool_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_Transform_0;
@@ -27,14 +25,12 @@ namespace UnityEngine
             Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
             NativeMethodInfoPtr_GetComponent_Public_Component_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "GetComponent", "UnityEngine.Component", "System.Type");
             NativeMethodInfoPtr_get_active_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_active", "System.Boolean");
-            NativeMethodInfoPtr_set_active_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "set_active", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_SetActive_Public_Void_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean");
             NativeMethodInfoPtr_get_activeSelf_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean");
             NativeMethodInfoPtr_get_transform_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
             NativeMethodInfoPtr_get_activeInHierarchy = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_activeInHierarchy", 0);
             NativeMethodInfoPtr_GetComponentsInChildren = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "GetComponentsInChildren", 2);
             NativeMethodInfoPtr_get_tag_Public_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_tag", 0);
-            NativeMethodInfoPtr_set_tag_Public_Void_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "set_tag", 1);
             NativeMethodInfoPtr_get_layer_Public_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "get_layer", 0);
             NativeMethodInfoPtr_set_layer_Public_Void_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "set_layer", 1);
             NativeMethodInfoPtr_Find_Public_Static_GameObject_String_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "Find", 1);
@@ -112,7 +108,6 @@ namespace UnityEngine
         public bool active
         {
             get => NativeCall.Result<bool>(NativeCall.Invoke(NativeMethodInfoPtr_get_active_Public_Bool_0, Pointer));
-            set => NativeCall.Invoke(NativeMethodInfoPtr_set_active_Public_Void_Bool_0, Pointer, value);
         }
 
         /// <summary>Whether the object carries the tag.</summary>
@@ -126,14 +121,6 @@ namespace UnityEngine
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
-            }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 

@@ -9,13 +9,11 @@ namespace UnityEngine.UI
     public class Button : Selectable
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_onClick_Public_ButtonClickedEvent_0;
-        private static readonly IntPtr NativeMethodInfoPtr_set_onClick_Public_Void_ButtonClickedEvent_0;
 
         static Button()
         {
             Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
             NativeMethodInfoPtr_get_onClick_Public_ButtonClickedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "get_onClick", "UnityEngine.UI.ButtonClickedEvent");
-            NativeMethodInfoPtr_set_onClick_Public_Void_ButtonClickedEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "set_onClick", "System.Void", "UnityEngine.UI.ButtonClickedEvent");
         }
 
         public Button(IntPtr pointer) : base(pointer) { }
@@ -34,7 +32,6 @@ namespace UnityEngine.UI
         public ButtonClickedEvent onClick
         {
             get => NativeCall.Result<ButtonClickedEvent>(NativeCall.Invoke(NativeMethodInfoPtr_get_onClick_Public_ButtonClickedEvent_0, Pointer));
-            set => NativeCall.Invoke(NativeMethodInfoPtr_set_onClick_Public_Void_ButtonClickedEvent_0, Pointer, value);
         }
     }
 }

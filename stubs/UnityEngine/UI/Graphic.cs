@@ -9,7 +9,6 @@ namespace UnityEngine.UI
     public class Graphic : MonoBehaviour
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_material_Public_Material_0;
-        private static readonly IntPtr NativeMethodInfoPtr_set_material_Public_Void_Material_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_rectTransform_Public_RectTransform_0;
 
@@ -18,7 +17,6 @@ namespace UnityEngine.UI
             Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
             NativeMethodInfoPtr_get_rectTransform_Public_RectTransform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "get_rectTransform", "UnityEngine.UI.RectTransform");
             NativeMethodInfoPtr_get_material_Public_Material_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Graphic>.NativeClassPtr, "get_material", 0);
-            NativeMethodInfoPtr_set_material_Public_Void_Material_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Graphic>.NativeClassPtr, "set_material", 1);
         }
 
         public Graphic(IntPtr pointer) : base(pointer) { }
@@ -36,14 +34,6 @@ namespace UnityEngine.UI
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_material_Public_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result == IntPtr.Zero ? null : new Material(result);
-            }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_material_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
     
