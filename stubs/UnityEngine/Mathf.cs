@@ -10,16 +10,12 @@ namespace UnityEngine
 
         public static float Abs(float f) => Math.Abs(f);
 
-        public static int Abs(int value) => Math.Abs(value);
-
         public static bool Approximately(float a, float b) =>
             Math.Abs(b - a) < Math.Max(1E-06f * Math.Max(Math.Abs(a), Math.Abs(b)), float.Epsilon * 8f);
 
         public static float Atan2(float y, float x) => (float)Math.Atan2(y, x);
 
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
-
-        public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
 
         public static float Clamp01(float value) => Clamp(value, 0f, 1f);
 
@@ -37,8 +33,6 @@ namespace UnityEngine
         public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;
 
         public static float Max(float a, float b) => a > b ? a : b;
-
-        public static int Max(int a, int b) => a > b ? a : b;
 
         public static float Sin(float f) => (float)Math.Sin(f);
     }
