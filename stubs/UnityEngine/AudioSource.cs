@@ -19,7 +19,6 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_set_loop_Public_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_outputAudioMixerGroup_Public_UnityEngine_Audio_AudioMixerGroup_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_outputAudioMixerGroup_Public_Void_UnityEngine_Audio_AudioMixerGroup_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_isPlaying_Public_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
 
@@ -34,7 +33,6 @@ namespace UnityEngine
             NativeMethodInfoPtr_set_loop_Public_Void_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "set_loop", 1);
             NativeMethodInfoPtr_get_outputAudioMixerGroup_Public_UnityEngine_Audio_AudioMixerGroup_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "get_outputAudioMixerGroup", 0);
             NativeMethodInfoPtr_set_outputAudioMixerGroup_Public_Void_UnityEngine_Audio_AudioMixerGroup_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "set_outputAudioMixerGroup", 1);
-            NativeMethodInfoPtr_get_isPlaying_Public_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "get_isPlaying", 0);
             NativeMethodInfoPtr_Play_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Play", 0);
             NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Stop", 0);
             NativeMethodInfoPtr_Pause_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<AudioSource>.NativeClassPtr, "Pause", 0);
@@ -123,17 +121,6 @@ namespace UnityEngine
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_outputAudioMixerGroup_Public_Void_UnityEngine_Audio_AudioMixerGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
-        }
-
-        public unsafe bool isPlaying
-        {
-            get
-            {
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

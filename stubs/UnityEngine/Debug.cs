@@ -37,8 +37,6 @@ namespace UnityEngine
         /// <summary>Pauses the editor; a player has no editor to pause, so it does nothing.</summary>
         public static void Break() { }
 
-        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
-
         public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));
 
         public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));

@@ -16,13 +16,9 @@ namespace UnityEngine
             NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.InputLegacyModule.dll", "UnityEngine", "Input");
             NativeMethodInfoPtr_get_mousePosition_Public_Static_get_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "get_mousePosition", "UnityEngine.Vector3");
             NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_KeyCode_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "GetKeyDown", 1);
-            NativeMethodInfoPtr_GetButtonDown_Public_Static_Boolean_String_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "GetButtonDown", 1);
-            NativeMethodInfoPtr_GetAxis_Public_Static_Single_String_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "GetAxis", 1);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_KeyCode_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetButtonDown_Public_Static_Boolean_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxis_Public_Static_Single_String_0;
 
         /// <summary>Whether the key went down this frame.</summary>
         public static unsafe bool GetKeyDown(KeyCode key)
@@ -33,28 +29,6 @@ namespace UnityEngine
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_KeyCode_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>Whether the named virtual button went down this frame.</summary>
-        public static unsafe bool GetButtonDown(string buttonName)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(buttonName);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDown_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        /// <summary>The value of the named virtual axis, from -1 to 1.</summary>
-        public static unsafe float GetAxis(string axisName)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(axisName);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxis_Public_Static_Single_String_0, IntPtr.Zero, (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>The mouse position in pixel coordinates.</summary>

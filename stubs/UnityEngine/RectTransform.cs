@@ -12,7 +12,6 @@ namespace UnityEngine
         private static readonly IntPtr NativeMethodInfoPtr_set_anchoredPosition_Public_Void_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_sizeDelta_Public_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_sizeDelta_Public_Void_Vector2_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_pivot_Public_Vector2_0;
 
         static RectTransform()
         {
@@ -21,7 +20,6 @@ namespace UnityEngine
             NativeMethodInfoPtr_set_anchoredPosition_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "set_anchoredPosition", "System.Void", "UnityEngine.Vector2");
             NativeMethodInfoPtr_get_sizeDelta_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "get_sizeDelta", "UnityEngine.Vector2");
             NativeMethodInfoPtr_set_sizeDelta_Public_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "set_sizeDelta", "System.Void", "UnityEngine.Vector2");
-            NativeMethodInfoPtr_get_pivot_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "get_pivot", "UnityEngine.Vector2");
         }
 
         public RectTransform(IntPtr pointer) : base(pointer) { }
@@ -36,11 +34,6 @@ namespace UnityEngine
         {
             get => NativeCall.Result<Vector2>(NativeCall.Invoke(NativeMethodInfoPtr_get_sizeDelta_Public_Vector2_0, Pointer));
             set => NativeCall.Invoke(NativeMethodInfoPtr_set_sizeDelta_Public_Void_Vector2_0, Pointer, value);
-        }
-
-        public Vector2 pivot
-        {
-            get => NativeCall.Result<Vector2>(NativeCall.Invoke(NativeMethodInfoPtr_get_pivot_Public_Vector2_0, Pointer));
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_rect_Public_Rect_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform"), false, "get_rect", "UnityEngine.Rect");
