@@ -31,8 +31,7 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = false)]
     public class Il2CppImportAttribute : Attribute
     {
-        public Il2CppImportAttribute(string assembly) { Assembly = assembly; }
-        public readonly string Assembly;
+        public Il2CppImportAttribute(string assembly) { }
     }
     /// <summary>Marks a class that the generator wrote from the runtime's metadata.</summary>
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
