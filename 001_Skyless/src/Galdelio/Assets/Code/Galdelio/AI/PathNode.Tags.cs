@@ -1,7 +1,7 @@
 // PathNode: a node's tag set and its position id, that PassionService.cs reads, bound by name.
 using System;
 using UnhollowerBaseLib;
-using static Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Galdelio.Assets.Code.Galdelio.AI
 {
@@ -14,11 +14,11 @@ namespace Galdelio.Assets.Code.Galdelio.AI
         {
             get
             {
-                IntPtr set = Call(NativeMethodInfoPtr_get_tagSet_Public_ArrayOf_Tag_0, this);
+                IntPtr set = Invoke(NativeMethodInfoPtr_get_tagSet_Public_ArrayOf_Tag_0, this);
                 return set == IntPtr.Zero ? null : new Il2CppStructArray<global::Skyless.Assets.Code.Skyless.AI.Tag>(set);
             }
         }
 
-        public int positionID => Result<int>(Call(NativeMethodInfoPtr_get_positionID_Public_Int32_0, this));
+        public int positionID => Result<int>(Invoke(NativeMethodInfoPtr_get_positionID_Public_Int32_0, this));
     }
 }

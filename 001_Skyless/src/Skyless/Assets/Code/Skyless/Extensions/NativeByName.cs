@@ -1,5 +1,5 @@
 // NativeByName: calls of the wrapper members bound by name (the pieces *.Calls.cs / *.Members.cs) into the runtime,
-// with arguments packed as the wrappers pack them: an object's pointer, a value's address.
+// with arguments packed as the wrappers pack them: an object's pointer, a value's address; and native fields read or written at their offsets.
 using System;
 using UnhollowerBaseLib;
 
@@ -10,6 +10,15 @@ namespace Skyless.Assets.Code.Skyless.Extensions
         /// <summary>The method of that name and number of parameters on the class of the assembly, namespace and name.</summary>
         public static IntPtr Method(string assembly, string ns, string klass, string name, int parameters) =>
             IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass(assembly, ns, klass), name, parameters);
+
+        /// <summary>The class of the part (Assembly-CSharp) of that namespace and name.</summary>
+        public static IntPtr Class(string ns, string name) => IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", ns, name);
+
+        /// <summary>The method of that name and number of parameters on the class of the part of that namespace and name.</summary>
+        public static IntPtr Method(string ns, string klass, string name, int parameters) => Method("Assembly-CSharp.dll", ns, klass, name, parameters);
+
+        /// <summary>The native field of that name on the class of the part of that namespace and name.</summary>
+        public static IntPtr Field(string ns, string klass, string name) => IL2CPP.GetIl2CppField(Class(ns, klass), name);
 
         /// <summary>Calls the method on the object (as its own class overrides it), or statically where self is null.</summary>
         public static IntPtr Invoke(IntPtr method, Il2CppObjectBase self, params object[] args) =>
@@ -50,6 +59,20 @@ namespace Skyless.Assets.Code.Skyless.Extensions
             IntPtr p => p,
             _ => IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.Runtime.Il2CppRuntime.Return(value)),
         };
+
+        /// <summary>An object's pointer (zero for null), as an argument slot.</summary>
+        public static IntPtr Ptr(Il2CppObjectBase value) => IL2CPP.Il2CppObjectBaseToPtr(value);
+
+        /// <summary>A native value field of the object, read or written at its offset.</summary>
+        public static T Get<T>(Il2CppObjectBase self, IntPtr field) where T : unmanaged =>
+            *(T*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(self) + (int)IL2CPP.il2cpp_field_get_offset(field));
+
+        public static void Set<T>(Il2CppObjectBase self, IntPtr field, T value) where T : unmanaged =>
+            *(T*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(self) + (int)IL2CPP.il2cpp_field_get_offset(field)) = value;
+
+        /// <summary>A native object field of the object, as T.</summary>
+        public static T GetObject<T>(Il2CppObjectBase self, IntPtr field) =>
+            IL2CPP.PointerToValueGeneric<T>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(self) + (int)IL2CPP.il2cpp_field_get_offset(field)), false, false);
 
         /// <summary>The call's result as T (a wrapper, a string, or an unboxed value).</summary>
         public static T Result<T>(IntPtr result) => result == IntPtr.Zero ? default : IL2CPP.PointerToValueGeneric<T>(result, false, true);

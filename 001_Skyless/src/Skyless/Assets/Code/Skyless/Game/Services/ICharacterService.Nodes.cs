@@ -2,7 +2,7 @@
 using System;
 using Galdelio.Assets.Code.Galdelio.AI;
 using global::Skyless.Assets.Code.Skyless.AI;
-using static global::Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
@@ -11,6 +11,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 		private static readonly IntPtr NativeMethodInfoPtr_GetFarthestNode_Public_Virtual_PathNode_CharacterModule_Int32_0 = Method("Skyless.Assets.Code.Skyless.Game.Services", "ICharacterService", "GetFarthestNode", 2);
 
 		public PathNode GetFarthestNode(CharacterModule character, int distance) =>
-			Result<PathNode>(Call(NativeMethodInfoPtr_GetFarthestNode_Public_Virtual_PathNode_CharacterModule_Int32_0, this, Ptr(character), (IntPtr)(&distance)));
+			Result<PathNode>(Invoke(NativeMethodInfoPtr_GetFarthestNode_Public_Virtual_PathNode_CharacterModule_Int32_0, this, Ptr(character), (IntPtr)(&distance)));
 	}
 }

@@ -2,7 +2,7 @@
 using System;
 using System.Collections.Generic;
 using global::Skyless.Assets.Code.Skyless.Game.Weapons;
-using static global::Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
@@ -14,15 +14,15 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 		private static readonly IntPtr NativeMethodInfoPtr_GetAgentControllersWithRelation_Public_Virtual_List_1_Actor_ActorRelation_0 = Method(NsOfRelations, "ICharacterService", "GetAgentControllersWithRelation", 1);
 
 		public ProjectileTarget FindCharacterByRelation(ActorRelation relation) =>
-			Result<ProjectileTarget>(Call(NativeMethodInfoPtr_FindCharacterByRelation_Public_Virtual_ProjectileTarget_ActorRelation_0, this, (IntPtr)(&relation)));
+			Result<ProjectileTarget>(Invoke(NativeMethodInfoPtr_FindCharacterByRelation_Public_Virtual_ProjectileTarget_ActorRelation_0, this, (IntPtr)(&relation)));
 
 		public ProjectileTarget FindCharacterAtALSRange(Actor from, int minimum, int maximum, string layer) =>
-			Result<ProjectileTarget>(Call(NativeMethodInfoPtr_FindCharacterAtALSRange_Public_Virtual_ProjectileTarget_Actor_Int32_Int32_String_0, this, Ptr(from), (IntPtr)(&minimum), (IntPtr)(&maximum), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(layer)));
+			Result<ProjectileTarget>(Invoke(NativeMethodInfoPtr_FindCharacterAtALSRange_Public_Virtual_ProjectileTarget_Actor_Int32_Int32_String_0, this, Ptr(from), (IntPtr)(&minimum), (IntPtr)(&maximum), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(layer)));
 
 		/// <summary>The actors of that relation, the native list handed on as a list of plain code.</summary>
 		public List<Actor> GetAgentControllersWithRelation(ActorRelation relation)
 		{
-			var actors = Result<Il2CppSystem.Collections.Generic.List<Actor>>(Call(NativeMethodInfoPtr_GetAgentControllersWithRelation_Public_Virtual_List_1_Actor_ActorRelation_0, this, (IntPtr)(&relation)));
+			var actors = Result<Il2CppSystem.Collections.Generic.List<Actor>>(Invoke(NativeMethodInfoPtr_GetAgentControllersWithRelation_Public_Virtual_List_1_Actor_ActorRelation_0, this, (IntPtr)(&relation)));
 			return actors == null ? new List<Actor>() : new List<Actor>(actors);
 		}
 	}

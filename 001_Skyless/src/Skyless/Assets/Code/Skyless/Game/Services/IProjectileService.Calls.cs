@@ -2,7 +2,7 @@
 using System;
 using UnityEngine;
 using global::Skyless.Assets.Code.Skyless.Game.Weapons;
-using static global::Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static global::Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
@@ -11,6 +11,6 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 		private static readonly IntPtr NativeMethodInfoPtr_SpawnProjectile_Public_Virtual_GameObject_MonoBehaviour_Actor_Vector3_ProjectileTarget_0 = Method("Skyless.Assets.Code.Skyless.Game.Services", "IProjectileService", "SpawnProjectile", 4);
 
 		public GameObject SpawnProjectile(MonoBehaviour projectile, Actor owner, Vector3 spawnPoint, ProjectileTarget target) =>
-			Result<GameObject>(Call(NativeMethodInfoPtr_SpawnProjectile_Public_Virtual_GameObject_MonoBehaviour_Actor_Vector3_ProjectileTarget_0, this, Ptr(projectile), Ptr(owner), (IntPtr)(&spawnPoint), Ptr(target)));
+			Result<GameObject>(Invoke(NativeMethodInfoPtr_SpawnProjectile_Public_Virtual_GameObject_MonoBehaviour_Actor_Vector3_ProjectileTarget_0, this, Ptr(projectile), Ptr(owner), (IntPtr)(&spawnPoint), Ptr(target)));
 	}
 }

@@ -1,7 +1,7 @@
 // MovementProfile, AgentKnowledgeView, AgentNode, RootAI, BoundingBox: the wrappers of the parts of an actor that an armament reads and sets (its movement speed modifiers, its heat, its behaviour-tree node's target, its AI's state, its bounds' radius), bound by name.
 using System;
 using UnhollowerBaseLib;
-using static Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
@@ -21,8 +21,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 		private static readonly IntPtr NativeMethodInfoPtr_get_IsOverheating_Public_Boolean_0 = Method("Skyless.Assets.Code.Skyless.Game.Weapons", "AgentKnowledgeView", "get_IsOverheating", 0);
 		static AgentKnowledgeView() { Il2CppClassPointerStore<AgentKnowledgeView>.NativeClassPtr = Class("Skyless.Assets.Code.Skyless.Game.Weapons", "AgentKnowledgeView"); }
 		public AgentKnowledgeView(IntPtr pointer) : base(pointer) { }
-		public unsafe void AddHeat(int heat) => Call(NativeMethodInfoPtr_AddHeat_Public_Void_Int32_0, this, (IntPtr)(&heat));
-		public bool IsOverheating => Result<bool>(Call(NativeMethodInfoPtr_get_IsOverheating_Public_Boolean_0, this));
+		public unsafe void AddHeat(int heat) => Invoke(NativeMethodInfoPtr_AddHeat_Public_Void_Int32_0, this, (IntPtr)(&heat));
+		public bool IsOverheating => Result<bool>(Invoke(NativeMethodInfoPtr_get_IsOverheating_Public_Boolean_0, this));
 	}
 
 	public class AgentNode : Il2CppSystem.Object
@@ -30,7 +30,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 		private static readonly IntPtr NativeMethodInfoPtr_set_Target_Public_Void_Actor_0 = Method("Skyless.Assets.Code.Skyless.Game.Weapons", "AgentNode", "set_Target", 1);
 		static AgentNode() { Il2CppClassPointerStore<AgentNode>.NativeClassPtr = Class("Skyless.Assets.Code.Skyless.Game.Weapons", "AgentNode"); }
 		public AgentNode(IntPtr pointer) : base(pointer) { }
-		public Actor Target { set => Call(NativeMethodInfoPtr_set_Target_Public_Void_Actor_0, this, Ptr(value)); }
+		public Actor Target { set => Invoke(NativeMethodInfoPtr_set_Target_Public_Void_Actor_0, this, Ptr(value)); }
 	}
 
 	public class RootAI : Il2CppSystem.Object
@@ -41,8 +41,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 		public RootAI(IntPtr pointer) : base(pointer) { }
 		public string CurrentState
 		{
-			get => IL2CPP.Il2CppStringToManaged(Call(NativeMethodInfoPtr_get_CurrentState_Public_String_0, this));
-			set => Call(NativeMethodInfoPtr_set_CurrentState_Public_Void_String_0, this, IL2CPP.ManagedStringToIl2Cpp(value));
+			get => IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_get_CurrentState_Public_String_0, this));
+			set => Invoke(NativeMethodInfoPtr_set_CurrentState_Public_Void_String_0, this, IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

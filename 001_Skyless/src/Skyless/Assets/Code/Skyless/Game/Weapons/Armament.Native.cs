@@ -17,8 +17,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 
         public int MinimumRange
         {
-            get => ArmamentNative.Get<int>(this, NativeFieldInfoPtr_MinimumRange);
-            set => ArmamentNative.Set(this, NativeFieldInfoPtr_MinimumRange, value);
+            get => global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Get<int>(this, NativeFieldInfoPtr_MinimumRange);
+            set => global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Set(this, NativeFieldInfoPtr_MinimumRange, value);
         }
 
         public static unsafe float TURRET_RANGE_REDUCTION

@@ -2,7 +2,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-using static Skyless.Assets.Code.Skyless.Game.Weapons.ArmamentNative;
+using static Skyless.Assets.Code.Skyless.Extensions.NativeByName;
 
 namespace Skyless.Assets.Code.Skyless.Game.Weapons
 {
