@@ -42,6 +42,9 @@ namespace Skyless.Assets.Code.Skyless.Extensions
             return obj;
         }
 
+        /// <summary>The generic method closed over the native class of T, as a generic method is called.</summary>
+        public static IntPtr Closed<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+
         /// <summary>A managed sequence as a new native list, for the calls that take one.</summary>
         public static Il2CppSystem.Collections.Generic.List<T> List<T>(System.Collections.Generic.IEnumerable<T> items)
         {

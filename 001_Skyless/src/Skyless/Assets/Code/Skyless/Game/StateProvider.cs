@@ -9,9 +9,6 @@ namespace Skyless.Assets.Code.Skyless.Game
         private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game", "StateProvider");
         private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_Static_T_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "GetState", 0);
 
-        /// <summary>The method closed over the native class of T, as a generic method is called.</summary>
-        private static IntPtr ClosedForCalls<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-
         static StateProvider() { Il2CppClassPointerStore<StateProvider>.NativeClassPtr = NativeClassPtrOfCalls; IL2CPP.il2cpp_runtime_class_init(NativeClassPtrOfCalls); }
 
         public StateProvider(IntPtr pointer) : base(pointer) { }
@@ -19,7 +16,7 @@ namespace Skyless.Assets.Code.Skyless.Game
         public static unsafe T GetState<T>()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClosedForCalls<T>(NativeMethodInfoPtr_GetState_Public_Static_T_0), IntPtr.Zero, null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Closed<T>(NativeMethodInfoPtr_GetState_Public_Static_T_0), IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }

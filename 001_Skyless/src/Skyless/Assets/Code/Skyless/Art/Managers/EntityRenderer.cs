@@ -9,9 +9,6 @@ namespace Skyless.Assets.Code.Skyless.Art.Managers
         private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Art.Managers", "EntityRenderer");
         private static readonly IntPtr NativeMethodInfoPtr_RenderPass_Public_Virtual_Void_T_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "RenderPass", 2);
 
-        /// <summary>The method closed over the native class of T, as a generic method is called.</summary>
-        private static IntPtr ClosedForCalls<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-
         static EntityRenderer() { Il2CppClassPointerStore<EntityRenderer>.NativeClassPtr = NativeClassPtrOfCalls; IL2CPP.il2cpp_runtime_class_init(NativeClassPtrOfCalls); }
 
         public EntityRenderer(IntPtr pointer) : base(pointer) { }
@@ -22,7 +19,7 @@ namespace Skyless.Assets.Code.Skyless.Art.Managers
             args[0] = (IntPtr)IL2CPP.ValueTypeToPointer(entity);
             args[1] = (IntPtr)(&layer);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ClosedForCalls<T>(NativeMethodInfoPtr_RenderPass_Public_Virtual_Void_T_Int32_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Closed<T>(NativeMethodInfoPtr_RenderPass_Public_Virtual_Void_T_Int32_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -18,15 +18,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
         private static readonly IntPtr NativeMethodInfoPtr_get_BaseTerrorTier2_Public_Virtual_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_BaseTerrorTier2", 0);
         private static readonly IntPtr NativeMethodInfoPtr_get_BaseTerrorTier3_Public_Virtual_Single_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_BaseTerrorTier3", 0);
 
-        /// <summary>The method closed over the native class of T, as a generic method is called.</summary>
-        private static IntPtr ClosedForCalls<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-
         public unsafe T Get<T>(string key)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ClosedForCalls<T>(NativeMethodInfoPtr_Get_Public_Virtual_T_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Closed<T>(NativeMethodInfoPtr_Get_Public_Virtual_T_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
@@ -36,7 +33,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Config
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ClosedForCalls<T>(NativeMethodInfoPtr_GetConfigItem_Public_Virtual_T_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), global::Skyless.Assets.Code.Skyless.Extensions.NativeByName.Closed<T>(NativeMethodInfoPtr_GetConfigItem_Public_Virtual_T_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
