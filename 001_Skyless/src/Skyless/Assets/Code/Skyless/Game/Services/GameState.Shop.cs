@@ -2,13 +2,14 @@
 using System;
 using UnhollowerBaseLib;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.Game.Services
 {
     public partial class GameState
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Get_Public_T_0 = ShopNative.Method(ShopNative.Class("Skyless.Assets.Code.Skyless.Game.Services", "GameState"), "Get", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_Get_Public_T_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Services", "GameState"), "Get", 0);
 
-        public T Get<T>() where T : Il2CppObjectBase => ShopNative.Call<T>(NativeMethodInfoPtr_Get_Public_T_0, this);
+        public T Get<T>() where T : Il2CppObjectBase => NativeByName.Result<T>(NativeByName.Invoke(NativeMethodInfoPtr_Get_Public_T_0, this));
     }
 }

@@ -8,6 +8,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Unity.Extensions.UI
 {
@@ -639,8 +640,8 @@ namespace Skyless.Assets.Code.Unity.Extensions.UI
         /// <summary>Whether the view scrolls (the shop screen turns it on), by name.</summary>
         public bool allowScroll
         {
-            get => global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Call<bool>(NativeMethodInfoPtr_get_allowScroll_Public_Boolean_0, this);
-            set => global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Call(NativeMethodInfoPtr_set_allowScroll_Public_Void_Boolean_0, this, global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Value(value));
+            get => NativeByName.Result<bool>(NativeByName.Invoke(NativeMethodInfoPtr_get_allowScroll_Public_Boolean_0, this));
+            set => NativeByName.Invoke(NativeMethodInfoPtr_set_allowScroll_Public_Void_Boolean_0, this, value);
         }
 	}
 }

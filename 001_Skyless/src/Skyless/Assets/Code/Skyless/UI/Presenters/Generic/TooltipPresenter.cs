@@ -3,6 +3,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Skyless.Assets.Code.Skyless.UI.BaseClasses;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
@@ -21,7 +22,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 
         /// <summary>Takes on the tooltip of a ship item's slot, by name.</summary>
         public void Register(global::Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.Tooltip tooltip) =>
-            global::Skyless.Assets.Code.Skyless.UI.Presenters.Shops.ShopNative.Call(NativeMethodInfoPtr_Register_Public_Void_Tooltip_0, this, IL2CPP.Il2CppObjectBaseToPtr(tooltip));
+            NativeByName.Invoke(NativeMethodInfoPtr_Register_Public_Void_Tooltip_0, this, IL2CPP.Il2CppObjectBaseToPtr(tooltip));
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TooltipPresenter>.NativeClassPtr));

@@ -2,14 +2,15 @@
 using System;
 using UnhollowerBaseLib;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
     public static class GameInstaller
     {
-        private static readonly IntPtr NativeClassPtr = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "GameInstaller");
+        private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "GameInstaller");
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_Container_Public_0 = ShopNative.Method(NativeClassPtr, "get_Container", 0);
-        public static GameContainer Container => ShopNative.Call<GameContainer>(NativeMethodInfoPtr_get_Container_Public_0, null);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Container_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_Container", 0);
+        public static GameContainer Container => NativeByName.Result<GameContainer>(NativeByName.Invoke(NativeMethodInfoPtr_get_Container_Public_0, null));
     }
 }

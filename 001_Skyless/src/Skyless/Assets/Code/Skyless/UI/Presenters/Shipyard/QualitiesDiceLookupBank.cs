@@ -2,16 +2,17 @@
 using System;
 using UnhollowerBaseLib;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
     public class QualitiesDiceLookupBank : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<QualitiesDiceLookupBank>.NativeClassPtr = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "QualitiesDiceLookupBank");
+        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<QualitiesDiceLookupBank>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "QualitiesDiceLookupBank");
 
         public QualitiesDiceLookupBank(IntPtr pointer) : base(pointer) { }
 
-        private static readonly IntPtr NativeMethodInfoPtr_DescriptionFor_Public_1 = ShopNative.Method(NativeClassPtr, "DescriptionFor", 1);
-        public string DescriptionFor(int shackle) => ShopNative.Call<string>(NativeMethodInfoPtr_DescriptionFor_Public_1, this, ShopNative.Value(shackle));
+        private static readonly IntPtr NativeMethodInfoPtr_DescriptionFor_Public_1 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "DescriptionFor", 1);
+        public string DescriptionFor(int shackle) => NativeByName.Result<string>(NativeByName.Invoke(NativeMethodInfoPtr_DescriptionFor_Public_1, this, shackle));
     }
 }

@@ -3,6 +3,8 @@
 using System;
 using Priderel.Core;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
+using UnhollowerBaseLib;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
@@ -10,8 +12,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
     {
         // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
         private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShipAvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShipAvailabilityPresenter));
-        private static readonly IntPtr NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0 = ShopNative.Method(ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "ShipAvailabilityPresenter"), "get_Availability", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "ShipAvailabilityPresenter"), "get_Availability", 0);
 
-        public static Availability Availability => ShopNative.Call<Availability>(NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0, null);
+        public static Availability Availability => NativeByName.Result<Availability>(NativeByName.Invoke(NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0, null));
     }
 }

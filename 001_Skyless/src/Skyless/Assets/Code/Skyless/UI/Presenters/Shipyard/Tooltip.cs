@@ -2,43 +2,44 @@
 using System;
 using UnhollowerBaseLib;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
     public class Tooltip : UnityEngine.MonoBehaviour
     {
-        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<Tooltip>.NativeClassPtr = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "Tooltip");
+        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<Tooltip>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "Tooltip");
 
         public Tooltip(IntPtr pointer) : base(pointer) { }
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_ObjectType_Public_0 = ShopNative.Method(NativeClassPtr, "get_ObjectType", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_set_ObjectType_Public_Void_1 = ShopNative.Method(NativeClassPtr, "set_ObjectType", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get_ObjectType_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_ObjectType", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set_ObjectType_Public_Void_1 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "set_ObjectType", 1);
         public string ObjectType
         {
-            get => ShopNative.Call<string>(NativeMethodInfoPtr_get_ObjectType_Public_0, this);
-            set => ShopNative.Call(NativeMethodInfoPtr_set_ObjectType_Public_Void_1, this, IL2CPP.ManagedStringToIl2Cpp(value));
+            get => NativeByName.Result<string>(NativeByName.Invoke(NativeMethodInfoPtr_get_ObjectType_Public_0, this));
+            set => NativeByName.Invoke(NativeMethodInfoPtr_set_ObjectType_Public_Void_1, this, IL2CPP.ManagedStringToIl2Cpp(value));
         }
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_DescriptionText_Public_0 = ShopNative.Method(NativeClassPtr, "get_DescriptionText", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_set_DescriptionText_Public_Void_1 = ShopNative.Method(NativeClassPtr, "set_DescriptionText", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get_DescriptionText_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_DescriptionText", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set_DescriptionText_Public_Void_1 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "set_DescriptionText", 1);
         public string DescriptionText
         {
-            get => ShopNative.Call<string>(NativeMethodInfoPtr_get_DescriptionText_Public_0, this);
-            set => ShopNative.Call(NativeMethodInfoPtr_set_DescriptionText_Public_Void_1, this, IL2CPP.ManagedStringToIl2Cpp(value));
+            get => NativeByName.Result<string>(NativeByName.Invoke(NativeMethodInfoPtr_get_DescriptionText_Public_0, this));
+            set => NativeByName.Invoke(NativeMethodInfoPtr_set_DescriptionText_Public_Void_1, this, IL2CPP.ManagedStringToIl2Cpp(value));
         }
 
-        private static readonly IntPtr NativeMethodInfoPtr_get__characterService_Public_0 = ShopNative.Method(NativeClassPtr, "get__characterService", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_set__characterService_Public_Void_1 = ShopNative.Method(NativeClassPtr, "set__characterService", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_get__characterService_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get__characterService", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_set__characterService_Public_Void_1 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "set__characterService", 1);
         public global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService _characterService
         {
-            get => ShopNative.Call<global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService>(NativeMethodInfoPtr_get__characterService_Public_0, this);
-            set => ShopNative.Call(NativeMethodInfoPtr_set__characterService_Public_Void_1, this, IL2CPP.Il2CppObjectBaseToPtr(value));
+            get => NativeByName.Result<global::Skyless.Assets.Code.Skyless.Game.Services.ICharacterService>(NativeByName.Invoke(NativeMethodInfoPtr_get__characterService_Public_0, this));
+            set => NativeByName.Invoke(NativeMethodInfoPtr_set__characterService_Public_Void_1, this, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
-        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_0 = ShopNative.Method(NativeClassPtr, "Init", 0);
-        public void Init() => ShopNative.Call(NativeMethodInfoPtr_Init_Public_0, this);
+        private static readonly IntPtr NativeMethodInfoPtr_Init_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "Init", 0);
+        public void Init() => NativeByName.Invoke(NativeMethodInfoPtr_Init_Public_0, this);
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_textMesh_Public_0 = ShopNative.Method(NativeClassPtr, "get_textMesh", 0);
-        public TMPro.TextMeshProUGUI textMesh => ShopNative.Call<TMPro.TextMeshProUGUI>(NativeMethodInfoPtr_get_textMesh_Public_0, this);
+        private static readonly IntPtr NativeMethodInfoPtr_get_textMesh_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_textMesh", 0);
+        public TMPro.TextMeshProUGUI textMesh => NativeByName.Result<TMPro.TextMeshProUGUI>(NativeByName.Invoke(NativeMethodInfoPtr_get_textMesh_Public_0, this));
     }
 }

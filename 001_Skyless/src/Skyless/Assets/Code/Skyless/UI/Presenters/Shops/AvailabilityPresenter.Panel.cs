@@ -4,6 +4,7 @@ using System;
 using Priderel.Core;
 using UnhollowerBaseLib;
 using UnityEngine.UI;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
@@ -11,18 +12,18 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
     {
         // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
         private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<AvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(AvailabilityPresenter));
-        private static readonly IntPtr NativeClassPtrOfPanel = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "AvailabilityPresenter");
-        private static readonly IntPtr NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0 = ShopNative.Method(NativeClassPtrOfPanel, "SetBuyButtonColour", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0 = ShopNative.Method(NativeClassPtrOfPanel, "SetSellButtonColour", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_HideOutline_Public_Void_0 = ShopNative.Method(NativeClassPtrOfPanel, "HideOutline", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_get_AvailabilityObject_Public_Button_0 = ShopNative.Method(NativeClassPtrOfPanel, "get_AvailabilityObject", 0);
+        private static readonly IntPtr NativeClassPtrOfPanel = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "AvailabilityPresenter");
+        private static readonly IntPtr NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "SetBuyButtonColour", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "SetSellButtonColour", 1);
+        private static readonly IntPtr NativeMethodInfoPtr_HideOutline_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "HideOutline", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_AvailabilityObject_Public_Button_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "get_AvailabilityObject", 0);
 
-        public void SetBuyButtonColour(Availability availability) => ShopNative.Call(NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0, this, IL2CPP.Il2CppObjectBaseToPtr(availability));
+        public void SetBuyButtonColour(Availability availability) => NativeByName.Invoke(NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0, this, IL2CPP.Il2CppObjectBaseToPtr(availability));
 
-        public void SetSellButtonColour(Availability availability) => ShopNative.Call(NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0, this, IL2CPP.Il2CppObjectBaseToPtr(availability));
+        public void SetSellButtonColour(Availability availability) => NativeByName.Invoke(NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0, this, IL2CPP.Il2CppObjectBaseToPtr(availability));
 
-        public void HideOutline() => ShopNative.Call(NativeMethodInfoPtr_HideOutline_Public_Void_0, this);
+        public void HideOutline() => NativeByName.Invoke(NativeMethodInfoPtr_HideOutline_Public_Void_0, this);
 
-        public Button AvailabilityObject => ShopNative.Call<Button>(NativeMethodInfoPtr_get_AvailabilityObject_Public_Button_0, this);
+        public Button AvailabilityObject => NativeByName.Result<Button>(NativeByName.Invoke(NativeMethodInfoPtr_get_AvailabilityObject_Public_Button_0, this));
     }
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Skyless.Assets.Code.Skyless.Game.Services;
 using UnhollowerBaseLib;
 using UnityEngine.UI;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
@@ -25,16 +26,16 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
         private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShopPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShopPresenter));
-        private static readonly IntPtr NativeClassPtrOfMembers = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ShopPresenter");
-        private static readonly IntPtr NativeMethodInfoPtr_ControllerTools_Private_Void_0 = ShopNative.Method(NativeClassPtrOfMembers, "ControllerTools", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0 = ShopNative.Method(NativeClassPtrOfMembers, "IsMouseOverButton", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_SetControllerPromptVisibility_Private_Void_Boolean_Boolean_MenuOptions_0 = ShopNative.Method(NativeClassPtrOfMembers, "SetControllerPromptVisibility", 3);
+        private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ShopPresenter");
+        private static readonly IntPtr NativeMethodInfoPtr_ControllerTools_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "ControllerTools", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "IsMouseOverButton", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_SetControllerPromptVisibility_Private_Void_Boolean_Boolean_MenuOptions_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "SetControllerPromptVisibility", 3);
 
-        void ControllerTools() => ShopNative.Call(NativeMethodInfoPtr_ControllerTools_Private_Void_0, this);
+        void ControllerTools() => NativeByName.Invoke(NativeMethodInfoPtr_ControllerTools_Private_Void_0, this);
 
-        bool IsMouseOverButton() => ShopNative.Call<bool>(NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0, this);
+        bool IsMouseOverButton() => NativeByName.Result<bool>(NativeByName.Invoke(NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0, this));
 
         void SetControllerPromptVisibility(bool show, bool interactable, params MenuOptions[] options) =>
-            ShopNative.Call(NativeMethodInfoPtr_SetControllerPromptVisibility_Private_Void_Boolean_Boolean_MenuOptions_0, this, ShopNative.Value(show), ShopNative.Value(interactable), IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStructArray<MenuOptions>(options)));
+            NativeByName.Invoke(NativeMethodInfoPtr_SetControllerPromptVisibility_Private_Void_Boolean_Boolean_MenuOptions_0, this, show, interactable, IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStructArray<MenuOptions>(options)));
     }
 }

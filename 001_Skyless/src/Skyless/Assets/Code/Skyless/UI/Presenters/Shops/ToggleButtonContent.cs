@@ -1,17 +1,18 @@
 // ToggleButtonContent: the wrapper of the native toggle of the shop's headers (buy/sell, hold/bank): whether it is toggled and its button.
 using System;
 using UnhollowerBaseLib;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
     public class ToggleButtonContent : UnityEngine.MonoBehaviour
     {
-        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<ToggleButtonContent>.NativeClassPtr = ShopNative.Class("Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ToggleButtonContent");
+        private static readonly IntPtr NativeClassPtr = Il2CppClassPointerStore<ToggleButtonContent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ToggleButtonContent");
 
         public ToggleButtonContent(IntPtr pointer) : base(pointer) { }
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_Toggled_Public_0 = ShopNative.Method(NativeClassPtr, "get_Toggled", 0);
-        public UniRx.ReactiveProperty<bool> Toggled => ShopNative.Call<UniRx.ReactiveProperty<bool>>(NativeMethodInfoPtr_get_Toggled_Public_0, this);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Toggled_Public_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "get_Toggled", 0);
+        public UniRx.ReactiveProperty<bool> Toggled => NativeByName.Result<UniRx.ReactiveProperty<bool>>(NativeByName.Invoke(NativeMethodInfoPtr_get_Toggled_Public_0, this));
 
         private static readonly IntPtr NativeFieldInfoPtr__button = IL2CPP.GetIl2CppField(NativeClassPtr, "_button");
 
