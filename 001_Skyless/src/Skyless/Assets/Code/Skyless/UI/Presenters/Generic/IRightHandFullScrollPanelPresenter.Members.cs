@@ -3,6 +3,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
 {
@@ -213,20 +214,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic
             set
             {
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(value));
+                args[0] = value == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(NativeByName.List(value));
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_set_FilterButtons_Public_Virtual_Void_List_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
-        }
-
-        /// <summary>A native list of the items, as the native member takes it.</summary>
-        private static Il2CppSystem.Collections.Generic.List<T> ToNativeList<T>(System.Collections.Generic.IEnumerable<T> items)
-        {
-            if (items == null) return null;
-            var list = new Il2CppSystem.Collections.Generic.List<T>();
-            foreach (var item in items) list.Add(item);
-            return list;
         }
     }
 }
