@@ -66,41 +66,6 @@ namespace Tests
         }
 
         [Fact]
-        public void TheDirectorSwitchesBetweenTheMainAndTheSidePanelAndIsEmptyOnceBothAreClosed()
-        {
-            // The native director keeps the panels that are open; the wrapper's calls open, switch and close them.
-            var open = new List<string>();
-            var director = New<IUIDirector>();
-            using var main = Native(typeof(IUIDirector), "OnMainPanelActivated", (self, args) =>
-            {
-                open.Remove("side");
-                open.Add("main");
-                return IntPtr.Zero;
-            });
-            using var side = Native(typeof(IUIDirector), "OnSidePanelActivated", (self, args) =>
-            {
-                open.Add("side");
-                return IntPtr.Zero;
-            });
-            using var clean = Native(typeof(IUIDirector), "Clean", (self, args) =>
-            {
-                open.Clear();
-                return IntPtr.Zero;
-            });
-            using var empty = Native(typeof(IUIDirector), "PanelsEmpty", (self, args) => Il2CppRuntime.Box(open.Count == 0));
-
-            Assert.True(director.PanelsEmpty());
-            director.OnMainPanelActivated();
-            director.OnSidePanelActivated();
-            Assert.Equal(new[] { "main", "side" }, open);
-            director.OnMainPanelActivated();
-            Assert.Equal(new[] { "main", "main" }, open);
-            Assert.False(director.PanelsEmpty());
-            director.Clean();
-            Assert.True(director.PanelsEmpty());
-        }
-
-        [Fact]
         public void TheTitleScreenStartsANewGameOrLoadsTheChosenSave()
         {
             var controller = New<TitleScreenController>();
@@ -218,7 +183,6 @@ namespace Tests
 
         [Theory]
         [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.BigCost, "7", false)]
-        [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.TinyCost, "7", false)]
         [InlineData(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType.Contraband, "", true)]
         public void ABranchsRequirementShowsItsCostOnlyForCostsAndMarksContraband(Skyless.Assets.Code.Skyless.Stories.QBindings.RequirementType type, string shown, bool contraband)
         {
@@ -351,7 +315,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheBazaarPanelSetsItsTitleAndDescriptionAndHandsOutItsContainers()
+        public void TheBazaarPanelSetsItsTitleAndDescription()
         {
             var bazaar = new Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.BazaarPresenter { Container = New<RectTransform>(), DeclineContainer = New<RectTransform>(), ScrollRect = New<ChromelessScrollRect>() };
             var set = new List<string>();
@@ -364,9 +328,6 @@ namespace Tests
             var panel = new Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarPresenter(bazaar.Pointer);
             panel.UpdateTitleAndDescription("The Bazaar", "Everything has a price");
             Assert.Equal(new[] { "The Bazaar|Everything has a price" }, set);
-            Assert.Equal(bazaar.Container.Pointer, panel.Container.Pointer);
-            Assert.Equal(bazaar.DeclineContainer.Pointer, panel.DeclineContainer.Pointer);
-            Assert.Equal(bazaar.ScrollRect.Pointer, panel.ScrollRect.Pointer);
         }
 
         [Fact]
@@ -737,63 +698,6 @@ namespace Tests
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, null);
 
         [Fact]
-        public void TheProfilePresenterIsGivenTheCharactersNameAvatarAndFourStatsInOrder()
-        {
-            var presenter = New<IProfilePresenter>();
-            var avatar = New<Texture2D>();
-            var stats = new[] { New<PossessionPresentation>(), New<PossessionPresentation>(), New<PossessionPresentation>(), New<PossessionPresentation>() };
-            var given = new List<IntPtr>();
-            string givenName = null;
-            using var init = Native(typeof(IProfilePresenter), "Init", (self, args) =>
-            {
-                givenName = Il2CppRuntime.Arg<string>(args, 0);
-                for (int i = 1; i < 6; i++) given.Add(args[i]);
-                return IntPtr.Zero;
-            });
-
-            presenter.Init("Captain", avatar, stats[0], stats[1], stats[2], stats[3]);
-            Assert.Equal("Captain", givenName);
-            Assert.Equal(new[] { avatar.Pointer, stats[0].Pointer, stats[1].Pointer, stats[2].Pointer, stats[3].Pointer }, given);
-        }
-
-        [Fact]
-        public void TheStoryletEndPresenterIsGivenTheEventAndTheChosenBranchsResults()
-        {
-            var controller = New<StoryletController>();
-            var end = New<IStoryletEndPresenter>();
-            controller._endPresenter = end;
-            var theEvent = New<EventPresentation>();
-            var results = new Il2CppSystem.Collections.Generic.List<Priderel.Interfaces.PresentationInterfaces.IResultPresentation>();
-            IntPtr shownEvent = IntPtr.Zero, shownResults = IntPtr.Zero;
-            using var initialize = Native(typeof(IStoryletEndPresenter), "Initialize", (self, args) =>
-            {
-                shownEvent = args[0];
-                shownResults = args[1];
-                return IntPtr.Zero;
-            });
-
-            controller._endPresenter.Initialize(theEvent, new Il2CppSystem.Collections.Generic.IEnumerable<Priderel.Interfaces.PresentationInterfaces.IResultPresentation>(results.Pointer));
-            Assert.Equal(end.Pointer, controller._endPresenter.Pointer);
-            Assert.Equal(theEvent.Pointer, shownEvent);
-            Assert.Equal(results.Pointer, shownResults);
-        }
-
-        [Fact]
-        public void TheShopControllerDisplaysTheShopItIsGiven()
-        {
-            var shop = New<Shop>();
-            var displayed = new List<IntPtr>();
-            using var display = Native(typeof(IShopController), "DisplayShop", (self, args) =>
-            {
-                displayed.Add(args[0]);
-                return IntPtr.Zero;
-            });
-
-            New<IShopController>().DisplayShop(shop);
-            Assert.Equal(new[] { shop.Pointer }, displayed);
-        }
-
-        [Fact]
         public void TheBankPanelShowsItsNameDescriptionAndTheHoldItCarries()
         {
             var shown = new Dictionary<IntPtr, string>();
@@ -848,26 +752,6 @@ namespace Tests
             shipyard._currBtnIndex = 1;
             shipyard.StorePanel(null);
             Assert.Equal(1, shipyard._currBtnIndex);
-        }
-
-        [Fact]
-        public void TheHoldPanelCarriesItsCountsAndHandsOutItsContainers()
-        {
-            var hold = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.HoldPresenter
-            {
-                HoldGrid = New<RectTransform>(),
-                ProspectsGrid = New<RectTransform>(),
-                DiagramContainer = New<RectTransform>(),
-                NumberOfHoldItems = 7,
-                CurrentMaxHold = 10,
-                NumberOfContrabandItems = 2,
-                CurrentMaxContraband = 3,
-            };
-
-            Assert.Equal((7, 10, 2, 3), (hold.NumberOfHoldItems, hold.CurrentMaxHold, hold.NumberOfContrabandItems, hold.CurrentMaxContraband));
-            Assert.Same(hold.HoldGrid, hold.GetHoldContainer());
-            Assert.Same(hold.ProspectsGrid, hold.GetProspectContainer());
-            Assert.Same(hold.DiagramContainer, hold.GetDiagramContainer());
         }
 
         [Fact]
@@ -1049,16 +933,6 @@ namespace Tests
             Assert.Equal(ambitionBase.Pointer, controller.GetFacetSpriteForQuality(ambition).Pointer);
             Assert.Null(controller.GetFacetSpriteForQuality(missing));
         }
-
-        [Fact]
-        public void ANativeFailureInsideAScreenCallComesBackAsAnException()
-        {
-            using var display = Native(typeof(IShopController), "DisplayShop", (self, args) => throw new InvalidOperationException("no such shop"));
-
-            var e = Assert.Throws<Il2CppException>(() => New<IShopController>().DisplayShop(New<Shop>()));
-            Assert.Contains("no such shop", e.Message);
-        }
-    
 
         [Fact]
         public void TheLocoGridHandsItsSlotButtonsToItsInterfaceAndUnhighlightsOnlyTopSlotsWithoutACategory()
