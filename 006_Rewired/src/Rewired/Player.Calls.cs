@@ -1,4 +1,4 @@
-// Player: the member that the game's input reader calls and no piece declares (a delegate run on an input event of an update loop), bound by name.
+// Player: the member that the game's input reader calls and no piece declares (a delegate run on an input event of an update loop), through the handle that Player.6.cs binds by token.
 using System;
 using UnhollowerBaseLib;
 
@@ -6,9 +6,6 @@ namespace Rewired
 {
     public sealed partial class Player
     {
-        private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
-        private static readonly IntPtr NativeMethodInfoPtr_AddInputEventDelegate_Public_Virtual_Void_Action_InputActionEventData_UpdateLoopType_InputActionEventType_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "AddInputEventDelegate", 3);
-
         public unsafe void AddInputEventDelegate(System.Action<InputActionEventData> callback, UpdateLoopType updateLoop, InputActionEventType eventType)
         {
             IntPtr* args = stackalloc IntPtr[3];
@@ -16,7 +13,7 @@ namespace Rewired
             args[1] = (IntPtr)(&updateLoop);
             args[2] = (IntPtr)(&eventType);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AddInputEventDelegate_Public_Virtual_Void_Action_InputActionEventData_UpdateLoopType_InputActionEventType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
