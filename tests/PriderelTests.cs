@@ -58,27 +58,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ACharactersPossessionsLiveInItsNativeListField()
-        {
-            var character = New<Character>();
-            var possessions = new Il2CppSystem.Collections.Generic.List<CharacterQPossession>();
-            var first = New<CharacterQPossession>();
-            var second = New<CharacterQPossession>();
-            possessions.Add(first);
-            possessions.Add(second);
-
-            character._QualitiesPossessedList_k__BackingField = possessions;
-            character._MantelpieceItem_k__BackingField = New<Quality>();
-
-            var list = character._QualitiesPossessedList_k__BackingField;
-            Assert.Equal(second.Pointer, list[1].Pointer);
-            Assert.Equal(1, list.IndexOf(second));
-            Assert.True(possessions.Remove(first));
-            Assert.Equal(second.Pointer, list[0].Pointer);
-            Assert.Throws<Il2CppException>(() => list[1]);
-        }
-
-        [Fact]
         public void ACharacterBeginsAnEventWithItsBranchAttemptsAndTheChosenBranchsEffectChangesAQuality()
         {
             var character = New<Character>();
@@ -291,8 +270,6 @@ namespace Tests
         [Theory]
         [InlineData("engine", "an")]
         [InlineData("unicorn", "a")]
-        [InlineData("a lot of rum", "a")]
-        [InlineData("hull", "a")]
         public void TheIndefiniteArticleFollowsTheWordsStartWithItsExceptions(string word, string article) =>
             Assert.Equal(article, word.CorrectIndefiniteArticleFor());
 

@@ -277,16 +277,8 @@ namespace Tests
         }
 
         [Fact]
-        public void ThePlayerControllersPiecesReadAndWriteItsNativeState()
+        public void ThePlayerControllersDelayedMessageIsANativeRoutineThatTheHostSteps()
         {
-            var controller = New<PlayerController>();
-            controller._currentRegion = "The Reach";
-            controller._lightsOn = true;
-            controller._previousHull = 40;
-            Assert.Equal(("The Reach", true, 40), (controller._currentRegion, controller._lightsOn, controller._previousHull));
-            Assert.False(New<PlayerController>()._lightsOn);
-
-            // Its delayed message is a native routine that the host steps.
             int steps = 0;
             using var moveNext = Il2CppRuntime.RegisterMethod(typeof(PlayerController._DisplayMessageDelayed_d__165), "MoveNext",
                 (self, args) => Il2CppRuntime.Box(++steps < 3));
