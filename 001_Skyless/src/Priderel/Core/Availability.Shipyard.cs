@@ -2,17 +2,17 @@
 // and the ship on offer, going to the native class by name.
 using System;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard;
-using Skyless.Assets.Code.Skyless.UI.Presenters.Shops;
+using Skyless.Assets.Code.Skyless.Extensions;
 
 namespace Priderel.Core
 {
     public partial class Availability
     {
-        private static readonly IntPtr NativeMethodInfoPtr_get_Purchase_Public_Purchase_0 = ShopNative.Method(ShopNative.Class("Priderel.Core", "Availability"), "get_Purchase", 0);
-        private static readonly IntPtr NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0 = ShopNative.Method(ShopNative.Class("Priderel.Core", "Availability"), "get_Ship", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Purchase_Public_Purchase_0 = NativeByName.Method("Assembly-CSharp.dll", "Priderel.Core", "Availability", "get_Purchase", 0);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0 = NativeByName.Method("Assembly-CSharp.dll", "Priderel.Core", "Availability", "get_Ship", 0);
 
-        public Purchase Purchase => ShopNative.Call<Purchase>(NativeMethodInfoPtr_get_Purchase_Public_Purchase_0, this);
+        public Purchase Purchase => NativeByName.Result<Purchase>(NativeByName.Invoke(NativeMethodInfoPtr_get_Purchase_Public_Purchase_0, this));
 
-        public ShipDefinition Ship => ShopNative.Call<ShipDefinition>(NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0, this);
+        public ShipDefinition Ship => NativeByName.Result<ShipDefinition>(NativeByName.Invoke(NativeMethodInfoPtr_get_Ship_Public_ShipDefinition_0, this));
     }
 }
