@@ -1,3 +1,4 @@
+extern alias Windows;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 006 (Rewired_Core): input over the runtime stand-in.</summary>
+    /// <summary>Parts 006 (Rewired_Core) and 007 (Rewired_Windows): input over the runtime stand-in.</summary>
     public unsafe class RewiredTests
     {
         private static T New<T>() where T : Il2CppObjectBase =>
@@ -183,7 +184,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PS4AndHidDevicesAreThoseOfTheHost()
+        public void PS4AndHidDevicesAndTheNativeInputManagerAreThoseOfTheHost()
         {
             var joystick = New<PS4InputSource.PS4Joystick>();
             using var n = Returns(typeof(PS4InputSource.PS4Joystick), "GetUserName", () => Il2CppRuntime.Return("Player 1"));
@@ -201,6 +202,19 @@ namespace Tests
             Assert.Equal(1, written);
             using var s = Returns(typeof(RailDriverDriver), "get_SpeakerEnabled", () => Il2CppRuntime.Box(true));
             Assert.True(new RailDriverDriver(New<HIDDeviceDriver.InitArgs>()).SpeakerEnabled);
+
+            // Part 007: the manager's controllers and count provider, and the input loop's flag, live in the host object.
+            var manager = New<Windows::NativeInputManager>();
+            var proxies = new Il2CppSystem.Collections.Generic.List<Windows::NativeInputManager.ControllerProxy>();
+            proxies.Add(New<Windows::NativeInputManager.ControllerProxy>());
+            manager.Items = proxies;
+            manager.CountProvider = (Func<int>)(() => 4);
+            Assert.Equal(1, manager.Items.Count);
+            Assert.Equal(4, manager.CountProvider.Invoke());
+            var loop = New<Windows::InputLoopManager.InputLoopState>();
+            loop.isLoopActive = true;
+            Assert.True(loop.isLoopActive);
+            Assert.Null(loop.buttonLoopSet);
         }
     }
 }
