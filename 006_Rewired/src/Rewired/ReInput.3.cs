@@ -4,6 +4,8 @@ using Rewired.Platforms;
 using Rewired.Data;
 using Rewired.Interfaces;
 using UnityEngine;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 namespace Rewired {
 
@@ -18,121 +20,69 @@ namespace Rewired {
         /// Event fired during LateUpdate.
         /// </summary>
         public static event Action LateUpdateEvent {
-            // The flag is set before the handler is attached and is never cleared here, so a null
-            // value added still leaves it true until a later remove recomputes it.
-            add {
-                HasEventHandler_INTERNAL_LateUpdateEvent = true;
-                _ref_LateUpdateEvent += value;
-            }
-            // Removal must come before the null check, otherwise the flag would still reflect the
-            // handler being removed.
-            remove {
-                _ref_LateUpdateEvent -= value;
-                // Recomputed from the delegate after removal, so the flag drops to false only when
-                // the last handler is gone; removing a handler that was never added leaves it
-                // unchanged.
-                HasEventHandler_INTERNAL_LateUpdateEvent = (_ref_LateUpdateEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_LateUpdateEvent_Internal_Static_add_Void_Action_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_LateUpdateEvent_Internal_Static_rem_Void_Action_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)); }
         }
 
         /// <summary>
         /// Event fired when Application fullscreen state changes.
         /// </summary>
         public static event Action<bool> ApplicationIsFullScreenChangedEvent {
-            add {
-                // Same rule as LateUpdateEvent: the flag turns true on any add and is only
-                // recomputed on remove.
-                HasEventHandler_INTERNAL_ApplicationIsFullScreenChangedEvent = true;
-                _ref_ApplicationIsFullScreenChangedEvent += value;
-            }
-            remove {
-                // Delegate subtraction first, then the flag follows whether any handler remains.
-                _ref_ApplicationIsFullScreenChangedEvent -= value;
-                HasEventHandler_INTERNAL_ApplicationIsFullScreenChangedEvent = (_ref_ApplicationIsFullScreenChangedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
         }
 
         /// <summary>
         /// Event fired when Application.runInBackground changes.
         /// </summary>
         public static event Action<bool> ApplicationRunInBackgroundChangedEvent {
-            add {
-                // Flag is raised on add even when the same handler is added twice; each duplicate
-                // needs its own remove before the flag can fall.
-                HasEventHandler_INTERNAL_ApplicationRunInBackgroundChangedEvent = true;
-                _ref_ApplicationRunInBackgroundChangedEvent += value;
-            }
-            remove {
-                // The flag mirrors whether the combined delegate is non-null after this removal.
-                _ref_ApplicationRunInBackgroundChangedEvent -= value;
-                HasEventHandler_INTERNAL_ApplicationRunInBackgroundChangedEvent = (_ref_ApplicationRunInBackgroundChangedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_ApplicationRunInBackgroundChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_ApplicationRunInBackgroundChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
         }
 
         /// <summary>
         /// Event fired when the time scale pause state changes.
         /// </summary>
         public static event Action<bool> TimeScalePauseChangedEvent {
-            add {
-                // Flag and delegate are updated as two separate statements, so the flag can
-                // briefly be true while the delegate is still null.
-                HasEventHandler_INTERNAL_TimeScalePauseChangedEvent = true;
-                _ref_TimeScalePauseChangedEvent += value;
-            }
-            remove {
-                // Order matters here as in the other events: subtract, then test for null.
-                _ref_TimeScalePauseChangedEvent -= value;
-                HasEventHandler_INTERNAL_TimeScalePauseChangedEvent = (_ref_TimeScalePauseChangedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_TimeScalePauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
         }
 
         /// <summary>
         /// Event fired when Screen.fullScreenMode changes.
         /// </summary>
         public static event Action<FullScreenMode> ApplicationFullScreenModeChangedEvent {
-            add {
-                // Same add pattern: flag first, then the handler is combined in.
-                HasEventHandler_INTERNAL_ApplicationFullScreenModeChangedEvent = true;
-                _ref_ApplicationFullScreenModeChangedEvent += value;
-            }
-            remove {
-                // Flag becomes false once no handlers for fullscreen mode changes remain.
-                _ref_ApplicationFullScreenModeChangedEvent -= value;
-                HasEventHandler_INTERNAL_ApplicationFullScreenModeChangedEvent = (_ref_ApplicationFullScreenModeChangedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<FullScreenMode>>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<FullScreenMode>>(value)); }
         }
 
         /// <summary>
         /// Event fired when a scene is loaded.
         /// </summary>
         public static event Action SceneLoadedEvent {
-            add {
-                // Any subscriber marks scene-load notifications as having a listener.
-                HasEventHandler_INTERNAL_SceneLoadedEvent = true;
-                _ref_SceneLoadedEvent += value;
-            }
-            remove {
-                // Flag follows the delegate after removal, so it stays true while other scene-load
-                // handlers remain.
-                _ref_SceneLoadedEvent -= value;
-                HasEventHandler_INTERNAL_SceneLoadedEvent = (_ref_SceneLoadedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_SceneLoadedEvent_Internal_Static_add_Void_Action_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_SceneLoadedEvent_Internal_Static_rem_Void_Action_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)); }
         }
 
         /// <summary>
         /// Event fired when the editor pause state changes.
         /// </summary>
         public static event Action<bool> EditorPauseChangedEvent {
-            add {
-                // Editor pause subscribers set the flag the same way as the other events.
-                HasEventHandler_INTERNAL_EditorPauseChangedEvent = true;
-                _ref_EditorPauseChangedEvent += value;
-            }
-            remove {
-                // Subtract first so the null test sees the remaining handlers.
-                _ref_EditorPauseChangedEvent -= value;
-                HasEventHandler_INTERNAL_EditorPauseChangedEvent = (_ref_EditorPauseChangedEvent != null);
-            }
+            add { CallEventAccessor(NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
+            remove { CallEventAccessor(NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)); }
+        }
+
+        /// <summary>
+        /// Hands the converted handler to the host's bound add_/remove_ accessor of a static event,
+        /// as add_ControllerConnectedEvent does; a native exception is rethrown here.
+        /// </summary>
+        private static unsafe void CallEventAccessor(IntPtr method, Il2CppObjectBase handler)
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         #endregion
