@@ -3,7 +3,8 @@ using UnityEngine;
 
 namespace Rewired
 {
-	public partial class UnityUnifiedMouseSource : IDisposable
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(Rewired.Interfaces.IUnifiedMouseSource))]
+	public partial class UnityUnifiedMouseSource : Il2CppSystem.Object, IDisposable
 	{
 		private static HardwareControllerMap_Game DefaultHardwareMap;
 
@@ -61,8 +62,11 @@ namespace Rewired
 			}
 		}
 
-		public UnityUnifiedMouseSource()
+		public UnityUnifiedMouseSource(IntPtr pointer) : base(pointer) { }
+
+		public UnityUnifiedMouseSource() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<UnityUnifiedMouseSource>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 		}
 
 		/// <summary>
