@@ -9,11 +9,22 @@ namespace Rewired.Utils.Classes.Data
         private static readonly IntPtr NativeMethodInfoPtr_GenerateHashCodes_Private_Void_Boolean_0;
 
         /// <summary>
-        /// The comparers the plain constructors and the KeyComparer and ValueComparer setters keep;
-        /// they are managed comparers, so they stay with this wrapper.
+        /// The key comparer lives in the native object's field, which the host's hash codes use.
         /// </summary>
-        private IEqualityComparer<TKey> keyComparer;
+        private unsafe Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer
+        {
+            get
+            {
+                IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyComparer));
+                return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEqualityComparer<TKey>(value);
+            }
+            set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyComparer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
 
+        /// <summary>
+        /// The value comparer the plain constructors and the ValueComparer setter keep; a managed
+        /// comparer, so it stays with this wrapper.
+        /// </summary>
         private IEqualityComparer<TValue> valueComparer;
 
         /// <summary>

@@ -21,12 +21,12 @@ namespace Rewired.Utils.Classes.Data {
 		/// <summary
 		/// >Initializes a new instance of the ADictionary class that is empty, has the default initial capacity, and uses the specified IEqualityComparer.
 		/// </summary>
-		public ADictionary(IEqualityComparer<TKey> keyComparer) : this(null, keyComparer, null) { }
+		public ADictionary(Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer) : this(null, keyComparer, null) { }
 		
 		/// <summary
 		/// >Initializes a new instance of the ADictionary class that is empty, has the default initial capacity, and uses the specified IEqualityComparer.
 		/// </summary>
-		public ADictionary(IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) : this(null, keyComparer, valueComparer) { }
+		public ADictionary(Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) : this(null, keyComparer, valueComparer) { }
 
 		/// <summary>
 		/// Initializes a new instance of the ADictionary class that contains elements copied from the specified IDictionary 
@@ -38,13 +38,13 @@ namespace Rewired.Utils.Classes.Data {
 		/// Initializes a new instance of the ADictionary class that contains elements copied from the specified IDictionary 
 		/// and uses the specified IEqualityComparer.
 		/// </summary>
-		public ADictionary(IDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> keyComparer) : this(dictionary, keyComparer, null) { }
+		public ADictionary(IDictionary<TKey, TValue> dictionary, Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer) : this(dictionary, keyComparer, null) { }
 		
 		/// <summary>
 		/// Initializes a new instance of the ADictionary class that contains elements copied from the specified IDictionary 
 		/// and uses the specified IEqualityComparer.
 		/// </summary>
-		public ADictionary(IDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr)) {
+		public ADictionary(IDictionary<TKey, TValue> dictionary, Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer) : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr)) {
             // Both comparers are assigned before any entries are copied, so the copied keys are
             // hashed with the supplied key comparer. A null comparer leaves the field's existing
             // value in place.
@@ -106,12 +106,12 @@ namespace Rewired.Utils.Classes.Data {
 		/// <summary>
 		/// Gets the IEqualityComparer for the key type that is being used by this ADictionary.
 		/// </summary>
-		public IEqualityComparer<TKey> KeyComparer {
+		public Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> KeyComparer {
 			get { return keyComparer; }
 			set {
-                // Null is ignored, so the comparer can never be cleared. The == check compares
-                // references, so assigning the same instance again skips the regeneration.
-                if(value == null || value == keyComparer) return;
+                // Null is ignored, so the comparer can never be cleared. The check compares the
+                // native objects, so assigning the same comparer again skips the regeneration.
+                if(value == null || value.Pointer == keyComparer?.Pointer) return;
                 keyComparer = value;
                 // The stored hash codes were computed with the old comparer and must be
                 // regenerated, or lookups would miss existing keys.
