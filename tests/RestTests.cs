@@ -309,11 +309,19 @@ namespace Tests
             using var count = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_playerCount", (self, args) => Il2CppRuntime.Box(players.Count));
             using var all = Il2CppRuntime.RegisterMethod(typeof(ReInput.PlayerHelper), "get_Players", (self, args) => players.Pointer);
             using var id = Il2CppRuntime.RegisterMethod(typeof(Player), "get_id", (self, args) => Il2CppRuntime.Box(ids[self]));
-            using var joystickCount = Il2CppRuntime.RegisterMethod(typeof(Player.ControllerHelper), "get_joystickCount", (self, args) => Il2CppRuntime.Box(joysticks[self]));
+            // Each player's list also holds a keyboard-typed controller (the library's 0), which is no joystick (2).
+            var types = new Dictionary<IntPtr, int>();
+            using var type = Il2CppRuntime.RegisterMethod(typeof(Rewired.Controller), "get_type", (self, args) => Il2CppRuntime.Box(types[self]));
+            using var joystickCount = Il2CppRuntime.RegisterMethod(typeof(Player.ControllerHelper), "get_joystickCount", (self, args) => Il2CppRuntime.Box(joysticks[self] + 1));
             using var list = Il2CppRuntime.RegisterMethod(typeof(Player.ControllerHelper), "get_Joysticks", (self, args) =>
             {
                 var owned = new Il2CppSystem.Collections.Generic.List<Joystick>();
-                for (int i = 0; i < joysticks[self]; i++) owned.Add(New<Joystick>());
+                for (int i = 0; i <= joysticks[self]; i++)
+                {
+                    var controller = New<Joystick>();
+                    types[controller.Pointer] = i == 0 ? 0 : 2;
+                    owned.Add(controller);
+                }
                 return owned.Pointer;
             });
             string Configuration(params int[] counts)

@@ -47,6 +47,13 @@ namespace Tests
                 return IntPtr.Zero;
             });
 
+            // The controller helper's sub-helpers are the host's objects, in its fields.
+            var polling = New<ReInput.ControllerHelper.PollingHelper>();
+            var conflicts = New<ReInput.ControllerHelper.ConflictCheckingHelper>();
+            IntPtr Field(string name) => controllers.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, name));
+            *(IntPtr*)Field("polling") = polling.Pointer;
+            *(IntPtr*)Field("conflictChecking") = conflicts.Pointer;
+
             ReInput.Reset();
 
             Assert.True(reset);
@@ -54,6 +61,40 @@ namespace Tests
             Assert.Equal(2, ReInput.players.playerCount);
             Assert.Equal(list[1].Pointer, ReInput.players.Players[1].Pointer);
             Assert.Equal(3, ReInput.controllers.controllerCount);
+            Assert.Equal(polling.Pointer, ReInput.controllers.polling.Pointer);
+            Assert.Equal(conflicts.Pointer, ReInput.controllers.conflictChecking.Pointer);
+        }
+
+        [Fact]
+        public void ReInputsEngineEventsReachTheHostWhichRunsTheirHandlers()
+        {
+            var added = new Dictionary<string, IntPtr>();
+            var removed = new List<Delegate>();
+            var registrations = new[] { "LateUpdateEvent", "ApplicationRunInBackgroundChangedEvent", "ApplicationFullScreenModeChangedEvent" }
+                .SelectMany(e => new[]
+                {
+                    Il2CppRuntime.RegisterMethod(typeof(ReInput), "add_" + e, (self, args) => { added[e] = args[0]; return IntPtr.Zero; }),
+                    Il2CppRuntime.RegisterMethod(typeof(ReInput), "remove_" + e, (self, args) => { removed.Add(Il2CppRuntime.DelegateOf(args[0])); return IntPtr.Zero; }),
+                }).ToList();
+            var seen = new List<string>();
+            Action late = () => seen.Add("late");
+            Action<bool> background = on => seen.Add("background " + on);
+
+            ReInput.LateUpdateEvent += late;
+            ReInput.ApplicationRunInBackgroundChangedEvent += background;
+            ReInput.ApplicationFullScreenModeChangedEvent += mode => seen.Add("mode " + mode);
+            new Il2CppSystem.Action(added["LateUpdateEvent"]).Invoke();
+            new Il2CppSystem.Action<bool>(added["ApplicationRunInBackgroundChangedEvent"]).Invoke(true);
+            new Il2CppSystem.Action<FullScreenMode>(added["ApplicationFullScreenModeChangedEvent"]).Invoke((FullScreenMode)3);
+            ReInput.LateUpdateEvent -= late;
+            ReInput.ApplicationRunInBackgroundChangedEvent -= background;
+
+            Assert.Equal(new[] { "late", "background True", "mode 3" }, seen);
+            Assert.Equal(new Delegate[] { late, background }, removed);
+            // A host that refuses the handler throws to the subscriber.
+            using var refuse = Il2CppRuntime.RegisterMethod(typeof(ReInput), "add_SceneLoadedEvent", (self, args) => throw new InvalidOperationException("not initialized"));
+            Assert.Contains("not initialized", Assert.Throws<Il2CppException>(() => ReInput.SceneLoadedEvent += late).Message);
+            registrations.ForEach(r => r.Dispose());
         }
 
         [Fact]
@@ -112,7 +153,14 @@ namespace Tests
                 added.Add(Il2CppRuntime.Arg<int>(args, 0) + "=" + Il2CppRuntime.Arg<string>(args, 1));
                 return IntPtr.Zero;
             });
-            using var hash = Il2CppRuntime.RegisterMethod(typeof(ADictionary<int, string>), "GenerateHashCodes", (self, args) => { hashed++; return IntPtr.Zero; });
+            IntPtr hashedWith = IntPtr.Zero;
+            using var hash = Il2CppRuntime.RegisterMethod(typeof(ADictionary<int, string>), "GenerateHashCodes", (self, args) =>
+            {
+                // The host hashes with the comparer in the dictionary's native field.
+                hashedWith = *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<int, string>>.NativeClassPtr, "IiMkpUSMQUoOEdOTuFENYYoCGOc")));
+                hashed++;
+                return IntPtr.Zero;
+            });
             using var keys = Il2CppRuntime.RegisterMethod(typeof(ADictionary<int, string>.KeyCollection), "_ctor", (self, args) => { keyCollections++; return IntPtr.Zero; });
             using var count = Il2CppRuntime.RegisterMethod(typeof(ADictionary<int, string>), "get_Count", (self, args) => Il2CppRuntime.Box(added.Count));
             var source = new Dictionary<int, string> { [3] = "c", [1] = "a" };
@@ -123,13 +171,13 @@ namespace Tests
             Assert.Equal(2, dictionary.Count);
             Assert.Equal(dictionary.Keys.Pointer, dictionary.Keys.Pointer);
             Assert.Equal(1, keyCollections);
-            var comparer = EqualityComparer<int>.Default;
+            var comparer = New<Il2CppSystem.Collections.Generic.IEqualityComparer<int>>();
             dictionary.KeyComparer = null;
             Assert.Null(dictionary.KeyComparer);
             dictionary.KeyComparer = comparer;
-            dictionary.KeyComparer = comparer;
-            Assert.Same(comparer, dictionary.KeyComparer);
-            Assert.Equal(1, hashed);
+            dictionary.KeyComparer = new Il2CppSystem.Collections.Generic.IEqualityComparer<int>(comparer.Pointer);
+            Assert.Equal(comparer.Pointer, dictionary.KeyComparer.Pointer);
+            Assert.Equal((1, comparer.Pointer), (hashed, hashedWith));
         }
 
         [Fact]
@@ -171,11 +219,16 @@ namespace Tests
                 return IntPtr.Zero;
             });
             var source = new UnityUnifiedMouseSource();
+            // The host's input manager answers with the plain source; calls through its interface reach it.
+            var manager = New<Rewired.InputManagers.CustomInputManager>();
+            using var m = Returns(typeof(Rewired.InputManagers.CustomInputManager), "GetUnifiedMouseSource", () => source.Pointer);
+            var mouse = manager.GetUnifiedMouseSource();
 
             source.UpdateInputData(updater);
-            source.UpdateInputData(updater);
+            mouse.UpdateInputData(updater);
             Assert.Equal((1, 3, 2), (legacyMaps, points, updates));
             Assert.Same(source.hardwareMap, source.hardwareMap);
+            Assert.Equal(source.hardwareMap.Pointer, mouse.hardwareMap.Pointer);
 
             var buffer = new UnityUnifiedMouseSource.InputDataBuffer(3, 2);
             buffer.LoadValues(new[] { false, true }, new[] { 0f, 0.5f, -1f });
