@@ -18,6 +18,7 @@ using Galdelio.Assets.Code.Galdelio.UI.Interfaces;
 public class BankThingPresenter : MonoBehaviour
 {
 	public BankThingPresenter(System.IntPtr pointer) : base(pointer) { }
+	public BankThingPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<BankThingPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
 	public Image Icon;
 
@@ -53,7 +54,7 @@ public class BankThingPresenter : MonoBehaviour
 	{
 		get
 		{
-			return default(RectTransform);
+			return _rectTransform;
 		}
 	}
 
@@ -61,7 +62,7 @@ public class BankThingPresenter : MonoBehaviour
 	{
 		get
 		{
-			return default(Selectable);
+			return UseButton;
 		}
 	}
 }

@@ -7,6 +7,7 @@ namespace LetterboxCamera
     public class FoodTracker : MonoBehaviour
     {
         public FoodTracker(System.IntPtr pointer) : base(pointer) { }
+        public FoodTracker() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<FoodTracker>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public DragonClass dragon;
         public Text[] textPieces;

@@ -6,6 +6,7 @@ namespace LetterboxCamera
     public class GameManager : MonoBehaviour
     {
         public GameManager(System.IntPtr pointer) : base(pointer) { }
+        public GameManager() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<GameManager>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public DragonClass player;
         public int meatToWin;

@@ -9,6 +9,7 @@ namespace SoftMasking.Samples {
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IDragHandler))]
     public class Draggable : UIBehaviour {
         public Draggable(System.IntPtr pointer) : base(pointer) { }
+        public Draggable() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Draggable>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         private RectTransform _rectTransform = default!;
 

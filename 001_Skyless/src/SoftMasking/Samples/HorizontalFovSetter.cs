@@ -6,6 +6,7 @@ namespace SoftMasking.Samples {
     /// </summary>
     public class HorizontalFovSetter : MonoBehaviour {
         public HorizontalFovSetter(System.IntPtr pointer) : base(pointer) { }
+        public HorizontalFovSetter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<HorizontalFovSetter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public float horizontalFov = 70f;
 

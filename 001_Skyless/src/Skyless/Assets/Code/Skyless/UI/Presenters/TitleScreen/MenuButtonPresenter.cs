@@ -156,7 +156,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.TitleScreen
 		/// <summary>
 		/// Native getter that returns this presenter's prefab path string.
 		/// </summary>
-		public unsafe string PrefabPath
+		public override unsafe string PrefabPath
 		{
 			[CallerCount(0)]
 			[CachedScanResults(XrefRangeEnd = 85159, XrefRangeStart = 85158, RefRangeEnd = 0, RefRangeStart = 0, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]

@@ -11,12 +11,15 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
     public class CarrosselButtonPresenter : Presenter
     {
         public CarrosselButtonPresenter(IntPtr pointer) : base(pointer) { }
+        public CarrosselButtonPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CarrosselButtonPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public ISFXService _sfxService;
 
         public Button Button;
 
         public AudioClip ClickSFX;
+
+        Button ICarrosselButtonPresenter_Button { get => Button; set => Button = value; }
 
         public override string PrefabPath { get; }
 
