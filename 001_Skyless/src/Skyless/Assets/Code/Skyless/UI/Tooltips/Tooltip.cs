@@ -45,7 +45,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 
         public bool IsOpen()
         {
-            return _tooltip.IsShowing;
+            return _tooltip.IsActive();
         }
         
         private bool _gamepadShowTooltip = false;
@@ -60,7 +60,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         
         public void ToggleTooltip()
         {
-            if(_tooltip.IsShowing)
+            if(_tooltip.IsActive())
             {
                 Hide();
             }

@@ -8,7 +8,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 /// Managed wrapper over a native interface type; each member forwards to whatever native object
 /// this wrapper points at.
 /// </summary>
-public partial class IQualityInfoModalPresenter : Il2CppObjectBase
+public class IQualityInfoModalPresenter : Il2CppObjectBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_ButtonContainer_Public_Abstract_Virtual_New_get_RectTransform_0;
     

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic
 {
-	public partial class ITooltipPresenter : Il2CppObjectBase
+	public class ITooltipPresenter : Il2CppObjectBase
 	{
 		[CallerCount(0)]
 		public unsafe bool IsActive()

@@ -217,7 +217,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
         /// </summary>
         private void CloseModal()
         {
-            if (_modalPresenter != null) _modalPresenter.CloseModal();
+            if (_modalPresenter != null) _modalPresenter.Close();
             _director.hippie.UiDataService.MenuSelectMove(ContainerRect);
             _director.hippie.UiDataService.OverrideBackAction(_previousBackAction);
             _previousBackAction = null;
