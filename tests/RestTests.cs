@@ -290,9 +290,13 @@ namespace Tests
         // ---- the handlers of engine and host messages: the controller applet, a creature, the tour guide mod ----
 
         /// <summary>Sends an engine message as the engine does: a virtual call that reaches the behaviour's own method.</summary>
-        private static void Send(Il2CppObjectBase behaviour, string message, params IntPtr[] arguments)
+        private static void Send(Il2CppObjectBase behaviour, string message, params IntPtr[] arguments) =>
+            Send<UnityEngine.MonoBehaviour>(behaviour, message, arguments);
+
+        /// <summary>Makes a call through the class or interface T, as the engine does: a virtual call that reaches the object's own method.</summary>
+        private static void Send<T>(Il2CppObjectBase behaviour, string message, params IntPtr[] arguments)
         {
-            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<UnityEngine.MonoBehaviour>.NativeClassPtr, message, arguments.Length);
+            IntPtr method = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<T>.NativeClassPtr, message, arguments.Length);
             IntPtr exc = IntPtr.Zero;
             fixed (IntPtr* args = arguments)
                 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(behaviour.Pointer, method), behaviour.Pointer, (void**)args, ref exc);
@@ -453,6 +457,134 @@ namespace Tests
             {
                 Il2CppRuntime.Register(getPromoted, null);
             }
+        }
+
+        // ---- the plain behaviours and presenters of LetterboxCamera, SoftMasking's samples, Galdelio and the bank, joined ----
+
+        [Fact]
+        public void TheDragonsHintsShowAsItEatsAndTheLevelLoadsWhenItOwnsExactlyTheFoodToWin()
+        {
+            var dragonObject = New<UnityEngine.GameObject>();
+            var dragon = New<DragonClass>();
+            dragon.numberOfBellsEaten = 3;
+            dragon.fruitOwned = 1;
+            var enabled = new Dictionary<IntPtr, bool>();
+            var loaded = new List<string>();
+            var hooks = new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.GameObject), "Find", (self, args) => IL2CPP.Il2CppStringToManaged(args[0]) == "Dragon" ? dragonObject.Pointer : IntPtr.Zero),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.GameObject), "GetComponent", (self, args) =>
+                    self == dragonObject.Pointer && args[0] == UnhollowerRuntimeLib.Il2CppType.Of<DragonClass>().Pointer ? dragon.Pointer : IntPtr.Zero),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Behaviour), "set_enabled", (self, args) => { enabled[self] = *(bool*)args[0]; return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.SceneManagement.SceneManager), "LoadScene", (self, args) => { loaded.Add(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; }),
+            };
+            try
+            {
+                var hints = Enumerable.Range(0, 5).Select(_ => New<UnityEngine.UI.Text>()).ToArray();
+                var tracker = new FoodTracker { dragon = dragon, textPieces = hints };
+                Send(tracker, "Start");
+                Assert.All(hints, hint => Assert.False(enabled[hint.Pointer]));
+                Send(tracker, "Update");
+                Assert.Equal(new[] { false, true, true, false, false }, hints.Select(hint => enabled[hint.Pointer]));
+
+                var manager = new LetterboxCamera.GameManager { meatToWin = 0, fruitToWin = 1 };
+                Send(manager, "Start");
+                Send(manager, "Update");
+                // Only an exact match loads: a second fruit doesn't.
+                dragon.fruitOwned = 2;
+                Send(manager, "Update");
+                Assert.Equal(new[] { "Level 1" }, loaded);
+            }
+            finally { foreach (var hook in hooks) hook.Dispose(); }
+        }
+
+        [Fact]
+        public void ADraggedImageMovesByTheDeltaOverItsScaleAndTheCameraTakesTheVerticalFovOfItsHorizontalOne()
+        {
+            var rect = New<UnityEngine.RectTransform>();
+            var camera = New<UnityEngine.Camera>();
+            var position = new UnityEngine.Vector2(1, 1);
+            float fov = 0;
+            var hooks = new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Component), "GetComponent", (self, args) =>
+                    args[0] == UnhollowerRuntimeLib.Il2CppType.Of<UnityEngine.RectTransform>().Pointer ? rect.Pointer : camera.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Component), "get_transform", (self, args) => rect.Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Transform), "get_lossyScale", (self, args) => Il2CppRuntime.Box(new UnityEngine.Vector3(2, 2, 1))),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.RectTransform), "get_anchoredPosition", (self, args) => Il2CppRuntime.Box(position)),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.RectTransform), "set_anchoredPosition", (self, args) => { position = *(UnityEngine.Vector2*)args[0]; return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.EventSystems.PointerEventData), "get_delta", (self, args) => Il2CppRuntime.Box(new UnityEngine.Vector2(10, 4))),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Camera), "get_aspect", (self, args) => Il2CppRuntime.Box(16f / 9f)),
+                Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Camera), "set_fieldOfView", (self, args) => { fov = *(float*)args[0]; return IntPtr.Zero; }),
+            };
+            try
+            {
+                var image = new SoftMasking.Samples.Draggable();
+                Send(image, "Awake");
+                Send<UnityEngine.EventSystems.IDragHandler>(image, "OnDrag", New<UnityEngine.EventSystems.PointerEventData>().Pointer);
+                Assert.Equal((6f, 3f), (position.x, position.y));
+
+                var background = new SoftMasking.Samples.HorizontalFovSetter();
+                Send(background, "Awake");
+                Send(background, "Update");
+                Assert.Equal(43.0f, fov, 1);
+            }
+            finally { foreach (var hook in hooks) hook.Dispose(); }
+        }
+
+        [Fact]
+        public void TheCarouselsButtonTheFootersPathAndTheBankEntrysRectangleAndButtonAreTheirOwnThroughInterfaceAndBase()
+        {
+            var carousel = new Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons.CarrosselButtonPresenter { Button = New<UnityEngine.UI.Button>() };
+            var asCarousel = new Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons.ICarrosselButtonPresenter(carousel.Pointer);
+            Assert.Equal(carousel.Button.Pointer, asCarousel.Button.Pointer);
+            var other = New<UnityEngine.UI.Button>();
+            asCarousel.Button = other;
+            Assert.Equal(other.Pointer, carousel.Button.Pointer);
+
+            Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter footer = new Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons.FooterButtonPresenter();
+            Assert.Equal("UI/CommonPrefabs/FooterButton", footer.PrefabPath);
+
+            var entry = new BankThingPresenter { _rectTransform = New<UnityEngine.RectTransform>(), UseButton = New<UnityEngine.UI.Button>() };
+            var bounding = new Galdelio.Assets.Code.Galdelio.UI.Interfaces.IBoundingRectTransformPresenter(entry.Pointer);
+            Assert.Equal(entry._rectTransform.Pointer, bounding.BoundingRectTransform.Pointer);
+            Assert.Equal(entry.UseButton.Pointer, bounding.Selectable.Pointer);
+        }
+
+        [Fact]
+        public void TheTooltipAsksItsPresenterWhetherItIsActiveAndTheBranchClosesAnOpenModal()
+        {
+            bool active = false;
+            int hidden = 0, closed = 0;
+            var hooks = new[]
+            {
+                Il2CppRuntime.RegisterMethod(typeof(Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.ITooltipPresenter), "IsActive", (self, args) => Il2CppRuntime.Box(active)),
+                Il2CppRuntime.RegisterMethod(typeof(Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.ITooltipPresenter), "Hide", (self, args) => { hidden++; return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.IQualityInfoModalPresenter), "Close", (self, args) => { closed++; return IntPtr.Zero; }),
+                Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.UI.IUIDirector), "get_hippie", (self, args) => New<Skyless.Cases.AppUIStateMachine.UIStateMachine>().Pointer),
+                Il2CppRuntime.RegisterMethod(typeof(Skyless.Cases.AppUIStateMachine.UIStateMachine), "get_UiDataService", (self, args) => New<Skyless.Cases.AppUIStateMachine.UiDataService>().Pointer),
+            };
+            const BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+            try
+            {
+                var tooltip = new Skyless.Assets.Code.Skyless.UI.Tooltips.Tooltip(null, null, null);
+                tooltip.GetType().GetField("_tooltip", field).SetValue(tooltip, New<Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.ITooltipPresenter>());
+                var asTooltip = new Skyless.Assets.Code.Skyless.UI.Interfaces.ITooltip(tooltip.Pointer);
+                Assert.False(asTooltip.IsOpen());
+                asTooltip.ToggleTooltip();
+                active = true;
+                Assert.True(asTooltip.IsOpen());
+                asTooltip.ToggleTooltip();
+                Assert.Equal(1, hidden);
+
+                var branch = new Skyless.Assets.Code.Skyless.UI.Presenters.Storylets.BranchPresenter();
+                branch.GetType().GetField("_director", field).SetValue(branch, New<Skyless.Assets.Code.Skyless.UI.IUIDirector>());
+                Send(branch, "CloseModal");
+                branch.GetType().GetField("_modalPresenter", field).SetValue(branch, New<Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.IQualityInfoModalPresenter>());
+                Send(branch, "CloseModal");
+                Assert.Equal(1, closed);
+            }
+            finally { foreach (var hook in hooks) hook.Dispose(); }
         }
 
         // ---- DebugController: the debug menu shows and hides, and sets, raises and lowers a quality ----
