@@ -97,6 +97,36 @@ namespace EnhancedScrollerDemos.SnappingDemo
             return _data.Count;
         }
 
+        /// <summary>
+        /// This tells the scroller what the size of a given cell will be. Every slot is the size of
+        /// the cell view prefab, so its height is given for each.
+        /// </summary>
+        /// <param name="scroller">The scroller requesting the cell size</param>
+        /// <param name="dataIndex">The index of the data that the scroller is requesting</param>
+        /// <returns>The size of the cell</returns>
+        public float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex)
+        {
+            return slotCellViewPrefab.GetComponent<RectTransform>().rect.height;
+        }
+
+        /// <summary>
+        /// This hands the scroller the cell view for a slot, showing that slot's sprite.
+        /// </summary>
+        /// <param name="scroller">The scroller that is requesting the cell</param>
+        /// <param name="dataIndex">The index of the slot in _data</param>
+        /// <param name="cellIndex">The index of the cell in the scroller</param>
+        /// <returns>The cell with its slot's data set</returns>
+        public EnhancedScrollerCellView GetCellView(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex)
+        {
+            // get a slot cell from the scroller, recycled where the scroller holds one
+            var cellView = scroller.GetCellView(slotCellViewPrefab).TryCast<SlotCellView>();
+
+            // show the slot's sprite on the cell
+            cellView.SetData(_data[dataIndex]);
+
+            return cellView;
+        }
+
         #endregion
     }
 }

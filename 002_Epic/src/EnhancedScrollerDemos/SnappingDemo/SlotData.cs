@@ -7,8 +7,12 @@ namespace EnhancedScrollerDemos.SnappingDemo
     /// This contains information that will be used by the cell to display
     /// that slot's information.
     /// </summary>
-    public class SlotData
+    public class SlotData : Il2CppSystem.Object
     {
+        public SlotData(System.IntPtr pointer) : base(pointer) { }
+
+        public SlotData() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SlotData>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
         #region Data Members
         /// <summary>
         /// An image for the slot
