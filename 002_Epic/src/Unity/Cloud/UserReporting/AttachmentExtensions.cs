@@ -7,6 +7,15 @@ namespace Unity.Cloud.UserReporting
 {
 	public static class AttachmentExtensions
 	{
+		static AttachmentExtensions()
+		{
+			IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Unity.Cloud.UserReporting", "AttachmentExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			// No metadata tokens are known for this class, so its methods are found by name.
+			NativeMethodInfoPtr_AddJson_Public_Static_Void_List_1_UserReportAttachment_String_String_String_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "AddJson", 4);
+			NativeMethodInfoPtr_AddText_Public_Static_Void_List_1_UserReportAttachment_String_String_String_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "AddText", 4);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 15976, XrefRangeEnd = 15980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void AddJson(this Il2CppSystem.Collections.Generic.List<UserReportAttachment> instance, string name, string fileName, string contents)
