@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using Epic.OnlineServices;
@@ -51,9 +52,15 @@ namespace Tests
             (T)Il2CppRuntime.Wrap(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         /// <summary>What the host gets back when it calls a native method of a delegate or an object itself.</summary>
-        private static IntPtr HostCalls(Type wrapper, int token, IntPtr obj, params IntPtr[] slots)
+        private static IntPtr HostCalls(Type wrapper, int token, IntPtr obj, params IntPtr[] slots) =>
+            HostCalls(IL2CPP.GetIl2CppMethodByToken(Il2CppRuntime.ClassOf(wrapper), token), obj, slots);
+
+        /// <summary>The same, for a call by name through a base class, as the engine sends its messages.</summary>
+        private static IntPtr HostCalls(IntPtr baseClass, string name, IntPtr obj, params IntPtr[] slots) =>
+            HostCalls(IL2CPP.il2cpp_class_get_method_from_name(baseClass, name, slots.Length), obj, slots);
+
+        private static IntPtr HostCalls(IntPtr method, IntPtr obj, IntPtr[] slots)
         {
-            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppRuntime.ClassOf(wrapper), token);
             IntPtr exc = IntPtr.Zero;
             fixed (IntPtr* args = slots)
             {
@@ -355,6 +362,112 @@ namespace Tests
 
             Assert.Equal(1, scene.Controller.pageCount);
             Assert.Equal(11, scene.Shown.Count);
+        }
+
+        [Fact]
+        public void TheSnappingControllerGivesItsScrollerASizeAndAViewForEverySlot()
+        {
+            var prefab = new EnhancedScrollerDemos.SnappingDemo.SlotCellView();
+            var views = new[] { 0, 1, 2 }.Select(_ => new EnhancedScrollerDemos.SnappingDemo.SlotCellView { slotImage = New<UnityEngine.UI.Image>() }).ToList();
+            var sprites = new[] { New<UnityEngine.Sprite>(), null, New<UnityEngine.Sprite>() };
+            var items = new List<IntPtr>();
+            var shown = new List<(float size, IntPtr view)>();
+            var imageSprites = new Dictionary<IntPtr, IntPtr>();
+            IEnhancedScrollerDelegate feed = null;
+            int handedOut = 0;
+            using var host = new Host()
+                .On(typeof(SmallList<EnhancedScrollerDemos.SnappingDemo.SlotData>), "Add", (self, args) =>
+                {
+                    items.Add(args[0]);
+                    new SmallList<EnhancedScrollerDemos.SnappingDemo.SlotData>(self).Count = items.Count;
+                    return IntPtr.Zero;
+                })
+                .On(typeof(SmallList<EnhancedScrollerDemos.SnappingDemo.SlotData>), "get_Item", (self, args) => items[*(int*)args[0]])
+                .On(typeof(UnityEngine.Component), "GetComponent", (self, args) => self == prefab.Pointer ? New<UnityEngine.RectTransform>().Pointer : IntPtr.Zero)
+                .Returns(typeof(UnityEngine.RectTransform), "get_rect", new UnityEngine.Rect(0, 0, 300, 120))
+                .On(typeof(UnityEngine.UI.Image), "set_sprite", (self, args) => { imageSprites[self] = args[0]; return IntPtr.Zero; })
+                .On(typeof(EnhancedScroller), "set_Delegate", (self, args) => { feed = new IEnhancedScrollerDelegate(args[0]); return IntPtr.Zero; })
+                .On(typeof(EnhancedScroller), "GetCellView", (self, args) => args[0] == prefab.Pointer ? views[handedOut++].Pointer : IntPtr.Zero)
+                .On(typeof(EnhancedScroller), "ReloadData", (self, args) =>
+                {
+                    for (int i = 0; i < feed.GetNumberOfCells(new EnhancedScroller(self)); i++)
+                    {
+                        int index = i;
+                        IntPtr size = HostCalls(typeof(IEnhancedScrollerDelegate), 100673722, feed.Pointer, self, (IntPtr)(&index));
+                        shown.Add((*(float*)IL2CPP.il2cpp_object_unbox(size), HostCalls(typeof(IEnhancedScrollerDelegate), 100673723, feed.Pointer, self, (IntPtr)(&index), (IntPtr)(&index))));
+                    }
+                    return IntPtr.Zero;
+                });
+            var controller = new EnhancedScrollerDemos.SnappingDemo.SlotController { scroller = New<EnhancedScroller>(), slotCellViewPrefab = prefab };
+
+            HostCalls(Il2CppClassPointerStore<UnityEngine.MonoBehaviour>.NativeClassPtr, "Start", controller.Pointer);
+            controller.Reload(sprites);
+
+            Assert.Equal(controller.Pointer, feed.Pointer);
+            Assert.Equal(new[] { 120f, 120f, 120f }, shown.Select(c => c.size));
+            Assert.Equal(views.Select(v => v.Pointer), shown.Select(c => c.view));
+            Assert.Equal(sprites.Select(s => s?.Pointer ?? IntPtr.Zero), views.Select(v => imageSprites[v.slotImage.Pointer]));
+        }
+
+        [Fact]
+        public void TheJumpToCellShowsTheTextOfEachDataItIsGiven()
+        {
+            var texts = new List<string>();
+            using var host = new Host().On(typeof(UnityEngine.UI.Text), "set_text", (self, args) => { texts.Add(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+            var cell = new EnhancedScrollerDemos.JumpToDemo.CellView { cellText = New<UnityEngine.UI.Text>() };
+
+            foreach (var text in new[] { "Cell 0", "Cell 1" })
+                HostCalls(Il2CppClassPointerStore<EnhancedScrollerCellView>.NativeClassPtr, "SetData", cell.Pointer, new EnhancedScrollerDemos.JumpToDemo.Data { cellText = text }.Pointer);
+
+            Assert.Equal(new[] { "Cell 0", "Cell 1" }, texts);
+        }
+
+        /// <summary>The host writes a native field of an object, as it does filling what it loads.</summary>
+        private static void HostSets<T>(IntPtr obj, string field, T value) where T : unmanaged =>
+            IL2CPP.il2cpp_field_set_value(obj, IL2CPP.il2cpp_class_get_field_from_name(Il2CppRuntime.ClassOfObject(obj), field), &value);
+
+        [Fact]
+        public void ARemoteImageListTheHostFilledReadsItsUrlsAndSizes()
+        {
+            var list = New<EnhancedScrollerDemos.RemoteResourcesDemo.RemoteImageList>();
+            var images = new Il2CppReferenceArray<EnhancedScrollerDemos.RemoteResourcesDemo.RemoteImage>(2L);
+            for (int i = 0; i < 2; i++)
+            {
+                IntPtr image = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnhancedScrollerDemos.RemoteResourcesDemo.RemoteImage>.NativeClassPtr);
+                IntPtr size = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnhancedScrollerDemos.RemoteResourcesDemo.RemoteImageSize>.NativeClassPtr);
+                HostSets(image, "url", IL2CPP.ManagedStringToIl2Cpp("images/" + i + ".png"));
+                HostSets(image, "size", size);
+                HostSets(size, "x", 100f * (i + 1));
+                HostSets(size, "y", 50f);
+                images[i] = new EnhancedScrollerDemos.RemoteResourcesDemo.RemoteImage(image);
+            }
+            HostSets(list.Pointer, "images", images.Pointer);
+
+            var read = list.images;
+
+            Assert.Equal(new[] { "images/0.png", "images/1.png" }, new[] { read[0].url, read[1].url });
+            Assert.Equal(new[] { (100f, 50f), (200f, 50f) }, new[] { (read[0].size.x, read[0].size.y), (read[1].size.x, read[1].size.y) });
+        }
+
+        [Fact]
+        public void ReportAttachmentsReachTheHostWithTheirListNameFileAndContents()
+        {
+            var attachments = new Il2CppSystem.Collections.Generic.List<Unity.Cloud.UserReporting.UserReportAttachment>();
+            var calls = new List<string>();
+            Il2CppMethodBody record(string method) => (self, args) =>
+            {
+                Assert.Equal(attachments.Pointer, args[0]);
+                calls.Add(method + " " + string.Join(" ", new[] { 1, 2, 3 }.Select(i => IL2CPP.Il2CppStringToManaged(args[i]))));
+                return IntPtr.Zero;
+            };
+            using var host = new Host()
+                .On(typeof(Unity.Cloud.UserReporting.AttachmentExtensions), "AddJson", record("AddJson"))
+                .On(typeof(Unity.Cloud.UserReporting.AttachmentExtensions), "AddText", record("AddText"));
+
+            Unity.Cloud.UserReporting.AttachmentExtensions.AddJson(attachments, "State", "state.json", "{}");
+            Unity.Cloud.UserReporting.AttachmentExtensions.AddText(attachments, "Log", "log.txt", "started");
+
+            Assert.Equal(new[] { "AddJson State state.json {}", "AddText Log log.txt started" }, calls);
         }
 
         [Fact]
