@@ -1,4 +1,4 @@
-// ISFXService: the sound group of a bus, which the discovery behaviour picks its interaction sounds from, bound by name.
+// ISFXService: the sound group of a bus, which the discovery behaviour picks its interaction sounds from, bound by name; the host answers it (the built SFXService has no bus groups).
 using System;
 using Skyless.Assets.Code.Skyless.Audio.Definitions;
 using Skyless.Assets.Code.Skyless.Extensions;

@@ -44,7 +44,7 @@ namespace Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic.Buttons
             {
                 if (_sfxService != null && ClickSFX != null)
                 {
-                    _sfxService.PlaySFX(ClickSFX);
+                    _sfxService.Play(ClickSFX);
                 }
             });
         }
