@@ -34,7 +34,10 @@ namespace Skyless.Assets.Code.Skyless.AI {
       /// ForeignTeam and OpponentHasTarget return 1 or 0, so they act as flags. Distance, Angle and
       /// Hull return raw magnitudes.
       /// </summary>
-      public Condition() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Condition>()) {
+      public Condition() : this(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Condition>(), true) { }
+
+      /// <summary>The joined object of a derived class (its DerivedConstructorPointer), with the rules built.</summary>
+      protected Condition(IntPtr joined, bool buildRules) : base(joined) {
          UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
          _conditionTypes = new Dictionary<ConditionType, Func<IAgentContext, float>> {
             {ConditionType.DistanceFromOpponent,

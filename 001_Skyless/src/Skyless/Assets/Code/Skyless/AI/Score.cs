@@ -16,8 +16,7 @@ namespace Skyless.Assets.Code.Skyless.AI
 
     public float Weight;
 
-    public Score() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Score>()) {
-        UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); } //constructor for deserialization - serializable
+    public Score() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<Score>(), true) { } //constructor for deserialization - serializable
 
   }
 }
