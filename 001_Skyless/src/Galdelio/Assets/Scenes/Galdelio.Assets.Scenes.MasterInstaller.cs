@@ -36,6 +36,8 @@ namespace Galdelio.Assets.Scenes {
             // Throws at once if this wrapper has no native object behind it, before any native
             // call is made.
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The game's container, handed to the scene's installer, is made known to the behaviours that resolve from it.
+            EditorController.DiContainer = Container;
             nint exc = default;
             nint* param = null;
             // Resolves the override through the object's own virtual table, so a subclass override
