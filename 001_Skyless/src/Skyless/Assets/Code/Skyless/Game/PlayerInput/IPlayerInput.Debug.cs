@@ -1,4 +1,4 @@
-// IPlayerInput: the members that the debug menu (DebugController) calls and that the wrapper pieces lack, bound by name on the native class and dispatched on the object's own class.
+// IPlayerInput: the members that the debug menu (DebugController) calls and that the wrapper pieces lack, bound by name on the native class and dispatched on the object's own class; the host answers it (the joined RewiredPlayerInput has no such operation).
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

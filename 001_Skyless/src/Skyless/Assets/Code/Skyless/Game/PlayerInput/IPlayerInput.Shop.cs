@@ -1,4 +1,4 @@
-// IPlayerInput: the input's Store call, which the shop's item presenter makes as its row is clicked, by name.
+// IPlayerInput: the input's Store call, which the shop's item presenter makes as its row is clicked, by name; the host answers it (the joined RewiredPlayerInput has no such operation).
 using System;
 using UnhollowerBaseLib;
 

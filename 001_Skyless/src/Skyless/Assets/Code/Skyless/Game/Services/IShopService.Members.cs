@@ -1,5 +1,6 @@
 // IShopService: the members that plain code of the part calls and that the wrapper pieces lack, going to the
-// native class by name (il2cpp_class_get_method_from_name) and dispatched on the object's own class.
+// native class by name (il2cpp_class_get_method_from_name) and dispatched on the object's own class; the joined ShopService
+// has none of them, so the host answers.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -275,14 +275,14 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         {
             // The bazaar's access is judged from the Informacy quality of the shop named by the
             // dock's BazaarShopId.
-            var cannot = _shopService.CannotVisitShop(_shopService.GetShopById(dock.Dock.BazaarShopId)
+            var cannot = _shopService.CannotVisitShop(_shopService.GetShopById(dock.DockData.BazaarShopId)
                 .GetQuality(_wellKnownQualityProvider.Informacy));
 
             if (cannot)
             {
                 // Unlike the general shop, the bazaar has no null check here, so
                 // LockedStoryletDefBazaar must be set on any dock whose bazaar can be refused.
-                var storylet = _storyletService.GetStoryletAlways((int) dock.Dock.LockedStoryletDefBazaar.Id);
+                var storylet = _storyletService.GetStoryletAlways((int) dock.DockData.LockedStoryletDefBazaar.Id);
 
                 _storyletController.StartStorylet(storylet, true);
             }

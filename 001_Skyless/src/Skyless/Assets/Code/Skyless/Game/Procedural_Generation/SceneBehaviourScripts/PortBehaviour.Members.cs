@@ -10,7 +10,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Dock_Public_Virtual_Dock_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts", "PortBehaviour"), "get_Dock", 0);
 
-        public unsafe global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts.Dock Dock
+        /// <summary>The port's dock data (the native get_Dock), which the index controller reads; Dock itself is the port's docking method (PortBehaviour.cs).</summary>
+        public unsafe global::Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts.Dock DockData
         {
             [CallerCount(0)]
             get

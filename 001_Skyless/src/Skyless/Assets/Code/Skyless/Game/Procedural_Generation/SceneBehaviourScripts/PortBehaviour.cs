@@ -75,7 +75,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 			// Any Idle, Low or Medium velocity hides the prompt, so it stays up only until the
 			// player next touches the controls. The subscription is released in OnDestroy.
 			_playerInput
-				.ControlVelocityObservable
+				.WhenUpdate
 				.Where(x => x == ControlVelocity.Idle || x == ControlVelocity.Low || x == ControlVelocity.Medium)
 				.Subscribe(_ =>
 				{
@@ -153,7 +153,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 		/// <summary>
 		/// setup docking
 		/// </summary>
-		public void DockVessel() // named apart from the native Dock property (PortBehaviour.Members.cs)
+		public void Dock()
 		{
 			// Locomotion is paused before the docking sequence starts, and Undock resumes it with
 			// Play.

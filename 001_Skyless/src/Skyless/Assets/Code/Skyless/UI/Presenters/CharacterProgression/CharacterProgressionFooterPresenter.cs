@@ -88,7 +88,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression
 			{
 				this.OnGamepadActiveChange();
 			}));
-			this._disposables.Add(this._playerInput.ControlVelocity.Where((ControlVelocity x) => x.HasData()).Subscribe(delegate(ControlVelocity _)
+			this._disposables.Add(this._playerInput.WhenUpdate.Where((ControlVelocity x) => x.HasData()).Subscribe(delegate(ControlVelocity _)
 			{
 				this.OnGamepadActiveChange();
 			}));
