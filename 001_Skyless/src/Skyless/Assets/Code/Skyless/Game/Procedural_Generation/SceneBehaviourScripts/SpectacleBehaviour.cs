@@ -9,8 +9,13 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
     /// <summary>
     /// Landmark that reveals itself once, the first time the player's collider enters its trigger.
     /// </summary>
-    public class SpectacleBehaviour : LandmarkBehaviour
+    public partial class SpectacleBehaviour : LandmarkBehaviour
     {
+        public SpectacleBehaviour() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SpectacleBehaviour>())
+        {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+        }
+
         public int TerrorChange;
         public int ExperienceGained;
 
