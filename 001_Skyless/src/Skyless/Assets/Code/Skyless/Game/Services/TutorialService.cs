@@ -86,6 +86,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // what transient does is decided by the preferences service.
             _preferencesService.SetTransient("TutorialDocked");
             _disposables = new List<Il2CppSystem.IDisposable>();
+            // The hints are the library's, none of them seen yet.
+            _availableTutorials = _tutorialLibrary.ReturnUnseenTutorials(new List<int>());
             // Any change to integer possessions, with no filter, rechecks which hint is due. The
             // subscription is kept in _disposables.
             _disposables.Add(_characterObservable.IntPossessionOfChanged((System.Func<IList<CharacterQPossession>, bool>)(x => true)).Subscribe(new Action<IList<CharacterQPossession>>(x => CheckIfTutorialShouldFire())));
@@ -144,7 +146,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // hint is chosen.
             ResetTutorials();
             // The always-true predicate copies the list, so the loop runs over a snapshot rather
-            // than the live field. This throws if Init ran before the list was assigned.
+            // than the live field, the library's list that Init assigns.
             List<Tutorial> availableTutorials = _availableTutorials.FindAll((System.Predicate<Tutorial>)(x => true));
             for (int index = 0; index < availableTutorials.Count; ++index)
             {
