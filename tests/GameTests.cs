@@ -132,6 +132,34 @@ namespace Tests
         }
 
         [Fact]
+        public void ADiscoverysInitResolvesItsServicesFromTheContainerThatTheScenesInstallerIsGiven()
+        {
+            using var world = new DiscoveryWorld();
+            var container = New<Zenject.DiContainer>();
+            var service = New<Il2CppSystem.Object>();
+            var resolvedBy = new List<IntPtr>();
+            world.Body(typeof(Zenject.MonoInstallerBase), "get_Container", (self, args) => container.Pointer);
+            world.Body(typeof(Zenject.DiContainer), "Resolve", (self, args) => { resolvedBy.Add(self); return service.Pointer; });
+            world.Body(typeof(Component), "get_gameObject", (self, args) => New<GameObject>().Pointer);
+            world.Body(typeof(Configuration), "get_Current", (self, args) => New<Configuration>().Pointer);
+            world.Body(typeof(ObservableExtensions), "Subscribe", (self, args) => New<Il2CppSystem.IDisposable>().Pointer);
+
+            // The host runs the scene's installer, then the discovery's Init by name with the scene's seed.
+            New<Galdelio.Assets.Scenes.MasterInstaller>().InstallBindings();
+            var init = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "Init", 1);
+            int seed = 42;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&seed);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(world.Discovery.Pointer, init), world.Discovery.Pointer, (void**)args, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(Enumerable.Repeat(container.Pointer, 12), resolvedBy);
+            var discoveries = (IAvailableDiscoveries)typeof(DiscoveryBehaviour).GetField("_availableDiscoveries", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(world.Discovery);
+            Assert.Equal(service.Pointer, discoveries.Pointer);
+        }
+
+        [Fact]
         public void ANarratorTickNearTheShipDocksItOrBypassesTheApproachWhileNoFactionIsUnboundOrAllWarsAreAtTheirMost()
         {
             using var world = new DiscoveryWorld();
@@ -301,7 +329,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheSoundEffectServicePlaysTheSoundThatADefinitionNames()
+        public void TheSoundEffectServicePlaysTheSoundThatADefinitionNamesAndThroughItsInterfaceAClicksClip()
         {
             var mixer = New<AudioMixer>();
             var pool = New<SFXSourcePool>();
@@ -329,6 +357,14 @@ namespace Tests
             Assert.Equal(clip.Pointer, (IntPtr)state["clip"]);
             Assert.Equal(0.25f, (float)state["volume"]);
             Assert.Equal(group.Pointer, (IntPtr)state["group"]);
+
+            // A button's click plays its clip through the service's interface; a missing clip plays nothing.
+            var click = New<AudioClip>();
+            var sfx = new Skyless.Assets.Code.Skyless.Audio.Interfaces.ISFXService(service.Pointer);
+            Assert.Equal(source.Pointer, sfx.Play(click).Pointer);
+            Assert.Equal(click.Pointer, (IntPtr)state["clip"]);
+            Assert.Null(sfx.Play(null));
+            Assert.Equal(new[] { source.Pointer, source.Pointer }, played);
         }
         [Fact]
         public void TheGameWantsToPauseAtAMajorDockOrInTheChartButNotAtAMinorDock()
@@ -354,7 +390,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheTutorialServiceRecordsTheFirstDockWhenItShowsAHintAndResetsTheHints()
+        public void APossessionChangeAfterInitResetsTheLibrarysHintsAndTheFirstShownRecordsTheFirstDock()
         {
             var stored = new Dictionary<string, int>();
             var preferences = New<IPreferencesService>();
@@ -363,19 +399,21 @@ namespace Tests
             using var getInt = Native(typeof(IPreferencesService), "GetInt", (self, args) => Il2CppRuntime.Box(stored.TryGetValue(Il2CppRuntime.Arg<string>(args, 0), out var v) ? v : 0));
             var reset = new List<IntPtr>();
             using var triggered = Native(typeof(Tutorial), "SetTriggered", (self, args) => { if (!*(bool*)args[0]) reset.Add(self); return IntPtr.Zero; });
-            var first = New<Tutorial>();
-            var second = New<Tutorial>();
-            var service = new TutorialService(null, null, null, preferences, null) { _availableTutorials = new Il2CppSystem.Collections.Generic.List<Tutorial>() };
-            service._availableTutorials.Add(first);
-            service._availableTutorials.Add(second);
+            var hints = new Il2CppSystem.Collections.Generic.List<Tutorial>();
+            for (int i = 0; i < 3; i++) hints.Add(New<Tutorial>());
+            using var library = Native(typeof(ITutorialLibrary), "ReturnUnseenTutorials", (self, args) => hints.Pointer);
+            using var changes = Native(typeof(ICharacterObservable), "IntPossessionOfChanged", (self, args) => New<Il2CppSystem.IObservable<Il2CppSystem.Collections.Generic.IList<Priderel.Core.QAssoc.CharacterQPossession>>>().Pointer);
+            Delegate onChange = null;
+            using var subscribe = Native(typeof(ObservableExtensions), "Subscribe", (self, args) => { onChange = Il2CppRuntime.DelegateOf(args[1]); return New<Il2CppSystem.IDisposable>().Pointer; });
+            var service = new ITutorialService(new TutorialService(New<ICharacterObservable>(), null, null, preferences, New<ITutorialLibrary>()).Pointer);
 
-            service.UpdateFirstTimePort();
-            Assert.True(service._firstTimePort);
-            service.CheckIfTutorialShouldFire();
-            Assert.Equal(new[] { first.Pointer, second.Pointer }, reset);
+            service.Init();
+            Assert.Empty(reset);
+            onChange.DynamicInvoke(new object[] { null });
+            Assert.Equal(hints.Select(h => h.Pointer), reset);
             Assert.Equal(1, stored["TutorialDocked"]);
-            service.UpdateFirstTimePort();
-            Assert.False(service._firstTimePort);
+            onChange.DynamicInvoke(new object[] { null });
+            Assert.Equal(6, reset.Count);
         }
 
         [Fact]
@@ -506,7 +544,10 @@ namespace Tests
             var port = Port(calls, bodies);
             port._inDockArea = port._inDockingSequence = true;
 
-            port.DockVessel();
+            // The engine calls Dock by name, which reaches the port's own method.
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(port.Pointer, IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "Dock", 0)), port.Pointer, null, ref exc);
+            Assert.Equal(IntPtr.Zero, exc);
             port.FinishedDockingSequence();
             port.Undock();
 
@@ -552,6 +593,58 @@ namespace Tests
             Assert.Equal(new[] { "landmark enter" }, calls);
         }
 
+        [Theory]
+        [InlineData("Player", true, new[] { "hide", "terror 8", "experience 13", "warn" })]
+        [InlineData("Enemy", true, new string[0])]
+        [InlineData("Player", false, new string[0])]
+        public void ASpectaclesTriggerRevealsItOnceToThePlayerLoweringTerrorAndRaisingExperience(string tag, bool unrevealed, string[] expected)
+        {
+            var calls = new List<string>();
+            using var bodies = new Bodies();
+            var spectacle = new SpectacleBehaviour { TerrorChange = 2, ExperienceGained = 3 };
+            GameObject revealer = New<GameObject>(), other = New<GameObject>();
+            var collider = New<Collider2D>();
+            var state = New<Skyless.Assets.Code.Skyless.Game.PlayerState>();
+            ReactiveProperty<int> terror = New<ReactiveProperty<int>>(), experience = New<ReactiveProperty<int>>();
+            Il2CppMethodBody note(string name) => (self, args) => { calls.Add(name); return IntPtr.Zero; };
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_transform", (self, args) => New<Transform>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Transform), "GetChild", (self, args) => New<Transform>().Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Component), "get_gameObject", (self, args) => self == collider.Pointer ? other.Pointer : revealer.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GameObject), "get_activeSelf", (self, args) => Il2CppRuntime.Box(unrevealed)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GameObject), "get_tag", (self, args) => Il2CppRuntime.Return(tag)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GameObject), "SetActive", note("hide")));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.StateProvider), "GetState", (self, args) => state.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.PlayerState), "get_Terror", (self, args) => terror.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.PlayerState), "get_Experience", (self, args) => experience.Pointer));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ReactiveProperty<int>), "get_Value", (self, args) => Il2CppRuntime.Box(10)));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ReactiveProperty<int>), "set_Value", (self, args) => { calls.Add((self == terror.Pointer ? "terror " : "experience ") + *(int*)args[0]); return IntPtr.Zero; }));
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Skyless.Assets.Code.Skyless.Game.Logging), "LogWarning", note("warn")));
+
+            // The engine sends the trigger message as a virtual call, which reaches the spectacle's own handler.
+            var enter = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnTriggerEnter2D", 1);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = collider.Pointer;
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(spectacle.Pointer, enter), spectacle.Pointer, (void**)args, ref exc);
+
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(expected, calls);
+        }
+
+        [Fact]
+        public void TheHelpersStaticPropertiesReadTheHostsValues()
+        {
+            var inputs = new Il2CppSystem.Collections.Generic.Dictionary<string, ControlOption>();
+            IntPtr Field(string helper, string name) =>
+                IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.Game.Helpers", helper), name);
+            IL2CPP.il2cpp_field_static_set_value(Field("InputHelper", "_inputs"), inputs.Pointer);
+            var start = new Il2CppSystem.DateTime { dateData = 638000000000000000 };
+            IL2CPP.il2cpp_field_static_set_value(Field("MessageHelper", "GameStartDate"), &start);
+
+            Assert.Equal(inputs.Pointer, Skyless.Assets.Code.Skyless.Game.Helpers.InputHelper._inputs.Pointer);
+            Assert.Equal(start.dateData, Skyless.Assets.Code.Skyless.Game.Helpers.MessageHelper.GameStartDate.dateData);
+        }
+
         /// <summary>An agent at (1, 1) facing an opponent at (4, 5) tagged "Enemy", as an agent's context.</summary>
         private static IAgentContext Duel(Bodies bodies)
         {
@@ -568,13 +661,14 @@ namespace Tests
         }
 
         [Fact]
-        public void AConditionMeasuresTheDistanceFromTheAgentToItsOpponent()
+        public void AConditionOrAScoreMeasuresTheDistanceFromTheAgentToItsOpponent()
         {
             using var bodies = new Bodies();
             var context = Duel(bodies);
             bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Condition), "DistanceBetween", (self, args) => Il2CppRuntime.Box(Vector3.Distance(*(Vector3*)args[0], *(Vector3*)args[1]))));
 
             Assert.Equal(5f, new Condition { Type = ConditionType.DistanceFromOpponent }.Evaluate(context));
+            Assert.Equal(5f, new Score { Type = ConditionType.DistanceFromOpponent }.Evaluate(context));
         }
 
         [Theory]
