@@ -14,6 +14,7 @@ using Priderel.Core.Result;
 using Priderel.Core.Utility;
 using Priderel.Presentation.ExtensionMethods;
 using Priderel.Presentation.Interfaces;
+using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
@@ -273,8 +274,9 @@ namespace Tests
         public void TheIndefiniteArticleFollowsTheWordsStartWithItsExceptions(string word, string article) =>
             Assert.Equal(article, word.CorrectIndefiniteArticleFor());
 
-        // The data repositories: the quality repository loads its content through the deserialization
-        // service, and the program reaches it through IQualityRepository.
+        // The data repositories: the game's repository manager loads each through IDatabaseRepository, which
+        // asks the deserialization service for the content of its slug (or of a resource reader), and the
+        // program queries it through its own interface.
         private sealed class QualityContent : IDisposable
         {
             public readonly Dictionary<IntPtr, (string name, int id, QualityUrgency urgency, Cost cost)> Of = new();
@@ -284,13 +286,7 @@ namespace Tests
 
             public QualityContent(Dictionary<string, Quality[]> files) => bodies = new[]
             {
-                Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "Deserialize",
-                    (self, args) =>
-                    {
-                        var list = new Il2CppSystem.Collections.Generic.List<Quality>();
-                        foreach (var quality in files[Il2CppRuntime.Arg<string>(args, 0)]) list.Add(quality);
-                        return Il2CppRuntime.Return(list);
-                    }),
+                Native(typeof(IDeserializationService), "DeserializeQualities", (self, args) => Answer(files[Il2CppRuntime.Arg<string>(args, 0)])),
                 Native(typeof(EntityWithName), "get_Name", (self, args) => Il2CppRuntime.Return(Of[self].name)),
                 Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(Of[self].id)),
                 Native(typeof(Quality), "get_Urgency", (self, args) => Il2CppRuntime.Box(Of[self].urgency)),
@@ -316,6 +312,78 @@ namespace Tests
             public void Dispose() { foreach (var b in bodies) b.Dispose(); }
         }
 
+        /// <summary>The service's answer: a native list of the entities.</summary>
+        private static IntPtr Answer<T>(IEnumerable<T> entities) where T : Il2CppObjectBase
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<T>();
+            foreach (var entity in entities) list.Add(entity);
+            return list.Pointer;
+        }
+
+        private static T[] Many<T>(int count) where T : Il2CppObjectBase => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, count), _ => New<T>()));
+
+        private static IntPtr[] Pointers<T>(IEnumerable<T> entities) where T : Il2CppObjectBase => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(entities, e => e.Pointer));
+
+        [Fact]
+        public void TheRepositoryManagerLoadsEachPlainRepositoryThroughIDatabaseRepositoryAndItsQueriesAnswer()
+        {
+            var files = new Dictionary<string, Quality[]>();
+            using var content = new QualityContent(files);
+            files["Qualities"] = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(1, 5), i => content.Add("Q" + i, i, QualityUrgency.SecondChance, null)));
+            var areas = Many<Area>(3);
+            var personae = Many<Persona>(2);
+            var domiciles = Many<Domicile>(3);
+            var asked = new List<string>();
+            var reader = New<Il2CppSystem.IO.BinaryReader>();
+            IntPtr FromReader<T>(IntPtr* args, T[] entities) where T : Il2CppObjectBase
+            {
+                asked.Add(args[0] == reader.Pointer ? "reader" : "?");
+                return Answer(entities);
+            }
+            var service = New<IDeserializationService>();
+            using var areaSlug = Native(typeof(IDeserializationService), "DeserializeAreas", (self, args) => { asked.Add(Il2CppRuntime.Arg<string>(args, 0)); return Answer(areas); });
+            using var personaSlug = Native(typeof(IDeserializationService), "DeserializePersonae", (self, args) => { asked.Add(Il2CppRuntime.Arg<string>(args, 0)); return Answer(personae); });
+            using var domicileSlug = Native(typeof(IDeserializationService), "DeserializeDomiciles", (self, args) => { asked.Add(Il2CppRuntime.Arg<string>(args, 0)); return Answer(domiciles); });
+            using var qualityReader = Native(typeof(IDeserializationService), "DeserializeQualitiesFromResources", (self, args) => FromReader(args, files["Qualities"]));
+            using var areaReader = Native(typeof(IDeserializationService), "DeserializeAreasFromResources", (self, args) => FromReader(args, areas));
+            using var personaReader = Native(typeof(IDeserializationService), "DeserializePersonaeFromResources", (self, args) => FromReader(args, personae));
+            using var domicileReader = Native(typeof(IDeserializationService), "DeserializeDomicilesFromResources", (self, args) => FromReader(args, domiciles));
+            var qualities = new Priderel.Data.QualityRepository(service, null);
+            var areaRepository = new Priderel.Data.AreaRepository(service, null, null, null);
+            var personaRepository = new Skyless.Assets.Code.Priderel.Data.PersonaRepository(service, null, null, null);
+            var domicileRepository = new Skyless.Assets.Code.Priderel.Data.DomicileRepository(null, service);
+            var managed = new Il2CppObjectBase[] { qualities, areaRepository, personaRepository, domicileRepository };
+            // Before any content is loaded a domicile query has no cache to read.
+            Assert.Throws<Il2CppException>(() => domicileRepository.Cast<IDomicileRepository>().GetForWorld(New<World>()));
+
+            foreach (var repository in managed) repository.Cast<IDatabaseRepository>().Load();
+            Assert.Equal(new[] { "Qualities", "areas", "persona", "domiciles" }, System.Linq.Enumerable.Select(managed, r => r.Cast<IDatabaseRepository>().Slug));
+            Assert.Equal(new[] { "areas", "persona", "domiciles" }, asked);
+            Assert.Equal(Pointers(files["Qualities"]), Pointers(qualities.Cast<IQualityRepository>().GetAllQualityContentEagerly()));
+            Assert.Equal(Pointers(areas), Pointers(areaRepository.Cast<IAreaRepository>().GetAllForMap()));
+            Assert.Equal(Pointers(personae), Pointers(personaRepository.Cast<IPersonaRepository>().GetByWorld(New<World>())));
+            Assert.Equal(Pointers(domiciles), Pointers(domicileRepository.Cast<IDomicileRepository>().GetForWorld(New<World>())));
+            Assert.True(personaRepository.Cast<IDatabaseRepository>().Ready);
+
+            // The same content read from the resource reader that the manager hands to Load(BinaryReader).
+            asked.Clear();
+            qualities.Load(reader);
+            areaRepository.Load(reader);
+            personaRepository.Load(reader);
+            domicileRepository.Load(reader);
+            Assert.Equal(new[] { "reader", "reader", "reader", "reader" }, asked);
+            Assert.Equal(Pointers(personae), Pointers(personaRepository.Cast<IPersonaRepository>().GetByWorld(New<World>())));
+            Assert.Equal(5, System.Linq.Enumerable.Count(qualities.Cast<IQualityRepository>().GetAllQualityContentEagerly()));
+        }
+
+        private static Priderel.Data.QualityRepository LoadedQualities(Dictionary<string, Quality[]> files, params Quality[] loaded)
+        {
+            files["Qualities"] = loaded;
+            var repository = new Priderel.Data.QualityRepository(New<IDeserializationService>(), null);
+            repository.Cast<IDatabaseRepository>().Load();
+            return repository;
+        }
+
         [Fact]
         public void TheQualityRepositoryServesTheSecondChanceQualitiesThatSpendAQuality()
         {
@@ -326,12 +394,8 @@ namespace Tests
             var plain = content.Add("Plain", 10, Normal, null);
             var retry = content.Add("Retry", 11, QualityUrgency.SecondChance, hull);
             var other = content.Add("Other", 12, QualityUrgency.SecondChance, plain);
-            files["qualities"] = new[] { hull, plain, retry, other };
-            var repository = new Priderel.Data.QualityRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null);
-            repository.Load("qualities");
+            var program = LoadedQualities(files, hull, plain, retry, other).Cast<IQualityRepository>();
 
-            var program = repository.Cast<IQualityRepository>();
-            Assert.Equal(4, System.Linq.Enumerable.Count(program.GetAllQualityContentEagerly()));
             Assert.Equal(new[] { retry.Pointer }, System.Linq.Enumerable.Select(program.GetSecondChanceQualitiesFor(hull), q => q.Pointer));
             // A quality with no cost to spend has no list at all, not an empty one.
             Assert.Null(program.GetSecondChanceQualitiesFor(plain));
@@ -345,67 +409,13 @@ namespace Tests
             var stored = content.Add("Hull", 7, QualityUrgency.SecondChance, null);
             var update = content.Add("Hull", 7, QualityUrgency.SecondChance, null);
             var added = content.Add("Sails", 8, QualityUrgency.SecondChance, null);
-            files["first"] = new[] { stored };
-            files["update"] = new[] { update, added };
-            var repository = new Priderel.Data.QualityRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null);
-            repository.Load("first");
+            var repository = LoadedQualities(files, stored);
             content.Copies.Clear();
 
-            repository.Load("update");
+            files["Qualities"] = new[] { update, added };
+            repository.Cast<IDatabaseRepository>().Load();
             Assert.Equal(new[] { (update.Pointer, stored.Pointer), (added.Pointer, IntPtr.Zero) }, content.Copies);
             Assert.Equal(new[] { update.Pointer, added.Pointer }, System.Linq.Enumerable.Select(repository.GetAllQualityContentEagerly(), q => q.Pointer));
-        }
-
-        [Fact]
-        public void TheAreaRepositoryServesTheAreasOfItsFileToTheMap()
-        {
-            var areas = new Il2CppSystem.Collections.Generic.List<Area>();
-            areas.Add(New<Area>());
-            areas.Add(New<Area>());
-            var file = New<Priderel.Data.AreasData>();
-            file.areas = areas;
-            string read = null;
-            using var json = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "DeserializeFromJson",
-                (self, args) => { read = Il2CppRuntime.Arg<string>(args, 0); return Il2CppRuntime.Return(file); });
-            var repository = new Priderel.Data.AreaRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null, null, null);
-
-            repository.Load("{areas}");
-            Assert.Equal("{areas}", read);
-            var map = repository.Cast<IAreaRepository>().GetAllForMap();
-            Assert.Equal(new[] { areas[0].Pointer, areas[1].Pointer }, System.Linq.Enumerable.Select(map, a => a.Pointer));
-        }
-
-        [Fact]
-        public void ThePersonaRepositoryReadsItsFileUnderItsSlugAndServesItForAWorld()
-        {
-            var personae = new Il2CppSystem.Collections.Generic.List<Persona>();
-            personae.Add(New<Persona>());
-            string asked = null;
-            using var read = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "Deserialize",
-                (self, args) => { asked = Il2CppRuntime.Arg<string>(args, 0) + "/" + Il2CppRuntime.Arg<string>(args, 1); return Il2CppRuntime.Return(personae); });
-            var repository = new Skyless.Assets.Code.Priderel.Data.PersonaRepository(New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>(), null, null, null);
-
-            repository.Load("crew");
-            Assert.Equal("persona/crew", asked);
-            var ofWorld = repository.Cast<IPersonaRepository>().GetByWorld(New<World>());
-            Assert.Equal(new[] { personae[0].Pointer }, System.Linq.Enumerable.Select(ofWorld, p => p.Pointer));
-        }
-
-        [Fact]
-        public void TheDomicileRepositoryServesItsLoadedDomicilesForAWorld()
-        {
-            var domiciles = new Il2CppSystem.Collections.Generic.List<Domicile>();
-            domiciles.Add(New<Domicile>());
-            domiciles.Add(New<Domicile>());
-            using var read = Native(typeof(Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService), "DeserializeFrom",
-                (self, args) => Il2CppRuntime.Arg<string>(args, 0) == "homes" ? Il2CppRuntime.Return(domiciles) : IntPtr.Zero);
-            var repository = new Skyless.Assets.Code.Priderel.Data.DomicileRepository(null, New<Skyless.Assets.Code.Skyless.Utilities.Serialization.IDeserializationService>());
-            var program = repository.Cast<IDomicileRepository>();
-            // Before any content is loaded there is no cache to read.
-            Assert.Throws<Il2CppException>(() => program.GetForWorld(New<World>()));
-
-            repository.Load("homes");
-            Assert.Equal(new[] { domiciles[0].Pointer, domiciles[1].Pointer }, System.Linq.Enumerable.Select(program.GetForWorld(New<World>()), d => d.Pointer));
         }
     }
 }

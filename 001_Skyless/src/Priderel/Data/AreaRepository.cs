@@ -10,7 +10,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 
 namespace Priderel.Data
 {
-	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IAreaRepository))]
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(IAreaRepository), typeof(IDatabaseRepository))]
 	public class AreaRepository : RepositoryWithNameGet<Area>
 	{
 		private readonly IDeserializationService _serializationService;
@@ -37,6 +37,14 @@ namespace Priderel.Data
 			}
 		}
 
+		// The IDatabaseRepository members that the repository manager calls, declared here: the class
+		// injector gives the native object this class's own members, not those of its bases.
+		public new void Load() => base.Load();
+
+		public new void Load(BinaryReader reader) => base.Load(reader);
+
+		public override bool Ready => base.Ready;
+
 		/// <summary>
 		/// Areas need no further linking after deserialization, so each is returned unchanged.
 		/// </summary>
@@ -49,9 +57,7 @@ namespace Priderel.Data
 		{
 			get
 			{
-				// The json string is captured by the lambda and read only once the returned
-				// sequence is iterated.
-				return (string json) => AreaRepository.EnumerateAreas(() => this._serializationService.DeserializeFromJson<AreasData>(json, null));
+				return (string slug) => this._serializationService.DeserializeAreas(slug);
 			}
 		}
 
@@ -59,7 +65,7 @@ namespace Priderel.Data
 		{
 			get
 			{
-				return (BinaryReader reader) => AreaRepository.EnumerateAreas(() => this._serializationService.DeserializeFromReader<AreasData>(reader, null));
+				return (BinaryReader reader) => this._serializationService.DeserializeAreasFromResources(reader);
 			}
 		}
 

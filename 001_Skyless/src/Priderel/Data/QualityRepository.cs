@@ -9,7 +9,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Logging;
 
 namespace Priderel.Data
 {
-	[UnhollowerRuntimeLib.Il2CppImplements(typeof(Priderel.Core.DataInterfaces.IQualityRepository))]
+	[UnhollowerRuntimeLib.Il2CppImplements(typeof(Priderel.Core.DataInterfaces.IQualityRepository), typeof(Priderel.Core.DataInterfaces.IDatabaseRepository))]
 	public class QualityRepository : RepositoryWithNameGet<Quality>
 	{
 		public QualityRepository(System.IntPtr pointer) : base(pointer, null) { }
@@ -28,11 +28,19 @@ namespace Priderel.Data
 			}
 		}
 
+		// The IDatabaseRepository members that the repository manager calls, declared here: the class
+		// injector gives the native object this class's own members, not those of its bases.
+		public new void Load() => base.Load();
+
+		public new void Load(BinaryReader reader) => base.Load(reader);
+
+		public override bool Ready => base.Ready;
+
 		protected override Func<string, IEnumerable<Quality>> Deserializer
 		{
 			get
 			{
-				return new Func<string, IEnumerable<Quality>>(contents => this._serializationService.Deserialize<Quality>(contents));
+				return new Func<string, IEnumerable<Quality>>(slug => this._serializationService.DeserializeQualities(slug));
 			}
 		}
 
@@ -40,7 +48,7 @@ namespace Priderel.Data
 		{
 			get
 			{
-				return new Func<BinaryReader, IEnumerable<Quality>>(reader => this._serializationService.Deserialize<Quality>(reader));
+				return new Func<BinaryReader, IEnumerable<Quality>>(reader => this._serializationService.DeserializeQualitiesFromResources(reader));
 			}
 		}
 

@@ -40,11 +40,11 @@ namespace Priderel.Data.BaseClasses
         /// <summary>Links one deserialized entity to the others; the base keeps it as it is.</summary>
         protected virtual T Hydrate(T entity) => entity;
 
-        /// <summary>Loads the content string through Deserializer: each entity hydrated, then cached in place of what was there.</summary>
-        public void Load(string contents) => this.Store(this.Deserializer(contents));
+        /// <summary>Loads the content of the Slug through Deserializer (IDatabaseRepository.Load, as the repository manager calls it): each entity hydrated, then cached in place of what was there.</summary>
+        public void Load() => this.Store(this.Deserializer(this.Slug));
 
-        /// <summary>Loads the resource reader through DeserializerFromResources, as Load does.</summary>
-        public void LoadFromResources(BinaryReader reader) => this.Store(this.DeserializerFromResources(reader));
+        /// <summary>Loads the resource reader through DeserializerFromResources, as Load() does.</summary>
+        public void Load(BinaryReader reader) => this.Store(this.DeserializerFromResources(reader));
 
         private void Store(IEnumerable<T> entities)
         {

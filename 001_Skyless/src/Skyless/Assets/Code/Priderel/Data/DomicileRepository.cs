@@ -9,7 +9,7 @@ using Skyless.Assets.Code.Skyless.Utilities.Serialization;
 
 namespace Skyless.Assets.Code.Priderel.Data
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(global::Priderel.Core.DataInterfaces.IDomicileRepository))]
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(global::Priderel.Core.DataInterfaces.IDomicileRepository), typeof(global::Priderel.Core.DataInterfaces.IDatabaseRepository))]
     public class DomicileRepository : Repository<Domicile>
     {
         private readonly IDeserializationService _serializationService;
@@ -25,6 +25,14 @@ namespace Skyless.Assets.Code.Priderel.Data
 
         public override string Slug => "domiciles";
 
+        // The IDatabaseRepository members that the repository manager calls, declared here: the class
+        // injector gives the native object this class's own members, not those of its bases.
+        public new void Load() => base.Load();
+
+        public new void Load(BinaryReader reader) => base.Load(reader);
+
+        public override bool Ready => base.Ready;
+
         /// <summary>
         /// Returns each record as it is; every record returned by GetForWorld passes through here.
         /// </summary>
@@ -34,14 +42,14 @@ namespace Skyless.Assets.Code.Priderel.Data
         }
 
         protected override Func<string, IEnumerable<Domicile>> Deserializer =>
-            s => _serializationService.DeserializeFrom<Il2CppSystem.Collections.Generic.List<Domicile>>(s);
+            s => _serializationService.DeserializeDomiciles(s);
 
         /// <summary>
         /// Binary resources are read through the same service, into the same list type as text
         /// input.
         /// </summary>
         protected override Func<BinaryReader, IEnumerable<Domicile>> DeserializerFromResources =>
-            r => _serializationService.DeserializeFrom<Il2CppSystem.Collections.Generic.List<Domicile>>(r);
+            r => _serializationService.DeserializeDomicilesFromResources(r);
 
         public IEnumerable<Domicile> GetForWorld(World world)
         {

@@ -9,7 +9,7 @@ using JetBrains.Annotations;
 
 namespace Skyless.Assets.Code.Priderel.Data
 {
-    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPersonaRepository))]
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IPersonaRepository), typeof(IDatabaseRepository))]
     public class PersonaRepository : global::Priderel.Data.BaseClasses.Repository<Persona>
     {
         private readonly IDeserializationService _serializationService;
@@ -31,10 +31,18 @@ namespace Skyless.Assets.Code.Priderel.Data
         }
 
         /// <summary>
-        /// This key is passed to the deserialization service with each file name, so changing it
-        /// changes which content files are loaded as personas.
+        /// This key is passed to the deserialization service, so changing it changes which content
+        /// files are loaded as personas.
         /// </summary>
         public override string Slug => "persona";
+
+        // The IDatabaseRepository members that the repository manager calls, declared here: the class
+        // injector gives the native object this class's own members, not those of its bases.
+        public new void Load() => base.Load();
+
+        public new void Load(BinaryReader reader) => base.Load(reader);
+
+        public override bool Ready => base.Ready;
 
         #region Repository Override
 
@@ -56,9 +64,10 @@ namespace Skyless.Assets.Code.Priderel.Data
         /// and InterspecificEncounterRepository for an example that does thi
         /// </summary>
         protected override Func<string, IEnumerable<Persona>> Deserializer =>
-            fileName => _serializationService.Deserialize<Persona>(Slug, fileName);
+            slug => _serializationService.DeserializePersonae(slug);
 
-        protected override Func<BinaryReader, IEnumerable<Persona>> DeserializerFromResources => null;
+        protected override Func<BinaryReader, IEnumerable<Persona>> DeserializerFromResources =>
+            reader => _serializationService.DeserializePersonaeFromResources(reader);
 
         public IList<Persona> GetByWorld(World world)
         {
