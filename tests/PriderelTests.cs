@@ -417,5 +417,35 @@ namespace Tests
             Assert.Equal(new[] { (update.Pointer, stored.Pointer), (added.Pointer, IntPtr.Zero) }, content.Copies);
             Assert.Equal(new[] { update.Pointer, added.Pointer }, System.Linq.Enumerable.Select(repository.GetAllQualityContentEagerly(), q => q.Pointer));
         }
+
+        [Fact]
+        public void TheDebugMenuReloadsTheQualitiesAndTheIndexFindsItsAreasById()
+        {
+            var files = new Dictionary<string, Quality[]>();
+            using var content = new QualityContent(files);
+            var hull = content.Add("Hull", 7, QualityUrgency.SecondChance, null);
+            var crew = content.Add("Crew", 8, QualityUrgency.SecondChance, null);
+            var qualities = LoadedQualities(files, hull);
+            var program = qualities.Cast<IQualityRepository>();
+            var menu = new DebugController(null, program, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                New<Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Interfaces.IWorldDataRepository>(), null, null);
+
+            // The menu's repository update reloads the qualities, and the list it edits holds them all.
+            files["Qualities"] = new[] { hull, crew };
+            typeof(DebugController).GetMethod("UpdateRepositories", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, null);
+            Assert.Equal(new[] { hull.Pointer, crew.Pointer }, Pointers(program.GetAllQualityContentEagerly()));
+
+            // The index's areas come by id from the area repository's loaded areas; an unknown id gives null.
+            var areas = Many<Area>(3);
+            for (int i = 0; i < areas.Length; i++) content.Of[areas[i].Pointer] = ("Area " + i, 11 + i, default, null);
+            using var areaFile = Native(typeof(IDeserializationService), "DeserializeAreas", (self, args) => Answer(areas));
+            var areaRepository = new Priderel.Data.AreaRepository(New<IDeserializationService>(), null, null, null);
+            areaRepository.Cast<IDatabaseRepository>().Load();
+            var index = new Skyless.Assets.Code.Skyless.UI.Controllers.IndexController(null, null, null, areaRepository.Cast<IAreaRepository>(), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            var found = (List<Area>)typeof(Skyless.Assets.Code.Skyless.UI.Controllers.IndexController).GetMethod("RetrieveAreas", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(index, new object[] { new List<int> { 12, 40 } });
+            Assert.Equal(areas[1].Pointer, found[0].Pointer);
+            Assert.Null(found[1]);
+        }
     }
 }

@@ -152,7 +152,7 @@ public partial class DebugController : Controller {
     }
 
     private void UpdateRepositories() {
-        _qualityRepository.RebuildCache();
+        _qualityRepository.Cast<IDatabaseRepository>().Load();
         _worldDataRepository.RebuildRepositoryFromCache();
     }
 
@@ -186,7 +186,7 @@ public partial class DebugController : Controller {
         }, _configuration.BootSkipDebug);
 
         // Try not to mutate the quality during the enumeration
-        _allQualities = _qualityRepository.AllQualities;
+        _allQualities = _qualityRepository.GetAllQualityContentEagerly().ToList();
 
         _presenterFactory.CreateToggleButton(transform, "Editor Only Locked Scene", set => {
             _sceneLoader.EditorOnlyLockScene = set || !_sceneLoader.EditorOnlyLockScene;
@@ -268,8 +268,8 @@ public partial class DebugController : Controller {
         _presenterFactory.CreateMenuButton(transform, "Generate Scenes", () => StartCoroutine(GenerateAllScenes()));
 
         // Case-sensitive substring match on the title. The query is lazy, so each Skip/Take below
-        // re-filters AllQualities.
-        var moods = _qualityRepository.AllQualities.Where(x => x.CultureTitle.Contains("moode"));
+        // re-filters the repository's list.
+        var moods = _qualityRepository.GetAllQualityContentEagerly().Where(x => x.CultureTitle.Contains("moode"));
         row = _presenterFactory.CreateHorizontalScrollContainer(transform.parent, "", false);
         // Batches cover matches 0–39, 40–79, 80–119, and 120 onward. With 130 matches, the last
         // batch holds 10.
@@ -299,7 +299,7 @@ public partial class DebugController : Controller {
 
         _genericEdit = GetComponent<DebugStatAdjuster>();
         // Only qualities that are non-empty and have a non-empty Id are offered for editing.
-        _genericEdit.Setup(_characterService.CurrentCharacter.Data.Qualities, _qualityRepository.AllQualities.Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
+        _genericEdit.Setup(_characterService.CurrentCharacter.Data.Qualities, _qualityRepository.GetAllQualityContentEagerly().Where(x => x.IsNotNullOrEmpty() && x.Id.IsNotNullOrEmpty()));
     }
 
     private void SetupDateAdjuster(Quality startq) {

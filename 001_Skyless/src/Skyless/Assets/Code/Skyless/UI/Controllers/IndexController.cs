@@ -337,7 +337,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         {
             // Order follows the input ids, so the first id decides the area chosen in
             // DisplayAreas.
-            return areas.Select(areaId => _areaRepository.FindById(areaId)).ToList();
+            return areas.Select(areaId => _areaRepository.GetAllForMap().FirstOrDefault(area => area.Id == areaId)).ToList();
         }
 
         #endregion
