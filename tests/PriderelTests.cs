@@ -447,5 +447,54 @@ namespace Tests
             Assert.Equal(areas[1].Pointer, found[0].Pointer);
             Assert.Null(found[1]);
         }
+
+        [Fact]
+        public void DockingLooksUpTheMusicThemeAndTheLocationDirectionEachThroughItsOwnTryGet()
+        {
+            var provider = New<Priderel.Core.Provider.IWellKnownQualityProvider>();
+            var theme = New<Priderel.Core.Provider.GameplayWellKnownQuality>();
+            var direction = New<Priderel.Core.Provider.GameplayWellKnownQuality>();
+            // The host's provider has one TryGet for each kind of key.
+            IntPtr TryGet(string key) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Priderel.Core.Provider.IWellKnownQualityProvider>.NativeClassPtr, false, "TryGet", "System.Boolean", key, "Priderel.Core.Provider.GameplayWellKnownQuality&");
+            Il2CppMethodBody Finds(Priderel.Core.Provider.GameplayWellKnownQuality quality) => (self, args) => { *(IntPtr*)args[1] = quality.Pointer; return Il2CppRuntime.Box(true); };
+            var byMusic = TryGet("Priderel.Core.Provider.SkylessMusicQualities");
+            var byQuality = TryGet("Priderel.Core.Provider.SkylessQualities");
+            var port = new Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts.PortBehaviour();
+            var music = New<Skyless.Assets.Code.Skyless.Game.Config.SkylessGameMusicConfig>();
+            var gameQualities = New<Skyless.Assets.Code.Skyless.Game.Services.GameStateQualities>();
+            var set = new List<string>();
+            using var owner = Native(typeof(Component), "get_gameObject", (self, args) => New<GameObject>().Pointer);
+            using var portOf = Native(typeof(GameObject), "GetComponent", (self, args) => port.Pointer);
+            using var config = Native(typeof(Skyless.Assets.Code.Skyless.Game.Config.IConfiguration), "GetConfigItem", (self, args) => music.Pointer);
+            using var autoDetect = Native(typeof(Skyless.Assets.Code.Skyless.Game.Config.SkylessGameMusicConfig), "SetQualityToAutoDetect",
+                (self, args) => { set.Add(args[0] == theme.Pointer ? "music theme" : "?"); return IntPtr.Zero; });
+            using var qualitiesOf = Native(typeof(Skyless.Assets.Code.Skyless.Game.Services.IGameState), "get_Qualities", (self, args) => gameQualities.Pointer);
+            using var setString = Native(typeof(Skyless.Assets.Code.Skyless.Game.Services.GameStateQualities), "SetString",
+                (self, args) => { set.Add(args[0] == direction.Pointer ? "direction" : "?"); return IntPtr.Zero; });
+            using var camera = Native(typeof(Camera), "get_main", (self, args) => New<Camera>().Pointer);
+            using var clock = Native(typeof(Component), "GetComponent", (self, args) => New<Skyless.Assets.Code.Skyless.Game.Services.MonoBehaviourClockSignalListener>().Pointer);
+            var dock = new Skyless.Assets.Code.Skyless.Game.BehaviourScripts.DockTerrorReductionBehaviour
+            {
+                Port = port, _wellKnownQualityProvider = provider, _HUDController = New<Skyless.Assets.Code.Skyless.UI.Interfaces.IHUDController>(),
+                _config = New<Skyless.Assets.Code.Skyless.Game.Config.IConfiguration>(), _gameState = New<Skyless.Assets.Code.Skyless.Game.Services.IGameState>(),
+            };
+            Il2CppRuntime.Register(byMusic, Finds(theme));
+            Il2CppRuntime.Register(byQuality, Finds(direction));
+            try
+            {
+                // The engine's message when the port's collider enters the dock's trigger.
+                IntPtr enter = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, "OnTriggerEnter2D", 1);
+                IntPtr* args = stackalloc IntPtr[] { New<Collider2D>().Pointer };
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(dock.Pointer, enter), dock.Pointer, (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+            finally
+            {
+                Il2CppRuntime.Register(byMusic, null);
+                Il2CppRuntime.Register(byQuality, null);
+            }
+            Assert.Equal(new[] { "music theme", "direction" }, set);
+        }
     }
 }

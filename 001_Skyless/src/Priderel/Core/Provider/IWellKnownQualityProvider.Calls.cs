@@ -10,8 +10,8 @@ namespace Priderel.Core.Provider
         private static readonly IntPtr NativeClassPtrOfCalls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.Provider", "IWellKnownQualityProvider");
         private static readonly IntPtr NativeMethodInfoPtr_get_Qualities_Public_Virtual_IEnumerable_Quality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "get_Qualities", 0);
 
-        private static readonly IntPtr NativeMethodInfoPtr_TryGet_Public_Virtual_Boolean_SkylessMusicQualities_GameplayWellKnownQuality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "TryGet", 2);
-        private static readonly IntPtr NativeMethodInfoPtr_TryGet_Public_Virtual_Boolean_SkylessQualities_GameplayWellKnownQuality_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfCalls, "TryGet", 2);
+        private static readonly IntPtr NativeMethodInfoPtr_TryGet_Public_Virtual_Boolean_SkylessMusicQualities_GameplayWellKnownQuality_0 = IL2CPP.GetIl2CppMethod(NativeClassPtrOfCalls, false, "TryGet", "System.Boolean", "Priderel.Core.Provider.SkylessMusicQualities", "Priderel.Core.Provider.GameplayWellKnownQuality&");
+        private static readonly IntPtr NativeMethodInfoPtr_TryGet_Public_Virtual_Boolean_SkylessQualities_GameplayWellKnownQuality_0 = IL2CPP.GetIl2CppMethod(NativeClassPtrOfCalls, false, "TryGet", "System.Boolean", "Priderel.Core.Provider.SkylessQualities", "Priderel.Core.Provider.GameplayWellKnownQuality&");
 
         public unsafe bool TryGet(SkylessMusicQualities key, out GameplayWellKnownQuality quality) => TryGet(NativeMethodInfoPtr_TryGet_Public_Virtual_Boolean_SkylessMusicQualities_GameplayWellKnownQuality_0, (IntPtr)(&key), out quality);
 
