@@ -1010,7 +1010,6 @@ namespace Tests
                 _bodies.Add(Native(typeof(Shop), "get_SectionID", (self, args) => Il2CppRuntime.Return(Ids[self])));
                 _bodies.Add(Native(typeof(Shop), "GetShopQualityListName", (self, args) => Il2CppRuntime.Return(Ids[self] + "_list")));
                 _bodies.Add(Native(typeof(Shop), "IsUnlockable", (self, args) => Il2CppRuntime.Box(!Ids[self].Contains("sealed"))));
-                _bodies.Add(Native(typeof(Shop), "IsShipyard", (self, args) => Il2CppRuntime.Box(Ids[self].Contains("yard"))));
                 _bodies.Add(Native(typeof(IEquipmentService), "GetListOfEquipment", (self, args) => Offered.Pointer));
                 _bodies.Add(Native(typeof(IEquipmentService), "GetEquipmentByID", (self, args) => Offered.First(a => Ids[Equipment[a.Pointer]] == Il2CppRuntime.Arg<string>(args, 0)).Pointer));
                 _bodies.Add(Native(typeof(ICharacterService), "get_MainCharacter", (self, args) => Main.Pointer));

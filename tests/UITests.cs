@@ -145,7 +145,7 @@ namespace Tests
             }
             var variables = New<StoryletVariables>();
             native.Add(Native(typeof(IGameState), "GetStoryletVariables", (self, args) => variables.Pointer));
-            native.Add(Native(typeof(IEventRepository), "GetBranchesInEvent", (self, args) => *(int*)args[0] == 12 ? branches.Pointer : IntPtr.Zero));
+            native.Add(Native(typeof(IEventRepository), "GetBranchesAndBranchRequirementsForEvent", (self, args) => *(int*)args[0] == 12 ? branches.Pointer : IntPtr.Zero));
             native.Add(Native(typeof(Entity), "get_Id", (self, args) => Il2CppRuntime.Box(self == theEvent.Pointer ? 12 : 0)));
             native.Add(Native(typeof(Branch), "get_UniqueId", (self, args) => ids[self]));
             native.Add(Native(typeof(Branch), "get_Title", (self, args) => Il2CppRuntime.Return(titles[self])));

@@ -20,18 +20,6 @@ namespace Priderel.Core
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
-        private static readonly IntPtr NativeMethodInfoPtr_IsShipyard_Public_Virtual_bool_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Shop"), "IsShipyard", 0);
-
-        [CallerCount(0)]
-        public unsafe bool IsShipyard()
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_IsShipyard_Public_Virtual_bool_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
         private static readonly IntPtr NativeMethodInfoPtr_GetShopQualityListName_Public_Virtual_string_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core", "Shop"), "GetShopQualityListName", 0);
 
         [CallerCount(0)]

@@ -444,16 +444,17 @@ namespace Priderel.Core.DataInterfaces
         
         private static readonly IntPtr NativeMethodInfoPtr_GetFacetTwistBranches_Public_Abstract_Virtual_New_IEnumerable_1_Branch_Int32_Int32_Character_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetBranchesInEvent_Public_int_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Core.DataInterfaces", "IEventRepository"), "GetBranchesInEvent", 1);
-
-        public unsafe Il2CppSystem.Collections.Generic.IList<Branch> GetBranchesInEvent(int eventId)
+        [CallerCount(0)]
+        public global::Il2CppSystem.Collections.Generic.IList<Branch> GetBranchesAndBranchRequirementsForEvent(int eventId)
         {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&eventId);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetBranchesInEvent_Public_int_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Branch>(result);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr output = default(IntPtr);
+            var __args = stackalloc IntPtr[1];
+            __args[0] = (IntPtr)(&eventId);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, IEventRepository.NativeMethodInfoPtr_GetBranchesAndBranchRequirementsForEvent_Public_Abstract_Virtual_New_IList_1_Branch_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref output);
+            Il2CppException.RaiseExceptionIfNecessary(output);
+            IntPtr il2cppObject = ret;
+            return (il2cppObject == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<Branch>(il2cppObject);
         }
     }
 }

@@ -71,36 +71,6 @@ namespace Priderel.Presentation.PresentationData
             }
         }
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_Label_Public_Virtual_String_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "PossessionPresentation"), "get_Label", 0);
-
-        public unsafe string Label
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Label_Public_Virtual_String_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(result);
-            }
-        }
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_String_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "PossessionPresentation"), "get_Title", 0);
-
-        public unsafe string Title
-        {
-            [CallerCount(0)]
-            get
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Title_Public_Virtual_String_None_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(result);
-            }
-        }
-
         private static readonly IntPtr NativeMethodInfoPtr_get_HexValue_Public_Virtual_String_None_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Priderel.Presentation.PresentationData", "PossessionPresentation"), "get_HexValue", 0);
 
         public unsafe string HexValue

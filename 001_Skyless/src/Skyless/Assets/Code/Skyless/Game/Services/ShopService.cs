@@ -32,7 +32,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 			// The shop list quality's first modifier value must stay below the character's
 			// MaxListEntries. Shipyards need only be unlockable. Other shops also need the main
 			// character to be unlocked for the player.
-			Func<Shop, bool> predicate = (Shop x) => int.Parse(this._characterService.GetModifierByName(x.GetShopQualityListName())[0]) < this._characterService.MainCharacter.MaxListEntries && x.IsUnlockable() && (x.IsShipyard() || unlockForPlayer);
+			Func<Shop, bool> predicate = (Shop x) => int.Parse(this._characterService.GetModifierByName(x.GetShopQualityListName())[0]) < this._characterService.MainCharacter.MaxListEntries && x.IsUnlockable() && (this.IsShopAShipyard(x) || unlockForPlayer);
 			return shops.Where(predicate);
 		}
 

@@ -127,7 +127,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             // The origin is read as a string selection, unlike the ambition choices, which are
             // read as ints.
             var origin = _gameState.GetStoryletVariables().GetStringSelection(ORIGIN_STORYLET_ID, 0);
-            var branches = _eventRepository.GetBranchesInEvent(_originEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_originEvent.Id);
             // Assumes a branch exists whose code equals the stored selection. With none,
             // FirstOrDefault yields null and the next line's property access throws.
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == origin);
@@ -137,7 +137,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private string ReturnOriginDescription()
         {
             var origin = _gameState.GetStoryletVariables().GetStringSelection(ORIGIN_STORYLET_ID, 0);
-            var branches = _eventRepository.GetBranchesInEvent(_originEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_originEvent.Id);
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == origin);
             return _formatter.TransformString(branch.Description);
         }
@@ -145,7 +145,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private string ReturnOriginDescriptiveExtract()
         {
             var origin = _gameState.GetStoryletVariables().GetStringSelection(ORIGIN_STORYLET_ID, 0);
-            var branches = _eventRepository.GetBranchesInEvent(_originEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_originEvent.Id);
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == origin);
             // The extra text lines are joined with single spaces before formatting, so ["A", "B"]
             // becomes "A B".
@@ -157,7 +157,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             // Index 1 of the ambition selection holds the history choice, while index 0 holds the
             // twist. Swapping them would show the twist's text under the history heading.
             var historyChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 1);
-            var branches = _eventRepository.GetBranchesInEvent(_ambitionEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_ambitionEvent.Id);
             // Branch codes are strings, so the int selection is matched through ToString. A choice
             // of 3 matches code "3" but not "03".
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == historyChoice.ToString());
@@ -167,7 +167,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private string ReturnHistoryIcon()
         {
             var historyChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 1);
-            var branches = _eventRepository.GetBranchesInEvent(_ambitionEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_ambitionEvent.Id);
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == historyChoice.ToString());
             // The icon reference also passes through the formatter, so any markup in ImageRef is
             // transformed just like the display text.
@@ -177,7 +177,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private string ReturnHistoryDescription()
         {
             var historyChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 1);
-            var branches = _eventRepository.GetBranchesInEvent(_ambitionEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_ambitionEvent.Id);
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == historyChoice.ToString());
             return _formatter.TransformString(branch.Description);
         }
@@ -189,7 +189,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         private string ReturnTwistDescriptiveExtract()
         {
             var twistChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 0);
-            var branches = _eventRepository.GetBranchesInEvent(_ambitionEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_ambitionEvent.Id);
             var branch = branches.FirstOrDefault(b => b.UniqueId.BranchCode == twistChoice.ToString());
             return _formatter.TransformString(string.Join(" ", branch.AdditionalText));
         }
@@ -202,7 +202,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
         {
             var twistChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 0);
             var historyChoice = _gameState.GetStoryletVariables().GetIntSelection(AMBITION_STORYLET_ID, 1);
-            var branches = _eventRepository.GetBranchesInEvent(_ambitionEvent.Id);
+            var branches = _eventRepository.GetBranchesAndBranchRequirementsForEvent(_ambitionEvent.Id);
             // Where keeps the repository's branch order, not twist-then-history order. With
             // branches coded "2" then "5", twist 5 and history 2, the result is "<title of 2>,
             // <title of 5>". A branch whose code equals both choices appears once, and no match

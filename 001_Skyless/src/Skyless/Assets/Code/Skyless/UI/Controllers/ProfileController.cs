@@ -398,7 +398,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
                         {
                             dd = catPresenter._associatedPossessions.FirstOrDefault(d =>
                                 d.Item1.Possessions.Select(p =>
-                                    p.AsPresentation(_characterService.CurrentCharacter)).Select(p => p.Label).ToList()
+                                    p.AsPresentation(_characterService.CurrentCharacter)).Select(p => p.Name).ToList()
                                 .Contains(sbSibling));
                         }
 
@@ -746,7 +746,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
                         if (child == null) return;
 
-                        var matchingPossession = presenter._possRef.FirstOrDefault(p => p.Title.Contains(child.Title));
+                        var matchingPossession = presenter._possRef.FirstOrDefault(p => p.Name.Contains(child.Title));
 
                         if (matchingPossession == null) return;
 
