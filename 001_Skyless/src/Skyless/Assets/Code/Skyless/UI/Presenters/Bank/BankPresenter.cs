@@ -16,7 +16,12 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IBankPresenter))]
     public partial class BankPresenter : PanelPresenter
     {
+        public BankPresenter(System.IntPtr pointer) : base(pointer) { }
+        public BankPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<BankPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
+        Button IBankPresenter_CloseButton => CloseButton;
         public override bool HasSecondary { get; }
+        ControllerPrompts IBankPresenter_MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
         public CanvasGroup BankCanvasGroup;
         public Button CloseButton;
         public TextMeshProUGUI Name;
@@ -27,6 +32,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
         public Slider HoldBar;
         public TextMeshProUGUI HoldBarText;
         public ChromelessScrollRect ScrollRect;
+        ChromelessScrollRect IBankPresenter_ScrollRect => ScrollRect;
         public IGameState _gameState;
         public IPlayerInput _playerInput;
         public IControllerService _controllerService;
@@ -35,6 +41,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Bank
         private int _currentMaxHull;
         public int CurrentMaxHull => _currentMaxHull;
 
+        CanvasGroup IBankPresenter_BankCanvasGroup => BankCanvasGroup;
         /// <summary>
         /// Items are placed into this grid by the caller, and the presenter only exposes it.
         /// </summary>

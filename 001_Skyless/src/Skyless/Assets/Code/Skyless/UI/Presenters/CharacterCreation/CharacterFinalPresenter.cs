@@ -20,6 +20,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
     public class CharacterFinalPresenter : Presenter
     {
         public CharacterFinalPresenter(System.IntPtr pointer) : base(pointer) { }
+        public CharacterFinalPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<CharacterFinalPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public IWellKnownQualityProvider _wellKnownQualityProvider;
         
@@ -73,8 +74,41 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation
 		/// </summary>
 		public Action<TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI, TextMeshProUGUI> UpdateData;
 
+		/// <summary>
+		/// The interface members forward to the public fields, so a value set through the
+		/// interface is the same one the inspector shows.
+		/// </summary>
+		CharacterChoicePresenter ICharacterFinalPresenter_OriginChoice
+		{
+			get { return OriginChoice; }
+			set { OriginChoice = value; }
+		}
 
+		CharacterChoicePresenter ICharacterFinalPresenter_AffiliationChoice
+		{
+			get { return AffiliationChoice; }
+			set { AffiliationChoice = value; }
+		}
 
+		CharacterChoicePresenter ICharacterFinalPresenter_AmbitionChoice
+		{
+			get { return AmbitionChoice; }
+			set { AmbitionChoice = value; }
+		}
+
+		/// <summary>
+		/// The avatar containers are read-only through the interface; only the inspector fields
+		/// assign them.
+		/// </summary>
+		RectTransform ICharacterFinalPresenter_AvatarContainer
+		{
+			get { return AvatarContainer; }
+		}
+
+		RectTransform ICharacterFinalPresenter_AvatarSizeContainer
+		{
+			get { return AvatarSizeContainer; }
+		}
 
 		/// <summary>
 		/// This screen loads from the shared character creation prefab rather than a prefab of its

@@ -12,12 +12,25 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
     public partial class DebugPresenter : Presenter
     {
         public DebugPresenter(System.IntPtr pointer) : base(pointer) { }
+        public DebugPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DebugPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public Button CloseButton;
         public CanvasGroup WindowCanvasGroup;
         public InputField QualityFilter;
 
+        /// <summary>
+        /// The interface setter writes the public field, so a button assigned through the
+        /// interface replaces the inspector-linked one.
+        /// </summary>
+        Button IDebugPresenter_CloseButton
+        {
+            get => CloseButton;
+            set => CloseButton = value;
+        }
 
+        CanvasGroup IDebugPresenter_WindowCanvasGroup => WindowCanvasGroup;
+
+        InputField IDebugPresenter_QualityFilter => QualityFilter;
 
         public override string PrefabPath => "DebugMenu/DebugMenu";
 

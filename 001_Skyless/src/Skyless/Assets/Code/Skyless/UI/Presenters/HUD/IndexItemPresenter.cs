@@ -12,6 +12,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
     public partial class IndexItemPresenter : Presenter
     {
         public IndexItemPresenter(System.IntPtr pointer) : base(pointer) { }
+        public IndexItemPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<IndexItemPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public Image Icon;
 
@@ -82,6 +83,16 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
         }
 
+        bool IIndexItemPresenter_StoryBtn
+        {
+            get
+            {
+                return this.StoryBtn;
+            }
+            set
+            {
+            }
+        }
 
         public UnityEngine.Sprite ButtonIcon
         {

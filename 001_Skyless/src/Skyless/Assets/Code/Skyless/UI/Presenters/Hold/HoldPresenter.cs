@@ -16,8 +16,11 @@ using UnityEngine.UI;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold;
 
+[UnhollowerRuntimeLib.Il2CppImplements(typeof(IHoldPresenter))]
 public class HoldPresenter : PanelPresenter
 {
+	public HoldPresenter(IntPtr pointer) : base(pointer) { }
+
 	public IControllerService _controllerService;
 
 	public IGameState _gameState;
@@ -195,7 +198,8 @@ public class HoldPresenter : PanelPresenter
 		return HoldGrid;
 	}
 
-	public HoldPresenter()
+	public HoldPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<HoldPresenter>())
 	{
+		UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 	}
 }

@@ -16,6 +16,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
     public partial class ProspectSlotPresenter : Presenter
     {
         public ProspectSlotPresenter(System.IntPtr pointer) : base(pointer) { }
+        public ProspectSlotPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ProspectSlotPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public IAlertController Alerter;
 
@@ -39,6 +40,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Hold
             get { return Container; }
         }
 
+        Button IProspectSlotPresenter_Button
+        {
+            get { return Button; }
+        }
 
         bool HasProspect
         {

@@ -8,9 +8,11 @@ using UnityEngine.EventSystems;
 
 namespace Skyless.Assets.Code.Skyless.UI.Presenters.Journal
 {
+    [UnhollowerRuntimeLib.Il2CppImplements(typeof(IQuestPresenter))]
     public class QuestPresenter : Presenter
     {
         public QuestPresenter(System.IntPtr pointer) : base(pointer) { }
+        public QuestPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<QuestPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public void Toggle()
         {

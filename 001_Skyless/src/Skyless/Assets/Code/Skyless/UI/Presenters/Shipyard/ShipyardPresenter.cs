@@ -13,6 +13,19 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
     [UnhollowerRuntimeLib.Il2CppImplements(typeof(IShipyardPresenter))]
     public class ShipyardPresenter : PanelPresenter
     {
+        public ShipyardPresenter(System.IntPtr pointer) : base(pointer) { }
+        public ShipyardPresenter() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ShipyardPresenter>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
+
+        /// <summary>
+        /// These interface members expose the same serialized fields, so the controller reads
+        /// whatever the prefab assigns.
+        /// </summary>
+        Button IShipyardPresenter_CloseButton => CloseButton;
+        CanvasGroup IShipyardPresenter_ShipyardCanvasGroup => ShipyardCanvasGroup;
+        RectTransform IShipyardPresenter_ContentRoot => ContentRoot;
+        ControllerPrompts IShipyardPresenter_MainPanelControllerPromptsBar => MainPanelControllerPromptsBar;
+        ScrollRect IShipyardPresenter_ScrollRect => ScrollRect;
+
         public CanvasGroup ShipyardCanvasGroup;
 
         public Button CloseButton;

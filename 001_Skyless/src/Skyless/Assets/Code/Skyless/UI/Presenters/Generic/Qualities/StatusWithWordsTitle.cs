@@ -9,6 +9,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
     public partial class StatusWithWordsTitle : Presenter
     {
         public StatusWithWordsTitle(System.IntPtr pointer) : base(pointer) { }
+        public StatusWithWordsTitle() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<StatusWithWordsTitle>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public Image Mask;
         public Sprite SquareFrame;
@@ -23,5 +24,13 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities
         public TextMeshProUGUI QualityTitle;
         public TextMeshProUGUI QualityText;
 
+        /// <summary>
+        /// The interface property reads and writes the same hidden field.
+        /// </summary>
+        Button IStatusWithWordsTitle_Button
+        {
+            get { return Button; }
+            set { Button = value; }
+        }
     }
 }
