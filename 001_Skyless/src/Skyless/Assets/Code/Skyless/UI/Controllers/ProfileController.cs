@@ -300,9 +300,17 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             var coverageConnecitonQualityLevel = coverageConnecitonQuality == null ? 0 : coverageConnecitonQuality.Level;
             var obligationConnecitonQualityLevel = obligationConnecitonQuality == null ? 0 : obligationConnecitonQuality.Level;
 
+            // Each category the character holds possessions in gets its presenter from the factory,
+            // in the profile's categories container; the suffix names the category's prefab.
+            _qualityCatPres = categorySorting
+                .Where(c => _characterService.CurrentCharacter.Possessions.Any(p => p.AssociatedQualityKey != null && p.AssociatedQualityKey.Hash == c.SortingKeyHash))
+                .Select(c => _statusCategoryFactory.Create(_presenter.CategoriesContainer, c.SortingKeyHash))
+                .ToList();
+
             foreach (var category in categorySorting)
             {
                 var catPresenter = _qualityCatPres.FirstOrDefault(x => x._categoryHash == category.SortingKeyHash);
+                if (catPresenter == null) continue;
                 catPresenter.GroupingClick = b => ToggleGroup(catPresenter, b);
 
                 var possessions = _characterService.CurrentCharacter.Possessions
