@@ -1,4 +1,6 @@
+using System;
 using Skyless.Assets.Code.Skyless.UI.Presenters.Generic;
+using UnhollowerBaseLib;
 using UnityEngine;
 using Zenject;
 
@@ -8,7 +10,20 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 	{
 		public DiContainer _diContainer;
 
-		public static string _prefabPath;
+		private static readonly IntPtr NativeFieldInfoPtr__prefabPath = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Tooltips", "WrathNotificationFactory"), "_prefabPath");
+
+		/// <summary>
+		/// The native class's static field, read by field info alone with no instance pointer.
+		/// </summary>
+		public static unsafe string _prefabPath
+		{
+			get
+			{
+				IntPtr stringPtr;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__prefabPath, (void*)(&stringPtr));
+				return IL2CPP.Il2CppStringToManaged(stringPtr);
+			}
+		}
 
 		public WrathNotificationFactory(System.IntPtr pointer) : base(pointer) { }
 
