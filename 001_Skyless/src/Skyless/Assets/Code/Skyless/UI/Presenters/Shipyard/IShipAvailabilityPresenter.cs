@@ -64,9 +64,7 @@ IntPtr exc = default(IntPtr);
 // A null value becomes a zero pointer, which clears the button on the runtime side.
 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 void** __args = stackalloc void*[1];
-// The runtime expects the address of each argument, so the pointer is passed through a local
-// rather than by value.
-__args[0] = &ptr;
+__args[0] = (void*)ptr;
 var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TradeButton_Public_Abstract_Virtual_New_set_Void_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
 }
