@@ -7,11 +7,24 @@ namespace Skyless.Assets.Code.Skyless.UI.AvatarGeneration {
     /// </summary>
     public static class Randomizer
     {
+        private static readonly global::System.IntPtr NativeClassPtr;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_RandomFloat_Public_Static_Single_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Range_Public_Static_Int32_Int32_Int32_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Range_Public_Static_Single_Single_Single_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_Bool_Public_Static_Boolean_0;
         private static readonly global::System.IntPtr NativeMethodInfoPtr_OrderByRandom_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0;
+
+        static Randomizer()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.AvatarGeneration", "Randomizer");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // Range has two overloads of two arguments, told apart by their types.
+            NativeMethodInfoPtr_RandomFloat_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RandomFloat", "System.Single");
+            NativeMethodInfoPtr_Range_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Range", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Range_Public_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Range", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Bool_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Bool", "System.Boolean");
+            NativeMethodInfoPtr_OrderByRandom_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "OrderByRandom", "IEnumerable<T>", "IEnumerable<T>");
+        }
 
         /// <summary>
         /// Holds one native method pointer per element type T, because a generic method needs a
@@ -19,7 +32,7 @@ namespace Skyless.Assets.Code.Skyless.UI.AvatarGeneration {
         /// </summary>
         private sealed class MethodInfoStoreGeneric_OrderByRandom_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static global::System.IntPtr Pointer;
+            internal static global::System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_OrderByRandom_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -68,6 +81,21 @@ namespace Skyless.Assets.Code.Skyless.UI.AvatarGeneration {
             private static readonly global::System.IntPtr NativeFieldInfoPtr_CachedKeySelector;
             private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_OrderByRandomKey_Internal_Single_T_0;
+
+            static OrderByRandomLambdas()
+            {
+                // Closed over T, so the singleton and its cached key selector belong to this T's
+                // native class; the members go by the compiler's names of the native class.
+                Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__4`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                {
+                    Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr);
+                NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr_CachedKeySelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr, "<>9__4_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr, ".ctor", 0);
+                NativeMethodInfoPtr_OrderByRandomKey_Internal_Single_T_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Randomizer.OrderByRandomLambdas<T>>.NativeClassPtr, "<OrderByRandom>b__4_0", 1);
+            }
 
             /// <summary>
             /// Wraps an existing native object without running the native constructor.

@@ -95,6 +95,37 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
             {
                 Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BazaarController>.NativeClassPtr, "<>c");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                // The cached delegates and the lambdas go by the compiler's names in the native class.
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__43_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__43_0");
+                NativeFieldInfoPtr___9__43_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__43_1");
+                NativeFieldInfoPtr___9__43_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__43_2");
+                NativeFieldInfoPtr___9__45_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__45_0");
+                NativeFieldInfoPtr___9__45_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__45_1");
+                NativeFieldInfoPtr___9__45_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__45_2");
+                NativeFieldInfoPtr___9__46_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__46_0");
+                NativeFieldInfoPtr___9__57_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__57_4");
+                NativeFieldInfoPtr___9__57_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__57_5");
+                NativeFieldInfoPtr___9__57_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__57_7");
+                NativeFieldInfoPtr___9__57_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__57_12");
+                NativeFieldInfoPtr___9__59_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__59_0");
+                NativeFieldInfoPtr___9__59_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__59_1");
+                NativeFieldInfoPtr___9__69_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__69_2");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, ".ctor", 0);
+                NativeMethodInfoPtr__UpdateRequirementsPrompt_b__43_0_Internal_Boolean_IBazaarItemPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<UpdateRequirementsPrompt>b__43_0", 1);
+                NativeMethodInfoPtr__UpdateRequirementsPrompt_b__43_1_Internal_Boolean_IBazaarItemPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<UpdateRequirementsPrompt>b__43_1", 1);
+                NativeMethodInfoPtr__UpdateRequirementsPrompt_b__43_2_Internal_Boolean_IBazaarAvailabilityPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<UpdateRequirementsPrompt>b__43_2", 1);
+                NativeMethodInfoPtr__DisplayQualityModal_b__45_0_Internal_Boolean_IBazaarAvailabilityPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<DisplayQualityModal>b__45_0", 1);
+                NativeMethodInfoPtr__DisplayQualityModal_b__45_1_Internal_Boolean_IBazaarItemPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<DisplayQualityModal>b__45_1", 1);
+                NativeMethodInfoPtr__DisplayQualityModal_b__45_2_Internal_Boolean_IBazaarItemPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<DisplayQualityModal>b__45_2", 1);
+                NativeMethodInfoPtr__AlterQuantity_b__46_0_Internal_Boolean_IBazaarAvailabilityPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<AlterQuantity>b__46_0", 1);
+                NativeMethodInfoPtr__Show_b__57_4_Internal_Boolean_ProspectDataModel_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<Show>b__57_4", 1);
+                NativeMethodInfoPtr__Show_b__57_5_Internal_Boolean_ProspectDataModel_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<Show>b__57_5", 1);
+                NativeMethodInfoPtr__Show_b__57_7_Internal_Boolean_ProspectDataModel_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<Show>b__57_7", 1);
+                NativeMethodInfoPtr__Show_b__57_12_Internal_Boolean_ProspectDataModel_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<Show>b__57_12", 1);
+                NativeMethodInfoPtr__RemapBazaar_b__59_0_Internal_Boolean_IBazaarAvailabilityPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<RemapBazaar>b__59_0", 1);
+                NativeMethodInfoPtr__RemapBazaar_b__59_1_Internal_Boolean_IBazaarAvailabilityPresenter_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<RemapBazaar>b__59_1", 1);
+                NativeMethodInfoPtr__DisplayMessages_b__69_2_Internal_Boolean_IResultPresentation_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<__c>.NativeClassPtr, "<DisplayMessages>b__69_2", 1);
             }
 
             public __c(IntPtr pointer) : base(pointer) { }

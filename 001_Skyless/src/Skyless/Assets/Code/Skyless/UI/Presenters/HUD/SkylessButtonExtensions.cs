@@ -12,11 +12,33 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
   /// </summary>
   public static class SkylessButtonExtensions
   {
+        private static readonly IntPtr NativeClassPtr;
+
+        static SkylessButtonExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.HUD", "SkylessButtonExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_SetOnClick_Public_Static_Void_Button_Action_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "SetOnClick", 2);
+            NativeMethodInfoPtr_ClearNotification_Public_Static_Void_Button_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "ClearNotification", 1);
+            NativeMethodInfoPtr_UpdateNotification_Public_Static_Void_Button_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "UpdateNotification", 2);
+            NativeMethodInfoPtr_SetNotification_Public_Static_Void_Button_Int32_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "SetNotification", 2);
+            NativeMethodInfoPtr_FetchNotificationGameObject_Public_Static_GameObject_Button_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtr, "FetchNotificationGameObject", 1);
+        }
+
         [ObfuscatedName("Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions/<>c__DisplayClass0_0")]
         public sealed class SetOnClickClosure : Il2CppSystem.Object
         {
 
             private static readonly IntPtr NativeFieldInfoPtr_toFireOnClick;
+
+            static SetOnClickClosure()
+            {
+                Il2CppClassPointerStore<SetOnClickClosure>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass0_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetOnClickClosure>.NativeClassPtr);
+                NativeFieldInfoPtr_toFireOnClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetOnClickClosure>.NativeClassPtr, "toFireOnClick");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SetOnClickClosure>.NativeClassPtr, ".ctor", 0);
+                NativeMethodInfoPtr_InvokeOnClick_Internal_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<SetOnClickClosure>.NativeClassPtr, "<SetOnClick>b__0", 0);
+            }
 
             [CallerCount(1663)]
             public unsafe SetOnClickClosure()

@@ -13,6 +13,13 @@ public static class QFacetEffectPresentationExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_ToFormattedString_Public_Static_String_QFacetEffectsPresentation_0;
 
+    static QFacetEffectPresentationExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.FacetSelection", "QFacetEffectPresentationExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ToFormattedString_Public_Static_String_QFacetEffectsPresentation_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "ToFormattedString", 1);
+    }
+
     /// <summary>
     /// Turns a facet-effect presentation into display text by calling the native implementation.
     /// </summary>

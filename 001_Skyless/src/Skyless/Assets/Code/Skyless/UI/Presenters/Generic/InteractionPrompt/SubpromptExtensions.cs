@@ -10,6 +10,14 @@ public static class SubpromptExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_ToFormattedString_Public_Static_String_String_0;
 
+    static SubpromptExtensions()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt", "SubpromptExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_COLOUR = IL2CPP.GetIl2CppField(klass, "COLOUR");
+        NativeMethodInfoPtr_ToFormattedString_Public_Static_String_String_0 = IL2CPP.il2cpp_class_get_method_from_name(klass, "ToFormattedString", 1);
+    }
+
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 89563, XrefRangeEnd = 89565, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe string ToFormattedString(this string keyName)
     {
