@@ -10,8 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 {
     public partial class ShipAvailabilityPresenter
     {
-        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
-        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShipAvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShipAvailabilityPresenter));
+        // Static fields give the class a static constructor, so it binds its class itself, as the wrappers do.
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShipAvailabilityPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "ShipAvailabilityPresenter");
         private static readonly IntPtr NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard", "ShipAvailabilityPresenter"), "get_Availability", 0);
 
         public static Availability Availability => NativeByName.Result<Availability>(NativeByName.Invoke(NativeMethodInfoPtr_get_Availability_Public_Static_Availability_0, null));

@@ -10,8 +10,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 {
     public partial class AvailabilityPresenter
     {
-        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
-        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<AvailabilityPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(AvailabilityPresenter));
+        // Static fields give the class a static constructor, so it binds its class itself, as the wrappers do.
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<AvailabilityPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "AvailabilityPresenter");
         private static readonly IntPtr NativeClassPtrOfPanel = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "AvailabilityPresenter");
         private static readonly IntPtr NativeMethodInfoPtr_SetBuyButtonColour_Public_Void_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "SetBuyButtonColour", 1);
         private static readonly IntPtr NativeMethodInfoPtr_SetSellButtonColour_Public_Void_Availability_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfPanel, "SetSellButtonColour", 1);

@@ -24,8 +24,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         IInventoryService _inventoryService;
         List<(object input, IDisposable disposable)> _inputSubscriptions = new List<(object input, IDisposable disposable)>();
 
-        // Static fields give the class a static constructor, so it binds its class itself (the one named after it, as before).
-        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShopPresenter>.NativeClassPtr = UnhollowerBaseLib.Runtime.Il2CppRuntime.ClassOf(typeof(ShopPresenter));
+        // Static fields give the class a static constructor, so it binds its class itself, as the wrappers do.
+        private static readonly IntPtr NativeClassPtrBound = UnhollowerBaseLib.Il2CppClassPointerStore<ShopPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ShopPresenter");
         private static readonly IntPtr NativeClassPtrOfMembers = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Shops", "ShopPresenter");
         private static readonly IntPtr NativeMethodInfoPtr_ControllerTools_Private_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "ControllerTools", 0);
         private static readonly IntPtr NativeMethodInfoPtr_IsMouseOverButton_Private_Boolean_0 = IL2CPP.il2cpp_class_get_method_from_name(NativeClassPtrOfMembers, "IsMouseOverButton", 0);
