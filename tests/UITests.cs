@@ -728,6 +728,54 @@ namespace Tests
         }
 
         [Fact]
+        public void ThePlainPanelsAnswerTheirInterfacesCallsFromTheirOwnCode()
+        {
+            using var screen = new Screen();
+            Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation.CharacterChoicePresenter choice = New<Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation.CharacterChoicePresenter>();
+            Button button = New<Button>(), other = New<Button>();
+
+            var bank = new BankPresenter { CloseButton = button, BankGrid = New<GridWithRows>() };
+            var asBank = new IBankPresenter(bank.Pointer);
+            Assert.Equal((button.Pointer, bank.BankGrid.Pointer), (asBank.CloseButton.Pointer, asBank.GetBankContainer().Pointer));
+
+            var shipyard = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipyardPresenter { ContentRoot = New<RectTransform>(), ScrollRect = New<ScrollRect>() };
+            var asShipyard = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipyardPresenter(shipyard.Pointer);
+            Assert.Equal((shipyard.ContentRoot.Pointer, shipyard.ScrollRect.Pointer), (asShipyard.ContentRoot.Pointer, asShipyard.ScrollRect.Pointer));
+
+            var index = new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IndexItemPresenter { StoryBtn = true, TextValue = New<TextMeshProUGUI>() };
+            var asIndex = new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IIndexItemPresenter(index.Pointer) { Text = "Port Avalon" };
+            Assert.Equal((true, "Port Avalon"), (asIndex.StoryBtn, screen.Texts[index.TextValue.Pointer]));
+
+            var final = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation.CharacterFinalPresenter { AvatarContainer = New<RectTransform>() };
+            var asFinal = new Skyless.Assets.Code.Skyless.UI.Presenters.CharacterCreation.ICharacterFinalPresenter(final.Pointer) { OriginChoice = choice };
+            Assert.Equal((choice.Pointer, final.AvatarContainer.Pointer), (final.OriginChoice.Pointer, asFinal.AvatarContainer.Pointer));
+
+            var slot = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.ProspectSlotPresenter { Button = button, Container = New<RectTransform>() };
+            var asSlot = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.IProspectSlotPresenter(slot.Pointer);
+            Assert.Equal((button.Pointer, slot.Container.Pointer), (asSlot.Button.Pointer, asSlot.ProspectContainer.Pointer));
+
+            var debug = new Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu.DebugPresenter { WindowCanvasGroup = New<CanvasGroup>() };
+            var asDebug = new Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu.IDebugPresenter(debug.Pointer) { CloseButton = button };
+            Assert.Equal((button.Pointer, debug.WindowCanvasGroup.Pointer), (debug.CloseButton.Pointer, asDebug.WindowCanvasGroup.Pointer));
+
+            var title = new Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities.StatusWithWordsTitle { Button = button };
+            var asTitle = new Skyless.Assets.Code.Skyless.UI.Presenters.Generic.Qualities.IStatusWithWordsTitle(title.Pointer);
+            var read = asTitle.Button;
+            asTitle.Button = other;
+            Assert.Equal((button.Pointer, other.Pointer), (read.Pointer, title.Button.Pointer));
+
+            var hold = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.HoldPresenter { DiagramContainer = New<RectTransform>(), ProspectsGrid = New<RectTransform>() };
+            var asHold = new Skyless.Assets.Code.Skyless.UI.Presenters.Hold.IHoldPresenter(hold.Pointer);
+            Assert.Equal((hold.DiagramContainer.Pointer, hold.ProspectsGrid.Pointer), (asHold.GetDiagramContainer().Pointer, asHold.GetProspectContainer().Pointer));
+
+            var quest = new Skyless.Assets.Code.Skyless.UI.Presenters.Journal.QuestPresenter { Animator = New<Animator>(), TaskContainer = New<RectTransform>() };
+            var asQuest = new Skyless.Assets.Code.Skyless.UI.Presenters.Journal.IQuestPresenter(quest.Pointer);
+            Skyless.Assets.Code.Skyless.UI.Presenters.Journal.QuestPresenter.ANIM_EXPANDED = "expanded";
+            asQuest.Toggle();
+            Assert.Equal((true, true, quest.TaskContainer.Pointer), (asQuest.Expanded, screen.Bools["expanded"], asQuest.SubtaskContainer.Pointer));
+        }
+
+        [Fact]
         public void TheShipyardKeepsTheShipsOnOfferAndStartsItsSelectionAtTheFirst()
         {
             var shipyard = new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipyardPresenter();
@@ -796,6 +844,135 @@ namespace Tests
             open = true;
             new IProfileController(profile.Pointer).RedrawProfileIfOpen();
             Assert.Equal(new[] { "profile redraw", "scroll redraw" }, calls);
+        }
+
+        [Fact]
+        public void AProfileShownForACharacterWithPossessionsInTwoCategoriesShowsBothFromTheCategoryFactory()
+        {
+            var constants = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless", "GameConstants");
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(constants, "Patron"), IL2CPP.ManagedStringToIl2Cpp("patron"));
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(constants, "Alliance"), IL2CPP.ManagedStringToIl2Cpp("alliance"));
+            var character = New<Skyless.Game.Data.SkylessCharacter>();
+            var keys = new Dictionary<IntPtr, IntPtr>();
+            var hashes = new Dictionary<IntPtr, string>();
+            PossessionPresentation Held(string hash)
+            {
+                var possession = New<PossessionPresentation>();
+                keys[possession.Pointer] = New<Priderel.Core.DataObjects.QualityKey>().Pointer;
+                hashes[keys[possession.Pointer]] = hash;
+                return possession;
+            }
+            var possessions = NativeList(Held("patron"), Held("alliance"), Held("alliance"));
+            var container = New<RectTransform>();
+            var created = new List<string>();
+            var categories = new Dictionary<IntPtr, string>();
+            var shown = new List<string>();
+            using var native = new Registrations
+            {
+                Native(typeof(ICharacterService), "get_CurrentCharacter", (self, args) => character.Pointer),
+                Native(typeof(Skyless.Game.Data.SkylessCharacter), "get_Possessions", (self, args) => possessions.Pointer),
+                Native(typeof(PossessionPresentation), "get_AssociatedQualityKey", (self, args) => keys[self]),
+                Native(typeof(Priderel.Core.DataObjects.QualityKey), "get_Hash", (self, args) => Il2CppRuntime.Return(hashes[self])),
+                Native(typeof(IProfilePresenter), "get_CategoriesContainer", (self, args) => container.Pointer),
+                Native(typeof(IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter>), "Create", (self, args) =>
+                {
+                    var category = New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter>();
+                    categories[category.Pointer] = Il2CppRuntime.Arg<string>(args, 1);
+                    created.Add((args[0] == container.Pointer ? "in container " : "? ") + categories[category.Pointer]);
+                    return category.Pointer;
+                }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter), "get_categoryHash", (self, args) => Il2CppRuntime.Return(categories[self])),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter), "set_GroupingClick", (self, args) => { shown.Add(categories[self]); return IntPtr.Zero; }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter), "get_Buttons", (self, args) => NativeList<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.QualityCategoryButton>().Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter), "get_backButton", (self, args) => New<Button>().Pointer),
+            };
+            var profile = new ProfileController(null, New<ICharacterService>(), null, null, null, null, null, null,
+                New<IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IStatusQualityCategoryPresenter>>(), null, null, null, null, null);
+            Set(profile, "_presenter", New<IProfilePresenter>());
+            Set(profile, "_scrollPanelPresenter", New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.IRightHandFullScrollPanelPresenter>());
+
+            profile.Show();
+            Assert.Equal(new[] { "in container patron", "in container alliance" }, created);
+            Assert.Equal(new[] { "patron", "alliance" }, shown);
+        }
+
+        [Fact]
+        public void TheTooltipAndWrathFactoriesLoadThePrefabAtTheHostsPathAndPlaceItUnderTheParent()
+        {
+            var loaded = new List<string>();
+            var presenter = New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.TooltipPresenter>();
+            var transform = New<Transform>();
+            var parents = new List<IntPtr>();
+            using var native = new Registrations
+            {
+                Native(typeof(Resources), "Load", (self, args) => { loaded.Add(Il2CppRuntime.Arg<string>(args, 0)); return New<GameObject>().Pointer; }),
+                Native(typeof(Zenject.DiContainer), "InstantiatePrefabForComponent", (self, args) => presenter.Pointer),
+                Native(typeof(Component), "get_transform", (self, args) => transform.Pointer),
+                Native(typeof(Transform), "SetParent", (self, args) => { parents.Add(args[0]); return IntPtr.Zero; }),
+            };
+            foreach (var (factory, path) in new[] { ("TooltipFactory", "UI/Tooltip"), ("WrathNotificationFactory", "UI/Wrath") })
+                IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Tooltips", factory), "_prefabPath"), IL2CPP.ManagedStringToIl2Cpp(path));
+            var parent = New<RectTransform>();
+
+            Assert.Equal(presenter.Pointer, new Skyless.Assets.Code.Skyless.UI.Tooltips.TooltipFactory(New<Zenject.DiContainer>()).Create(parent).Pointer);
+            new Skyless.Assets.Code.Skyless.UI.Tooltips.WrathNotificationFactory(New<Zenject.DiContainer>()).Create(parent);
+            Assert.Equal(new[] { "UI/Tooltip", "UI/Wrath" }, loaded);
+            Assert.Equal(new[] { parent.Pointer, parent.Pointer }, parents);
+        }
+
+        [Fact]
+        public void SettingAShipsTradeButtonThroughItsInterfaceHandsTheHostTheButton()
+        {
+            var ship = New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>();
+            var button = New<Button>();
+            IntPtr given = IntPtr.Zero;
+            using var set = Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter), "set_TradeButton", (self, args) => { given = args[0]; return IntPtr.Zero; });
+
+            ship.TradeButton = button;
+            Assert.Equal(button.Pointer, given);
+        }
+
+        [Fact]
+        public void TheUIsStaticHelpersAndTheBazaarsLambdasReachTheHost()
+        {
+            var calls = new List<string>();
+            var button = New<Button>();
+            var shuffled = NativeList(New<Quality>());
+            using var native = new Registrations
+            {
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer), "RandomFloat", (self, args) => Il2CppRuntime.Box(0.25f)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer), "Bool", (self, args) => Il2CppRuntime.Box(true)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer), "OrderByRandom", (self, args) => shuffled.Pointer),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions), "SetOnClick", (self, args) =>
+                {
+                    calls.Add("on click " + (args[0] == button.Pointer));
+                    Il2CppRuntime.DelegateOf(args[1]).DynamicInvoke();
+                    return IntPtr.Zero;
+                }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions), "ClearNotification", (self, args) => { calls.Add("clear"); return IntPtr.Zero; }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.SetOnClickClosure), "InvokeOnClick", (self, args) =>
+                {
+                    new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.SetOnClickClosure(self).toFireOnClick.Invoke();
+                    return IntPtr.Zero;
+                }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.FacetSelection.QFacetEffectPresentationExtensions), "ToFormattedString", (self, args) => Il2CppRuntime.Return("+1 Iron")),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt.SubpromptExtensions), "ToFormattedString", (self, args) =>
+                    Il2CppRuntime.Return("<color=" + Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt.SubpromptExtensions.COLOUR + ">" + Il2CppRuntime.Arg<string>(args, 0) + "</color>")),
+                Native(typeof(BazaarController.__c), "_UpdateRequirementsPrompt_b__43_0", (self, args) => Il2CppRuntime.Box(true)),
+                Native(typeof(BazaarController.__c), "_DisplayQualityModal_b__45_0", (self, args) => Il2CppRuntime.Box(false)),
+            };
+
+            Assert.Equal((0.25f, true), (Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer.RandomFloat(), Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer.Bool()));
+            Assert.Equal(shuffled.Pointer, Skyless.Assets.Code.Skyless.UI.AvatarGeneration.Randomizer.OrderByRandom<Quality>(NativeList(New<Quality>())).Pointer);
+            Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.SetOnClick(button, (Action)(() => calls.Add("clicked")));
+            Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.ClearNotification(button);
+            new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.SetOnClickClosure { toFireOnClick = (Action)(() => calls.Add("closure")) }.InvokeOnClick();
+            Assert.Equal(new[] { "on click True", "clicked", "clear", "closure" }, calls);
+            Assert.Equal("+1 Iron", Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.FacetSelection.QFacetEffectPresentationExtensions.ToFormattedString(New<Skyless.Assets.Code.Priderel.Presentation.PresentationData.QFacetEffectsPresentation>()));
+            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt", "SubpromptExtensions"), "COLOUR"), IL2CPP.ManagedStringToIl2Cpp("#c0ffee"));
+            Assert.Equal("<color=#c0ffee>Dive</color>", Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt.SubpromptExtensions.ToFormattedString("Dive"));
+            var lambdas = new BazaarController.__c();
+            Assert.Equal((true, false), (lambdas._UpdateRequirementsPrompt_b__43_0(New<Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarItemPresenter>()), lambdas._DisplayQualityModal_b__45_0(New<Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarAvailabilityPresenter>())));
         }
 
         private static Il2CppSystem.Collections.Generic.List<T> NativeList<T>(params T[] items)
