@@ -60,6 +60,9 @@ namespace UnhollowerBaseLib
 
         public Il2CppReferenceArray(long size) : base(Allocate(size, IntPtr.Size)) { }
 
+        /// <summary>An int count takes this constructor, not the pointer one (an int converts to nint).</summary>
+        public Il2CppReferenceArray(int size) : this((long)size) { }
+
         public Il2CppReferenceArray(T[] array) : this(array.LongLength)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
@@ -83,6 +86,9 @@ namespace UnhollowerBaseLib
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T))) { }
+
+        /// <summary>An int count takes this constructor, not the pointer one (an int converts to nint).</summary>
+        public Il2CppStructArray(int size) : this((long)size) { }
 
         public Il2CppStructArray(T[] array) : this(array.LongLength)
         {

@@ -69,7 +69,8 @@ namespace UnhollowerBaseLib.Runtime
             public IntPtr Ptr, ReflectionObject;
             public ClassInfo Owner;
             public int Token, ArgCount = -1;
-            public string Name;
+            public string Name, Signature;
+            public ParameterInfo[] Parameters;
             public MethodInfo GenericDefinition;
             public ClassInfo[] GenericArguments = Array.Empty<ClassInfo>();
             public Il2CppMethodBody Body;
@@ -290,10 +291,11 @@ namespace UnhollowerBaseLib.Runtime
                 if ((declared.IsSpecialName && declared.Name.StartsWith("op_")) || declared.ContainsGenericParameters) continue;
                 var target = declared;
                 var parameters = target.GetParameters();
-                MethodByKey(c, "managed|" + target.Name + "|" + parameters.Length, m =>
+                MethodByKey(c, "managed|" + target, m =>
                 {
                     m.Name = target.Name;
                     m.ArgCount = parameters.Length;
+                    m.Parameters = parameters;
                     m.Body = (self, args) =>
                     {
                         (runningInjected ??= new List<(IntPtr, IntPtr)>()).Add((self, m.Ptr));
@@ -311,6 +313,12 @@ namespace UnhollowerBaseLib.Runtime
                         {
                             ExceptionDispatchRethrow(e.InnerException);
                             throw;
+                        }
+                        // A nullable answers as the native Nullable`1 box (hasValue, value) that the caller's wrapper reads.
+                        if (Nullable.GetUnderlyingType(target.ReturnType) is Type held)
+                        {
+                            Type box = typeof(Il2CppSystem.Nullable<>).MakeGenericType(held);
+                            return result == null ? NewObject(ClassOf(box)) : ((Il2CppObjectBase)Activator.CreateInstance(box, result)).Pointer;
                         }
                         return target.ReturnType == typeof(void) ? IntPtr.Zero : ToReturn(result);
                         }
@@ -460,41 +468,54 @@ namespace UnhollowerBaseLib.Runtime
             return null;
         }
 
-        private static int FieldSize(FieldInfo f, int fallback)
+        /// <summary>The wrapper's member (a method, an accessor or a constructor) that loads the static field holding this handle.</summary>
+        private static MethodBase HandleUser(Type managed, IntPtr handle)
+        {
+            const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (Type t = managed; t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
+            {
+                foreach (var f in t.GetFields(all & ~BindingFlags.Instance))
+                {
+                    if (f.FieldType != typeof(IntPtr) || f.IsLiteral || (IntPtr)f.GetValue(null) != handle) continue;
+                    byte[] load = { 0x7E, (byte)f.MetadataToken, (byte)(f.MetadataToken >> 8), (byte)(f.MetadataToken >> 16), (byte)(f.MetadataToken >> 24) };
+                    var users = new List<MethodBase>(t.GetMethods(all));
+                    users.AddRange(t.GetConstructors(all));
+                    foreach (var user in users)
+                        if (!(user.IsStatic && user.IsConstructor) && user.GetMethodBody()?.GetILAsByteArray().AsSpan().IndexOf(load) >= 0) return user;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A field's type as its wrapper reads it: the property that its handle's field names, else
+        /// the property whose accessor uses the handle.
+        /// </summary>
+        private static Type WrapperFieldType(FieldInfo f)
         {
             Type managed = f.Owner.Managed;
-            if (managed == null || managed.ContainsGenericParameters) return fallback;
+            if (managed == null || managed.ContainsGenericParameters) return null;
             string member = WrapperMemberName(managed, f.Ptr, "NativeFieldInfoPtr_");
-            if (member == null) return fallback;
             const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-            for (Type t = managed; t != null; t = t.BaseType)
+            for (Type t = managed; t != null && member != null; t = t.BaseType)
             {
                 foreach (var p in t.GetProperties(all))
-                    if (p.Name == member) return Math.Max(1, NativeSizeOf(p.PropertyType));
+                    if (p.Name == member) return p.PropertyType;
             }
-            return fallback;
+            var user = HandleUser(managed, f.Ptr);
+            foreach (var p in user?.DeclaringType.GetProperties(all) ?? Array.Empty<PropertyInfo>())
+                if (p.GetMethod == user || p.SetMethod == user) return p.PropertyType;
+            return null;
         }
+
+        private static int FieldSize(FieldInfo f, int fallback) => WrapperFieldType(f) is Type t ? Math.Max(1, NativeSizeOf(t)) : fallback;
 
         /// <summary>
         /// Whether a field holds an object reference, by its wrapper property's type: a static store
         /// into one takes the object itself, not the address of a value.
         /// </summary>
-        internal static bool IsReferenceField(IntPtr field)
-        {
-            var f = Field(field);
-            Type managed = f.Owner.Managed;
-            if (managed == null || managed.ContainsGenericParameters) return false;
-            string member = WrapperMemberName(managed, f.Ptr, "NativeFieldInfoPtr_");
-            if (member == null) return false;
-            const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-            for (Type t = managed; t != null; t = t.BaseType)
-            {
-                foreach (var p in t.GetProperties(all))
-                    if (p.Name == member)
-                        return p.PropertyType == typeof(string) || (!p.PropertyType.IsValueType && !p.PropertyType.IsPointer && !IsValueTypeWrapper(p.PropertyType));
-            }
-            return false;
-        }
+        internal static bool IsReferenceField(IntPtr field) =>
+            WrapperFieldType(Field(field)) is Type t && (t == typeof(string) || (!t.IsValueType && !t.IsPointer && !IsValueTypeWrapper(t)));
 
         internal static int FieldOffset(IntPtr field)
         {
@@ -570,7 +591,7 @@ namespace UnhollowerBaseLib.Runtime
             });
         }
 
-        /// <summary>The method's name: the one it was asked for by, else the one its wrapper's field gives.</summary>
+        /// <summary>The method's name: the one it was asked for by, else the one its wrapper's field (or the member that calls it) gives.</summary>
         public static string MethodName(IntPtr method)
         {
             var m = Method(method);
@@ -584,7 +605,11 @@ namespace UnhollowerBaseLib.Runtime
                 {
                     var access = AccessPart.Match(member);
                     m.Name = access.Success ? member.Substring(0, access.Index) : member;
+                    m.Signature = Regex.Replace(member, "_[0-9]+$", "");
                 }
+                // A handle held under another field name goes by the wrapper member that calls it.
+                else if (managed != null && !managed.ContainsGenericParameters && HandleUser(managed, method) is MethodBase user)
+                    m.Name = user.IsConstructor ? ".ctor" : user.Name;
             }
             return m.Name ?? "#" + m.Token;
         }
@@ -622,11 +647,19 @@ namespace UnhollowerBaseLib.Runtime
             var found = new List<MethodInfo>();
             foreach (var f in wrapper.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
             {
-                if (f.FieldType != typeof(IntPtr) || !f.Name.StartsWith("NativeMethodInfoPtr_")) continue;
+                if (f.FieldType != typeof(IntPtr) || f.IsLiteral) continue;
+                IntPtr p = (IntPtr)f.GetValue(null);
+                if (!f.Name.StartsWith("NativeMethodInfoPtr_"))
+                {
+                    // A handle held under another field name goes by the name the runtime gives it.
+                    bool method;
+                    lock (Gate) method = Methods.ContainsKey(p);
+                    if (method && MethodName(p) == name) found.Add(Method(p));
+                    continue;
+                }
                 string member = f.Name.Substring("NativeMethodInfoPtr_".Length);
                 var access = AccessPart.Match(member);
                 if ((access.Success ? member.Substring(0, access.Index) : member) != name) continue;
-                IntPtr p = (IntPtr)f.GetValue(null);
                 if (p != IntPtr.Zero) found.Add(Method(p));
             }
             if (found.Count == 0) throw new ArgumentException(wrapper.FullName + " has no method " + name);
@@ -673,19 +706,46 @@ namespace UnhollowerBaseLib.Runtime
             // through a class of the object's own chain (a base call) does not.
             if (ManagedObject(obj) is Il2CppObjectBase kept && !IsAncestor(c, m.Owner))
                 c = ManagedClass(kept.GetType(), c);
-            string name = null;
             for (; c != null && c != m.Owner; c = ParentOf(c))
-            {
-                foreach (var candidate in c.Methods.ToArray())
-                {
-                    if (candidate.Body == null) continue;
-                    if (runningInjected != null && runningInjected.Contains((obj, candidate.Ptr))) continue;
-                    name ??= MethodName(method);
-                    if (Implements(MethodName(candidate.Ptr), name)) return candidate.Ptr;
-                }
-            }
+                if (Override(c, obj, m, false) is MethodInfo found) return found.Ptr;
             return method;
         }
+
+        /// <summary>
+        /// Of the class's methods with a body (or its injected ones only) that implement the called
+        /// method, the one whose parameters fit it best: as many as a call by name passes, of the
+        /// types that its wrapper's handle names where known. One running on the object is passed over.
+        /// </summary>
+        private static MethodInfo Override(ClassInfo c, IntPtr obj, MethodInfo called, bool injectedOnly)
+        {
+            string name = null;
+            MethodInfo best = null;
+            int bestFit = -1;
+            foreach (var candidate in c.Methods.ToArray())
+            {
+                if (candidate.Body == null || (injectedOnly && candidate.Parameters == null)) continue;
+                if (runningInjected != null && runningInjected.Contains((obj, candidate.Ptr))) continue;
+                name ??= MethodName(called.Ptr);
+                if (!Implements(MethodName(candidate.Ptr), name)) continue;
+                int fit = Fit(candidate, called);
+                if (fit > bestFit) (best, bestFit) = (candidate, fit);
+            }
+            return best;
+        }
+
+        private static int Fit(MethodInfo candidate, MethodInfo called)
+        {
+            if (candidate.Parameters == null) return 0;
+            if (called.ArgCount >= 0 && called.ArgCount != candidate.Parameters.Length) return -1;
+            string types = string.Concat(Array.ConvertAll(candidate.Parameters, p => "_" + SignatureName(p.ParameterType)));
+            return called.Signature != null && called.Signature.EndsWith(types) ? 1 + types.Length : 0;
+        }
+
+        /// <summary>A type as the wrappers' handle names write it (Int32, List_1_Shop, ArrayOf_Object, Single_byref).</summary>
+        private static string SignatureName(Type t) =>
+            t.IsByRef ? SignatureName(t.GetElementType()) + "_byref"
+            : t.IsArray ? "ArrayOf_" + SignatureName(t.GetElementType())
+            : t.Name.Replace('`', '_') + string.Concat(Array.ConvertAll(t.GetGenericArguments(), a => "_" + SignatureName(a)));
 
         private static bool IsAncestor(ClassInfo c, ClassInfo owner)
         {
@@ -757,6 +817,10 @@ namespace UnhollowerBaseLib.Runtime
                 if (managed != null && m.Body == null && (MethodName(method) == "Invoke" || MethodName(method).StartsWith("#")))
                     return CallDelegate(managed, args);
                 var body = BodyOf(m);
+                // A class's own method with no body of the host's, called on an object (through a
+                // handle bound by name or by token), runs the managed method that the class injector
+                // gave that class in its place, as the injected class's native method does.
+                if (body == null && obj != IntPtr.Zero && Override(m.Owner, obj, m, true) is MethodInfo injected) body = injected.Body;
                 return body == null ? IntPtr.Zero : body(obj, args);
             }
             catch (Exception e)
@@ -917,7 +981,13 @@ namespace UnhollowerBaseLib.Runtime
                 if (IsValueTypeWrapper(t)) slot = BoxData(ClassOf(t), slot);
                 return Wrap(t, slot);
             }
-            return DelegateOf(slot) is Delegate d && t.IsInstanceOfType(d) ? d : null;
+            if (DelegateOf(slot) is Delegate d) return t.IsInstanceOfType(d) ? d : null;
+            // A native sequence handed to a managed method that takes a managed one (IEnumerable<T>,
+            // IList<T>, List<T>): its items, read through the native IEnumerable`1, in a managed list.
+            if (slot != IntPtr.Zero && t.IsGenericType && t.Namespace == "System.Collections.Generic"
+                && typeof(List<>).MakeGenericType(t.GetGenericArguments()[0]) is Type list && t.IsAssignableFrom(list))
+                return Activator.CreateInstance(list, Wrap(typeof(Il2CppSystem.Collections.Generic.IEnumerable<>).MakeGenericType(t.GetGenericArguments()), slot));
+            return null;
         }
 
         internal static IntPtr ToReturn(object value)
