@@ -280,7 +280,8 @@ namespace UnhollowerBaseLib.Runtime
         /// <summary>
         /// Gives an injected class (a managed class deriving a wrapper) native methods for its own
         /// instance methods and property accessors, as the class injector does: a call that reaches one, as a virtual call
-        /// through a wrapper of its base or interface, runs the managed method on the managed object.
+        /// through a wrapper of its base or interface or as a call of the class's own method (by name
+        /// or handle, with no body of the host's), runs the managed method on the managed object.
         /// </summary>
         public static void InjectManagedMethods(IntPtr klass, Type managed)
         {
@@ -733,6 +734,7 @@ namespace UnhollowerBaseLib.Runtime
             return best;
         }
 
+        /// <summary>How well a candidate's parameters fit the called method: -1 not at all, more the longer the types it matches.</summary>
         private static int Fit(MethodInfo candidate, MethodInfo called)
         {
             if (candidate.Parameters == null) return 0;
