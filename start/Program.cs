@@ -1,6 +1,7 @@
 // The start: does the host's part and no more. It brings up the runtime stand-in, lets the parts
 // that are in the build bind to it (each wrapper's static constructor asks the runtime for its class,
-// fields and methods), sends the game's first calls and prints every call that reaches the host.
+// fields and methods), runs the engine's load step, sends the game's first calls, plays the mod
+// loader for the tour-guide mod and prints every call that reaches the host.
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -31,6 +32,8 @@ namespace Start
             // Part 001: the game's configuration, which a presenter's class reads as it loads.
             Configuration.Hold();
             foreach (var part in Parts) failed += Bind(part);
+            // The engine's load step (LoadStep.cs): the parts' [RuntimeInitializeOnLoadMethod] methods.
+            LoadStep.Run(Parts);
             // Part 002: the scene's GOG galaxy manager wakes; its sign-in is the host's.
             new GogGalaxyManager().Awake();
             // Part 005: the scene's context, installers and kernel frames (Scene.cs); the installer is
@@ -38,6 +41,8 @@ namespace Start
             Scene.Run();
             // Part 001: the scene's root objects and their engine messages (SceneObjects.cs).
             SceneObjects.Run();
+            // Part 001: the mod loader's part for the tour-guide mod (TourGuide.cs).
+            TourGuide.Run();
             // Parts 006 and 007: the input system is reset and initialized by the host, which then
             // holds its readiness, players and controllers.
             Rewired.ReInput.Reset();
