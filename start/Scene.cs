@@ -21,7 +21,7 @@ namespace Start
             context.Awake();
 
             Console.WriteLine("scene: installers");
-            MonoInstallerBase installer = SceneInstaller();
+            var installer = SceneInstaller();
             installer.Container = container;
             installer.InstallBindings();
             ZenjectManagersInstaller.Install(container);
@@ -37,6 +37,6 @@ namespace Start
         }
 
         /// <summary>The scene's installer: part 001's Galdelio.Assets.Scenes.MasterInstaller, created through its wrapper.</summary>
-        private static MonoInstallerBase SceneInstaller() => new Galdelio.Assets.Scenes.MasterInstaller();
+        private static Galdelio.Assets.Scenes.MasterInstaller SceneInstaller() => new Galdelio.Assets.Scenes.MasterInstaller();
     }
 }

@@ -552,6 +552,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TheDebugStatAdjusterCalledByNameShowsItsQualitysName()
+        {
+            var shown = new Dictionary<IntPtr, string>();
+            using var text = Native(typeof(Text), "set_text", (self, args) => { shown[self] = Il2CppRuntime.Arg<string>(args, 0); return IntPtr.Zero; });
+            var adjuster = new Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu.DebugStatAdjuster { QualityName = New<Text>() };
+            IntPtr name = IL2CPP.ManagedStringToIl2Cpp("Hull"), exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_class_get_method_from_name(Il2CppRuntime.ClassOfObject(adjuster.Pointer), "Initialize", 1), adjuster.Pointer, (void**)&name, ref exc);
+            Assert.Equal("Hull", shown[adjuster.QualityName.Pointer]);
+        }
+
+        [Fact]
         public void TheEchoBarRestartsBothSequencesOnAFallRestartsTheTrailAloneWhileItLagsAndSnapsBackOnAReset()
         {
             using var native = new Registrations();

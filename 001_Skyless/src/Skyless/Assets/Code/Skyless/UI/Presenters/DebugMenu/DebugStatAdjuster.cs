@@ -8,6 +8,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.DebugMenu
 	public partial class DebugStatAdjuster : Presenter
 	{
 		public DebugStatAdjuster(System.IntPtr pointer) : base(pointer) { }
+		public DebugStatAdjuster() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<DebugStatAdjuster>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
 		public override string PrefabPath
 		{
