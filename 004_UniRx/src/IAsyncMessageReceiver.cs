@@ -31,7 +31,7 @@ namespace UniRx
 			System.IntPtr exc = default(System.IntPtr);
 			// The method is looked up on the object's runtime class, so a native override is the
 			// one that runs.
-			System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Subscribe_Public_Abstract_Virtual_New_IDisposable_Func_2_T_IObservable_1_Unit_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Subscribe_Public_Abstract_Virtual_New_IDisposable_Func_2_T_IObservable_1_Unit_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// A native exception comes back through exc rather than unwinding; it must be rethrown
 			// here, before obj is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

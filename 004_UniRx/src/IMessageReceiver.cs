@@ -15,9 +15,8 @@ namespace UniRx
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default;
-			// Invokes the open handle resolved virtually on this object, without using the per-T
-			// closed handle below.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMessageReceiver.NativeMethodInfoPtr_Receive_Public_Abstract_Virtual_New_IObservable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+			// Invokes the per-T closed handle below, resolved virtually on this object.
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMessageReceiver.MethodInfoStoreGeneric_Receive_Public_Abstract_Virtual_New_IObservable_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			IntPtr intPtr = obj;
 			Il2CppSystem.IObservable<T> result;

@@ -82,9 +82,8 @@ namespace UniRx
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			// Uses the non-generic method handle and passes no arguments; the per-T handle held in
-			// the nested store class is not used here.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Receive_Public_Virtual_Final_New_IObservable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			// Calls the handle closed over T (the nested store class) and passes no arguments.
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Receive_Public_Virtual_Final_New_IObservable_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// Rethrows any native exception before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (obj != IntPtr.Zero) ? new Il2CppSystem.IObservable<T>(obj) : null;

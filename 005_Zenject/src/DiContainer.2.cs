@@ -334,7 +334,7 @@ public partial class DiContainer : Il2CppSystem.Object
 		IntPtr* args = null;
 		// The virtual slot is looked up on the live object first, so an override in the
 		// container's runtime type runs instead of the declared method.
-		IntPtr el = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+		IntPtr el = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is converted to T by the generic helper, which handles both
 		// reference and value types; a zero pointer is not checked here before conversion.
@@ -353,7 +353,7 @@ public partial class DiContainer : Il2CppSystem.Object
 		*(IntPtr*)((ulong)((long)ptr) + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)extraArgs);
 		// As with the parameterless overload, the target is taken from the virtual table of the
 		// runtime object.
-		IntPtr el = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IntPtr el = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<T>(el, false, true);
 	}

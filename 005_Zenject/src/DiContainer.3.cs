@@ -43,7 +43,7 @@ namespace Zenject
             // info itself, not from an argument.
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<TContract>(result, false, true);
@@ -60,7 +60,7 @@ namespace Zenject
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<TContract>(result, false, true);
@@ -109,7 +109,7 @@ namespace Zenject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_0<T>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -121,7 +121,7 @@ namespace Zenject
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_IEnumerable_1_Object_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -137,7 +137,7 @@ namespace Zenject
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(gameObjectName);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_String_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_String_0<T>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -154,7 +154,7 @@ namespace Zenject
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(gameObjectName);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_InstantiateComponentOnNewGameObject_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0<T>.Pointer);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);

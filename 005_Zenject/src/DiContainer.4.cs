@@ -22,7 +22,7 @@ namespace Zenject
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			// The virtual method is resolved against this object's runtime class, so an override
 			// in a native subclass of the container is the one invoked.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// A native exception is reported through exc and rethrown here as a managed exception
 			// before the result is read, so a failed call never returns a value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ namespace Zenject
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -58,7 +58,7 @@ namespace Zenject
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_Transform_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -74,7 +74,7 @@ namespace Zenject
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_Transform_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabForComponent_Public_Virtual_Final_New_T_Object_Transform_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -131,7 +131,7 @@ namespace Zenject
 			// The managed string is converted to a native Il2Cpp string before the call, because
 			// the native method cannot read a managed string directly.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -145,7 +145,7 @@ namespace Zenject
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -159,7 +159,7 @@ namespace Zenject
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_Transform_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -174,7 +174,7 @@ namespace Zenject
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_Transform_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiatePrefabResourceForComponent_Public_Virtual_Final_New_T_String_Transform_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -205,7 +205,7 @@ namespace Zenject
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiateScriptableObjectResource_Public_Virtual_Final_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiateScriptableObjectResource_Public_Virtual_Final_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -219,7 +219,7 @@ namespace Zenject
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(resourcePath);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.NativeMethodInfoPtr_InstantiateScriptableObjectResource_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DiContainer.MethodInfoStoreGeneric_InstantiateScriptableObjectResource_Public_Virtual_Final_New_T_String_IEnumerable_1_Object_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
