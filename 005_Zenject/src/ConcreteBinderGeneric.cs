@@ -51,7 +51,7 @@ namespace Zenject
 			IntPtr exc = default(IntPtr);
 			// The generic method pointer comes from the nested store class, which closes the
 			// method over a type argument on first access.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ConcreteBinderGeneric<TConcrete>.MethodInfoStoreGeneric_To_Public_FromBinderGeneric_1_TConcrete_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_To_Public_FromBinderGeneric_1_TConcrete_0<TConcrete>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (obj == IntPtr.Zero) ? null : new FromBinderGeneric<TConcrete>(obj);
 		}
@@ -275,15 +275,15 @@ namespace Zenject
 		/// Holds the closed form of the generic To method. The static initializer runs on first
 		/// access to Pointer.
 		/// </summary>
-		private sealed class MethodInfoStoreGeneric_To_Public_FromBinderGeneric_1_TConcrete_0
+		private sealed class MethodInfoStoreGeneric_To_Public_FromBinderGeneric_1_TConcrete_0<TConcrete>
 		{
 			/// <summary>
-			/// Native method to reflection MethodInfo, closed with MakeGenericMethod over this
-			/// class's TContract, then back to a native method pointer.
+			/// Native method to reflection MethodInfo, closed with MakeGenericMethod over
+			/// TConcrete, then back to a native method pointer.
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ConcreteBinderGeneric<TContract>.NativeMethodInfoPtr_To_Public_FromBinderGeneric_1_TConcrete_0, Il2CppClassPointerStore<ConcreteBinderGeneric<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
 			}))));
 		}
 	}

@@ -496,7 +496,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		}
 	}
 
-	private sealed class MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0
+	private sealed class MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0<TObj>
 	{
 		/// <summary>
 		/// This is a static initializer on a nested class, so the generic method instance is built
@@ -504,12 +504,12 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		/// handle into a reflection object, closes it with MakeGenericMethod, and converts it back
 		/// to a handle that can be invoked.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObj>.NativeClassPtr)) }))));
 	}
 
-	private sealed class MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0
+	private sealed class MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0<TObj>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObj>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_InjectSources_0
@@ -521,9 +521,9 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 	/// FromFactory is generic in the native code too, so it needs a closed method handle. The raw
 	/// token handle alone cannot be invoked.
 	/// </summary>
-	private sealed class MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0
+	private sealed class MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0<TSubFactory>
 	{
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromFactory_Public_ArgConditionCopyNonLazyBinder_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContract>.NativeClassPtr)) }))));
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromFactory_Public_ArgConditionCopyNonLazyBinder_0, Il2CppClassPointerStore<FactoryFromBinder<TContract>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSubFactory>.NativeClassPtr)) }))));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_0;
@@ -576,7 +576,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(method);
 		// The closed generic handle comes from a cached MethodInfoStoreGeneric pointer, not from
 		// the open handle stored on this class.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Func_2_TObj_TContract_0<TObj>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
@@ -590,7 +590,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(subIdentifier);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(method);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TObj>.MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromResolveGetter_Public_ConditionCopyNonLazyBinder_Object_Func_2_TObj_TContract_0<TObj>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ConditionCopyNonLazyBinder(intPtr2);
@@ -618,7 +618,7 @@ public class FactoryFromBinder<TContract> : FactoryFromBinderBase
 		IntPtr exc = default(IntPtr);
 		// The native method takes no parameters, so a null argument block is passed.
 		IntPtr* param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FactoryFromBinder<TSubFactory>.MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromFactory_Public_ArgConditionCopyNonLazyBinder_0<TSubFactory>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new ArgConditionCopyNonLazyBinder(intPtr2);
