@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
@@ -221,7 +220,6 @@ namespace UniRx.InternalUtil
 		/// Managed view of the native IndexedItem value type. Instances wrap a boxed native object,
 		/// which is why calls unbox it first.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential)]
 		public sealed class IndexedItem : Il2CppSystem.ValueType
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_Value;
