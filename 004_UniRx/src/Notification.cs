@@ -91,8 +91,9 @@ namespace UniRx
             /// </summary>
             public T value;
 
-            public OnNextNotification(T value)
+            public OnNextNotification(T value) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnNextNotification>())
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
                 this.value = value;
             }
 
@@ -180,8 +181,9 @@ namespace UniRx
 
             public Il2CppSystem.Exception exception;
 
-            public OnErrorNotification(Il2CppSystem.Exception exception)
+            public OnErrorNotification(Il2CppSystem.Exception exception) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnErrorNotification>())
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
                 this.exception = exception;
             }
 
@@ -263,8 +265,9 @@ namespace UniRx
                 }
             }
 
-            public OnCompletedNotification()
+            public OnCompletedNotification() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnCompletedNotification>())
             {
+                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             }
 
             public override int GetHashCode()

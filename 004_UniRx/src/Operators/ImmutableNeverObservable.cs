@@ -11,7 +11,7 @@ namespace UniRx.Operators
         /// </summary>
         public static ImmutableNeverObservable<T> Instance = new ImmutableNeverObservable<T>();
 
-        public ImmutableNeverObservable() : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2CppSystem.IObservable<T>>.NativeClassPtr)) { }
+        public ImmutableNeverObservable() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ImmutableNeverObservable<T>>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         /// <summary>
         /// False, so subscribing never needs switching to the current thread.

@@ -9,7 +9,7 @@ namespace UniRx.Operators
     /// </summary>
     public class NeverObservable<T> : OperatorObservableBase<T>
     {
-        public NeverObservable() : base(false) { }
+        public NeverObservable() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<NeverObservable<T>>()) { UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this); }
 
         public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
         {

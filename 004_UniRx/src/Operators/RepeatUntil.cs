@@ -12,8 +12,11 @@ namespace UniRx.Operators
         private readonly GameObject lifeTimeChecker;
 
         public RepeatUntilObservable(IEnumerable<Il2CppSystem.IObservable<T>> sources, Il2CppSystem.IObservable<Unit> trigger, GameObject lifeTimeChecker)
-            : base(true)
+            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<RepeatUntilObservable<T>>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+            // What the native base constructor sets from its argument.
+            isRequiredSubscribeOnCurrentThread = true;
             this.sources = sources;
             this.trigger = trigger;
             this.lifeTimeChecker = lifeTimeChecker;

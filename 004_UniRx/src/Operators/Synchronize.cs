@@ -17,12 +17,13 @@ namespace UniRx.Operators
 			get;
 			set;
 		}
-		public SynchronizeObservable(Il2CppSystem.IObservable<T> source, object gate) : base(false)
+		public SynchronizeObservable(Il2CppSystem.IObservable<T> source, object gate) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<SynchronizeObservable<T>>())
 		{
+			UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
 			this.source = source;
 			this.gate = gate;
 		}
-		public Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
+		public override Il2CppSystem.IDisposable SubscribeCore(Il2CppSystem.IObserver<T> observer, Il2CppSystem.IDisposable cancel)
 		{
 			return source.Subscribe(new Synchronize(this, observer, cancel).Cast<Il2CppSystem.IObserver<T>>());
 		}

@@ -5,8 +5,11 @@ namespace UniRx.Operators
     public partial class ToObservableObservable<T> : OperatorObservableBase<T>
     {
         public ToObservableObservable(global::System.Collections.Generic.IEnumerable<T> source, IScheduler scheduler)
-            : base(true)
+            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ToObservableObservable<T>>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
+            // What the native base constructor sets from its argument.
+            isRequiredSubscribeOnCurrentThread = true;
             this.source = source;
             this.scheduler = scheduler;
         }

@@ -15,11 +15,12 @@ namespace UniRx.Operators
         readonly global::UniRx.Operators.ZipLatestFunc<T1,T2,T3,TR> resultSelector;
 
         /// <summary>
-        /// The base is given false, so subscription is not treated as requiring the current thread.
+        /// The base's flag stays false, so subscription is not treated as requiring the current thread.
         /// </summary>
         public ZipLatestObservable(Il2CppSystem.IObservable<T1> source1, Il2CppSystem.IObservable<T2> source2, Il2CppSystem.IObservable<T3> source3, global::UniRx.Operators.ZipLatestFunc<T1,T2,T3,TR> resultSelector)
-            : base(false)
+            : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<ZipLatestObservable<TR, T1, T2, T3>>())
         {
+            UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
             this.source1 = source1;
             this.source2 = source2;
             this.source3 = source3;
