@@ -27,6 +27,27 @@ public static class FactoryFromBinder3Extensions
   private static readonly nint NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_0;
   private static readonly nint NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_Action_0;
 
+  private static readonly nint NativeClassPtr;
+
+  static FactoryFromBinder3Extensions()
+  {
+    NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder3Extensions");
+    NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_4_TParam1_TParam2_TParam3_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromIFactory", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>", "Action<ConcreteBinderGeneric<IFactory<TParam1,TParam2,TParam3,TContract>>>");
+    NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>");
+    NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+    NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromMonoPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>");
+    NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromMonoPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+    NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>");
+    NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_Action_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TParam2,TParam3,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+  }
+
+  /// <summary>
+  /// The generic method closed over the type arguments, as each store below keeps it per
+  /// instantiation.
+  /// </summary>
+  private static nint MakeGenericMethodPointer(nint method, params Il2CppSystem.Type[] typeArguments) =>
+    IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
+
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 570358, XrefRangeEnd = 570366, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public static unsafe ArgConditionCopyNonLazyBinder FromIFactory<TParam1, TParam2, TParam3, TContract>(
@@ -573,36 +594,36 @@ public static class FactoryFromBinder3Extensions
   /// </summary>
   private sealed class MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_4_TParam1_TParam2_TParam3_TContract_0<TParam1, TParam2, TParam3, TContract>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_4_TParam1_TParam2_TParam3_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0<TParam1, TParam2, TParam3, TContract>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TContract>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0<TParam1, TParam2, TParam3, TContract>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TContract>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_0<TParam1, TParam2, TParam3, TContract, TMemoryPool>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>(), UnhollowerRuntimeLib.Il2CppType.Of<TMemoryPool>());
   }
 
   private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_4_TParam1_TParam2_TParam3_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TParam2, TParam3, TContract, TMemoryPool>
   {
-    internal static nint Pointer;
+    internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_TMemoryPool_Action_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>(), UnhollowerRuntimeLib.Il2CppType.Of<TMemoryPool>());
   }
 }

@@ -15,6 +15,27 @@ namespace Zenject
 		private static readonly IntPtr NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_1;
 		private static readonly IntPtr NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1;
 
+		private static readonly nint NativeClassPtr;
+
+		static FactoryFromBinder1Extensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "FactoryFromBinder1Extensions");
+			NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_2_TParam1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromIFactory", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>", "Action<ConcreteBinderGeneric<IFactory<TParam1,TContract>>>");
+			NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>");
+			NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromMonoPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>");
+			NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromMonoPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+			NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_1 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>");
+			NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromPoolableMemoryPool", "ArgConditionCopyNonLazyBinder", "FactoryFromBinder<TParam1,TContract>", "Action<MemoryPoolInitialSizeMaxSizeBinder<TContract>>");
+		}
+
+		/// <summary>
+		/// The generic method closed over the type arguments, as each store below keeps it per
+		/// instantiation.
+		/// </summary>
+		private static nint MakeGenericMethodPointer(nint method, params Il2CppSystem.Type[] typeArguments) =>
+			IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
+
 		/// <summary>
 		/// Binds the factory through an IFactory binding that the supplied generator action
 		/// configures. fromBinder goes in slot 0 and factoryBindGenerator in slot 1.
@@ -696,27 +717,27 @@ namespace Zenject
 
 		private sealed class MethodInfoStoreGeneric_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_2_TParam1_TContract_0<TParam1, TContract>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromIFactory_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_ConcreteBinderGeneric_1_IFactory_2_TParam1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0<TParam1, TContract>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TContract>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0<TParam1, TContract>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TContract>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromMonoPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>());
 		}
 
 		/// <summary>
@@ -726,12 +747,12 @@ namespace Zenject
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_0<TParam1, TContract, TMemoryPool>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_1, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>(), UnhollowerRuntimeLib.Il2CppType.Of<TMemoryPool>());
 		}
 
 		private sealed class MethodInfoStoreGeneric_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_0<TParam1, TContract, TMemoryPool>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_FromPoolableMemoryPool_Public_Static_ArgConditionCopyNonLazyBinder_FactoryFromBinder_2_TParam1_TContract_Action_1_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_1, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TContract>(), UnhollowerRuntimeLib.Il2CppType.Of<TMemoryPool>());
 		}
 	}
 }

@@ -24,6 +24,30 @@ namespace ModestTree
         private static readonly nint NativeMethodInfoPtr_Except_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0;
         private static readonly nint NativeMethodInfoPtr_ContainsItem_Public_Static_Boolean_IEnumerable_1_T_T_0;
 
+        private static readonly nint NativeClassPtr;
+
+        static LinqExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "ModestTree", "LinqExtensions");
+            NativeMethodInfoPtr_Yield_Public_Static_IEnumerable_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Yield", "IEnumerable<T>", "T");
+            NativeMethodInfoPtr_OnlyOrDefault_Public_Static_TSource_IEnumerable_1_TSource_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "OnlyOrDefault", "TSource", "IEnumerable<TSource>");
+            NativeMethodInfoPtr_HasAtLeast_Public_Static_Boolean_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasAtLeast", "Boolean", "IEnumerable<T>", "Int32");
+            NativeMethodInfoPtr_HasMoreThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasMoreThan", "Boolean", "IEnumerable<T>", "Int32");
+            NativeMethodInfoPtr_HasLessThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasLessThan", "Boolean", "IEnumerable<T>", "Int32");
+            NativeMethodInfoPtr_HasAtMost_Public_Static_Boolean_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "HasAtMost", "Boolean", "IEnumerable<T>", "Int32");
+            NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsEmpty", "Boolean", "IEnumerable<T>");
+            NativeMethodInfoPtr_GetDuplicates_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetDuplicates", "IEnumerable<T>", "IEnumerable<T>");
+            NativeMethodInfoPtr_Except_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Except", "IEnumerable<T>", "IEnumerable<T>", "T");
+            NativeMethodInfoPtr_ContainsItem_Public_Static_Boolean_IEnumerable_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ContainsItem", "Boolean", "IEnumerable<T>", "T");
+        }
+
+        /// <summary>
+        /// The generic method closed over the type arguments, as each store below keeps it per
+        /// instantiation.
+        /// </summary>
+        private static nint MakeGenericMethodPointer(nint method, params Il2CppSystem.Type[] typeArguments) =>
+            IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 568167, RefRangeEnd = 568168, XrefRangeStart = 568166, XrefRangeEnd = 568167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe TSource OnlyOrDefault<TSource>(
@@ -91,7 +115,7 @@ namespace ModestTree
 
         private sealed class MethodInfoStoreGeneric_Yield_Public_Static_IEnumerable_1_T_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_Yield_Public_Static_IEnumerable_1_T_T_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         /// <summary>
@@ -101,47 +125,47 @@ namespace ModestTree
         /// </summary>
         private sealed class MethodInfoStoreGeneric_OnlyOrDefault_Public_Static_TSource_IEnumerable_1_TSource_0<TSource>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_OnlyOrDefault_Public_Static_TSource_IEnumerable_1_TSource_0, UnhollowerRuntimeLib.Il2CppType.Of<TSource>());
         }
 
         private sealed class MethodInfoStoreGeneric_HasAtLeast_Public_Static_Boolean_IEnumerable_1_T_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_HasAtLeast_Public_Static_Boolean_IEnumerable_1_T_Int32_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_HasMoreThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_HasMoreThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_HasLessThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_HasLessThan_Public_Static_Boolean_IEnumerable_1_T_Int32_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_HasAtMost_Public_Static_Boolean_IEnumerable_1_T_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_HasAtMost_Public_Static_Boolean_IEnumerable_1_T_Int32_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_IsEmpty_Public_Static_Boolean_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_IEnumerable_1_T_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_GetDuplicates_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_GetDuplicates_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_Except_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_Except_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
 
         private sealed class MethodInfoStoreGeneric_ContainsItem_Public_Static_Boolean_IEnumerable_1_T_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ContainsItem_Public_Static_Boolean_IEnumerable_1_T_T_0, UnhollowerRuntimeLib.Il2CppType.Of<T>());
         }
     }
 }

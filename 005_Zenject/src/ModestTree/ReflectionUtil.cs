@@ -32,6 +32,34 @@ namespace ModestTree
         private static readonly nint NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_3_TParam1_TParam2_TParam3_0;
         private static readonly nint NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_4_TParam1_TParam2_TParam3_TParam4_0;
 
+        private static readonly nint NativeClassPtr;
+
+        static ReflectionUtil()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "ModestTree", "ReflectionUtil");
+            NativeMethodInfoPtr_CreateArray_Public_Static_Array_Type_List_1_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CreateArray", "Array", "Type", "List<Object>");
+            NativeMethodInfoPtr_CreateGenericList_Public_Static_IList_Type_List_1_Object_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CreateGenericList", "IList", "Type", "List<Object>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_MethodInfo_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToDebugString", "String", "MethodInfo");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToDebugString", "String", "Action");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_1_TParam1_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_2_TParam1_TParam2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1,TParam2>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_3_TParam1_TParam2_TParam3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1,TParam2,TParam3>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_4_TParam1_TParam2_TParam3_TParam4_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1,TParam2,TParam3,TParam4>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_5_TParam1_TParam2_TParam3_TParam4_TParam5_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1,TParam2,TParam3,TParam4,TParam5>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_6_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Action<TParam1,TParam2,TParam3,TParam4,TParam5,TParam6>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_1_TParam1_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Func<TParam1>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_2_TParam1_TParam2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Func<TParam1,TParam2>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_3_TParam1_TParam2_TParam3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Func<TParam1,TParam2,TParam3>");
+            NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_4_TParam1_TParam2_TParam3_TParam4_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToDebugString", "String", "Func<TParam1,TParam2,TParam3,TParam4>");
+        }
+
+        /// <summary>
+        /// The generic method closed over the type arguments, as each store below keeps it per
+        /// instantiation.
+        /// </summary>
+        private static nint MakeGenericMethodPointer(nint method, params Il2CppSystem.Type[] typeArguments) =>
+            IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
+
         /// <summary>
         /// Argument order is element type first, then the instance list. Both go into a two-slot
         /// buffer in the order the native signature expects.
@@ -266,32 +294,32 @@ namespace ModestTree
             /// <summary>
             /// A static field shared only among callers that use the same TParam1.
             /// </summary>
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_1_TParam1_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Action_2_TParam1_TParam2_0<TParam1, TParam2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_2_TParam1_TParam2_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Action_3_TParam1_TParam2_TParam3_0<TParam1, TParam2, TParam3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_3_TParam1_TParam2_TParam3_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Action_4_TParam1_TParam2_TParam3_TParam4_0<TParam1, TParam2, TParam3, TParam4>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_4_TParam1_TParam2_TParam3_TParam4_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam4>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Action_5_TParam1_TParam2_TParam3_TParam4_TParam5_0<TParam1, TParam2, TParam3, TParam4, TParam5>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_5_TParam1_TParam2_TParam3_TParam4_TParam5_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam4>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam5>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Action_6_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_0<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Action_6_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam4>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam5>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam6>());
         }
 
         /// <summary>
@@ -300,17 +328,17 @@ namespace ModestTree
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Func_1_TParam1_0<TParam1>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_1_TParam1_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Func_2_TParam1_TParam2_0<TParam1, TParam2>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_2_TParam1_TParam2_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>());
         }
 
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Func_3_TParam1_TParam2_TParam3_0<TParam1, TParam2, TParam3>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_3_TParam1_TParam2_TParam3_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>());
         }
 
         /// <summary>
@@ -319,7 +347,7 @@ namespace ModestTree
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ToDebugString_Public_Static_String_Func_4_TParam1_TParam2_TParam3_TParam4_0<TParam1, TParam2, TParam3, TParam4>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_ToDebugString_Public_Static_String_Func_4_TParam1_TParam2_TParam3_TParam4_0, UnhollowerRuntimeLib.Il2CppType.Of<TParam1>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam2>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam3>(), UnhollowerRuntimeLib.Il2CppType.Of<TParam4>());
         }
     }
 }

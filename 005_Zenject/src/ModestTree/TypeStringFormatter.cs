@@ -19,6 +19,18 @@ namespace ModestTree
         private static readonly nint NativeMethodInfoPtr_PrettyNameInternal_Private_Static_String_Type_0;
         private static readonly nint NativeMethodInfoPtr_GetCSharpTypeName_Private_Static_String_String_0;
 
+        private static readonly nint NativeClassPtr;
+
+        static TypeStringFormatter()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "ModestTree", "TypeStringFormatter");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeFieldInfoPtr__prettyNameCache = IL2CPP.GetIl2CppField(NativeClassPtr, "_prettyNameCache");
+            NativeMethodInfoPtr_PrettyName_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PrettyName", "String", "Type");
+            NativeMethodInfoPtr_PrettyNameInternal_Private_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PrettyNameInternal", "String", "Type");
+            NativeMethodInfoPtr_GetCSharpTypeName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetCSharpTypeName", "String", "String");
+        }
+
         /// <summary>
         /// Extension form. The single slot in the argument buffer carries the type's native
         /// pointer, and the static call passes IntPtr.Zero as the instance.
