@@ -10,12 +10,14 @@ namespace UniRx
     public class MainThreadDispatcher : UnityEngine.MonoBehaviour
     {
         private static readonly IntPtr NativeMethodInfoPtr_StartCoroutine_Public_Static_Coroutine_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartUpdateMicroCoroutine_Public_Static_Void_IEnumerator_0;
 
         static MainThreadDispatcher()
         {
             Il2CppClassPointerStore<MainThreadDispatcher>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "MainThreadDispatcher");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MainThreadDispatcher>.NativeClassPtr);
             NativeMethodInfoPtr_StartCoroutine_Public_Static_Coroutine_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainThreadDispatcher>.NativeClassPtr, false, "StartCoroutine", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_StartUpdateMicroCoroutine_Public_Static_Void_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainThreadDispatcher>.NativeClassPtr, false, "StartUpdateMicroCoroutine", "System.Void", "System.Collections.IEnumerator");
         }
 
         public MainThreadDispatcher(IntPtr pointer) : base(pointer)
@@ -34,19 +36,17 @@ namespace UniRx
         }
 
         /// <summary>
-        /// Runs a managed coroutine on the dispatcher's update: as the engine stand-in has no frame
-        /// clock, the routine runs through to its end here (a nested routine that it yields runs first).
+        /// Hands a managed coroutine to the dispatcher, which steps it on its update, as a native
+        /// enumerator whose members run it.
         /// </summary>
-        public static void StartUpdateMicroCoroutine(System.Collections.IEnumerator routine)
+        [CallerCount(0)]
+        public unsafe static void StartUpdateMicroCoroutine(System.Collections.IEnumerator routine)
         {
-            var running = new System.Collections.Generic.Stack<System.Collections.IEnumerator>();
-            running.Push(routine);
-            while (running.Count > 0)
-            {
-                var current = running.Peek();
-                if (!current.MoveNext()) running.Pop();
-                else if (current.Current is System.Collections.IEnumerator nested) running.Push(nested);
-            }
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Collections.IEnumerator(routine));
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartUpdateMicroCoroutine_Public_Static_Void_IEnumerator_0, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
