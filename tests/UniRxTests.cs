@@ -66,10 +66,36 @@ namespace Tests
                     .On(typeof(OperatorObserverBase<T, T>), "OnCompleted", (self, args) => { Observer(self).OnCompleted(); return IntPtr.Zero; });
             }
 
+            /// <summary>The native OperatorObservableBase's Subscribe: it hands the observer to the operator's own SubscribeCore.</summary>
+            public Host Observables<T>() =>
+                On(typeof(OperatorObservableBase<T>), "Subscribe", (self, args) =>
+                    Il2CppRuntime.Return(new OperatorObservableBase<T>(self).SubscribeCore(Il2CppRuntime.Arg<Il2CppSystem.IObserver<T>>(args, 0), null)));
+
             public void Dispose()
             {
                 foreach (var b in bodies) b.Dispose();
             }
+        }
+
+        /// <summary>
+        /// The host's body for each overload of a wrapper's method `name`, closed over the type
+        /// arguments (the body of the open method is not run); disposing removes it.
+        /// </summary>
+        internal static System.IDisposable OnClosed(Type wrapper, string name, Il2CppMethodBody body, params Type[] typeArguments)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(wrapper.TypeHandle);
+            var closed = wrapper.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Where(f => f.Name.StartsWith("NativeMethodInfoPtr_" + name + "_"))
+                .Select(f => Il2CppRuntime.MakeGenericMethod((IntPtr)f.GetValue(null), Array.ConvertAll(typeArguments, Il2CppRuntime.ClassOf))).ToList();
+            foreach (var m in closed) Il2CppRuntime.Register(m, body);
+            return new Registered(closed);
+        }
+
+        private sealed class Registered : System.IDisposable
+        {
+            private readonly List<IntPtr> methods;
+            public Registered(List<IntPtr> methods) { this.methods = methods; }
+            public void Dispose() { foreach (var m in methods) Il2CppRuntime.Register(m, null); }
         }
 
         /// <summary>A subscriber: a managed class injected into the runtime that logs what reaches it.</summary>
@@ -122,27 +148,42 @@ namespace Tests
         }
 
         [Fact]
-        public void AScheduledNotifierReportsThroughItsSubjectAtOnceOrWhenTheSchedulerRunsTheReport()
+        public void AScheduledNotifierIsSubscribedToAndReportedToThroughTheRuntimeAtOnceOrWhenTheSchedulerRunsTheReport()
         {
+            var reported = new List<float>();
+            IntPtr subscriber = IntPtr.Zero, progress = IntPtr.Zero;
             long due = 0;
             Il2CppSystem.Action scheduled = null;
-            using var host = new Host().Subjects<int>().On(typeof(IScheduler), "Schedule", (self, args) =>
-            {
-                due = *(long*)args[0];
-                scheduled = Il2CppRuntime.Arg<Il2CppSystem.Action>(args, 1);
-                return IntPtr.Zero;
-            });
-            var recorder = new Recorder();
-            var notifier = new ScheduledNotifier<int>(New<IScheduler>());
-            notifier.Subscribe(recorder.Observer);
+            using var host = new Host()
+                .On(typeof(Subject<float>), "Subscribe", (self, args) => { subscriber = args[0]; return IntPtr.Zero; })
+                .On(typeof(Subject<float>), "OnNext", (self, args) => { reported.Add(Il2CppRuntime.Arg<float>(args, 0)); return IntPtr.Zero; })
+                .On(typeof(AsyncOperationExtensions), "AsObservable", (self, args) => { progress = args[1]; return IntPtr.Zero; })
+                .On(typeof(IScheduler), "Schedule", (self, args) =>
+                {
+                    due = *(long*)args[0];
+                    scheduled = Il2CppRuntime.Arg<Il2CppSystem.Action>(args, 1);
+                    return IntPtr.Zero;
+                });
+            var notifier = new ScheduledNotifier<float>(New<IScheduler>());
+            var observer = New<Il2CppSystem.IObserver<float>>();
 
-            notifier.Report(1);
-            notifier.Report(2, new Il2CppSystem.TimeSpan { _ticks = 50 });
-            Assert.Equal(new[] { "1" }, recorder.Log);
+            // The program subscribes through IObservable<float> and hands the notifier on as the
+            // operation's IProgress<float>; the host reports progress through that interface.
+            new Il2CppSystem.IObservable<float>(notifier.Pointer).Subscribe(observer);
+            New<UnityEngine.AsyncOperation>().AsObservable(notifier);
+            IntPtr report = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<Il2CppSystem.IProgress<float>>.NativeClassPtr, "Report", 1);
+            float half = 0.5f;
+            IntPtr* reportArgs = stackalloc IntPtr[1];
+            reportArgs[0] = (IntPtr)(&half);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(progress, report), progress, (void**)reportArgs, ref exc);
+            notifier.Report(2f, new Il2CppSystem.TimeSpan { _ticks = 50 });
+            Assert.Equal(observer.Pointer, subscriber);
+            Assert.Equal(new[] { 0.5f }, reported);
             Assert.Equal(50, due);
 
             scheduled.Invoke();
-            Assert.Equal(new[] { "1", "2" }, recorder.Log);
+            Assert.Equal(new[] { 0.5f, 2f }, reported);
         }
 
         // ---- operators ----
@@ -151,7 +192,7 @@ namespace Tests
         public void ToObservablePushesEachItemInItsOwnScheduledStepThenCompletes()
         {
             int steps = 0;
-            using var host = new Host().OperatorBase<int>().On(typeof(Scheduler), "Schedule", (self, args) =>
+            using var host = new Host().OperatorBase<int>().Observables<int>().On(typeof(Scheduler), "Schedule", (self, args) =>
             {
                 var action = Il2CppRuntime.Arg<Il2CppSystem.Action<Il2CppSystem.Action>>(args, 1);
                 Il2CppSystem.Action again = null;
@@ -162,7 +203,7 @@ namespace Tests
             Implements<SingleAssignmentDisposable, IDisposable>();
             var recorder = new Recorder();
 
-            new ToObservableObservable<int>(new[] { 4, 5, 6 }, New<IScheduler>()).SubscribeCore(recorder.Observer, null);
+            new ToObservableObservable<int>(new[] { 4, 5, 6 }, New<IScheduler>()).Subscribe(recorder.Observer);
 
             Assert.Equal(new[] { "4", "5", "6", "completed" }, recorder.Log);
             Assert.Equal(3, steps);
@@ -172,7 +213,7 @@ namespace Tests
         private static (Host, Subject<int>[], Func<Il2CppSystem.Action<Unit>>) RepeatUntilHost()
         {
             Il2CppSystem.Action<Unit> stop = null;
-            var host = new Host().Subjects<int>().OperatorBase<int>().On(typeof(ObservableExtensions), "Subscribe", (self, args) =>
+            var host = new Host().Subjects<int>().OperatorBase<int>().Observables<int>().On(typeof(ObservableExtensions), "Subscribe", (self, args) =>
             {
                 stop = Il2CppRuntime.Arg<Il2CppSystem.Action<Unit>>(args, 1);
                 return IntPtr.Zero;
@@ -194,7 +235,7 @@ namespace Tests
             var recorder = new Recorder();
             var repeat = new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null);
 
-            repeat.SubscribeCore(recorder.Observer, null);
+            repeat.Subscribe(recorder.Observer);
             Assert.False(host.Subscribers.ContainsKey(sources[1].Pointer));
             ObserverOf(host, sources[0]).OnNext(1);
             ObserverOf(host, sources[0]).OnCompleted();
@@ -210,7 +251,7 @@ namespace Tests
             var (host, sources, stop) = RepeatUntilHost();
             using var _host = host;
             var stopped = new Recorder();
-            new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null).SubscribeCore(stopped.Observer, null);
+            new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null).Subscribe(stopped.Observer);
 
             stop().Invoke(Unit.Default);
             ObserverOf(host, sources[0]).OnCompleted();
@@ -222,7 +263,7 @@ namespace Tests
             using var _host2 = host2;
             var failed = new Recorder();
             var error = New<Il2CppSystem.Exception>();
-            new RepeatUntilObservable<int>(sources2.Select(s => Source(s)), Source(new Subject<Unit>()), null).SubscribeCore(failed.Observer, null);
+            new RepeatUntilObservable<int>(sources2.Select(s => Source(s)), Source(new Subject<Unit>()), null).Subscribe(failed.Observer);
 
             ObserverOf(host2, sources2[0]).OnError(error);
 
@@ -245,7 +286,7 @@ namespace Tests
                 .On(typeof(SingleAssignmentDisposable), "Dispose", (self, args) => { disposed += self == stopper.Pointer ? 1 : 0; return IntPtr.Zero; });
             var recorder = new Recorder();
 
-            new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null).SubscribeCore(recorder.Observer, null);
+            new RepeatUntilObservable<int>(sources.Select(s => Source(s)), Source(new Subject<Unit>()), null).Subscribe(recorder.Observer);
 
             Assert.Equal(1, disposed);
             Assert.False(host.Subscribers.ContainsKey(sources[0].Pointer));
@@ -259,7 +300,7 @@ namespace Tests
             // a new one, the parent hands the selector's result on.
             var values = new Dictionary<IntPtr, int>();
             var fresh = new bool[3];
-            using var host = new Host().Subjects<int>()
+            using var host = new Host().Subjects<int>().Observables<int>()
                 .On(typeof(NthZipLatestObserverBase<int>), "_ctor", (self, args) =>
                 {
                     new OperatorObserverBase<int, int>(self).observer = Il2CppRuntime.Arg<Il2CppSystem.IObserver<int>>(args, 1);
@@ -292,7 +333,7 @@ namespace Tests
             var sources = new[] { new Subject<int>(), new Subject<int>(), new Subject<int>() };
             ZipLatestFunc<int, int, int, int> digits = (Func<int, int, int, int>)((a, b, c) => a * 100 + b * 10 + c);
 
-            new ZipLatestObservable<int, int, int, int>(Source(sources[0]), Source(sources[1]), Source(sources[2]), digits).SubscribeCore(recorder.Observer, null);
+            new ZipLatestObservable<int, int, int, int>(Source(sources[0]), Source(sources[1]), Source(sources[2]), digits).Subscribe(recorder.Observer);
             sources[0].OnNext(1);
             sources[1].OnNext(2);
             Assert.Empty(recorder.Log);
@@ -303,6 +344,43 @@ namespace Tests
             sources[1].OnNext(7);
 
             Assert.Equal(new[] { "123", "576" }, recorder.Log);
+        }
+
+        [Fact]
+        public void SynchronizePassesTheSourcesValuesAndCompletionToItsSubscriber()
+        {
+            using var host = new Host().Subjects<int>().OperatorBase<int>().Observables<int>();
+            Implements<OperatorObserverBase<int, int>, Il2CppSystem.IObserver<int>>();
+            var recorder = new Recorder();
+            var source = new Subject<int>();
+
+            new SynchronizeObservable<int>(Source(source), new object()).Subscribe(recorder.Observer);
+            source.OnNext(1);
+            source.OnNext(2);
+            source.OnCompleted();
+
+            Assert.Equal(new[] { "1", "2", "completed" }, recorder.Log);
+        }
+
+        [Fact]
+        public void TheNeverObservablesAnswerASubscriptionWithTheEmptyDisposableAndPushNothing()
+        {
+            using var host = new Host().Observables<int>();
+            var empty = New<IDisposable>();
+            var before = Disposable.Empty;
+            Disposable.Empty = empty;
+            var recorder = new Recorder();
+            try
+            {
+                Assert.Equal(empty.Pointer, new NeverObservable<int>().Subscribe(recorder.Observer).Pointer);
+                Il2CppSystem.IObservable<int> never = ImmutableNeverObservable<int>.Instance;
+                Assert.Equal(empty.Pointer, never.Subscribe(recorder.Observer).Pointer);
+                Assert.Empty(recorder.Log);
+            }
+            finally
+            {
+                Disposable.Empty = before;
+            }
         }
 
         // ---- notifications ----
@@ -325,7 +403,8 @@ namespace Tests
             };
             foreach (var n in notifications)
             {
-                n.Accept(recorder.Observer);
+                // Through the runtime, as on a notification that the runtime hands back.
+                new Notification<int>(n.Pointer).Accept(recorder.Observer);
                 n.Accept(onNext, onError, onCompleted);
                 log.Add(n.Accept(v => "next", e => "error", () => "completed"));
             }
@@ -356,7 +435,60 @@ namespace Tests
             Assert.True((Notification<int>)null == null);
         }
 
+        // ---- messages ----
+
+        [Fact]
+        public void MessageCallsReachTheHostClosedOverEachMessageType()
+        {
+            var calls = new List<string>();
+            Il2CppMethodBody Answer(string call) => (self, args) => { calls.Add(call); return IntPtr.Zero; };
+            using var brokerInts = OnClosed(typeof(MessageBroker), "Receive", Answer("broker int"), typeof(int));
+            using var brokerStrings = OnClosed(typeof(MessageBroker), "Receive", Answer("broker string"), typeof(string));
+            using var receiver = OnClosed(typeof(IMessageReceiver), "Receive", Answer("receiver string"), typeof(string));
+            using var asyncReceiver = OnClosed(typeof(IAsyncMessageReceiver), "Subscribe", Answer("async receiver int"), typeof(int));
+            var broker = New<MessageBroker>();
+
+            broker.Receive<int>();
+            broker.Receive<string>();
+            New<IMessageReceiver>().Receive<string>();
+            New<IAsyncMessageReceiver>().Subscribe<int>(null);
+
+            Assert.Equal(new[] { "broker int", "broker string", "receiver string", "async receiver int" }, calls);
+        }
+
         // ---- disposables and schedulers ----
+
+        [Fact]
+        public void ASchedulerQueuePeeksAtTheItemOfItsPriorityQueue()
+        {
+            var item = New<UniRx.InternalUtil.ScheduledItem>();
+            using var host = new Host().On(typeof(UniRx.InternalUtil.PriorityQueue<UniRx.InternalUtil.ScheduledItem>), "Peek", (self, args) => item.Pointer);
+            var queue = New<UniRx.InternalUtil.SchedulerQueue>();
+            queue._queue = New<UniRx.InternalUtil.PriorityQueue<UniRx.InternalUtil.ScheduledItem>>();
+
+            Assert.Equal(item.Pointer, queue._queue.Peek().Pointer);
+        }
+
+        [Fact]
+        public void AMicroCoroutineIsHandedToTheDispatcherWhichStepsItOnItsUpdate()
+        {
+            int steps = 0;
+            System.Collections.IEnumerator Routine()
+            {
+                steps++;
+                yield return null;
+                steps++;
+            }
+            IntPtr routine = IntPtr.Zero;
+            using var host = new Host().On(typeof(MainThreadDispatcher), "StartUpdateMicroCoroutine", (self, args) => { routine = args[0]; return IntPtr.Zero; });
+
+            MainThreadDispatcher.StartUpdateMicroCoroutine(Routine());
+            Assert.Equal(0, steps);
+
+            // The dispatcher's update: one step a frame.
+            Assert.True(new Il2CppSystem.Collections.IEnumerator(routine).MoveNext());
+            Assert.Equal(1, steps);
+        }
 
         [Fact]
         public void ADictionaryDisposableDisposesEachValueItHoldsOnceAndEmpties()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -44,6 +45,107 @@ namespace Tests
             Assert.Equal(contract.Pointer, instantiated);
             Assert.Equal(tickable.Pointer, container.Resolve<ITickable>().Pointer);
             Assert.IsType<ITickable>(container.Instantiate<ITickable>());
+        }
+
+        [Fact]
+        public void TheTooltipFactoryGetsThePresenterThatTheContainerMakesForItsType()
+        {
+            var presenter = New<Skyless.Assets.Code.Skyless.UI.Presenters.Generic.TooltipPresenter>();
+            var transform = New<UnityEngine.Transform>();
+            var parent = New<UnityEngine.Transform>();
+            IntPtr parented = IntPtr.Zero;
+            using var instantiate = UniRxTests.OnClosed(typeof(DiContainer), "InstantiatePrefabForComponent", (self, args) => presenter.Pointer, typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Generic.TooltipPresenter));
+            using var getTransform = Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Component), "get_transform", (self, args) => transform.Pointer);
+            using var setParent = Il2CppRuntime.RegisterMethod(typeof(UnityEngine.Transform), "SetParent", (self, args) => { parented = args[0]; return IntPtr.Zero; });
+
+            var tooltip = new Skyless.Assets.Code.Skyless.UI.Tooltips.TooltipFactory(New<DiContainer>()).Create(parent);
+
+            Assert.Equal(presenter.Pointer, tooltip.Pointer);
+            Assert.Equal(parent.Pointer, parented);
+        }
+
+        [Fact]
+        public void EachGenericInstantiationReachesTheHostClosedOverItsType()
+        {
+            var container = New<DiContainer>();
+            var component = New<UnityEngine.MonoBehaviour>();
+            var asset = New<UnityEngine.ScriptableObject>();
+            var prefab = New<UnityEngine.Object>();
+            var gameObject = New<UnityEngine.GameObject>();
+            var parent = New<UnityEngine.Transform>();
+            var extra = New<IEnumerable<Il2CppSystem.Object>>();
+            var names = new[] { "Instantiate", "InstantiateComponent", "InstantiateComponentOnNewGameObject", "InstantiatePrefabForComponent", "InstantiatePrefabResourceForComponent" };
+            var bodies = names.Select(n => UniRxTests.OnClosed(typeof(DiContainer), n, (self, args) => component.Pointer, typeof(UnityEngine.MonoBehaviour)))
+                .Append(UniRxTests.OnClosed(typeof(DiContainer), "InstantiateScriptableObjectResource", (self, args) => asset.Pointer, typeof(UnityEngine.ScriptableObject))).ToList();
+            try
+            {
+                Assert.All(new Func<UnityEngine.Object>[]
+                {
+                    () => container.Instantiate<UnityEngine.MonoBehaviour>(),
+                    () => container.Instantiate<UnityEngine.MonoBehaviour>(extra),
+                    () => container.InstantiateComponent<UnityEngine.MonoBehaviour>(gameObject),
+                    () => container.InstantiateComponent<UnityEngine.MonoBehaviour>(gameObject, extra),
+                    () => container.InstantiateComponentOnNewGameObject<UnityEngine.MonoBehaviour>(),
+                    () => container.InstantiateComponentOnNewGameObject<UnityEngine.MonoBehaviour>(extra),
+                    () => container.InstantiateComponentOnNewGameObject<UnityEngine.MonoBehaviour>("hull"),
+                    () => container.InstantiateComponentOnNewGameObject<UnityEngine.MonoBehaviour>("hull", extra),
+                    () => container.InstantiatePrefabForComponent<UnityEngine.MonoBehaviour>(prefab),
+                    () => container.InstantiatePrefabForComponent<UnityEngine.MonoBehaviour>(prefab, extra),
+                    () => container.InstantiatePrefabForComponent<UnityEngine.MonoBehaviour>(prefab, parent),
+                    () => container.InstantiatePrefabForComponent<UnityEngine.MonoBehaviour>(prefab, parent, extra),
+                    () => container.InstantiatePrefabResourceForComponent<UnityEngine.MonoBehaviour>("hull"),
+                    () => container.InstantiatePrefabResourceForComponent<UnityEngine.MonoBehaviour>("hull", extra),
+                    () => container.InstantiatePrefabResourceForComponent<UnityEngine.MonoBehaviour>("hull", parent),
+                    () => container.InstantiatePrefabResourceForComponent<UnityEngine.MonoBehaviour>("hull", parent, extra),
+                }, call => Assert.Equal(component.Pointer, call()?.Pointer ?? IntPtr.Zero));
+                Assert.Equal(asset.Pointer, container.InstantiateScriptableObjectResource<UnityEngine.ScriptableObject>("hull")?.Pointer ?? IntPtr.Zero);
+                Assert.Equal(asset.Pointer, container.InstantiateScriptableObjectResource<UnityEngine.ScriptableObject>("hull", extra)?.Pointer ?? IntPtr.Zero);
+            }
+            finally
+            {
+                bodies.ForEach(b => b.Dispose());
+            }
+        }
+
+        [Fact]
+        public void BindersCloseTheirGenericMethodsOverTheMethodsTypeOnTheirOwnClass()
+        {
+            var container = New<DiContainer>();
+            var concrete = New<FromBinderGeneric<UnityEngine.MonoBehaviour>>();
+            var getter = New<ConditionCopyNonLazyBinder>();
+            var factory = New<ArgConditionCopyNonLazyBinder>();
+            using var bind = UniRxTests.OnClosed(typeof(DiContainer), "Bind", (self, args) => New<ConcreteIdBinderGeneric<UnityEngine.Component>>().Pointer, typeof(UnityEngine.Component));
+            using var withId = Il2CppRuntime.RegisterMethod(typeof(ConcreteIdBinderGeneric<UnityEngine.Component>), "WithId", (self, args) => New<ConcreteBinderGeneric<UnityEngine.Component>>().Pointer);
+            using var to = UniRxTests.OnClosed(typeof(ConcreteBinderGeneric<UnityEngine.Component>), "To", (self, args) => concrete.Pointer, typeof(UnityEngine.MonoBehaviour));
+            using var resolveGetter = UniRxTests.OnClosed(typeof(FactoryFromBinder<UnityEngine.Component>), "FromResolveGetter", (self, args) => getter.Pointer, typeof(ITickable));
+            using var fromFactory = UniRxTests.OnClosed(typeof(FactoryFromBinder<UnityEngine.Component>), "FromFactory", (self, args) => factory.Pointer, typeof(IFactory<UnityEngine.Component>));
+            var binder = New<FactoryFromBinder<UnityEngine.Component>>();
+
+            Assert.Equal(concrete.Pointer, container.Bind<UnityEngine.Component>().WithId(new Il2CppSystem.Object(Il2CppRuntime.NewString("hull"))).To<UnityEngine.MonoBehaviour>()?.Pointer ?? IntPtr.Zero);
+            Assert.Equal(getter.Pointer, binder.FromResolveGetter<ITickable>(null)?.Pointer ?? IntPtr.Zero);
+            Assert.Equal(getter.Pointer, binder.FromResolveGetter<ITickable>(null, null)?.Pointer ?? IntPtr.Zero);
+            Assert.Equal(factory.Pointer, binder.FromFactory<IFactory<UnityEngine.Component>>()?.Pointer ?? IntPtr.Zero);
+        }
+
+        [Fact]
+        public void TheStaticHelpersAreBoundAndTheirGenericMethodsClosedOverTheirTypes()
+        {
+            var pool = New<ArgConditionCopyNonLazyBinder>();
+            using var prettyName = Il2CppRuntime.RegisterMethod(typeof(ModestTree.TypeStringFormatter), "PrettyName", (self, args) => Il2CppRuntime.NewString("ITickable"));
+            using var isEmpty = UniRxTests.OnClosed(typeof(ModestTree.LinqExtensions), "IsEmpty", (self, args) => Il2CppRuntime.Box(true), typeof(ITickable));
+            using var debugString = Il2CppRuntime.RegisterMethod(typeof(ModestTree.ReflectionUtil), "ToDebugString", (self, args) => Il2CppRuntime.NewString("Tick"));
+            using var fromPool = UniRxTests.OnClosed(typeof(FactoryFromBinder0Extensions), "FromPoolableMemoryPool", (self, args) => pool.Pointer, typeof(ITickable));
+            using var fromPool1 = UniRxTests.OnClosed(typeof(FactoryFromBinder1Extensions), "FromPoolableMemoryPool", (self, args) => pool.Pointer, typeof(int), typeof(ITickable));
+            using var fromPool3 = UniRxTests.OnClosed(typeof(FactoryFromBinder3Extensions), "FromPoolableMemoryPool", (self, args) => pool.Pointer, typeof(int), typeof(int), typeof(int), typeof(ITickable));
+            using var fromPool5 = UniRxTests.OnClosed(typeof(FactoryFromBinder5Extensions), "FromPoolableMemoryPool", (self, args) => pool.Pointer, typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(ITickable));
+
+            Assert.Equal("ITickable", ModestTree.TypeStringFormatter.PrettyName(Il2CppType.Of<ITickable>()));
+            Assert.True(ModestTree.LinqExtensions.IsEmpty(New<IEnumerable<ITickable>>()));
+            Assert.Equal("Tick", ModestTree.ReflectionUtil.ToDebugString(New<Il2CppSystem.Action>()));
+            Assert.Equal(pool.Pointer, New<FactoryFromBinder<ITickable>>().FromPoolableMemoryPool().Pointer);
+            Assert.Equal(pool.Pointer, New<FactoryFromBinder<int, ITickable>>().FromPoolableMemoryPool().Pointer);
+            Assert.Equal(pool.Pointer, New<FactoryFromBinder<int, int, int, ITickable>>().FromPoolableMemoryPool().Pointer);
+            Assert.Equal(pool.Pointer, New<FactoryFromBinder<int, int, int, int, int, ITickable>>().FromPoolableMemoryPool().Pointer);
         }
 
         [Fact]
