@@ -226,7 +226,7 @@ namespace UnhollowerBaseLib.Runtime
             string ns = type.Namespace ?? "";
             if (ns.StartsWith("Il2CppSystem")) ns = "System" + ns.Substring("Il2CppSystem".Length);
             ClassInfo c = type.IsNested && typeof(Il2CppObjectBase).IsAssignableFrom(type.DeclaringType)
-                ? GetNestedClass(ClassOf(type.DeclaringType), type.Name)
+                ? GetNestedClass(ClassOf(type.DeclaringType.IsGenericTypeDefinition ? type.DeclaringType.MakeGenericType(type.GetGenericArguments()[..type.DeclaringType.GetGenericArguments().Length]) : type.DeclaringType), type.Name)
                 : GetClass(assembly, ns, type.Name);
             lock (Gate)
             {
