@@ -60,7 +60,7 @@ namespace Skyless.Assets.Code.Skyless.Extensions
             Il2CppSystem.ValueType v => IL2CPP.il2cpp_object_unbox(v.Pointer),
             Il2CppObjectBase o => o.Pointer,
             IntPtr p => p,
-            _ => IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.Runtime.Il2CppRuntime.Return(value)),
+            _ => (IntPtr)IL2CPP.ValueTypeToPointer(value),
         };
 
         /// <summary>An object's pointer (zero for null), as an argument slot.</summary>
