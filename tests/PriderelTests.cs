@@ -367,10 +367,7 @@ namespace Tests
 
             // The same content read from the resource reader that the manager hands to Load(BinaryReader).
             asked.Clear();
-            qualities.Load(reader);
-            areaRepository.Load(reader);
-            personaRepository.Load(reader);
-            domicileRepository.Load(reader);
+            foreach (var repository in managed) repository.Cast<IDatabaseRepository>().Load(reader);
             Assert.Equal(new[] { "reader", "reader", "reader", "reader" }, asked);
             Assert.Equal(Pointers(personae), Pointers(personaRepository.Cast<IPersonaRepository>().GetByWorld(New<World>())));
             Assert.Equal(5, System.Linq.Enumerable.Count(qualities.Cast<IQualityRepository>().GetAllQualityContentEagerly()));
