@@ -356,6 +356,8 @@ namespace Tests
             // Before any content is loaded a domicile query has no cache to read.
             Assert.Throws<Il2CppException>(() => domicileRepository.Cast<IDomicileRepository>().GetForWorld(New<World>()));
 
+            Assert.DoesNotContain(managed, r => r.Cast<IDatabaseRepository>().Ready);
+
             foreach (var repository in managed) repository.Cast<IDatabaseRepository>().Load();
             Assert.Equal(new[] { "Qualities", "areas", "persona", "domiciles" }, System.Linq.Enumerable.Select(managed, r => r.Cast<IDatabaseRepository>().Slug));
             Assert.Equal(new[] { "areas", "persona", "domiciles" }, asked);
@@ -363,7 +365,7 @@ namespace Tests
             Assert.Equal(Pointers(areas), Pointers(areaRepository.Cast<IAreaRepository>().GetAllForMap()));
             Assert.Equal(Pointers(personae), Pointers(personaRepository.Cast<IPersonaRepository>().GetByWorld(New<World>())));
             Assert.Equal(Pointers(domiciles), Pointers(domicileRepository.Cast<IDomicileRepository>().GetForWorld(New<World>())));
-            Assert.True(personaRepository.Cast<IDatabaseRepository>().Ready);
+            Assert.All(managed, r => Assert.True(r.Cast<IDatabaseRepository>().Ready));
 
             // The same content read from the resource reader that the manager hands to Load(BinaryReader).
             asked.Clear();

@@ -908,6 +908,31 @@ namespace Tests
         }
 
         [Fact]
+        public void TheIndexTakesItsAreaPresenterFromTheFactoryWhenDisplayedAndTogglesItsAreaList()
+        {
+            var presenter = New<Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter>();
+            bool active = false;
+            var calls = new List<string>();
+            using var native = new Registrations
+            {
+                Native(typeof(IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter>), "Get", (self, args) => presenter.Pointer),
+                Native(typeof(ICharacterService), "MarkCurrentInterfaceAsViewed", (self, args) => IntPtr.Zero),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter), "get_IsAreaListContainerActive", (self, args) => Il2CppRuntime.Box(active)),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter), "EnableAreaListContainer", (self, args) => { calls.Add(self == presenter.Pointer ? "enable" : "?"); return IntPtr.Zero; }),
+                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter), "DisableAreaListContainer", (self, args) => { calls.Add(self == presenter.Pointer ? "disable" : "?"); return IntPtr.Zero; }),
+            };
+            var index = new IIndexController(new IndexController(null, New<ICharacterService>(), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                New<IPresenterFactory<Skyless.Assets.Code.Skyless.UI.Presenters.HUD.IAreaInterfacePresenter>>(), null).Pointer);
+
+            index.DisplayIndex(New<Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourScripts.PortBehaviour>());
+            index.ToggleAreaList();
+            active = true;
+            Assert.True(index.IsAreaListExpanded);
+            index.ToggleAreaList();
+            Assert.Equal(new[] { "enable", "disable" }, calls);
+        }
+
+        [Fact]
         public void TheTooltipAndWrathFactoriesLoadThePrefabAtTheHostsPathAndPlaceItUnderTheParent()
         {
             var loaded = new List<string>();
@@ -980,7 +1005,7 @@ namespace Tests
             new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SkylessButtonExtensions.SetOnClickClosure { toFireOnClick = (Action)(() => calls.Add("closure")) }.InvokeOnClick();
             Assert.Equal(new[] { "on click True", "clicked", "clear", "closure" }, calls);
             Assert.Equal("+1 Iron", Skyless.Assets.Code.Skyless.UI.Presenters.CharacterProgression.FacetSelection.QFacetEffectPresentationExtensions.ToFormattedString(New<Skyless.Assets.Code.Priderel.Presentation.PresentationData.QFacetEffectsPresentation>()));
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt", "SubpromptExtensions"), "COLOUR"), IL2CPP.ManagedStringToIl2Cpp("#c0ffee"));
+            Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt.SubpromptExtensions.COLOUR = "#c0ffee";
             Assert.Equal("<color=#c0ffee>Dive</color>", Skyless.Assets.Code.Skyless.UI.Presenters.Generic.InteractionPrompt.SubpromptExtensions.ToFormattedString("Dive"));
             var lambdas = new BazaarController.__c();
             Assert.Equal((true, false), (lambdas._UpdateRequirementsPrompt_b__43_0(New<Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarItemPresenter>()), lambdas._DisplayQualityModal_b__45_0(New<Skyless.Assets.Code.Skyless.UI.Presenters.Bazaar.IBazaarAvailabilityPresenter>())));

@@ -494,7 +494,7 @@ namespace UnhollowerBaseLib.Runtime
         /// </summary>
         private static Type WrapperFieldType(FieldInfo f)
         {
-            Type managed = f.Owner.Managed;
+            Type managed = f.Owner.Managed ?? StaticWrapper(f.Owner);
             if (managed == null || managed.ContainsGenericParameters) return null;
             string member = WrapperMemberName(managed, f.Ptr, "NativeFieldInfoPtr_");
             const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -506,6 +506,15 @@ namespace UnhollowerBaseLib.Runtime
             var user = HandleUser(managed, f.Ptr);
             foreach (var p in user?.DeclaringType.GetProperties(all) ?? Array.Empty<PropertyInfo>())
                 if (p.GetMethod == user || p.SetMethod == user) return p.PropertyType;
+            return null;
+        }
+
+        /// <summary>A static class's wrapper, which binds no class pointer: the loaded static class of the class's name.</summary>
+        private static Type StaticWrapper(ClassInfo c)
+        {
+            if (c.DeclaringClass != null || c.GenericArguments.Length > 0) return null;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+                if (assembly.GetType(c.FullName) is Type t && t.IsAbstract && t.IsSealed) return t;
             return null;
         }
 

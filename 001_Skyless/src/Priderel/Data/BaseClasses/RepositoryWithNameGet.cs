@@ -18,7 +18,7 @@ namespace Priderel.Data.BaseClasses
 
 		public override bool Ready
 		{
-			get { return this._ready; }
+			get { return base.Ready; }
 		}
 
 		public T GetByName(string name)

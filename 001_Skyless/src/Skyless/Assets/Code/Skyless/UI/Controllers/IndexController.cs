@@ -102,6 +102,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Controllers
 
         public void DisplayIndex(PortBehaviour dock)
         {
+            _areaInterfacePresenter = _areaInterfacePresenterFactory.Get();
             MarkInterfaceAsViewed();
         }
 
