@@ -293,9 +293,10 @@ public partial class DebugController : Controller {
     }
 
     private void SetupGenericQualityAdjuster(Quality startq) {
-        // Clears the grid built by the previous adjuster. On the first call the null check skips
-        // this step.
-        _genericEdit?.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
+        // Clears the grid built by the previous adjuster. This step is skipped on the first call,
+        // and when the adjuster sits on this menu, whose children the rebuild has already cleared.
+        if (_genericEdit != null && _genericEdit.gameObject != gameObject)
+            _genericEdit.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
 
         _genericEdit = GetComponent<DebugStatAdjuster>();
         // Only qualities that are non-empty and have a non-empty Id are offered for editing.
@@ -303,7 +304,9 @@ public partial class DebugController : Controller {
     }
 
     private void SetupDateAdjuster(Quality startq) {
-        _dateEdit?.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
+        // As with the quality adjuster, the grid is cleared only when the adjuster sits elsewhere.
+        if (_dateEdit != null && _dateEdit.gameObject != gameObject)
+            _dateEdit.transform.GetComponent<GridLayoutGroup>().transform.DestroyParentsChildren();
 
 
         // The adjuster is reused from this GameObject, and Setup rebinds it to the current world
