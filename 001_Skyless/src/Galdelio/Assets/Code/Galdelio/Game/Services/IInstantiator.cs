@@ -69,7 +69,7 @@ namespace Galdelio.Assets.Code.Galdelio.Game.Services
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // The stored method is abstract, so the implementation is looked up on the actual
             // native object. Invoking the declared pointer directly would reach no body.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInstantiator.NativeMethodInfoPtr_Instantiate_Public_Abstract_Virtual_New_T_Transform_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Abstract_Virtual_New_T_Transform_GameObject_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
             // A native exception is only recorded by the invoke. It is rethrown here as a managed
             // exception before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(NativeException);
@@ -92,7 +92,7 @@ namespace Galdelio.Assets.Code.Galdelio.Game.Services
             // This overload passes only the prefab, with no parent.
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInstantiator.NativeMethodInfoPtr_Instantiate_Public_Abstract_Virtual_New_T_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Abstract_Virtual_New_T_GameObject_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
             Il2CppException.RaiseExceptionIfNecessary(NativeException);
             return IL2CPP.PointerToValueGeneric<T>(__result, false, true);
         }
@@ -114,7 +114,7 @@ namespace Galdelio.Assets.Code.Galdelio.Game.Services
             // The managed path is copied into a native string, since the runtime cannot read a
             // managed string directly.
             __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(prefabPath);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInstantiator.NativeMethodInfoPtr_Instantiate_Public_Abstract_Virtual_New_T_Transform_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Abstract_Virtual_New_T_Transform_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref NativeException);
             Il2CppException.RaiseExceptionIfNecessary(NativeException);
             return IL2CPP.PointerToValueGeneric<T>(__result, false, true);
         }
