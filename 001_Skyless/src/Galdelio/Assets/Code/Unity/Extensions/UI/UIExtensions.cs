@@ -15,10 +15,14 @@ namespace Galdelio.Assets.Code.Unity.Extensions.UI {
 			var localPosition = -scrollRect.viewport.worldToLocalMatrix.MultiplyPoint(target.position);
 
 			// Divides by the space the target can travel inside the viewport, then shifts by the
-			// viewport pivot. A target exactly as wide or tall as the viewport makes that axis
-			// divide by zero.
-			var normalizedPosition = new Vector2((localPosition.x / (viewportRect.width - target.rect.width)) + scrollRect.viewport.pivot.x,
-				(localPosition.y / (viewportRect.height - target.rect.height)) + scrollRect.viewport.pivot.y);
+			// viewport pivot. A target exactly as wide or tall as the viewport leaves that axis
+			// where it is.
+			var normalizedPosition = new Vector2(Mathf.Approximately(viewportRect.width, target.rect.width)
+					? scrollRect.normalizedPosition.x
+					: (localPosition.x / (viewportRect.width - target.rect.width)) + scrollRect.viewport.pivot.x,
+				Mathf.Approximately(viewportRect.height, target.rect.height)
+					? scrollRect.normalizedPosition.y
+					: (localPosition.y / (viewportRect.height - target.rect.height)) + scrollRect.viewport.pivot.y);
 
 			scrollRect.normalizedPosition = normalizedPosition;
 		}
