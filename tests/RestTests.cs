@@ -448,8 +448,8 @@ namespace Tests
             try
             {
                 MelonLoader.MelonMod mod = new LostLoraTourGuide.LostLoraTourGuide();
-                // With no promoted world the first one can't be taken.
-                Assert.Throws<Il2CppException>(() => mod.OnSceneWasLoaded(2, "Storylet"));
+                // With no promoted world none is made current.
+                mod.OnSceneWasLoaded(2, "Storylet");
                 Assert.Null(core.currentWorld);
 
                 promoted.Add(first);

@@ -17,6 +17,7 @@ public class LostLoraTourGuide : MelonMod {
         settingsCore.worlds = worldSettings;
         // Indexing [0] throws ArgumentOutOfRangeException when no promoted worlds are returned, so
         // currentWorld is only set if the list is non-empty.
-        settingsCore.currentWorld = worldSettings[0];
+        if (worldSettings.Count > 0)
+            settingsCore.currentWorld = worldSettings[0];
     }
 }
