@@ -123,7 +123,7 @@ namespace Tests
             var captain = New<IPossessesQualities>();
 
             Assert.True(bargain.OpenFor(captain));
-            bargain.AddQualityRequired(hull, 3, null);
+            bargain.AddQualityRequired(hull, null, null);
             Assert.Empty(bargain.QualitiesRequired);
             bargain.AddQualityRequired(hull, 3, 5);
             bargain.AddQualityRequired(crew, 1, 10);
@@ -133,6 +133,11 @@ namespace Tests
             bargain.RemoveQualityRequired(crew);
             Assert.True(bargain.OpenFor(captain));
             Assert.Equal(hull.Pointer, Assert.Single(bargain.QualitiesRequired).AssociatedQuality.Pointer);
+            // One bound given leaves the other open.
+            bargain.AddQualityRequired(crew, 12, null);
+            Assert.False(bargain.OpenFor(captain));
+            levels[crew.Pointer] = 500;
+            Assert.True(bargain.OpenFor(captain));
         }
 
         [Fact]

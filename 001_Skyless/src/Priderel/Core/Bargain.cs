@@ -33,10 +33,10 @@ namespace Priderel.Core
 
         public virtual void AddQualityRequired(Quality q, int? minLevel, int? maxLevel)
         {
-            // A requirement is added only when both bounds are given; if either is null the call
-            // quietly does nothing.
-            if (minLevel != null && maxLevel != null)
-                QualitiesRequired.Add(new BargainQRequirement(this, q, minLevel.Value, maxLevel.Value));
+            // A requirement is added when at least one bound is given; a missing bound is left open.
+            // If both are null the call quietly does nothing.
+            if (minLevel != null || maxLevel != null)
+                QualitiesRequired.Add(new BargainQRequirement(this, q, minLevel ?? int.MinValue, maxLevel ?? int.MaxValue));
         }
 
         public virtual void RemoveQualityRequired(Quality q)
