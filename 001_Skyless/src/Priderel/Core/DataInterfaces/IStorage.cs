@@ -74,9 +74,9 @@ namespace Priderel.Core.DataInterfaces
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *(IntPtr*)(ptr + 0) = IL2CPP.ManagedStringToIl2Cpp(key);
-            // The generic overload goes through the open method pointer, not the closed one built
-            // in the nested store class below, so T is not given to the runtime here.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            // The generic overload goes through the closed method pointer built in the nested
+            // store class below, so T is given to the runtime here.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Get_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Turns the returned native pointer into T; whether it is a boxed value or a reference
             // depends on T.
