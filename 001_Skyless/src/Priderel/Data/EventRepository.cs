@@ -38,7 +38,7 @@ namespace Priderel.Data
         /// Stamps each requirement in every branch with the owning event's id, so a requirement can
         /// be traced back to its event on its own.
         /// </summary>
-        protected virtual Event Hydrate(Event theEvent)
+        protected override Event Hydrate(Event theEvent)
         {
             foreach (var req in theEvent.Branches.SelectMany(branch => branch.Requirements))
             {
