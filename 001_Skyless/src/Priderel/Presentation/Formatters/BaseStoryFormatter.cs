@@ -283,7 +283,7 @@ namespace Priderel.Presentation.Formatters
             {
                 return 0.0f;
             }
-            int nextLevelPerc = this.GetQualityNextLevelPercent((BaseQPossession)associatedQuality);
+            int nextLevelPerc = this.GetQualityNextLevelPercent(associatedQuality as BaseQPossession);
             // This is the level-to-level percentage scaled by the number of levels changed,
             // divided by 100. For example, 40 percent across 2 levels gives 0.8.
             float xpChange = ((float)nextLevelPerc * diffLevel) * 0.01f;
@@ -303,7 +303,7 @@ namespace Priderel.Presentation.Formatters
 
         public double GetEndXpPercent(IQualityChangeMessage changeMessage, Quality associatedQuality)
         {
-            int nextLevelPerc = this.GetQualityNextLevelPercent((BaseQPossession)associatedQuality);
+            int nextLevelPerc = this.GetQualityNextLevelPercent(associatedQuality as BaseQPossession);
             // The start value is used only on the decreasing branch. The increasing end point
             // depends on ChangeTo alone.
             double startXpPercent = this.GetStartingXpPercent(changeMessage, associatedQuality);
