@@ -50,7 +50,7 @@ namespace Priderel.Presentation.PresentationData
 
             Challenges = branch.Qbits
                 .OfType<BranchQRequirement>()
-                .Select(x => new ChallengePresentation(x))
+                .Select(x => new ChallengePresentation(x, character, formatter))
                 .ToList();
 
             // Only requirements the character currently fails are kept, so an empty list means
