@@ -31,7 +31,7 @@ namespace Priderel.Presentation.PresentationData
         {
             if (qPossession != null)
             {
-	            quality.Has(quality.Definition.MinCap);
+	            if (quality.Has(quality.Definition.MinCap))
 	            {
 		            // Works on a copy set to the possession's last update time, so the live
 		            // quality is left as it is and the fields below come from the copy.
