@@ -235,6 +235,10 @@ namespace Tests
                 Assert.DoesNotContain("Company Name", log);
                 Assert.EndsWith("Initialization\n---------------\n" +
                     "Hull breached\n(Warning at 000042)<3.14 seconds>\nCrew lost\n(Error at 000042)<3.14 seconds>\n", log);
+                // Quitting writes what is still buffered.
+                Debug.Log("Docked");
+                Hook("OnApplicationQuit").Invoke(null, null);
+                Assert.EndsWith("Crew lost\n(Error at 000042)<3.14 seconds>\nDocked\n(Log at 000042)<3.14 seconds>\n", File.ReadAllText(PriderelLog.FILE_NAME));
             }
             finally
             {

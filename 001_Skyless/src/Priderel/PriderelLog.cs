@@ -72,6 +72,7 @@ namespace Priderel
             // The handler is removed before the copy, so messages raised during the copy are not
             // buffered.
             Application.logMessageReceived -= OnMessage;
+            Flush();
             Cleanup();
         }
 
