@@ -43,7 +43,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             // duplicated clip name fails here rather than returning null.
             var raw = SoundsArchive.Single(x => x.name == clipname);
             if(raw != null) {
-                var clip = raw.GetComponent<AudioClip>();
+                var rawSource = raw.GetComponent<AudioSource>();
+                var clip = rawSource != null ? rawSource.clip : null;
                 if(clip != null) {
                     var bus_ = GameDataService.Config.AudioMixer.FindMatchingGroups(bus.ToString());
                     // A source is reused only when idle; when every pooled source is busy, a new
