@@ -43,6 +43,10 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         bool terrorIsActive = false;
         bool wonderIsActive = false;
 
+        int _terrorFadeId = 0;
+        int _wonderFadeId = 0;
+        float _ambientVolume = 0f;
+
         IPreferencesService _preferencesService;
         IGameState _gameState;
 
@@ -89,7 +93,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
 
             _preferencesService.audioVolumeSettings.ambientVolume
-               .Subscribe(v => _mixer.SetFloat(AMBIENCE_MIXER_NAME, v))
+               .Subscribe(v => { _ambientVolume = v; _mixer.SetFloat(AMBIENCE_MIXER_NAME, v); })
                .AddTo(_disposables);
 
             // FirstOrDefault leaves these null when no group matches; Play(SoundDefinition) then
@@ -237,6 +241,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             if (val)
             {
                 terrorIsActive = true;
+                _terrorFadeId++;
                 //start terror loop
                 terror = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_TERROR);
                 _terrorLoop.clip = terror.clip;
@@ -276,6 +281,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             if (val)
             {
                 wonderIsActive = true;
+                _wonderFadeId++;
                 //start wonder loop
                 var wonder = SFXList.GetDefinition(global::Skyless.Audio.Clips.AMBIENCE_WONDER);
                 _wonderLoop.clip = wonder.clip;
@@ -298,6 +304,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         {
             _atmosphereTrack.clip = clip;
             _atmosphereTrack.loop = true;
+            _mixer.SetFloat(AMBIENCE_MIXER_NAME, _ambientVolume);
             // delay is not forwarded, so the fade always uses StartAndFadeIn's default of 1
             // second.
             StartAndFadeIn(_atmosphereTrack);
@@ -442,8 +449,21 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             ChangeSnapshot(Reset);
 
             // stop loop
-            MainThreadDispatcher.StartUpdateMicroCoroutine(FadeOutSFX(_terrorLoop, 100f));
+            var id = _terrorFadeId;
+            MainThreadDispatcher.StartUpdateMicroCoroutine(FadeOutUnlessRestarted(FadeOutSFX(_terrorLoop, 100f), () => id == _terrorFadeId));
             yield break;
+        }
+
+        /// <summary>
+        /// Runs a loop's fade-out until the loop is started again, so the fade neither lowers nor
+        /// stops the restarted loop.
+        /// </summary>
+        IEnumerator FadeOutUnlessRestarted(IEnumerator fade, System.Func<bool> notRestarted)
+        {
+            while (notRestarted() && fade.MoveNext())
+            {
+                yield return fade.Current;
+            }
         }
         
         IEnumerator HandleWonderSFX()
@@ -454,7 +474,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
             ChangeSnapshot(Reset);
 
             // stop loop
-            MainThreadDispatcher.StartUpdateMicroCoroutine(FadeOutSFX(_wonderLoop, 10f));
+            var id = _wonderFadeId;
+            MainThreadDispatcher.StartUpdateMicroCoroutine(FadeOutUnlessRestarted(FadeOutSFX(_wonderLoop, 10f), () => id == _wonderFadeId));
             yield break;
         }
 
