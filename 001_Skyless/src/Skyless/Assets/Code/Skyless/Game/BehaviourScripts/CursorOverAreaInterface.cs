@@ -45,7 +45,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
         public void OnPointerEnter(PointerEventData eventData)
         {
             HUDInteraction.SetCursorTypeHand();
-            
+            _mouseOver = true;
         }
         /// <summary>
         /// Cursor over pointer leaves.
@@ -54,6 +54,7 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
         public void OnPointerExit(PointerEventData eventData)
         {
             HUDInteraction.SetCursorTypeDefault();
+            _mouseOver = false;
         }
         
         void Update()
