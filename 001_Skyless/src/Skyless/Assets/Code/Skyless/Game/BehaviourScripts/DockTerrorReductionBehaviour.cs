@@ -75,8 +75,8 @@ namespace Skyless.Assets.Code.Skyless.Game.BehaviourScripts
 			// The listener here is created with new rather than taken from a GameObject, so it is
 			// not the one stopped on docking.
 			IEnumerator enumerator = new MonoBehaviourClockSignalListener().WaitForSignal(150, null);
-			// Resumes once the wait reports a current value of 0.
-			yield return new WaitUntil(() => enumerator.Current.Equals(0));
+			// Advances the wait each frame and resumes once it reports a current value of 0 or ends.
+			yield return new WaitUntil(() => !enumerator.MoveNext() || object.Equals(enumerator.Current, 0));
 			this._onScreenMessageService.AddMessageToPersistentQueue(new DockTerror(null, null, this._config, this._randomUtility, this._characterService, this._tutorialService, this._wellKnownQualityProvider, this._sfxService));
 			this._achievementService.AttemptToUnlockAchievement(new BuzzerDeblockedAchievement());
 			yield break;
