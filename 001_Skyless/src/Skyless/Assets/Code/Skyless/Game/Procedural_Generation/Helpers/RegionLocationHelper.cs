@@ -111,7 +111,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
             Vector3 vector = pos - region.Center;
             var num = Mathf.Atan2(vector.x, vector.y);
             num = num < 0.0 ? (float)(6.2831854820251465 + num) : num;
-            float num2 = Mathf.Floor((float)(Mathf.Abs(Mathf.Round((float)math.fmod(num, 1.5707963705062866))) * 10.0));
+            float num2 = Mathf.Floor(Mathf.Abs(Mathf.Round((float)(math.fmod(num, 1.5707963705062866) * 10.0))));
             float num3 = Mathf.Floor((float)(Mathf.Round((float)(num / 1.5707963705062866)) * 1.293430209159851));
             float num4 = Mathf.Floor(Mathf.Round(Vector3.Distance(vector, Vector3.zero)));
             float num5 = (float)Mathf.Floor((float)(RegionGenerator.myRad / (float)RegionGenerator.lengthOfSide));
@@ -147,7 +147,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
             Vector3 vector = pos - region.Center;
             var num = Mathf.Atan2(vector.x, vector.y);
             num = num < 0.0 ? (float)(6.2831854820251465 + num) : num;
-            float num2 = Mathf.Floor((float)(Mathf.Abs(Mathf.Round((float)math.fmod(num, 1.5707963705062866))) * 10.0));
+            float num2 = Mathf.Floor(Mathf.Abs(Mathf.Round((float)(math.fmod(num, 1.5707963705062866) * 10.0))));
             float num3 = Mathf.Floor((float)(Mathf.Round((float)(num / 1.5707963705062866)) * 1.293430209159851));
             float num4 = Mathf.Floor(Mathf.Round(Vector3.Distance(vector, Vector3.zero)));
             float num5 = (float)Mathf.Floor((float)(RegionGenerator.myRad / (float)RegionGenerator.lengthOfSide));
@@ -199,7 +199,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
             if ((int)segment.y > 0)
                 neighbours.Add(GetSegment(new Vector3(segment.x, segment.y - 1, segment.Ring), region));
             //bottom
-            if ((int)segment.y < thisRingSegs - thisRingSegs / RegionGenerator.pointsPerSide)
+            if ((int)segment.y < thisRingSegs / RegionGenerator.pointsPerSide - 1)
                 neighbours.Add(GetSegment(new Vector3(segment.x, segment.y + 1, segment.Ring), region));
             //outside
             if ((int)segment.Ring > 0)
@@ -217,7 +217,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
                     if (segment.x > 0)
                         neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) - 1), segment.Ring), region));
                     if ((segment.x < RegionGenerator.pointsPerSide - 1))
-                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((-(float)(nextRingSegs - prevRingSegs)) / (float)RegionGenerator.pointsPerSide) + 1), segment.Ring), region));
+                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) + 1), segment.Ring), region));
                 }
             }
             
