@@ -235,8 +235,16 @@ namespace Tests
 
             // Docked but no longer cleared: only the emergency undock.
             world.Calls.Clear();
+            world.LastDocked = 42;
             world.Discovery.HandleDestruction();
             Assert.Equal(new[] { "emergency undock" }, world.Calls);
+
+            // Docked at another discovery: that dock is neither forgotten nor left.
+            world.Calls.Clear();
+            world.LastDocked = 7;
+            world.Discovery.HandleDestruction();
+            Assert.Equal(7, world.LastDocked);
+            Assert.Empty(world.Calls);
         }
 
         [Fact]

@@ -117,18 +117,18 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
                         // On the first report of absence, each child's active state is recorded.
                         // When the discovery becomes available again, those recorded states are
                         // reapplied to the children.
-                        if (x && !alreadyDisabled)
+                        if (x && alreadyDisabled)
                         {
                             for (var i = 0; i < transform.childCount; i++)
                             {
                                 transform.GetChild(i).gameObject.SetActive(childObjectsInitialState[i]);
                             }
-                        }else if (!alreadyDisabled)
+                        }else if (!x && !alreadyDisabled)
                         {
                             alreadyDisabled = true;
                             for (var i = 0; i < transform.childCount; i++)
                             {
-                                childObjectsInitialState[i] = transform.GetChild(i).gameObject.activeInHierarchy;
+                                childObjectsInitialState[i] = transform.GetChild(i).gameObject.activeSelf;
                                 transform.GetChild(i).gameObject.SetActive(childObjectsInitialState[i]);
                             }
                         }
@@ -300,10 +300,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 
         public void Discovered()
         {
-            _waiting = true;
             // Docking here only happens for a dockable discovery when the ship is not docked and
-            // this discovery was the last one docked at; _waiting is set either way.
+            // this discovery was the last one docked at; _waiting is set only when docking.
             if (!IsDockableDiscovery || _gameState.Locomotive.GetDocked() || _gameState.Locomotive.GetLastDockedDiscovery() != SceneBehaviour.Seed) return;
+            _waiting = true;
             DockAtDiscovery(null);
         }
 
@@ -336,11 +336,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
         public void HandleDestruction()
         {
             _hasBeenDestroyed = true;
+            var dockedHere = _gameState.Locomotive.GetLastDockedDiscovery() == SceneBehaviour.Seed;
             // The seed -1 clears the last docked discovery, so no live discovery will match it.
-            _gameState.Locomotive.SetLastDockedDiscovery(-1);
-            DockAnimator.Play("Undock");
+            if (dockedHere)
+                _gameState.Locomotive.SetLastDockedDiscovery(-1);
+            if (DockAnimator != null)
+                DockAnimator.Play("Undock");
 
-            if (_gameState.Locomotive.GetDocked())
+            if (dockedHere && _gameState.Locomotive.GetDocked())
             {
                 var loco = _locomotiveService.Instance.GetComponentInChildren<ShipDockFlow>();
                 // An emergency undock is used because the dock is being destroyed while the ship
