@@ -72,11 +72,11 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.SceneBehaviourS
 		{
 			base.Awake();
 
-			// Any Idle, Low or Medium velocity hides the prompt, so it stays up only until the
+			// Any Low or Medium velocity hides the prompt, so it stays up only until the
 			// player next touches the controls. The subscription is released in OnDestroy.
 			_playerInput
 				.WhenUpdate
-				.Where(x => x == ControlVelocity.Idle || x == ControlVelocity.Low || x == ControlVelocity.Medium)
+				.Where(x => x == ControlVelocity.Low || x == ControlVelocity.Medium)
 				.Subscribe(_ =>
 				{
 					AttemptingToMove();
