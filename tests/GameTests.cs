@@ -1046,6 +1046,13 @@ namespace Tests
                 heat = (HeatStatus)90;
                 handler.HeatIncrease(15, false);
                 Assert.Equal(new[] { 30, 10 }, added);
+
+                // While recovering, heat falls three times as fast once the recovery bank passes one.
+                natives.Add(Native(typeof(ICharacterService), "get_HeatCapacity", (self, args) => Il2CppRuntime.Box(50)));
+                natives.Add(Native(typeof(AssessmentManager), "get_HeatMaximum", (self, args) => Il2CppRuntime.Box(100f)));
+                heat = HeatStatus.Recuperating;
+                handler.HeatDecrease();
+                Assert.Equal(new[] { 30, 10, -8 }, added);
             }
             finally
             {

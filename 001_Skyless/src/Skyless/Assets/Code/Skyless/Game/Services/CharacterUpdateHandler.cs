@@ -239,7 +239,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
             if (IsPlayerRecovering())
             {
-                _recoverBank += (heatChange * recoveryModifier);
+                _recoverBank -= (heatChange * recoveryModifier);
                 if (_recoverBank <= 1.0f) return;
                 heatChange = heatChange * recoveryModifier;
             }
@@ -256,14 +256,14 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // cycle.
             if (OverheatTimer < (int)_config.BankTimer) return;
             TerrorBank += _config.TerrorIncreaseRate;
+            OverheatTimer -= (int)_config.BankTimer;
             // Rates below 1 build up over several intervals until at least one whole point exists.
-            // Until then the timer is not rewound, so the bank grows on every later call.
+            // The timer is rewound each interval, so the bank grows once per interval.
             if (TerrorBank < 1f) return;
             // Only the integer part of the bank is passed as the bonus. The fractional part is
             // discarded when the bank is reset to zero.
             TerrorIncrease(TerrorBank, (int)TerrorBank, true);
             TerrorBank = 0;
-            OverheatTimer -= (int)_config.BankTimer;
         }
 
         public void TerrorIncrease(float terrorModifier, int terrorBonus, bool airlockIncrease)
@@ -346,8 +346,8 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                     ? Utility.GetIntegerBetween(trace1IncreaseLowRange, trace1IncreaseHighRange)
                     : Utility.GetIntegerBetween(trace0IncreaseLowRange, trace0IncreaseHighRange);
 
-            _characterService.AlterTerror((int)randomNum);
-            _characterService.AlterObscurity((int)randomNum);
+            _characterService.AlterTerror((int)randomNum + terrorModifier);
+            _characterService.AlterObscurity((int)randomNum + terrorModifier);
         }
 
         public void ResetTerror()
