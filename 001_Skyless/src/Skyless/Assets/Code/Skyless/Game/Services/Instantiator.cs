@@ -80,7 +80,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // The method is resolved against this object's runtime class before invoking, so an
             // override in a derived native class is the one that runs.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_Transform_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_Transform_GameObject_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // The native result is converted to the requested component type T. Creation,
             // parenting and injection all happen on the native side.
@@ -102,7 +102,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
             // This overload takes no parent transform, so placement in the hierarchy is left to
             // the native implementation.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_GameObject_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             return IL2CPP.PointerToValueGeneric<T>(__result, false, true);
         }
@@ -123,7 +123,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // The path is converted to a native string before the call. A null path is passed
             // through to the native method, which decides how to handle it.
             __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(prefabPath);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_Transform_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_Transform_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             // As with the other overloads, the result is returned as T. What happens when no
             // prefab exists at the path is decided natively and surfaces either as an exception or
