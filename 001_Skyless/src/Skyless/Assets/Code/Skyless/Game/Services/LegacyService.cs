@@ -99,12 +99,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
             // The experience quality is set from a numeric string. This is the stature level's
             // ExpRequired, or an empty string when no level entry matches.
             _legacyCharacter.SetQuality(_wellKnownQualityProvider.LegacyExpEarned,
-                Convert.ToInt32(CalculateExpEarned(oldCharacter)));
+                int.TryParse(CalculateExpEarned(oldCharacter), out var legacyExpEarned) ? legacyExpEarned : 0);
 
             // Money is set after the inherited possessions are added, so this value replaces any
             // money quality added earlier.
             _legacyCharacter.SetQuality(_wellKnownQualityProvider.numericMoney,
-                Convert.ToInt32(CalculateMoneyInherited(oldCharacter)));
+                Convert.ToInt32(decimal.Parse(CalculateMoneyInherited(oldCharacter))));
 
             // These checks run last, so they see everything the successor has inherited.
             EnsurePresenceOfScout(_legacyCharacter);
