@@ -319,12 +319,13 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 _gameState.Character.CurrentResultEvent.InterruptText = null;
                 return Result.Fail<EventPresentation>("TwistEvent");
             }
-            // The result of TryGetNextEvent is ignored. If no next event is found, nextEvent may
-            // be null and the presentation call throws.
+            // If no next event is found, nextEvent is null and a failed Result is returned.
             _gameState.TryGetNextEvent(
                 _gameState.Character.CurrentResultEvent != null
                     ? _gameState.Character.CurrentResultEvent.Id
                     : _gameState.Character.CurrentEvent.Id, out int nextBranchId, out Event nextEvent);
+            if (nextEvent == null)
+                return Result.Fail<EventPresentation>("Missing next event!");
             
             return Result.Ok(nextEvent.ToEventPresentation(_gameState.Character,
                 _storyFormatter), new string[] { "literal" });
