@@ -788,7 +788,8 @@ namespace Tests
             bounds.radius = 1.5f;
             var firing = new List<bool>();
             var ranges = new List<(IntPtr, IntPtr, float)>();
-            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "FindCharacterByRelation", (self, args) => *(ActorRelation*)args[0] == ActorRelation.HostileFriendly ? target.Pointer : IntPtr.Zero));
+            IntPtr hostile = target.Pointer;
+            bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ICharacterService), "FindCharacterByRelation", (self, args) => *(ActorRelation*)args[0] == ActorRelation.HostileFriendly ? hostile : IntPtr.Zero));
             bodies.Add(Il2CppRuntime.RegisterMethod(typeof(ProjectileTarget), "get_Owner", (self, args) => owner.Pointer));
             bodies.Add(Il2CppRuntime.RegisterMethod(typeof(Actor), "get_BoundingBox", (self, args) => bounds.Pointer));
             bodies.Add(Il2CppRuntime.RegisterMethod(typeof(GeneralUtilities), "IsCharacterAtALSRange", (self, args) => { ranges.Add((args[0], args[1], *(float*)args[2])); return Il2CppRuntime.Box(false); }));
@@ -803,6 +804,12 @@ namespace Tests
             Assert.Equal(target.Pointer, armament.currentTarget.Pointer);
             Assert.Equal(new[] { (firer.Pointer, owner.Pointer, 1.5f) }, ranges);
             Assert.Equal(new[] { true, false }, firing);
+
+            // With no hostile found it stops firing too.
+            hostile = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(armament.Pointer, update), armament.Pointer, null, ref exc);
+            Assert.Equal(IntPtr.Zero, exc);
+            Assert.Equal(new[] { true, false, true, false }, firing);
         }
 
         [Theory]

@@ -136,7 +136,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 					else
 					{
 						//found a new target but is it only at the point of contact?...
-						if ((currentTarget.Owner.gameObject.transform.localPosition - _firingActor.gameObject.transform.localPosition).sqrMagnitude > MinimumRange)
+						if ((currentTarget.Owner.gameObject.transform.localPosition - _firingActor.gameObject.transform.localPosition).sqrMagnitude > MinimumRange * MinimumRange)
 						{
 							//if not at the point of contact, press on
 							_rootActor.AgentNode.Target = currentTarget.Owner;
@@ -156,7 +156,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			{
 				TurretAnimator.SetBool("isFiring", true);
 				//Using Contact range. shorter range for smaller enemies.
-				if (!GeneralUtilities.IsCharacterAtALSRange(_firingActor, currentTarget.Owner, _weaponRange + TURRET_RANGE_REDUCTION))
+				if (currentTarget == null || !GeneralUtilities.IsCharacterAtALSRange(_firingActor, currentTarget.Owner, _weaponRange + TURRET_RANGE_REDUCTION))
 				{
 					TurretAnimator.SetBool("isFiring", false);
 					return;
@@ -168,7 +168,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			{
 				TurretAnimator.SetBool("isFiring", true);
 				//This utility extends the charService
-				if (!GeneralUtilities.IsCharacterAtALSRange(_firingActor, currentTarget.Owner, _weaponRange + _firingActor.BoundingBox.radius))
+				if (currentTarget == null || !GeneralUtilities.IsCharacterAtALSRange(_firingActor, currentTarget.Owner, _weaponRange + _firingActor.BoundingBox.radius))
 				{
 					TurretAnimator.SetBool("isFiring", false);
 					return;
@@ -189,6 +189,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			}
 
 			FireArmament();
+			StartCoroutine(WeaponCooldown());
 		}
 
 		public void FireArmament()
@@ -247,9 +248,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 
 			if (_playerFiring)
 			{
-				// This is integer division, so the fraction is dropped: MaximumRange 25 gives 2,
-				// and any value below 10 gives 0.
-				playerController.MovementProfile.speedMod = MaximumRange / 10; //Assuming 10 is a kinda high max speed
+				// This is float division, so the fraction is kept: MaximumRange 25 gives 2.5,
+				// and any value below 10 gives a value below 1.
+				playerController.MovementProfile.speedMod = MaximumRange / 10f; //Assuming 10 is a kinda high max speed
 				playerController.MovementProfile.turnSpeedMod = 1.0f;
 			}
 			else
@@ -271,9 +272,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 
 			if (_playerFiring)
 			{
-				// Same integer division as in SuccessfulRamming: MaximumRange 9 yields a speedMod
-				// of 0.
-				playerController.MovementProfile.speedMod = (MaximumRange / 10);
+				// The same float division as in SuccessfulRamming: MaximumRange 9 yields a speedMod
+				// of 0.9.
+				playerController.MovementProfile.speedMod = (MaximumRange / 10f);
 				playerController.MovementProfile.turnSpeedMod = 1.0f;
 			}
 			else
@@ -316,7 +317,7 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 		public void SetupProjectile(float speed, float blastRadius)
 		{
 			//Insert Speed and Blast Radius
-			Projectile projectileObject = currentTarget.GetComponent<Projectile>();
+			Projectile projectileObject = _currentRocket;
 			projectileObject.MoveSpeed = speed;
 			projectileObject.BlastRadius = blastRadius;
 			projectileObject.BlastPower = BlastDamage;
@@ -380,10 +381,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Weapons
 			cooldownTimer = Cooldown + cooldownAmt;
 			while (cooldownTimer > 0f)
 			{
-				// Both deltaTime and fixedDeltaTime are subtracted each frame, so the cooldown
-				// ends early. For example, 2 s at 60 fps (0.0167 + 0.02 per frame) ends after
-				// about 55 frames, roughly 0.9 s.
-				cooldownTimer -= Time.deltaTime + Time.fixedDeltaTime;
+				// deltaTime is subtracted each frame, so the cooldown is counted in seconds.
+				// For example, 2 s at 60 fps ends after about 120 frames.
+				cooldownTimer -= Time.deltaTime;
 				// The flag stays false if the timer starts at zero or below, because the loop body
 				// never runs.
 				WeaponCoolingdown = true;
