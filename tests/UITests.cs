@@ -563,7 +563,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheEchoBarRestartsBothSequencesOnAFallRestartsTheTrailAloneWhileItLagsAndSnapsBackOnAReset()
+        public void TheEchoBarRestartsBothSequencesOnANewFallAndSnapsToARiseOrAReset()
         {
             using var native = new Registrations();
             var bar = new Skyless.Assets.Code.Skyless.UI.Presenters.HUD.EchoBar { MainBar = New<Image>(), DownBar = New<Image>(), UpBar = New<Image>() };
@@ -579,7 +579,7 @@ namespace Tests
             native.Add(Native(typeof(Transform), "get_localScale", (self, args) => Il2CppRuntime.Box(scales.TryGetValue(self, out var v) ? v : default)));
             native.Add(Native(typeof(Transform), "set_localScale", (self, args) => { scales[self] = *(Vector3*)args[0]; return IntPtr.Zero; }));
             native.Add(Native(typeof(DG.Tweening.TweenExtensions), "IsPlaying", (self, args) => Il2CppRuntime.Box(true)));
-            foreach (var control in new[] { "Kill", "Rewind" })
+            foreach (var control in new[] { "Pause", "Rewind" })
                 native.Add(Native(typeof(DG.Tweening.TweenExtensions), control, (self, args) => { calls.Add(control + " " + name(args[0])); return IntPtr.Zero; }));
             native.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.HUD.SequenceExtensions), "ApplyTweenRestart", (self, args) => { calls.Add("restart " + name(args[0])); return IntPtr.Zero; }));
             float x(Image image) => scales[transforms[image.Pointer]].x;
@@ -587,21 +587,32 @@ namespace Tests
             bar.SetInitialValue(0.8f);
             bar.SetValue(0.5f);
             Call(bar, "Update");
-            Assert.Equal(new[] { "Kill main", "Kill down", "restart main", "restart down" }, calls);
+            Assert.Equal(new[] { "Pause main", "Pause down", "restart main", "restart down" }, calls);
             calls.Clear();
-            bar.DownBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            // While the restarted sequences play, later frames leave them alone.
             Call(bar, "Update");
-            Assert.Equal(new[] { "Kill main", "Kill down", "restart down" }, calls);
+            Assert.Empty(calls);
+            // A new fall with the trail already near it and the main bar still high restarts both.
+            bar.DownBar.transform.localScale = new Vector3(0.42f, 1, 1);
+            bar.SetValue(0.4f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Pause main", "Pause down", "restart main", "restart down" }, calls);
             calls.Clear();
-            bar.MainBar.transform.localScale = new Vector3(0.5f, 1, 1);
+            bar.MainBar.transform.localScale = bar.DownBar.transform.localScale = new Vector3(0.4f, 1, 1);
             Call(bar, "Update");
             Assert.Empty(calls);
             bar.SetInitialValue(0.5f);
             bar.DownBar.transform.localScale = bar.MainBar.transform.localScale = new Vector3(0.2f, 1, 1);
             bar.SetValue(0.2f);
             Call(bar, "Update");
-            Assert.Equal(new[] { "Kill main", "Kill down", "Rewind main", "Rewind down" }, calls);
+            Assert.Equal(new[] { "Pause main", "Pause down", "Rewind main", "Rewind down" }, calls);
             Assert.Equal((0.2f, 0.2f), (x(bar.MainBar), x(bar.DownBar)));
+            // A rise snaps both bars up to it.
+            calls.Clear();
+            bar.SetValue(0.9f);
+            Call(bar, "Update");
+            Assert.Equal(new[] { "Pause main", "Pause down", "Rewind main", "Rewind down" }, calls);
+            Assert.Equal((0.9f, 0.9f), (x(bar.MainBar), x(bar.DownBar)));
         }
 
         [Fact]

@@ -54,7 +54,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             _mainBarSequence = DOTween.Sequence();
             _mainBarSequence
                 .PrependInterval(_DELAY)
-                .Append(MainBar.transform.DOScaleX(_fillAmount, _MAINSPEED).SetEase(Ease.OutExpo))
+                .Append(DOTween.To(() => 0f, t => MainBar.transform.localScale = new Vector3(Mathf.Lerp(MainBar.transform.localScale.x, _fillAmount, t), 1, 1), 1f, _MAINSPEED).SetEase(Ease.OutExpo))
                 .PrependInterval(_DELAY)
                 .SetAutoKill(false)
                 .Pause()
@@ -64,7 +64,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             _downBarSequence = DOTween.Sequence();
             _downBarSequence
                 .PrependInterval(_DELAY)
-                .Append(DownBar.transform.DOScaleX(_fillAmount, _DOWNSPEED))
+                .Append(DOTween.To(() => 0f, t => DownBar.transform.localScale = new Vector3(Mathf.Lerp(DownBar.transform.localScale.x, _fillAmount, t), 1, 1), 1f, _DOWNSPEED))
                 .SetAutoKill(false)
                 .Pause()
                 .Goto(99f);
@@ -81,7 +81,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             // A positive gap means the trailing layer sits above the target, so both sequences
             // restart to ease it down after the delay.
             var xCh = DownBar.transform.localScale.x - _fillAmount;
-            if (xCh > DeltaThreshold)
+            if (xCh > DeltaThreshold && _lastFillAmount != _fillAmount)
             {
                 SafeSequenceKill(_mainBarSequence);
                 SafeSequenceKill(_downBarSequence);
@@ -96,22 +96,23 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             }
 
             // The trailing layer is already near the target but the main fill is still high, so
-            // only the trailing sequence restarts.
+            // both sequences restart.
             xCh = MainBar.transform.localScale.x - _fillAmount;
-            if (xCh > DeltaThreshold)
+            if (xCh > DeltaThreshold && _lastFillAmount != _fillAmount)
             {
                 SafeSequenceKill(_mainBarSequence);
                 SafeSequenceKill(_downBarSequence);
                 
+                _mainBarSequence.ApplyTweenRestart();
                 _downBarSequence.ApplyTweenRestart();
                 
                 _lastFillAmount = _fillAmount;
                 return;
             }
 
-            // Both layers are within the threshold of the target, yet the recorded level differs
-            // by more. Both layers are set straight to the target instead of tweening.
-            if (_lastFillAmount - _fillAmount > DeltaThreshold)
+            // Neither layer is above the target by more than the threshold, yet the recorded level
+            // differs by more, as after a rise. Both layers are set straight to the target instead of tweening.
+            if (Mathf.Abs(_lastFillAmount - _fillAmount) > DeltaThreshold)
             {
                 SafeSequenceKill(_mainBarSequence);
                 SafeSequenceKill(_downBarSequence);
@@ -138,6 +139,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
             Debug.Assert(value >= 0);
 
             _fillAmount = value;
+            _lastFillAmount = _fillAmount;
             MainBar.transform.localScale = new Vector3(_fillAmount, 1.0f, 1.0f);
             DownBar.transform.localScale = new Vector3(_fillAmount, 1.0f, 1.0f);
             UpBar.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
@@ -156,11 +158,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.HUD
         
         private void SafeSequenceKill(Sequence seq)
         {
-            // Only a playing sequence is killed. Kill(false) leaves its targets where they are
-            // instead of completing them.
+            // Only a playing sequence is paused. Pausing leaves its targets where they are
+            // instead of completing them, and keeps the sequence alive for a restart.
             if (seq.IsPlaying())
             {
-                seq.Kill(false);
+                seq.Pause();
             }
         }
     }
