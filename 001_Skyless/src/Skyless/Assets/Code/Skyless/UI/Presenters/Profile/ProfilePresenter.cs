@@ -46,11 +46,11 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Profile
         public StatusWithNumber Veils;
 
         
-        RectTransform StatsLeft;
-        RectTransform StatsRight;
-        RectTransform CategoriesContainer;
-        CanvasGroup CanvasGroup;
-        ChromelessScrollRect ScrollRect;
+        [SerializeField] RectTransform StatsLeft;
+        [SerializeField] RectTransform StatsRight;
+        [SerializeField] RectTransform CategoriesContainer;
+        [SerializeField] CanvasGroup CanvasGroup;
+        [SerializeField] ChromelessScrollRect ScrollRect;
         
         public IUIDirector _uiDirector;
 
