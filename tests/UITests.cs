@@ -1360,11 +1360,12 @@ namespace Tests
                 Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameContainer), "get_Services", self),
                 Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.GameServices), "get_Character", (s, a) => New<ICharacterService>().Pointer),
                 Native(typeof(ICharacterService), "get_ShipType", (s, a) => Il2CppRuntime.Box(owned)),
-                Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipAvailabilityPresenter), "get_Availability", (s, a) => New<Availability>().Pointer),
                 Native(typeof(Availability), "get_Ship", (s, a) => New<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition>().Pointer),
                 Native(typeof(Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.ShipDefinition), "get_ShipModel", (s, a) => Il2CppRuntime.Box(3)),
                 Native(typeof(Selectable), "set_interactable", (s, a) => { interactable = *(bool*)a[0]; return IntPtr.Zero; }),
+                Native(typeof(Entity), "op_Inequality", (s, a) => Il2CppRuntime.Box(a[0] != a[1])),
             };
+            Set(ship, "_availability", New<Availability>());
 
             Call(ship, "Update");
             Assert.Equal((false, true), (interactable, new Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter(ship.Pointer).CurrentlySelected));

@@ -25,6 +25,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
         private ILocomotiveService? _locoService;
         private bool _currentlySelected;
         private ICharacterService _characterService;
+        private Availability _availability;
 
 
         public TextMeshProUGUI Title;
@@ -73,6 +74,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
             ShipTradeStats newShipTradeStats,
             int currentTrainValue = 0)
         {
+            _availability = availability;
+
             // When requirements are not passed the price label reads as free and no cost tooltip
             // is assigned; otherwise the cost name must exist as a key in Quality.Requirements.
             if (!requirementsPassed)
@@ -111,11 +114,16 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
             // keeps its earlier state.
             if(availability.Ship.Bridge != null) SlotPrototypeRoot.gameObject.SetActive(true);
 
-            // Hide every existing child, including clones from an earlier call, before the three
-            // group roots are re-enabled below.
+            // Hide every existing child and remove slot clones from an earlier call, before the
+            // three group roots are re-enabled below.
             foreach(Transform child in SlotPrototypeRoot.transform)
             {
                 child.gameObject.SetActive(false);
+                foreach (Transform slot in child)
+                {
+                    if (slot.name.StartsWith(child.name + "Slot(")) { slot.gameObject.SetActive(false); Destroy(slot.gameObject); }
+                }
+                if (child.name == "WeaponLarge" || child.name == "WeaponSmall") Destroy(child.gameObject);
             }
 
             // The prefab must contain children named exactly Aux, Bridge and Plating, or Find
@@ -256,9 +264,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
         /// </summary>
         private void Update()
         {
-            // Compares against the static Availability member, not the availability passed to
-            // Initialize.
-            _currentlySelected = GameInstaller.Container.Services.Character.ShipType == Availability.Ship.ShipModel;
+            // Compares against the availability passed to Initialize.
+            _currentlySelected = _availability != null && GameInstaller.Container.Services.Character.ShipType == _availability.Ship.ShipModel;
             if (_currentlySelected)
             {
                 TradeButton.interactable = false;
