@@ -814,11 +814,13 @@ namespace Tests
             Assert.Equal(0, shipyard._currBtnIndex);
             Assert.Equal(0f, shipyard._verticalPosition);
 
-            // An empty offer keeps the ships shown before; no offer at all changes nothing.
+            // An empty offer replaces the ships shown before; no offer at all changes nothing.
             shipyard._currBtnIndex = 1;
-            shipyard.StorePanel(new List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>());
-            Assert.Same(ships, shipyard._itemButtons);
-            Assert.Equal(0, shipyard._currBtnIndex);
+            shipyard._verticalPosition = 0.5f;
+            var none = new List<Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard.IShipAvailabilityPresenter>();
+            shipyard.StorePanel(none);
+            Assert.Same(none, shipyard._itemButtons);
+            Assert.Equal((0, 0f), (shipyard._currBtnIndex, shipyard._verticalPosition));
             shipyard._currBtnIndex = 1;
             shipyard.StorePanel(null);
             Assert.Equal(1, shipyard._currBtnIndex);

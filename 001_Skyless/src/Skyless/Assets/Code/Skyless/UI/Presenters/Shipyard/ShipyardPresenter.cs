@@ -78,15 +78,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 
             _currBtnIndex = 0;
 
-            // An empty list leaves the previous entries and scroll position in place, so
-            // _currBtnIndex 0 may then point into the old list.
-            if (items.Count == 0)
-            {
-                return;
-            }
-
-            // Only a non-empty list replaces the entries, and only then is the scroll position
-            // reset to the top.
+            // Any list, even an empty one, replaces the entries, and the scroll position is reset to
+            // the top.
             _itemButtons = items;
 
             _verticalPosition = 0f;
