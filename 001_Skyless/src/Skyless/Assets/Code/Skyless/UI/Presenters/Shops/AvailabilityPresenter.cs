@@ -288,6 +288,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             // Counts from the typed field text, not from CurrentQuantity, so a typed value is the
             // base for the step. Text that won't parse counts as 0, so one press gives 1.
             CurrentQuantity = StringToInt(BuyInputField.text) + 1;
+            BuyInputField.text = CurrentQuantity.ToString();
             QuantityOfItemsWhenBuying.text = CurrentQuantity.ToString();
         }
 
@@ -297,6 +298,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             if (StringToInt(BuyInputField.text) > 0)
                 CurrentQuantity = StringToInt(BuyInputField.text) - 1;
 
+            BuyInputField.text = CurrentQuantity.ToString();
             QuantityOfItemsWhenBuying.text = CurrentQuantity.ToString();
         }
 
@@ -318,6 +320,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         private void IncreaseSellAmount()
         {
             CurrentQuantity = StringToInt(SellInputField.text) + 1;
+            SellInputField.text = CurrentQuantity.ToString();
             QuantityOfItemsWhenSelling.text = CurrentQuantity.ToString();
         }
 
@@ -326,6 +329,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             if (StringToInt(SellInputField.text) > 0)
                 CurrentQuantity = StringToInt(SellInputField.text) - 1;
             
+            SellInputField.text = CurrentQuantity.ToString();
             QuantityOfItemsWhenSelling.text = CurrentQuantity.ToString();
         }
 
@@ -376,6 +380,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             // Both quantity displays reset whenever the mode switches, so no count carries over
             // between buying and selling.
             _toHold= inHold;
+            CurrentQuantity = 0;
 
             QuantityOfItemsWhenBuying.text = $"0";
             QuantityOfItemsWhenSelling.text = $"0";
