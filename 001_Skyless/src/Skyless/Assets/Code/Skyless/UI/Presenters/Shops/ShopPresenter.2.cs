@@ -60,6 +60,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         private bool _hasBeenSetup;
 
+        private bool _interfaceSubscribed;
+
         private bool _buy;
 
         private bool _toHold;
@@ -330,8 +332,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
                 ShopInterface.SetShopPanel.Invoke(this);
 
-                if (_hasBeenSetup == false)
+                if (_interfaceSubscribed == false)
                 {
+                    _interfaceSubscribed = true;
+
                     // These keep _buy, _toHold and the hold counts in step with the interface.
                     // Several local handlers also flip _buy, so the last writer wins.
                     ShopInterface.Buy.AsObservable().Subscribe(a => _buy = a).AddTo(gameObject);
