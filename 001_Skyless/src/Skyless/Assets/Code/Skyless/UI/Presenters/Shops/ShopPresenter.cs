@@ -303,9 +303,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         }
 
         /// <summary>
-        /// TogglePanels inverts both flags after they are set here. After the call _buy equals
-        /// !isBuy and _toHold equals isBuy, while SwitchHeaders still sees the values set on the
-        /// next lines.
+        /// After the call _buy equals isBuy and _toHold equals !isBuy, and SwitchHeaders and
+        /// TogglePanels see the values set on the next lines.
         /// </summary>
         private void SwitchDestination(bool isBuy)
         {
@@ -320,8 +319,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
 
         private void SwitchHeaders()
         {
-            // The activity state is picked from _buy as it stands at this moment, before
-            // TogglePanels flips it.
+            // The activity state is picked from _buy as it stands at this moment.
             _gameState.Get<ActivityData>().ActivityState = !_buy
                                                                ? ActivityTitles.DesksAndShops
                                                                : ActivityTitles.SellDesk;
@@ -335,9 +333,6 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
         private void TogglePanels()
         {
             AvailabilityTable.FadePanel(_buy);
-
-            _buy = !_buy;
-            _toHold = !_toHold;
         }
 
         public void SwitchBuyingSelling(bool toggle)
@@ -490,10 +485,10 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
             if (_shouldAutoScroll && _canProcessInput)
             {
                 var verticalScrollBarValue = _scrollRect.verticalScrollbar.value;
-                // Values above 0.3 restart from 0.1, then move toward 1 by a fraction of the
-                // remaining gap each frame. With LERP_TIME 5 at 60 fps, the fraction is 5 * 0.0167
+                // The value moves toward 1 by a fraction of the remaining gap each frame and auto
+                // scroll stops once it reaches 1. With LERP_TIME 5 at 60 fps, the fraction is 5 * 0.0167
                 // ≈ 0.08.
-                if (verticalScrollBarValue > 0.3f) verticalScrollBarValue = 0.1f;
+                if (Mathf.Approximately(verticalScrollBarValue, 1f)) _shouldAutoScroll = false;
                 _scrollRect.verticalScrollbar.value = Mathf.Lerp(verticalScrollBarValue, 1, LERP_TIME * UnityEngine.Time.deltaTime);
             }
 
@@ -543,14 +538,14 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shops
                         return;
                 }
 
-                // The target is always ±0.5, so the clamp to ±1 never changes it.
-                var vel = Mathf.Clamp(controlVelocity == ControlVelocity.Negative ? .5f : -.5f, -1f, 1f);
+                // The target is always 1 or 0, so the clamp to ±1 never changes it.
+                var vel = Mathf.Clamp(controlVelocity == ControlVelocity.Negative ? 1f : 0f, -1f, 1f);
 
                 // MoveTowards moves by at most Deadzone per call. For example, value 0.9 with
-                // Deadzone 0.1 and Positive input (target -0.5) gives 0.8.
+                // Deadzone 0.1 and Positive input (target 0) gives 0.8.
                 AvailabilityTable._panelScrollRect.normalizedPosition = new Vector2(0f, Mathf.MoveTowards(_scrollRect.verticalScrollbar.value, vel, Deadzone));
 
-                _verticalPosition = Mathf.MoveTowards(_scrollRect.verticalScrollbar.value, controlVelocity == ControlVelocity.Negative ? .5f : -.5f, Deadzone);
+                _verticalPosition = Mathf.MoveTowards(_scrollRect.verticalScrollbar.value, vel, Deadzone);
 
                 _scrollRect.verticalScrollbar.value = _verticalPosition;
             }
