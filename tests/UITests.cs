@@ -220,14 +220,18 @@ namespace Tests
                 Il2CppRuntime.Return(Il2CppRuntime.Arg<string>(args, 0).Split(':')[0])));
             bool focused = false;
             screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UI.BaseClasses.Presenter), "HadFocus", (self, args) => Il2CppRuntime.Box(focused)));
-            var presenter = new EventPreviewPresenter { Name = New<TextMeshProUGUI>(), Description = New<TextMeshProUGUI>() };
+            var presenter = new EventPreviewPresenter { Name = New<TextMeshProUGUI>(), Description = New<TextMeshProUGUI>(), Icon = New<Image>() };
             typeof(EventPreviewPresenter).GetField("Button", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, New<Button>());
+            var enabled = new Dictionary<IntPtr, bool>();
+            screen.Add(Native(typeof(Behaviour), "set_enabled", (self, args) => { enabled[self] = *(bool*)args[0]; return IntPtr.Zero; }));
             var selections = new List<RectTransform>();
 
             new IEventPreviewPresenter(presenter.Pointer).Initialize(preview, null, (Il2CppSystem.Action<RectTransform>)(Action<RectTransform>)selections.Add, null);
             Assert.Equal(42, presenter.EventId);
             Assert.Equal("A Storm", screen.Texts[presenter.Name.Pointer]);
             Assert.Equal("You escape", screen.Texts[presenter.Description.Pointer]);
+            // An event with no icon hides the icon.
+            Assert.False(enabled[presenter.Icon.Pointer]);
             foreach (var focus in new[] { false, true, true, false, true })
             {
                 focused = focus;

@@ -57,7 +57,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
             // Set Event Description Data
             EventId = theEvent.EventId;
 
-            if (theEvent.Icon != null)
+            if (theEvent.Icon == null)
                 Icon.enabled = false;
 
             // When no name is found, the label keeps whatever text it already had.
