@@ -196,10 +196,11 @@ namespace Tests
             screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UBindings.UIBindingsStore), "get_Instance", (self, args) => store.Pointer));
             screen.Add(Native(typeof(Skyless.Assets.Code.Skyless.UBindings.UIBindingsStore), "GetUISprite", (self, args) =>
                 Il2CppRuntime.Arg<string>(args, 0) == "smuggled-gin" ? sprite.Pointer : IntPtr.Zero));
-            var presenter = new RequirementPresenter { ValueText = New<Text>(), ContrabandIcon = New<Image>() };
+            var presenter = new RequirementPresenter { ValueText = New<Text>(), ContrabandIcon = New<Image>(), Icon = New<Image>() };
 
             new IRequirementPresenter(presenter.Pointer).Initialize(requirement);
             Assert.Equal(7, presenter.Value);
+            Assert.Equal(sprite.Pointer, screen.Sprites[presenter.Icon.Pointer]);
             Assert.Equal(shown, screen.Texts[presenter.ValueText.Pointer]);
             Assert.Equal(contraband, screen.IsActive(presenter.ContrabandIcon));
             Assert.Equal(contraband, screen.Sprites.ContainsKey(presenter.ContrabandIcon.Pointer));

@@ -112,6 +112,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
                 sprite = null;
             }
             
+            Icon.sprite = sprite;
             var flag2 = requirement.Type == RequirementType.Contraband;
             if (flag2)
             {
@@ -148,6 +149,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Storylets
             {
                 sprite = null;
             }
+            Icon.sprite = sprite;
             // ContrabandSetOr and any type not listed below get the square frame; ContrabandSetAnd
             // and TakenContraband get the circular one.
             var flag4 = requirement.Type == RequirementType.ContrabandSetOr;
