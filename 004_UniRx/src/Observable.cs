@@ -19,6 +19,7 @@ namespace UniRx
         private static readonly IntPtr NativeMethodInfoPtr_Select_Public_Static_IObservable_1_TR_IObservable_1_T_Func_2_T_TR_0;
         private static readonly IntPtr NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TResult_IObservable_1_TLeft_IObservable_1_TRight_Func_3_TLeft_TRight_TResult_0;
         private static readonly IntPtr NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DistinctUntilChanged_Public_Static_IObservable_1_T_IObservable_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_TimerFrame_Public_Static_IObservable_1_Int64_Int32_FrameCountType_0;
 
         static Observable()
@@ -34,6 +35,7 @@ namespace UniRx
             NativeMethodInfoPtr_Select_Public_Static_IObservable_1_TR_IObservable_1_T_Func_2_T_TR_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Select", "System.IObservable<TR>", "System.IObservable<T>", "System.Func<T,TR>");
             NativeMethodInfoPtr_CombineLatest_Public_Static_IObservable_1_TResult_IObservable_1_TLeft_IObservable_1_TRight_Func_3_TLeft_TRight_TResult_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CombineLatest", "System.IObservable<TResult>", "System.IObservable<TLeft>", "System.IObservable<TRight>", "System.Func<TLeft,TRight,TResult>");
             NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<T>", "System.IObservable<T>");
+            NativeMethodInfoPtr_DistinctUntilChanged_Public_Static_IObservable_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "DistinctUntilChanged", "System.IObservable<T>", "System.IObservable<T>");
             NativeMethodInfoPtr_TimerFrame_Public_Static_IObservable_1_Int64_Int32_FrameCountType_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TimerFrame", "System.IObservable<System.Int64>", "System.Int32", "UniRx.FrameCountType");
         }
 
@@ -111,6 +113,13 @@ namespace UniRx
                     Il2CppClassPointerStore<TLeft>.NativeClassPtr, Il2CppClassPointerStore<TRight>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr),
                 IL2CPP.Il2CppObjectBaseToPtr(left), IL2CPP.Il2CppObjectBaseToPtr(right), IL2CPP.Il2CppObjectBaseToPtr(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Func<TLeft, TRight, TResult>>(selector)));
             return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<TResult>(ret);
+        }
+
+        /// <summary>The source's values that differ from the one before.</summary>
+        public static Il2CppSystem.IObservable<T> DistinctUntilChanged<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr ret = Call(Closed(NativeMethodInfoPtr_DistinctUntilChanged_Public_Static_IObservable_1_T_IObservable_1_T_0, Il2CppClassPointerStore<T>.NativeClassPtr), IL2CPP.Il2CppObjectBaseToPtr(source));
+            return ret == IntPtr.Zero ? null : new Il2CppSystem.IObservable<T>(ret);
         }
 
         /// <summary>The source seen only as an observable (its subject hidden).</summary>

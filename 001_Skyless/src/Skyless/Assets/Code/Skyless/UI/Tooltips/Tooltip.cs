@@ -10,6 +10,7 @@ using Skyless.Assets.Code.Unity.Extensions;
 using Skyless.Assets.Code.Unity.Extensions.RX;
 using UniRx;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Zenject;
 using Galdelio.Assets.Code.Galdelio.UI.Presenters.Generic;
 
@@ -53,7 +54,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         private void GamepadDisplayTooltip(bool mouseMode)
         {
             // Gamepad display is the inverse of mouse mode; the Bind subscriptions poll this flag
-            // every frame until it first turns true.
+            // every frame.
             _gamepadShowTooltip = !mouseMode;
         }
 
@@ -105,41 +106,43 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
             _tooltip.Hide();
         }
 
+        /// <summary>
+        /// In gamepad mode, fires each time the element becomes the selected one, so its tooltip
+        /// is shown then.
+        /// </summary>
+        private Il2CppSystem.IObservable<bool> WhenSelectedInGamepadMode(GameObject gameObject) =>
+            Observable.EveryUpdate()
+                .Select(x => _gamepadShowTooltip && EventSystem.current != null
+                             && EventSystem.current.currentSelectedGameObject == gameObject)
+                .DistinctUntilChanged()
+                .Where(x => x);
+
         public void Bind(GameObject gameObject, Sprite image, string title, string body)
         {
-            // The first frame where gamepad mode is on shows this tooltip once, whether or not the
-            // element is hovered; after that single emission the subscription completes. Unlike
-            // the other overloads, this subscription and the hover binding are not added to the
-            // disposables list.
-            Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(image, title, body));
+            // Unlike the other overloads, this subscription and the hover binding are not added
+            // to the disposables list.
+            WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(image, title, body));
 
             gameObject.BindToHover(x => Show(image, title, body), x => Hide());
         }
 
         public void Bind(GameObject gameObject, string title, Func<string> getContent)
         {
-            // Every Bind call adds its own one-shot gamepad subscription, so when gamepad mode
-            // turns on, each bound tooltip calls Show in the same frame and the last one
-            // subscribed is the one left visible.
-            _disposables.Add(Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(title, getContent)));
+            _disposables.Add(WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(title, getContent)));
 
             _disposables.Add(gameObject.BindToHover(x => Show(title, getContent), x => Hide()));
         }
 
         public void Bind(GameObject gameObject, string title, string body)
         {
-            _disposables.Add(Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(title, body)));
+            _disposables.Add(WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(title, body)));
 
             _disposables.Add(gameObject.BindToHover(x => Show(title, body), x => Hide()));
         }
 
         public ObservableLongHoverTrigger BindReturnObservable(GameObject gameObject, string title, string body)
         {
-            _disposables.Add(Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(title, body)));
+            _disposables.Add(WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(title, body)));
 
             // The hover trigger is returned to the caller instead of being added to the
             // disposables list, so the caller owns its lifetime.
@@ -147,8 +150,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
         }
         public void Bind(GameObject gameObject, string title, string body, float activeTime)
         {
-            _disposables.Add(Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(title, body)));
+            _disposables.Add(WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(title, body)));
 
             _disposables.Add(gameObject.BindToHover(x => Show(title, body), x => Hide(), activeTime));
         }
@@ -162,8 +164,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Tooltips
 
         public void Bind(GameObject gameObject, string title, string body, Category slot)
         {
-            _disposables.Add(Observable.EveryUpdate().FirstOrDefault(x => _gamepadShowTooltip)
-                .Subscribe(x => Show(title, body)));
+            _disposables.Add(WhenSelectedInGamepadMode(gameObject).Subscribe(x => Show(title, body)));
 
             // Any focus change to another category hides the shared tooltip, whichever element is
             // currently showing it. The listener is never removed, so repeated calls add more
