@@ -536,20 +536,24 @@ namespace Skyless.Assets.Code.Skyless.UI
 		{
 			if (panel != PanelOrder.All)
 			{
-				// When destroy is true, every area panel is destroyed whatever its order, but the
-				// list is not cleared. When destroy is false, only the first presenter matching
-				// the order is disabled.
+				// Only the first presenter matching the order is affected. When destroy is true it
+				// is destroyed and removed from the list; otherwise it is disabled.
 				foreach (IPanelPresenter panelPresenter in this._areaPanels)
 				{
+					if (panelPresenter.Panel != panel)
+					{
+						continue;
+					}
 					if (destroy)
 					{
 						UnityEngine.Object.Destroy((panelPresenter as Component).gameObject);
+						this._areaPanels.Remove(panelPresenter);
 					}
-					else if (panelPresenter.Panel == panel)
+					else
 					{
 						panelPresenter.PanelEnabled = false;
-						break;
 					}
+					break;
 				}
 			}
 			else if (destroy)
@@ -745,6 +749,7 @@ namespace Skyless.Assets.Code.Skyless.UI
 			{
 				this.GamepadTipsRoot.gameObject.SetActive(false);
 				this.SavingIndicator.gameObject.SetActive(true);
+				this._savingIndicatorTimer += Time.deltaTime;
 				this.SavingIndicator.alpha = Mathf.Clamp01(this._savingIndicatorTimer / this.SavingIndicatorFadeInDuration);
 				return;
 			}
@@ -761,7 +766,7 @@ namespace Skyless.Assets.Code.Skyless.UI
 				{
 					this.SavingIndicator.alpha = 0f;
 					this.SavingIndicator.gameObject.SetActive(false);
-					if (this._preferences.GetBoolPreference(PreferenceKey.ShowHud))
+					if (!this._preferences.GetBoolPreference(PreferenceKey.ShowHud))
 					{
 						this.GamepadTipsRoot.gameObject.SetActive(false);
 					}
