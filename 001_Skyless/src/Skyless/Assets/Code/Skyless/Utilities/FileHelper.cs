@@ -47,7 +47,7 @@ public class FileHelper : Il2CppSystem.Object
             DirectoryInfo dir = new DirectoryInfo(path);
 
             // Newest files come first, so callers get contents in last-write order.
-            foreach (var file in dir.GetFiles().OrderByDescending(x => x.LastWriteTime))
+            foreach (var file in dir.GetFiles().Where(x => !x.Name.EndsWith(".meta")).OrderByDescending(x => x.LastWriteTime))
             {
                 result.Add(File.ReadAllText(file.FullName));
             }
