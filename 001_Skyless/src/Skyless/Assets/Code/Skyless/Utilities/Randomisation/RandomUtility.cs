@@ -26,9 +26,9 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Randomisation
 			{
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(@items);
 				// The method is looked up as a virtual on this instance, so a native override is
-				// the one that runs. The generic MethodInfoStore helpers are not used here; the
-				// open method pointer is invoked directly.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.NativeMethodInfoPtr_OrderByRandom_Public_Virtual_Final_New_IEnumerable_1_T_IEnumerable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				// the one that runs. The method closed for T is taken from the per-T
+				// MethodInfoStore helper.
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.MethodInfoStoreGeneric_OrderByRandom_Public_Virtual_Final_New_IEnumerable_1_T_IEnumerable_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				// A native exception comes back through intPtr rather than unwinding, so it must
 				// be rethrown before intPtr2 is read, or a garbage result would be wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -58,7 +58,7 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Randomisation
 			checked
 			{
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(@list);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.NativeMethodInfoPtr_RandomTake_Public_Virtual_Final_New_T_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.MethodInfoStoreGeneric_RandomTake_Public_Virtual_Final_New_T_IList_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The returned pointer is converted according to T; for a value type it is read
 				// from the boxed result, for a reference type it is wrapped.
@@ -76,7 +76,7 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Randomisation
 			checked
 			{
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(items);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.NativeMethodInfoPtr_GetByRandomWeighted_Public_Virtual_Final_New_T_IEnumerable_1_IWeighted_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomUtility.MethodInfoStoreGeneric_GetByRandomWeighted_Public_Virtual_Final_New_T_IEnumerable_1_IWeighted_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 			}
