@@ -55,7 +55,7 @@ public partial class IRandomUtility : Il2CppObjectBase
 		// Dispatch goes through il2cpp_object_get_virtual_method on the instance, so the call
 		// reaches the concrete implementation behind this interface wrapper, not the abstract
 		// slot. Any native exception lands in zero instead of being thrown here.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RandomTake_Public_Abstract_Virtual_New_T_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_RandomTake_Public_Abstract_Virtual_New_T_IList_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		// This must run before the result is read: when the native call threw, ptr2 is not a valid
 		// result, and this turns the captured exception into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -71,7 +71,7 @@ public partial class IRandomUtility : Il2CppObjectBase
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(items);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OrderByRandom_Public_Abstract_Virtual_New_IEnumerable_1_T_IEnumerable_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_OrderByRandom_Public_Abstract_Virtual_New_IEnumerable_1_T_IEnumerable_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// A null native enumerable stays null here instead of being wrapped around a zero pointer.
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<T>(intPtr);
@@ -86,7 +86,7 @@ public partial class IRandomUtility : Il2CppObjectBase
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(items);
 		// The single argument is the native pointer of items; a null items is passed as a zero
 		// pointer, and the callee decides what happens on null or empty input.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetByRandomWeighted_Public_Abstract_Virtual_New_T_IEnumerable_1_IWeighted_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetByRandomWeighted_Public_Abstract_Virtual_New_T_IEnumerable_1_IWeighted_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return IL2CPP.PointerToValueGeneric<T>(ptr2, false, true);
 	}
