@@ -27,7 +27,7 @@ public class IJsonSerializationService : Il2CppObjectBase
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(slug);
 		// The virtual method is resolved against this instance before invoking, since the stored
 		// pointer refers to the abstract interface slot rather than an implementation.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeserializeEntitiesFromStream_Public_Abstract_Virtual_New_IList_1_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_DeserializeEntitiesFromStream_Public_Abstract_Virtual_New_IList_1_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 		// Any exception thrown on the native side comes back in value and is rethrown here as a
 		// managed exception before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(value);
@@ -50,7 +50,7 @@ public class IJsonSerializationService : Il2CppObjectBase
 
 	/// <summary>
 	/// Builds and caches, once per T, the native method instantiated for that T; the call above
-	/// resolves through the open method pointer and does not read this cache.
+	/// resolves through this cached pointer.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_DeserializeEntitiesFromStream_Public_Abstract_Virtual_New_IList_1_T_String_0<T> where T : Entity
 	{
