@@ -37,7 +37,7 @@ public class IJsonSerializer : Il2CppObjectBase
 		// string.
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(json);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The result may be a reference or a boxed value type; valueTypeWouldBeBoxed tells the
 		// conversion to unbox when T is a struct.
@@ -51,7 +51,7 @@ public class IJsonSerializer : Il2CppObjectBase
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeserializeFromStream_Public_Abstract_Virtual_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_DeserializeFromStream_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return IL2CPP.PointerToValueGeneric<T>(ptr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
