@@ -444,9 +444,9 @@ namespace Skyless.Assets.Code.Skyless.Utilities.Serialization
             IntPtr exc = IntPtr.Zero;
             IntPtr* array = stackalloc IntPtr[1];
             array[0] = IL2CPP.ManagedStringToIl2Cpp(slug);
-            // Invoked through the handle held by this class for the method. The per-type handle
-            // kept in the nested store class is a separate value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonSerializationService.NativeMethodInfoPtr_DeserializeEntitiesFromStream_Public_Virtual_Final_New_IList_1_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            // Invoked through the per-type handle kept in the nested store class, which is the
+            // closed method for T built from the open definition held by this class.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonSerializationService.MethodInfoStoreGeneric_DeserializeEntitiesFromStream_Public_Virtual_Final_New_IList_1_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             IList<T> result;
