@@ -32,8 +32,8 @@ namespace EnhancedUI
                 IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field address is the object pointer plus the runtime-reported offset. The
                 // getter then wraps the pointer stored at that address as a native array of T.
-                IntPtr field = (IntPtr)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SmallList<T>.NativeFieldInfoPtr_data));
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(field);
+                IntPtr field = *(IntPtr*)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SmallList<T>.NativeFieldInfoPtr_data));
+                return field != IntPtr.Zero ? Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(field) : null;
             }
             set
             {
