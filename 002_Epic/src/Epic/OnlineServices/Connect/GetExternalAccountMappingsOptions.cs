@@ -62,7 +62,7 @@ namespace Epic.OnlineServices.Connect
             }
         }
 
-        // Get-only Property
+        // Read-write Property
         public unsafe Epic.OnlineServices.ExternalAccountType AccountIdType
         {
             [CallerCount(20)]
@@ -75,6 +75,16 @@ namespace Epic.OnlineServices.Connect
                 // The enum comes back boxed, so the result is unboxed and read as an
                 // ExternalAccountType value.
                 return *(Epic.OnlineServices.ExternalAccountType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr num = default(IntPtr);
+                IntPtr* intPtr = stackalloc IntPtr[1];
+                // A value-type argument is passed as a pointer to the value itself.
+                intPtr[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AccountIdType_Public_set_Void_ExternalAccountType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
 
