@@ -85,6 +85,17 @@ namespace Epic.OnlineServices.PlayerDataStorage
                 // A value-type result comes back boxed. The box is unwrapped and read as 32 bits.
                 return *(uint*) IL2CPP.il2cpp_object_unbox(__result0);
             }
+
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default;
+                // A value-type argument is passed as a pointer to the value itself.
+                var param = stackalloc IntPtr[1];
+                *((IntPtr*) param + 0 * IntPtr.Size) = (IntPtr) (&value);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_set_ReadChunkLengthBytes_Public_set_Void_UInt32_0, (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         public unsafe Epic.OnlineServices.PlayerDataStorage.OnReadFileDataCallback ReadFileDataCallback
