@@ -67,7 +67,7 @@ namespace Unity.Cloud.UserReporting.Client
             // The method is abstract on the interface, so the override is looked up on the
             // object's runtime class before invoking. Calling the interface slot directly would
             // have no body to run.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeserializeJson_Public_Abstract_Virtual_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __returnedException);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_DeserializeJson_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __returnedException);
             // A native exception comes back through the out pointer instead of unwinding. It is
             // rethrown here as a managed exception before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(__returnedException);
