@@ -130,9 +130,9 @@ namespace UniRx.InternalUtil
         {
             get
             {
-                // The array wrapper is built from the field's address inside the object, not from
-                // the array pointer stored in that field.
-                IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+                // The array wrapper is built from the array pointer stored in the field inside the
+                // object.
+                IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
                 return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(pointer);
             }
             set
