@@ -162,13 +162,13 @@ namespace UniRx.Operators
                 }
             }
             
-            public unsafe CombineLatestObservable<T1, T2, T3, T4, T5, T6, TR> parent {
+            public unsafe CombineLatestObservable<TR, T1, T2, T3, T4, T5, T6> parent {
                 get {
                     // Reads the reference field directly at its native offset from the object
                     // base. The offset comes from the static field handle, so it stays correct if
                     // the native layout shifts between builds. A zero pointer is returned as null.
                     IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CombineLatest.NativeFieldInfoPtr_parent));
-                    return (intPtr == IntPtr.Zero) ? null : new CombineLatestObservable<T1, T2, T3, T4, T5, T6, TR>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : new CombineLatestObservable<TR, T1, T2, T3, T4, T5, T6>(intPtr);
                 }
                 set {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
