@@ -243,12 +243,12 @@ namespace UniRx.Operators
                 }
             }
 
-            public unsafe global::UniRx.Operators.CombineLatestObservable<T1, T2, T3, T4, T5, TR> parent
+            public unsafe global::UniRx.Operators.CombineLatestObservable<TR, T1, T2, T3, T4, T5> parent
             {
                 get
                 {
                     IntPtr fieldPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CombineLatestObservable<TR, T1, T2, T3, T4, T5>.CombineLatest.NativeFieldInfoPtr_parent));
-                    return (fieldPtr == IntPtr.Zero) ? null : new global::UniRx.Operators.CombineLatestObservable<T1, T2, T3, T4, T5, TR>(fieldPtr);
+                    return (fieldPtr == IntPtr.Zero) ? null : new global::UniRx.Operators.CombineLatestObservable<TR, T1, T2, T3, T4, T5>(fieldPtr);
                 }
                 set
                 {
