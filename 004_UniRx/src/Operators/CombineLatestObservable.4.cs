@@ -350,12 +350,12 @@ namespace UniRx.Operators
             {
             }
 
-            public CombineLatestObservable<T1, T2, T3, T4, T5, T6, T7, TR> parent
+            public CombineLatestObservable<TR, T1, T2, T3, T4, T5, T6, T7> parent
             {
                 get
                 {
                     IntPtr value = ReadFieldPointer(this, NativeFieldInfoPtr_parent);
-                    return value == IntPtr.Zero ? null : new CombineLatestObservable<T1, T2, T3, T4, T5, T6, T7, TR>(value);
+                    return value == IntPtr.Zero ? null : new CombineLatestObservable<TR, T1, T2, T3, T4, T5, T6, T7>(value);
                 }
                 set => WriteFieldPointer(this, NativeFieldInfoPtr_parent, value);
             }
