@@ -330,7 +330,7 @@ namespace UniRx.Operators
                 }
             }
             
-            public unsafe CombineLatestObservable<T1, T2, T3, TR> parent
+            public unsafe CombineLatestObservable<TR, T1, T2, T3> parent
             {
                 get
                 {
@@ -344,7 +344,7 @@ namespace UniRx.Operators
                         return null;
                     }
 
-                    return new CombineLatestObservable<T1, T2, T3, TR>(intPtr);
+                    return new CombineLatestObservable<TR, T1, T2, T3>(intPtr);
                 }
                 set
                 {
