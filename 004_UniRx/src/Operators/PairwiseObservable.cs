@@ -76,14 +76,14 @@ public class PairwiseObservable<TR, T> : OperatorObservableBase<TR>
 			}
 		}
 
-		public unsafe TR prev
+		public unsafe T prev
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PairwiseObservable<TR, T>.Pairwise.NativeFieldInfoPtr_prev);
-				// prev is stored with the operator's result type TR, not the input type T, so it
-				// is read back as TR; there is no setter, so only the native code changes it.
-				return IL2CPP.PointerToValueGeneric<TR>(intPtr, true, false);
+				// prev is stored with the operator's input type T, not the result type TR, so it
+				// is read back as T; there is no setter, so only the native code changes it.
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
 			}
 		}
 
