@@ -43,18 +43,18 @@ namespace UniRx.Operators
 			{
 				lock (parent.gate)
 				{
-					observer.OnError(error);
+					try { observer.OnError(error); }
 					// Disposal happens inside the lock, so no other notification can slip in
 					// between the terminal call and teardown.
-					Dispose();
+					finally { Dispose(); }
 				}
 			}
 			public void OnCompleted()
 			{
 				lock (parent.gate)
 				{
-					observer.OnCompleted();
-					Dispose();
+					try { observer.OnCompleted(); }
+					finally { Dispose(); }
 				}
 			}
 		}
