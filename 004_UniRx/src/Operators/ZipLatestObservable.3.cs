@@ -88,17 +88,16 @@ namespace UniRx.Operators
 
                 // Subscriptions start only after all observers are linked, because a source may
                 // emit synchronously during Subscribe and reach siblings at once. The returned
-                // handles are discarded, so disposal goes through the returned ZipLatest rather
-                // than through these subscriptions.
-                parent.source1.Subscribe(subscription1Observer);
-                parent.source2.Subscribe(subscription2Observer);
-                parent.source3.Subscribe(subscription3Observer);
-                parent.source4.Subscribe(subscription4Observer);
-                parent.source5.Subscribe(subscription5Observer);
-                parent.source6.Subscribe(subscription6Observer);
-                parent.source7.Subscribe(subscription7Observer);
+                // handles are kept and disposed together with the returned ZipLatest.
+                var s1 = parent.source1.Subscribe(subscription1Observer);
+                var s2 = parent.source2.Subscribe(subscription2Observer);
+                var s3 = parent.source3.Subscribe(subscription3Observer);
+                var s4 = parent.source4.Subscribe(subscription4Observer);
+                var s5 = parent.source5.Subscribe(subscription5Observer);
+                var s6 = parent.source6.Subscribe(subscription6Observer);
+                var s7 = parent.source7.Subscribe(subscription7Observer);
 
-                return this;
+                return new CompositeDisposable(s1, s2, s3, s4, s5, s6, s7, this);
             }
 
             /// <summary>
