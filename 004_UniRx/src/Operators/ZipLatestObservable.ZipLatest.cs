@@ -127,11 +127,11 @@ namespace UniRx.Operators
                 }
             }
 
-            public unsafe ZipLatestObservable<T1, T2, T3, T4, T5, T6, TR> parent {
+            public unsafe ZipLatestObservable<TR, T1, T2, T3, T4, T5, T6> parent {
                 get {
                     var intPtr = new global::System.IntPtr((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ZipLatestObservable<TR, T1, T2, T3, T4, T5, T6>.ZipLatest.NativeFieldInfoPtr_parent));
                     var intPtr2 = *(global::System.IntPtr*) intPtr.ToPointer();
-                    return (intPtr2 == global::System.IntPtr.Zero) ? null : new ZipLatestObservable<T1, T2, T3, T4, T5, T6, TR>(intPtr2);
+                    return (intPtr2 == global::System.IntPtr.Zero) ? null : new ZipLatestObservable<TR, T1, T2, T3, T4, T5, T6>(intPtr2);
                 }
                 set {
                     var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
