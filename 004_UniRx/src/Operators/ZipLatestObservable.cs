@@ -249,9 +249,9 @@ namespace UniRx.Operators {
           get { return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<UniRx.Operators.ZipLatestObservable<TR, T1, T2, T3, T4>.ZipLatest>.NativeClassPtr)); }
       }
 
-      public unsafe ZipLatestObservable<T1, T2, T3, T4, TR> parent {
+      public unsafe ZipLatestObservable<TR, T1, T2, T3, T4> parent {
           get { var obj = *(nint*) ((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent));
-           return obj == (nint) 0 ? (UniRx.Operators.ZipLatestObservable<T1, T2, T3, T4, TR>) null : new UniRx.Operators.ZipLatestObservable<T1, T2, T3, T4, TR>(obj);
+           return obj == (nint) 0 ? (UniRx.Operators.ZipLatestObservable<TR, T1, T2, T3, T4>) null : new UniRx.Operators.ZipLatestObservable<TR, T1, T2, T3, T4>(obj);
           }
 
           set { nint this_ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
