@@ -219,9 +219,9 @@ namespace UniRx.Operators
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType => TypeOf(NestedClassPointer);
 
-            public ZipLatestObservable<T1, T2, T3, T4, T5, TR> parent
+            public ZipLatestObservable<TR, T1, T2, T3, T4, T5> parent
             {
-                get { nint value = ReadField(this, NativeFieldInfoPtr_parent); return value == 0 ? null : new ZipLatestObservable<T1, T2, T3, T4, T5, TR>(value); }
+                get { nint value = ReadField(this, NativeFieldInfoPtr_parent); return value == 0 ? null : new ZipLatestObservable<TR, T1, T2, T3, T4, T5>(value); }
                 set { WriteField(this, NativeFieldInfoPtr_parent, value); }
             }
             /// <summary>
