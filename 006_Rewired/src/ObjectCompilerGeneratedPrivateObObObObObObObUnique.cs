@@ -64,8 +64,8 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
         get {
             ValueTypeNPrivateSealed0 returnValue;
             // The runtime writes as many bytes as the native field's type declares, which for
-            // these holder types is the size in its name, into the address given. That number is
-            // larger than the one-byte managed struct, so the local holds only part of what the
+            // these holder types is the size in its name, into the address given. The managed
+            // struct is declared with that same size, so the local holds all of what the
             // runtime writes.
             IL2CPP.il2cpp_field_static_get_value(ObjectCompilerGeneratedPrivateObObObObObObObUnique.NativeFieldInfoPtr_field_Internal_Static_ValueTypeNPrivateSealed0_0, &returnValue);
             return returnValue;
@@ -135,11 +135,11 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     
     /// <summary>
     /// Stands in for the native 40-byte blob type named in the attribute. It is declared with Size
-    /// = 1, so the managed layout does not reflect the native size and the struct carries no
-    /// readable byte content.
+    /// = 40, so the managed layout matches the native size, though the struct carries no
+    /// readable byte fields.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=40")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 40)]
     public struct ValueTypeNPrivateSealed0
     {
         /// <summary>
@@ -165,10 +165,10 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     }
     
     /// <summary>
-    /// Native blob type of 528 bytes, shown in managed code as a one-byte placeholder struct.
+    /// Native blob type of 528 bytes, shown in managed code as a placeholder struct of that size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=528")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 528)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
@@ -189,10 +189,10 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     }
     
     /// <summary>
-    /// Native blob type of 16688 bytes. Like the others, its managed struct is one byte wide.
+    /// Native blob type of 16688 bytes. Like the others, its managed struct matches the native size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=16688")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 16688)]
     public struct ValueTypeNPrivateSealed2
     {
         static ValueTypeNPrivateSealed2()
@@ -213,10 +213,10 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     }
     
     /// <summary>
-    /// Native blob type of 13688 bytes, declared with the same one-byte managed layout.
+    /// Native blob type of 13688 bytes, declared with a managed layout of the same size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=13688")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 13688)]
     public struct ValueTypeNPrivateSealed3
     {
         static ValueTypeNPrivateSealed3()
@@ -237,11 +237,11 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     }
     
     /// <summary>
-    /// Native blob type of 30352 bytes and the largest of the six, declared one byte wide on the
+    /// Native blob type of 30352 bytes and the largest of the six, declared with the same width on the
     /// managed side.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=30352")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 30352)]
     public struct ValueTypeNPrivateSealed4
     {
         static ValueTypeNPrivateSealed4()
@@ -262,10 +262,10 @@ public class ObjectCompilerGeneratedPrivateObObObObObObObUnique : Il2CppSystem.O
     }
     
     /// <summary>
-    /// Native blob type of 288 bytes, with a one-byte managed placeholder.
+    /// Native blob type of 288 bytes, with a managed placeholder of the same size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>{23A47044-0ADB-44B3-AD92-95FF7F40C778}/__StaticArrayInitTypeSize=288")]
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 288)]
     public struct ValueTypeNPrivateSealed5
     {
         static ValueTypeNPrivateSealed5()
