@@ -141,7 +141,7 @@ public partial class Controller : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr obj = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_deviceInstanceGuidField));
+			IntPtr obj = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_extensionField));
 			// A zero pointer in the field maps to null. Otherwise a fresh wrapper is made around
 			// the same native object on every read, so reference equality between two reads does
 			// not hold.
@@ -150,7 +150,7 @@ public partial class Controller : Il2CppSystem.Object
 		set
 		{
 			var anchor = Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(anchor, (IntPtr)((byte*)anchor + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_deviceInstanceGuidField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(anchor, (IntPtr)((byte*)anchor + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_extensionField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -293,13 +293,13 @@ public partial class Controller : Il2CppSystem.Object
 	{
 		get
 		{
-			var obj = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_lastPollingFrameField));
+			var obj = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_gameField));
 			return obj == IntPtr.Zero ? null : new HardwareControllerMap_Game(obj);
 		}
 		set
 		{
 			var anchor = Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(anchor, (IntPtr)((byte*)anchor + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_lastPollingFrameField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(anchor, (IntPtr)((byte*)anchor + (int)IL2CPP.il2cpp_field_get_offset(Controller.NativeFieldInfoPtr_gameField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
