@@ -81,11 +81,20 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 				/// <summary>
-				/// Position is an ordinary managed auto-property and does not touch the native
-				/// Position field whose pointer is looked up in the static constructor, so values
-				/// set here are not seen by native code.
+				/// Position reads and writes the native Position field whose pointer is looked up
+				/// in the static constructor, so values set here are seen by native code.
 				/// </summary>
-				public int Position { get; set; }
+				public unsafe int Position
+				{
+					get
+					{
+						return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+					}
+					set
+					{
+						*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
+					}
+				}
 
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 338522, XrefRangeEnd = 338525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
