@@ -189,9 +189,9 @@ namespace Rewired.Data
 				{
 					get
 					{
-						// Unlike the list getters, there is no zero check here, so an unset field
-						// still yields a wrapper around a zero pointer rather than null.
-						return new Il2CppSystem.Func<ControllerType, Il2CppSystem.Collections.Generic.List<UserData.ControllerMapContainer.ElementKey>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapContainer.ElementMapList.NativeFieldInfoPtr_sIXjQTSCEFenocnWzagKtfDPlgL)));
+						// Like the list getters, an unset field reads as null.
+						IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.ControllerMapContainer.ElementMapList.NativeFieldInfoPtr_sIXjQTSCEFenocnWzagKtfDPlgL));
+						return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<ControllerType, Il2CppSystem.Collections.Generic.List<UserData.ControllerMapContainer.ElementKey>>(intPtr);
 					}
 					set
 					{
