@@ -97,11 +97,11 @@ namespace Rewired
 												{
 														// Reads 4 bytes at the field offset, matching the
 														// native int width.
-														return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(SlotFieldInfoPtr));
+														return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 												}
 												set
 												{
-														*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(SlotFieldInfoPtr)) = value;
+														*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 												}
 										}
 
@@ -135,11 +135,11 @@ namespace Rewired
 												{
 														// A C# bool is one byte, the same width as the
 														// native field, so the direct read lines up.
-														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsSuppressedFieldInfoPtr));
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing));
 												}
 												set
 												{
-														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsSuppressedFieldInfoPtr)) = value;
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacing)) = value;
 												}
 										}
 
@@ -147,11 +147,11 @@ namespace Rewired
 										{
 												get
 												{
-														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsResolvedFieldInfoPtr));
+														return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowSwap));
 												}
 												set
 												{
-														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(IsResolvedFieldInfoPtr)) = value;
+														*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowSwap)) = value;
 												}
 										}
 
@@ -378,7 +378,11 @@ namespace Rewired
 
 									private static readonly IntPtr NativeFieldInfoPtr_ActionConflicts;
 
+									private static readonly IntPtr NativeFieldInfoPtr_AllowSwap;
+
 									private static readonly IntPtr NativeFieldInfoPtr_CheckingHelper;
+
+									private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
 
 									private static readonly IntPtr NativeFieldInfoPtr_ConflictEntries;
 
@@ -391,6 +395,8 @@ namespace Rewired
 									private static readonly IntPtr NativeFieldInfoPtr_IsFinalized;
 
 									private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
+
+									private static readonly IntPtr NativeFieldInfoPtr_IsReplacing;
 
 									private static readonly IntPtr NativeFieldInfoPtr_MapCategory;
 
@@ -411,13 +417,16 @@ namespace Rewired
 										Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingData`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 										IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr);
 										NativeFieldInfoPtr_ActionConflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ActionConflicts");
+										NativeFieldInfoPtr_AllowSwap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "AllowSwap");
 										NativeFieldInfoPtr_CheckingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CheckingHelper");
+										NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictCount");
 										NativeFieldInfoPtr_ConflictEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEntries");
 										NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictEnumerator");
 										NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "ConflictIndex");
 										NativeFieldInfoPtr_CurrentCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "CurrentCheck");
 										NativeFieldInfoPtr_IsFinalized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsFinalized");
 										NativeFieldInfoPtr_IsIgnored = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsIgnored");
+										NativeFieldInfoPtr_IsReplacing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "IsReplacing");
 										NativeFieldInfoPtr_MapCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "MapCategory");
 										NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "OwnerPlayer");
 										NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData<T>>.NativeClassPtr, "PendingCheck");
