@@ -90,6 +90,7 @@ namespace Rewired
 			{
 				this.UpdateLoopData = null;
 			}
+			this.IsActive = false;
 			if (this.AxisValues != null)
 			{
 				this.AxisValues = null;
@@ -115,8 +116,8 @@ namespace Rewired
 
 		private void RefreshInternal()
 		{
-			// The first refresh lazily builds three data points and the shared hardware map; after
-			// Clear this flag stays set while UpdateLoopData is null.
+			// The first refresh lazily builds three data points and the shared hardware map; Clear
+			// resets this flag so the data set is rebuilt on the next refresh.
 			bool flag = !this.IsActive;
 			if (flag)
 			{
