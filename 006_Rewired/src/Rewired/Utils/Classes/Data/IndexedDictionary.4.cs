@@ -302,7 +302,7 @@ namespace Rewired.Utils.Classes.Data
             private static readonly nint NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0;
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388880, XrefRangeEnd = 388885, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe ValueCollection(IndexedDictionary<TValue, TKey> dictionary) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr))
+            public unsafe ValueCollection(IndexedDictionary<TKey, TValue> dictionary) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>.ValueCollection>.NativeClassPtr))
             {
                 nint exception = default;
                 // The native invoke takes an array of argument pointers. A reference argument goes
