@@ -20,7 +20,7 @@ namespace Rewired.Utils.Classes.Data
 			}
 
 			[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
-			public unsafe Rewired.Utils.Classes.Data.IndexedDictionary<TValue, TKey>.ValueCollection.Enumerator GetEnumerator()
+			public unsafe Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.Enumerator GetEnumerator()
 			{
 				// This throws early if the wrapper has no native object, before any argument
 				// setup.
@@ -37,7 +37,7 @@ namespace Rewired.Utils.Classes.Data
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// The returned pointer is wrapped as it is, with no null check, unlike the
 				// interface enumerators below.
-				return new Rewired.Utils.Classes.Data.IndexedDictionary<TValue, TKey>.ValueCollection.Enumerator(intPtr2);
+				return new Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.Enumerator(intPtr2);
 			}
 
 			public unsafe int Count
@@ -89,7 +89,7 @@ namespace Rewired.Utils.Classes.Data
 			}
 
 			[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
-			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<TKey> System_Collections_Generic_IEnumerable_TValue__GetEnumerator()
+			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<TValue> System_Collections_Generic_IEnumerable_TValue__GetEnumerator()
 			{
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr ptr = (global::System.IntPtr)0;
@@ -97,7 +97,7 @@ namespace Rewired.Utils.Classes.Data
 				global::System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TValue__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TValue_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)tempStaticArgPtr, ref ptr);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				global::System.IntPtr intPtr3 = intPtr2;
-				Il2CppSystem.Collections.Generic.IEnumerator<TKey> result;
+				Il2CppSystem.Collections.Generic.IEnumerator<TValue> result;
 				// A zero return maps to null, so callers must null-check before enumerating.
 				if (intPtr2 == (global::System.IntPtr)0)
 				{
@@ -105,7 +105,7 @@ namespace Rewired.Utils.Classes.Data
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IEnumerator<TKey>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IEnumerator<TValue>(intPtr3);
 				}
 				return result;
 			}
@@ -227,7 +227,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 			}
 
-			public unsafe Rewired.Utils.Classes.Data.IndexedDictionary<TValue, TKey> Dictionary
+			public unsafe Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue> Dictionary
 			{
 				get
 				{
@@ -235,7 +235,7 @@ namespace Rewired.Utils.Classes.Data
 					// reports for it, so no native call or exception check is involved.
 					global::System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>.ValueCollection.NativeFieldInfoPtr_iETbuWdYwAkzcJDGRlgWEGLuYFGI);
 					global::System.IntPtr intPtr2 = *(global::System.IntPtr*)((void*)intPtr);
-					Rewired.Utils.Classes.Data.IndexedDictionary<TValue, TKey> result;
+					Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue> result;
 					// A zero pointer means the field is unset. It comes back as null rather than
 					// as a wrapper around address zero.
 					if (intPtr2 == (global::System.IntPtr)0)
@@ -244,7 +244,7 @@ namespace Rewired.Utils.Classes.Data
 					}
 					else
 					{
-						result = new Rewired.Utils.Classes.Data.IndexedDictionary<TValue, TKey>(intPtr2);
+						result = new Rewired.Utils.Classes.Data.IndexedDictionary<TKey, TValue>(intPtr2);
 					}
 					return result;
 				}
@@ -294,7 +294,7 @@ namespace Rewired.Utils.Classes.Data
 					return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 
-				public unsafe TKey Current
+				public unsafe TValue Current
 				{
 					[global::UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
 					get
@@ -305,7 +305,7 @@ namespace Rewired.Utils.Classes.Data
 						UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
 						// The raw return pointer is converted according to the generic argument,
 						// so one path serves both reference and value type arguments.
-						return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TKey>(ptr2, false, true);
+						return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TValue>(ptr2, false, true);
 					}
 				}
 
