@@ -7,7 +7,7 @@ namespace JetBrains.Annotations
     /// <summary>
     /// Usages compile away unless JETBRAINS_ANNOTATIONS is defined.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
     [Conditional("JETBRAINS_ANNOTATIONS")]
     public sealed class InstantHandleAttribute : Attribute { }
 }
