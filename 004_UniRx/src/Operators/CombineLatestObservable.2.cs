@@ -387,20 +387,20 @@ namespace UniRx.Operators
 				}
 			}
 
-			public unsafe CombineLatestObservable<T1, T2, T3, T4, TR> parent
+			public unsafe CombineLatestObservable<TR, T1, T2, T3, T4> parent
 			{
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(CombineLatestObservable<TR, T1, T2, T3, T4>.CombineLatest.NativeFieldInfoPtr_parent));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
-					CombineLatestObservable<T1, T2, T3, T4, TR> result;
+					CombineLatestObservable<TR, T1, T2, T3, T4> result;
 					if (intPtr2 == (IntPtr)0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new CombineLatestObservable<T1, T2, T3, T4, TR>(intPtr2);
+						result = new CombineLatestObservable<TR, T1, T2, T3, T4>(intPtr2);
 					}
 					return result;
 				}
