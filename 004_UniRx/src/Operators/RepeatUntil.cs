@@ -94,8 +94,8 @@ namespace UniRx.Operators
                             if (current == null)
                             {
                                 isStopped = true;
-                                observer.OnCompleted();
-                                Dispose();
+                                try { observer.OnCompleted(); }
+                                finally { Dispose(); }
                             }
                             else
                             {
@@ -152,8 +152,8 @@ namespace UniRx.Operators
             {
                 // Any error ends the whole chain; remaining sources are not subscribed.
                 isStopped = true;
-                observer.OnError(error);
-                Dispose();
+                try { observer.OnError(error); }
+                finally { Dispose(); }
             }
 
             public override void OnCompleted()
@@ -186,8 +186,8 @@ namespace UniRx.Operators
                 if (current == null)
                 {
                     isStopped = true;
-                    observer.OnCompleted();
-                    Dispose();
+                    try { observer.OnCompleted(); }
+                    finally { Dispose(); }
                 }
                 else
                 {
