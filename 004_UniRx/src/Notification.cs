@@ -1,317 +1,85 @@
 using System;
-using System.Collections.Generic;
-#if !UNITY_METRO
-using System.Collections.Concurrent;
-#endif
-
+using System.Runtime.CompilerServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 namespace UniRx
 {
-    [Serializable]
-    public partial class Notification<T> : Il2CppSystem.Object, IEquatable<Notification<T>>
+    public abstract class Notification : Il2CppSystem.Object
     {
         /// <summary>
-        /// create instance
+        /// Resolves the native class and runs its class initializer before looking up method
+        /// handles, so the per-type caches below find an initialized class.
         /// </summary>
-        protected internal Notification()
-            : base(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Notification<T>>.NativeClassPtr))
+        static Notification()
         {
+            Il2CppClassPointerStore<Notification>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Notification");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Notification>.NativeClassPtr);
+            NativeMethodInfoPtr_CreateOnNext_Public_Static_Notification_1_T_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Notification>.NativeClassPtr, 100663787);
+            NativeMethodInfoPtr_CreateOnError_Public_Static_Notification_1_T_Exception_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Notification>.NativeClassPtr, 100663788);
+            NativeMethodInfoPtr_CreateOnCompleted_Public_Static_Notification_1_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Notification>.NativeClassPtr, 100663789);
         }
-
-        public static bool operator ==(Notification<T> left, Notification<T> right)
+        /// <summary>
+        /// Wraps an existing native object by its handle; nothing is created on the native side.
+        /// </summary>
+        public Notification(System.IntPtr handle) : base(handle) { }
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Notification>.NativeClassPtr));
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateOnNext_Public_Static_Notification_1_T_T_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateOnError_Public_Static_Notification_1_T_Exception_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateOnCompleted_Public_Static_Notification_1_T_0;
+        [UnhollowerBaseLib.Attributes.CallerCount(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483607, XrefRangeEnd = 483610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public static unsafe Notification<T> CreateOnError<T>(Il2CppSystem.Exception error)
         {
-            if (object.ReferenceEquals(left, right)) return true;
-            if ((object)left == null || (object)right == null) return false;
-            return left.Equals(right);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(error);
+            System.IntPtr exc = default;
+            // The target is static, so the instance pointer is zero. The single argument slot
+            // carries the native pointer of the exception.
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateOnError_Public_Static_Notification_1_T_Exception_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+            // A native exception is rethrown as a managed one here, before the return value is
+            // used.
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+            // A zero pointer becomes null instead of a wrapper around an empty handle.
+            return ret == System.IntPtr.Zero ? null : new Notification<T>(ret);
         }
-        public static bool operator !=(Notification<T> left, Notification<T> right)
+        [UnhollowerBaseLib.Attributes.CallerCount(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 483610, XrefRangeEnd = 483612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public static unsafe Notification<T> CreateOnCompleted<T>()
         {
-            return !(left == right);
+            System.IntPtr exc = default;
+            // The native method takes no parameters, so no argument array is passed.
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateOnCompleted_Public_Static_Notification_1_T_0<T>.Pointer, IntPtr.Zero, (void**)null, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ret == System.IntPtr.Zero ? null : new Notification<T>(ret);
         }
-
-        public override bool Equals(object obj)
+        private sealed class MethodInfoStoreGeneric_CreateOnNext_Public_Static_Notification_1_T_T_0<T>
         {
-            if (obj is Notification<T>)
-            {
-                var notification = (Notification<T>)obj;
-                return this.Equals(notification);
-            }
-            else
-            {
-                return false;
-            }
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateOnNext_Public_Static_Notification_1_T_T_0, Il2CppClassPointerStore<UniRx.Notification>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1) {
+                    [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                })));
         }
-
-        public Il2CppSystem.IObservable<T> ToObservable()
+        /// <summary>
+        /// Each closed T gets its own copy of this static field, so the generic method is
+        /// instantiated once per value type and reused. T must have a native class registered in
+        /// Il2CppClassPointerStore.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_CreateOnError_Public_Static_Notification_1_T_Exception_0<T>
         {
-            return ToObservable(Scheduler.CurrentThread);
-        }
-
-        public Il2CppSystem.IObservable<T> ToObservable(IScheduler scheduler)
-        {
-            return Observable.Create<T>((Func<Il2CppSystem.IObserver<T>, Il2CppSystem.IDisposable>)(observer => scheduler.Schedule((Action)(() => Accept(observer)))));
-        }
-
-        [Serializable]
-        public sealed class OnNextNotification : Notification<T>
-        {
-            public override T Value
-            {
-                get
-                {
-                    return value;
-                }
-            }
-
-            public override Il2CppSystem.Exception Exception
-            {
-                get
-                {
-                    return null;
-                }
-            }
-
-            public override bool HasValue
-            {
-                get
-                {
-                    return true;
-                }
-            }
-
-            public override NotificationKind Kind
-            {
-                get
-                {
-                    return NotificationKind.OnNext;
-                }
-            }
-
             /// <summary>
-            /// value of OnNext
+            /// Turns the open generic method into a reflection object, closes it over T's native
+            /// type, and converts it back to a method handle that il2cpp_runtime_invoke accepts.
             /// </summary>
-            public T value;
-
-            public OnNextNotification(T value) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnNextNotification>())
-            {
-                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
-                this.value = value;
-            }
-
-            public override int GetHashCode()
-            {
-                return Value.GetHashCode();
-            }
-
-            public override bool Equals(Notification<T> other)
-            {
-                return other.HasValue && EqualityComparer<T>.Default.Equals(Value, other.Value);
-            }
-
-            public override string ToString()
-            {
-                return string.Format("OnNext({0})", value.ToString());
-            }
-
-            public override void Accept(Il2CppSystem.IObserver<T> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                observer.OnNext(value);
-            }
-
-            public override TResult Accept<TResult>(IObserver<T, TResult> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                return observer.OnNext(value);
-            }
-
-            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
-            {
-                if (onNext == null) throw new System.NullReferenceException("onNext");
-                if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
-
-                onNext(value);
-            }
-
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
-            {
-                if (onNext == null) throw new System.NullReferenceException("onNext");
-                if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
-
-                return onNext(value);
-            }
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateOnError_Public_Static_Notification_1_T_Exception_0, Il2CppClassPointerStore<UniRx.Notification>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1) {
+                    [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                })));
         }
-
-        [Serializable]
-        public sealed class OnErrorNotification : Notification<T>
+        private sealed class MethodInfoStoreGeneric_CreateOnCompleted_Public_Static_Notification_1_T_0<T>
         {
-            public override T Value
-            {
-                get
-                {
-                    throw new UnhollowerBaseLib.Il2CppException(exception.Pointer);
-                }
-            }
-
-            public override Il2CppSystem.Exception Exception
-            {
-                get
-                {
-                    return exception;
-                }
-            }
-
-
-            public override bool HasValue
-            {
-                get
-                {
-                    return false;
-                }
-            }
-
-            public override NotificationKind Kind
-            {
-                get
-                {
-                    return NotificationKind.OnError;
-                }
-            }
-
-            public Il2CppSystem.Exception exception;
-
-            public OnErrorNotification(Il2CppSystem.Exception exception) : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnErrorNotification>())
-            {
-                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
-                this.exception = exception;
-            }
-
-            public override int GetHashCode()
-            {
-                return exception.GetHashCode();
-            }
-
-            public override bool Equals(Notification<T> other)
-            {
-                return (!other.HasValue) && exception.Equals(other.Exception);
-            }
-
-            public override string ToString()
-            {
-                return string.Format("OnError({0})", exception.ToString());
-            }
-
-            public override void Accept(Il2CppSystem.IObserver<T> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                observer.OnError(exception);
-            }
-
-            public override TResult Accept<TResult>(IObserver<T, TResult> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                return observer.OnError(exception);
-            }
-
-            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
-            {
-                if (onError == null) throw new System.NullReferenceException("onError");
-
-                onError(exception);
-            }
-
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
-            {
-                if (onError == null) throw new System.NullReferenceException("onError");
-
-                return onError(exception);
-            }
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateOnCompleted_Public_Static_Notification_1_T_0, Il2CppClassPointerStore<UniRx.Notification>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1) {
+                    [0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                })));
         }
 
-        [Serializable]
-        public sealed class OnCompletedNotification : Notification<T>
-        {
-            public override T Value
-            {
-                get
-                {
-                    throw new InvalidOperationException();
-                }
-            }
-            public override Il2CppSystem.Exception Exception
-            {
-                get
-                {
-                    return null;
-                }
-            }
-
-            public override bool HasValue
-            {
-                get
-                {
-                    return false;
-                }
-            }
-
-            public override NotificationKind Kind
-            {
-                get
-                {
-                    return NotificationKind.OnCompleted;
-                }
-            }
-
-            public OnCompletedNotification() : base(UnhollowerRuntimeLib.ClassInjector.DerivedConstructorPointer<OnCompletedNotification>())
-            {
-                UnhollowerRuntimeLib.ClassInjector.DerivedConstructorBody(this);
-            }
-
-            public override int GetHashCode()
-            {
-                return typeof(OnCompletedNotification).GetHashCode();
-            }
-
-            public override bool Equals(Notification<T> other)
-            {
-                return object.ReferenceEquals(this, other) || other.Kind == NotificationKind.OnCompleted;
-            }
-
-            public override string ToString()
-            {
-                return string.Format("OnCompleted");
-            }
-
-            public override void Accept(Il2CppSystem.IObserver<T> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                observer.OnCompleted();
-            }
-
-            public override TResult Accept<TResult>(IObserver<T, TResult> observer)
-            {
-                if (observer == null) throw new System.NullReferenceException();
-
-                return observer.OnCompleted();
-            }
-
-            public override void Accept(Action<T> onNext, Action<Il2CppSystem.Exception> onError, Action onCompleted)
-            {
-                if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
-
-                onCompleted();
-            }
-
-            public override TResult Accept<TResult>(Func<T, TResult> onNext, Func<Il2CppSystem.Exception, TResult> onError, Func<TResult> onCompleted)
-            {
-                if (onCompleted == null) throw new System.NullReferenceException("onCompleted");
-
-                return onCompleted();
-            }
-        }
     }
 }
