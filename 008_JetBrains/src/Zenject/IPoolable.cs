@@ -6,22 +6,18 @@ using Zenject;
 namespace Zenject
 {
     /// <summary>
-    /// Wrapper around a native Zenject IPoolable`1 object; only OnDespawned can be called from
-    /// here, as no OnSpawned method is defined despite its stored pointer.
+    /// Wrapper for the non-generic native IPoolable; unlike the generic wrappers it exposes both
+    /// OnSpawned and OnDespawned.
     /// </summary>
-    public class IPoolable<TParam1> : Il2CppObjectBase
+    public class IPoolable : Il2CppObjectBase
     {
 		static IPoolable()
 		{
-			// The closed native class is built from the open generic plus each argument's native
-			// class, so TParam1 must already have its class pointer registered when this runs.
-			Il2CppClassPointerStore<IPoolable<TParam1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Zenject-usage.dll", "Zenject", "IPoolable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
-			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr))
-			})).TypeHandle.value);
-			// Method lookups depend on the class pointer set just above, so this order must stay.
-			NativeMethodInfoPtr_OnDespawned_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPoolable<TParam1>>.NativeClassPtr, 100663334);
-			NativeMethodInfoPtr_OnSpawned_Public_Abstract_Virtual_New_Void_TParam1_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPoolable<TParam1>>.NativeClassPtr, 100663335);
+			// Non-generic, so the class is found by name directly with no generic closing step.
+			Il2CppClassPointerStore<IPoolable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject-usage.dll", "Zenject", "IPoolable");
+			// Both method lookups use the class pointer set above and must run after it.
+			NativeMethodInfoPtr_OnDespawned_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPoolable>.NativeClassPtr, 100663332);
+			NativeMethodInfoPtr_OnSpawned_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPoolable>.NativeClassPtr, 100663333);
 		}
 
 		public IPoolable(IntPtr pointer) : base(pointer)
@@ -33,24 +29,36 @@ namespace Zenject
 		{
 			get
 			{
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IPoolable<TParam1>>.NativeClassPtr));
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IPoolable>.NativeClassPtr));
 			}
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnDespawned_Public_Abstract_Virtual_New_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_OnSpawned_Public_Abstract_Virtual_New_Void_TParam1_0;
-
 		[CallerCount(0)]
 		public unsafe void OnDespawned()
 		{
-			// Throws on a wrapper whose native pointer is gone, before any native call is made.
+			// Guards against a dead native pointer before dispatching.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			// Resolves the override on the runtime object itself, because the stored method is
-			// abstract and cannot be invoked directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPoolable<TParam1>.NativeMethodInfoPtr_OnDespawned_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			// A native exception comes back through intPtr and is rethrown here as a managed one.
+			// Calls this object's override of the abstract method; the native method takes no
+			// arguments.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPoolable.NativeMethodInfoPtr_OnDespawned_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			// Any native exception is rethrown here as a managed one.
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnSpawned_Public_Abstract_Virtual_New_Void_0;
+
+		[CallerCount(0)]
+		public unsafe void OnSpawned()
+		{
+			// Same guard as OnDespawned, so a dead wrapper fails before reaching native code.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			// Resolves and invokes the object's own OnSpawned override with no arguments.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPoolable.NativeMethodInfoPtr_OnSpawned_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			// Propagates a native exception from the spawn hook as a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
