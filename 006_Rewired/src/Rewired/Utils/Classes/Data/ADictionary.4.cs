@@ -18,11 +18,10 @@ namespace Rewired.Utils.Classes.Data
 				public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Enumerator>.NativeClassPtr));
 
 				/// <summary>
-				/// The wrapper is built with the type arguments in swapped order,
-				/// ADictionary&lt;TValue, TKey&gt;, while the enumerator itself is bound to
-				/// ADictionary&lt;TKey, TValue&gt;.
+				/// The wrapper is built with the dictionary's own type arguments,
+				/// ADictionary&lt;TKey, TValue&gt;, the one the enumerator is bound to.
 				/// </summary>
-				public unsafe ADictionary<TValue, TKey> SourceDictionary
+				public unsafe ADictionary<TKey, TValue> SourceDictionary
 				{
 					get
 					{
@@ -34,7 +33,7 @@ namespace Rewired.Utils.Classes.Data
 						IntPtr ptr = *(IntPtr*)(void*)arg;
 						// A zero pointer in the native field means no source dictionary, reported
 						// as null instead of a wrapper around address zero.
-						return (ptr == IntPtr.Zero) ? null : new ADictionary<TValue, TKey>(ptr);
+						return (ptr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>(ptr);
 					}
 					set
 					{
