@@ -14,7 +14,6 @@ namespace DG.Tweening
         private static readonly IntPtr NativeMethodInfoPtr_Goto = Method("Goto", 3);
         private static readonly IntPtr NativeMethodInfoPtr_Rewind = Method("Rewind", 2);
         private static readonly IntPtr NativeMethodInfoPtr_IsPlaying = Method("IsPlaying", 1);
-        private static readonly IntPtr NativeMethodInfoPtr_Kill = Method("Kill", 2);
 
         public static T Pause<T>(this T t) where T : Tween => NativeCall.Result<T>(NativeCall.Invoke(NativeMethodInfoPtr_Pause, IntPtr.Zero, t));
 
@@ -27,7 +26,5 @@ namespace DG.Tweening
             IntPtr result = NativeCall.Invoke(NativeMethodInfoPtr_IsPlaying, IntPtr.Zero, t);
             return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
-
-        public static void Kill(this Tween t, bool complete = false) => NativeCall.Invoke(NativeMethodInfoPtr_Kill, IntPtr.Zero, t, complete);
     }
 }
