@@ -1,372 +1,358 @@
 using System;
-using Rewired.Utils.Classes.Data;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using Rewired;
+using Rewired.Utils.Classes;
+using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
+using Rewired.Utils.Interfaces;
+using Rewired.Data.Mapping;
+
+using IntPtr = System.IntPtr;
 
 namespace Rewired
 {
-    public abstract partial class ReInput : Il2CppSystem.Object
+    public abstract partial class ReInput
     {
         public partial class TimeData : Il2CppSystem.Object
         {
-            public unsafe ADictionary<int, TimeData.TimeRecord> Records
+            private static readonly IntPtr NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI;
+
+            private static readonly IntPtr NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc;
+
+            /// <summary>
+            /// Every pointer below is looked up once against the class resolved here, so the class
+            /// must be found and initialised before any field or method lookup runs.
+            /// </summary>
+            static TimeData()
+            {
+                Il2CppClassPointerStore<TimeData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "rCTaghcBCxiDMtedMERkHkHLDbD");
+                // Runs the native class's static initialiser before its fields are read, so later
+                // accesses see initialised state.
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeData>.NativeClassPtr);
+                nativeStopwatchFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "zsidjSfNdDWNjmaecqJLTqKWHKpj");
+                NativeFieldInfoPtr_TimeOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "uNRSlfNiUzcwMnSBMhoaYfZeVnR");
+                NativeFieldInfoPtr_CurrentRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "IoJzHwzWViaEPEXeIUYdFyUrebG");
+                NativeFieldInfoPtr_Records = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "lCWIUstrxSDycgzKGUMYrHvlIVI");
+                NativeFieldInfoPtr_FrameCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "WtbbCkottFymcYNPgCiVACyOvNc");
+                // Methods are found by metadata token, so these numbers are tied to the exact
+                // native assembly they were generated for and fail if it changes.
+                NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673724);
+                NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673725);
+                NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673726);
+                NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673727);
+                NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673728);
+                NativeMethodInfoPtr_get_realTime_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673729);
+                NativeMethodInfoPtr_get_frame_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673730);
+                NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673731);
+                NativeMethodInfoPtr_get_absFrame_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673732);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673733);
+                NativeMethodInfoPtr_SaveTimes_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673734);
+                NativeMethodInfoPtr_UpdateTimes_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673735);
+                NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeData>.NativeClassPtr, 100673736);
+                NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "lCWIUstrxSDycgzKGUMYrHvlIVI");
+                NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeData>.NativeClassPtr, "WtbbCkottFymcYNPgCiVACyOvNc");
+            }
+
+            /// <summary>
+            /// Wraps an existing native object without running its native constructor; use this
+            /// only for pointers that already hold a constructed instance.
+            /// </summary>
+            public TimeData(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
+            public static Il2CppSystem.Type Il2CppType
             {
                 get
                 {
-                    // The field offset is looked up at run time from the native field handle
-                    // rather than fixed, so this keeps working if the native class layout shifts;
-                    // the object address plus that offset is the slot holding the dictionary
-                    // reference.
-                    var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                 (ulong)IL2CPP.il2cpp_field_get_offset(TimeData
-                                     .NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI));
-                    var pointer = *(IntPtr*)(void*)intPtr;
-                    // A zero native reference becomes a managed null, so callers must check for
-                    // null before using the table; a non-zero one gets a fresh wrapper each read,
-                    // so two reads do not return the same managed instance.
-                    return pointer != IntPtr.Zero ? new ADictionary<int, TimeData.TimeRecord>(pointer) : null;
-                }
-                set
-                {
-                    // Passing a null value stores a zero reference, which later reads report as
-                    // null.
-                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // A reference-typed field must be stored through the garbage collector's write
-                    // barrier rather than a raw pointer write, or the collector may not see the
-                    // new reference and can reclaim or move the object it points to.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                        (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                            TimeData.NativeFieldInfoPtr_lCWIUstrxSDycgzKGUMYrHvlIVI)),
-                        IL2CPP.Il2CppObjectBaseToPtr(value));
+                    return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TimeData>.NativeClassPtr));
                 }
             }
 
-            public unsafe uint FrameCount
+            /// <summary>
+            /// Allocates the native object first, then invokes its native constructor on it;
+            /// skipping the invoke would leave the native fields uninitialised.
+            /// </summary>
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 380863L, RefRangeEnd = 380864L, XrefRangeStart = 380859L, XrefRangeEnd = 380863L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe TimeData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeData>.NativeClassPtr))
+            {
+                IntPtr exc = IntPtr.Zero;
+                // The constructor takes no arguments, hence the null argument array.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                // Any exception thrown natively is rethrown here as a managed exception instead of
+                // being lost.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 380865L, RefRangeEnd = 380866L, XrefRangeStart = 380864L, XrefRangeEnd = 380865L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void SaveTimes()
+            {
+                // The result is discarded; the call only throws early if this wrapper has no
+                // native object behind it.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = IntPtr.Zero;
+                // Saving and updating the times happen entirely in native code; this wrapper
+                // passes no state of its own.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveTimes_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 380886L, RefRangeEnd = 380887L, XrefRangeStart = 380866L, XrefRangeEnd = 380886L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void UpdateTimes()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimes_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public unsafe StopwatchBase Stopwatch
             {
                 get
                 {
-                    var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                 (ulong)IL2CPP.il2cpp_field_get_offset(TimeData
-                                     .NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc));
-                    // Plain value field: read directly from native memory with no runtime call, so
-                    // no native code runs and no native exception can come back.
-                    return *(uint*)(void*)intPtr;
+                    // Reads the object reference straight out of native memory at the field's
+                    // offset, so the field type must stay a reference or this read goes wrong.
+                    IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchFieldPtr));
+                    // An unset field yields null; otherwise a new wrapper is made on every read.
+                    return (intPtr != (IntPtr)0) ? new StopwatchBase(intPtr) : null;
                 }
                 set
                 {
-                    // Value-typed fields need no write barrier, so a direct store into the native
-                    // slot is enough.
-                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(uint*)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                        TimeData.NativeFieldInfoPtr_WtbbCkottFymcYNPgCiVACyOvNc)) = value;
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    // Reference writes go through the write barrier so the native garbage
+                    // collector tracks the new value; a raw pointer store would bypass it.
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(nativeStopwatchFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
-            public partial class TimeRecord : Il2CppSystem.Object
+            /// <summary>
+            /// A plain float needs no write barrier, so both get and set touch memory directly at
+            /// the field offset.
+            /// </summary>
+            public unsafe float TimeOffset
             {
-                public unsafe float UnscaledTime
+                get
                 {
-                    [CallerCount(247)]
-                    get
-                    {
-                        // The result is discarded; the call only throws early if this wrapper has
-                        // no native object behind it.
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        // Getters call the native property method instead of reading a cached
-                        // field, so any logic in the native getter runs on each access; the
-                        // argument list is null because the getter takes no parameters.
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        // A native exception is reported through arg rather than thrown; this
-                        // converts it into a managed exception before the result is touched, so an
-                        // invalid boxed pointer is never unboxed.
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        // The runtime invoke returns the float boxed as a native object; unboxing
-                        // yields a pointer to its payload, which is read as a float.
-                        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
+                    return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeOffset));
                 }
-
-                public unsafe float UnscaledTimePrev
+                set
                 {
-                    [CallerCount(8)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
+                    *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeOffset)) = value;
                 }
+            }
 
-                public unsafe float UnscaledDeltaTime
-                {
-                    [CallerCount(8)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
-                }
-
-                public unsafe uint Frame
-                {
-                    [CallerCount(13)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_frame_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        // Frame numbers come back boxed as unsigned 32-bit integers and are read
-                        // as uint, not int.
-                        return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
-                }
-
-                public unsafe uint FramePrev
-                {
-                    [CallerCount(0)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
-                }
-
-                public unsafe float UnityUnscaledDeltaTime
-                {
-                    [CallerCount(6)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
-                }
-
-                public unsafe float UnityUnscaledDeltaTimePrev
-                {
-                    [CallerCount(0)]
-                    get
-                    {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr arg = default;
-                        var ptr = IL2CPP.il2cpp_runtime_invoke(TimeRecord.NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                        Il2CppException.RaiseExceptionIfNecessary(arg);
-                        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-                    }
-                }
-
-                [CallerCount(1)]
-                [CachedScanResults(RefRangeStart = 380835, RefRangeEnd = 380836, XrefRangeStart = 380826,
-                    XrefRangeEnd = 380835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                public unsafe void Refresh()
+            /// <summary>
+            /// Read-only: the value is computed by the native getter, so there is no setter to keep
+            /// in step.
+            /// </summary>
+            public unsafe float UnscaledTime
+            {
+                [CallerCount(0)]
+                get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr arg = default;
-                    // Refresh returns nothing, so the boxed return value is ignored; only the
-                    // exception slot is checked afterwards.
-                    IL2CPP.il2cpp_runtime_invoke(TimeRecord
-                            .NativeMethodInfoPtr_Refresh_Public_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-                    Il2CppException.RaiseExceptionIfNecessary(arg);
+                    IntPtr exc = IntPtr.Zero;
+                    // Native invoke returns value types boxed; the float must be unboxed before it
+                    // can be read.
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    // Reads the unboxed bytes as a float, which holds only while the native getter
+                    // keeps returning a single.
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedUnityDeltaTimePrev;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedUnscaledTimePrev;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedTime;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedUnscaledTime;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedFrame;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedFramePrev;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedUnscaledDeltaTime;
-
-                private static readonly IntPtr NativeFieldInfoPtr_CachedUnityDeltaTime;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_frame_Public_get_UInt32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
-
-                /// <summary>
-                /// The native class pointer must be resolved first, since every field and method
-                /// lookup below is made against it; reordering these steps would look up members on
-                /// a zero class pointer.
-                /// </summary>
-                static TimeRecord()
+            /// <summary>
+            /// Comes from a separate native getter, so it can differ from UnscaledTime and the two
+            /// are not read atomically together.
+            /// </summary>
+            public unsafe float UnscaledTimePrevious
+            {
+                [CallerCount(0)]
+                get
                 {
-                    // The record type is nested inside TimeData, so TimeData's class pointer must
-                    // already be set when this static constructor runs.
-                    Il2CppClassPointerStore<TimeRecord>.NativeClassPtr =
-                        IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TimeData>.NativeClassPtr,
-                            "GfWNlcVasfBYtgTYJaNohpFhxTAt");
-                    // Runs the native static constructor before any member is used, so native
-                    // static state is ready before the first getter call.
-                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr);
-                    // Fields are found by their native name strings, and methods by metadata
-                    // token; if either no longer matches the native build the lookup yields no
-                    // usable handle and the matching accessor will fail on use.
-                    NativeFieldInfoPtr_UpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "TFaLFfTLvViiWxVhpeRXzDiSFE");
-                    NativeFieldInfoPtr_CachedUnityDeltaTimePrev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "ZFEkZBSJpVkAIpXqmqndovmcgPA");
-                    NativeFieldInfoPtr_CachedUnscaledTimePrev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "FyXBzZApLZkKyXWQucdRMAVTEgGW");
-                    NativeFieldInfoPtr_CachedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "eoWjsleMZMGBJxHyxsglzGpnzZV");
-                    NativeFieldInfoPtr_CachedUnscaledTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "PeSbvXGJnUMZapKiNIPIsMoWPDK");
-                    NativeFieldInfoPtr_CachedFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "HbDDUvjVlZXkjnGfJJIBnZtfQvh");
-                    NativeFieldInfoPtr_CachedFramePrev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "UgkuAnMDeoeeawHNmczvvTCJRNU");
-                    NativeFieldInfoPtr_CachedUnscaledDeltaTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "jbPDgXCcnffJscNpOXcfhLeWBx");
-                    NativeFieldInfoPtr_CachedUnityDeltaTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, "KBBRXEGGgRFOFzhxzDpiYixBOEZ");
-                    NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673737);
-                    NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673738);
-                    NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673739);
-                    NativeMethodInfoPtr_get_frame_Public_get_UInt32_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673740);
-                    NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673741);
-                    NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673742);
-                    NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673743);
-                    NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673744);
-                    NativeMethodInfoPtr_Refresh_Public_Void_0 =
-                        IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeRecord>.NativeClassPtr, 100673745);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                /// <summary>
-                /// Wraps an existing native object at the given address; no native constructor is
-                /// called, so the native object must already be built.
-                /// </summary>
-                public TimeRecord(IntPtr a) : base(a)
+            public unsafe float UnscaledDeltaTime
+            {
+                [CallerCount(0)]
+                get
                 {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                [Obsolete(
-                    "Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-                public static Il2CppSystem.Type Il2CppType
+            /// <summary>
+            /// A distinct native getter from UnscaledDeltaTime; the two are not interchangeable.
+            /// </summary>
+            public unsafe float UnityUnscaledDeltaTime
+            {
+                [CallerCount(1)]
+                [CachedScanResults(RefRangeStart = 380856L, RefRangeEnd = 380857L, XrefRangeStart = 380856L, XrefRangeEnd = 380856L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
                 {
-                    get
-                    {
-                        // Builds a managed type object from the native class handle stored by the
-                        // static constructor.
-                        return Il2CppSystem.Type.internal_from_handle(
-                            IL2CPP.il2cpp_class_get_type(
-                                Il2CppClassPointerStore<TimeRecord>.NativeClassPtr));
-                    }
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                public unsafe UpdateLoopType UpdateLoop
+            public unsafe float UnityUnscaledDeltaTimePrevious
+            {
+                [CallerCount(1)]
+                [CachedScanResults(RefRangeStart = 380857L, RefRangeEnd = 380858L, XrefRangeStart = 380857L, XrefRangeEnd = 380857L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
                 {
-                    get
-                    {
-                        var intPtr =
-                            (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (ulong)IL2CPP.il2cpp_field_get_offset(TimeRecord
-                                         .NativeFieldInfoPtr_UpdateLoop));
-                        // UpdateLoopType is read as a raw value at the field offset, so the
-                        // managed enum must have the same size as the native one or neighbouring
-                        // bytes are read.
-                        return *(UpdateLoopType*)(void*)intPtr;
-                    }
-                    set
-                    {
-                        var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(UpdateLoopType*)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                            TimeRecord.NativeFieldInfoPtr_UpdateLoop)) = value;
-                    }
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                public unsafe float CachedUnityDeltaTimePrev
+            public unsafe float RealTime
+            {
+                [CallerCount(1)]
+                [CachedScanResults(RefRangeStart = 380858L, RefRangeEnd = 380859L, XrefRangeStart = 380858L, XrefRangeEnd = 380858L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
                 {
-                    get
-                    {
-                        var intPtr =
-                            (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (ulong)IL2CPP.il2cpp_field_get_offset(TimeRecord
-                                         .NativeFieldInfoPtr_CachedUnityDeltaTimePrev));
-                        // Reads the stored field directly, without going through any native
-                        // getter; the value is whatever the native code last wrote, which may
-                        // differ from what the matching getter property returns.
-                        return *(float*)(void*)intPtr;
-                    }
-                    set
-                    {
-                        var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(float*)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                            TimeRecord.NativeFieldInfoPtr_CachedUnityDeltaTimePrev)) = value;
-                    }
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
+            }
 
-                public unsafe float CachedUnscaledTimePrev
+            /// <summary>
+            /// Frame counters are unsigned 32-bit values, so they cannot go negative and
+            /// subtracting them wraps instead of going below zero.
+            /// </summary>
+            public unsafe uint Frame
+            {
+                [CallerCount(1)]
+                get
                 {
-                    get
-                    {
-                        var intPtr =
-                            (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (ulong)IL2CPP.il2cpp_field_get_offset(TimeRecord
-                                         .NativeFieldInfoPtr_CachedUnscaledTimePrev));
-                        return *(float*)(void*)intPtr;
-                    }
-                    // Writing here changes the native object's cached value in place, and later
-                    // native reads see the new number.
-                    set
-                    {
-                        var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(float*)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                            TimeRecord.NativeFieldInfoPtr_CachedUnscaledTimePrev)) = value;
-                    }
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_frame_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    // The unboxed bytes are read as a uint, matching the native getter's return
+                    // type.
+                    return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
                 }
+            }
 
-                public unsafe float CachedTime
+            /// <summary>
+            /// Also unsigned 32-bit; at 60 frames per second it takes about 828 days to pass
+            /// 4,294,967,295 and wrap to zero.
+            /// </summary>
+            public unsafe uint AbsoluteFrame
+            {
+                [CallerCount(6)]
+                get
                 {
-                    get
-                    {
-                        var intPtr =
-                            (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                     (ulong)IL2CPP.il2cpp_field_get_offset(TimeRecord
-                                         .NativeFieldInfoPtr_CachedTime));
-                        return *(float*)(void*)intPtr;
-                    }
-                    set
-                    {
-                        var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(float*)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(
-                            TimeRecord.NativeFieldInfoPtr_CachedTime)) = value;
-                    }
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_absFrame_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+                }
+            }
+
+            public unsafe uint PreviousFrame
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+                }
+            }
+
+            /// <summary>
+            /// Filled once by the static constructor and read on every property access; a failed
+            /// lookup leaves zero here.
+            /// </summary>
+            static IntPtr nativeStopwatchFieldPtr;
+
+            static IntPtr NativeFieldInfoPtr_TimeOffset;
+
+            static IntPtr NativeFieldInfoPtr_CurrentRecord;
+
+            static IntPtr NativeFieldInfoPtr_Records;
+
+            static IntPtr NativeFieldInfoPtr_FrameCount;
+
+            static IntPtr NativeMethodInfoPtr_get_unscaledTime_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_unscaledTimePrev_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_realTime_Public_get_Single_0;
+
+            static IntPtr NativeMethodInfoPtr_get_frame_Public_get_UInt32_0;
+
+            static IntPtr NativeMethodInfoPtr_get_framePrev_Public_get_UInt32_0;
+
+            static IntPtr NativeMethodInfoPtr_get_absFrame_Public_get_UInt32_0;
+
+            static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            static IntPtr NativeMethodInfoPtr_SaveTimes_Public_Void_0;
+
+            static IntPtr NativeMethodInfoPtr_UpdateTimes_Public_Void_0;
+
+            static IntPtr NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0;
+
+            /// <summary>
+            /// Same pattern as Stopwatch: a raw reference read from native memory, and a barriered
+            /// write.
+            /// </summary>
+            public unsafe TimeRecord CurrentRecord
+            {
+                get
+                {
+                    IntPtr obj = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecord));
+                    // Dereferences the field slot to get the stored object pointer; zero means no
+                    // record is set.
+                    IntPtr intPtr = *(IntPtr*)((void*)obj);
+                    return (intPtr != (IntPtr)0) ? new TimeRecord(intPtr) : null;
+                }
+                set
+                {
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    // Passing null stores a zero pointer and clears the record.
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentRecord)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
