@@ -1,4 +1,4 @@
-// Player: the member that the game's input reader calls and no piece declares (a delegate run on an input event of an update loop), through the handle that Player.6.cs binds by token.
+// Player: the member that the game's input reader calls and no piece declares (a delegate run on an input event of an update loop), through the handle that Player.Bindings.cs binds by token.
 using System;
 using UnhollowerBaseLib;
 
