@@ -1,344 +1,365 @@
 using System;
-using Rewired.Data.Mapping;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
-namespace Rewired
+namespace Rewired;
+
+public partial class Controller : Il2CppSystem.Object
 {
-	public partial class Controller : Il2CppSystem.Object
-	{
-		public sealed partial class Button : Controller.Element
-		{
-			public partial class ButtonElementBase : Controller.Element.ElementBase
-			{
-				/// <summary>
-				/// Per-button state is kept in native memory; each property reads or writes the
-				/// field directly at an offset from base.Pointer.
-				/// </summary>
-				public class ButtonAxisBase : Controller.Element.ElementBase.ElementEntry
-				{
+    public sealed unsafe partial class Button : Controller.Element
+    {
+        private static readonly nint NativeFieldInfoPtr_IsEnabled;
+        private static readonly nint NativeFieldInfoPtr_HardwareInfo;
+        private static readonly nint NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_value_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_pressure_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_justChangedState_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_get_timePressed_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_timeUnpressed_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_lastTimePressed_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Single_0;
+        private static readonly nint NativeMethodInfoPtr_get_state_Internal_get_ButtonStateFlags_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_HardwareButtonInfo_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_Boolean_HardwareButtonInfo_0;
+        private static readonly nint NativeMethodInfoPtr_DoublePressedAndHeld_Public_Boolean_Single_0;
+        private static readonly nint NativeMethodInfoPtr_JustDoublePressed_Public_Boolean_Single_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateValue_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0;
+        private static readonly nint NativeMethodInfoPtr_ClearValue_Internal_Void_UpdateLoopType_0;
+        private static readonly nint NativeMethodInfoPtr_Refresh_Internal_Void_0;
 
-					private static readonly IntPtr NativeFieldInfoPtr_IsRepeating;
+        public bool value
+        {
+            [CallerCount(28)]
+            [CachedScanResults(RefRangeStart = 328623, RefRangeEnd = 328651, XrefRangeStart = 328619, XrefRangeEnd = 328623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                // Throws instead of passing a null native pointer when this wrapper no longer
+                // refers to a live object. Every member below starts this way for the same reason.
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The runtime writes a native exception here instead of throwing across the
+                // boundary, so it starts as zero and is checked after the call.
+                IntPtr exception = default;
+                // The null argument array means the getter takes no parameters. The result comes
+                // back as a boxed object, not a raw bool.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_value_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                // This must run before unboxing. When the native getter fails, the result is not a
+                // usable boxed value, and reading it first would dereference invalid memory.
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                // The native bool occupies one byte, and any nonzero byte counts as true. For
+                // example, 0x01 gives true and 0x00 gives false.
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					private static readonly IntPtr NativeFieldInfoPtr_IsHeld;
+        public bool valuePrev
+        {
+            [CallerCount(13)]
+            [CachedScanResults(RefRangeStart = 328606, RefRangeEnd = 328619, XrefRangeStart = 328602, XrefRangeEnd = 328606, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same boxed-bool read as value, against the stored previous-update flag.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					private static readonly IntPtr NativeFieldInfoPtr_Recorder;
+        public ButtonStateFlags state
+        {
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328764, XrefRangeEnd = 328769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Internal native getter. Here CallerCount is zero, so no managed caller was
+                // recorded.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_state_Internal_get_ButtonStateFlags_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                // The enum is read straight from the unboxed memory. This is only correct while
+                // ButtonStateFlags has the same underlying size as the native enum.
+                return *(ButtonStateFlags*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					private static readonly IntPtr NativeFieldInfoPtr_Phase;
+        public float pressure
+        {
+            [CallerCount(2)]
+            [CachedScanResults(RefRangeStart = 328655, RefRangeEnd = 328657, XrefRangeStart = 328651, XrefRangeEnd = 328655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // A float result is unboxed and read as four bytes. No range is enforced here, so
+                // any clamping of pressure happens on the native side.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_pressure_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        public float pressurePrev
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 328661, RefRangeEnd = 328662, XrefRangeStart = 328657, XrefRangeEnd = 328661, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same float read as pressure, taken from the previous-update value.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Boolean_0;
+        public bool isPressureSensitive
+        {
+            [CallerCount(3)]
+            [CachedScanResults(RefRangeStart = 328664, RefRangeEnd = 328667, XrefRangeStart = 328662, XrefRangeEnd = 328664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Boxed-bool read. When this is false, pressure is read the same way and nothing
+                // here changes its meaning.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Void_0;
+        public bool justPressed
+        {
+            [CallerCount(9)]
+            [CachedScanResults(RefRangeStart = 328672, RefRangeEnd = 328681, XrefRangeStart = 328667, XrefRangeEnd = 328672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Reads a native per-update flag. Each call goes to the runtime, so reading it
+                // twice in one frame costs two invocations but returns whatever the native side
+                // holds at that moment.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					[CallerCount(2)]
-					[CachedScanResults(RefRangeStart = 328552, RefRangeEnd = 328554, XrefRangeStart = 328544, XrefRangeEnd = 328552, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-					public unsafe ButtonAxisBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr))
-					{
-						IntPtr intPtr = IntPtr.Zero;
-						// The native constructor runs on the object just allocated by
-						// il2cpp_object_new. Without it the native fields keep their zeroed
-						// defaults.
-						IL2CPP.il2cpp_runtime_invoke(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
-						// A native exception comes back through intPtr rather than unwinding, so
-						// it has to be rethrown here or it would be silently lost.
-						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					}
+        public bool justReleased
+        {
+            [CallerCount(4)]
+            [CachedScanResults(RefRangeStart = 328687, RefRangeEnd = 328691, XrefRangeStart = 328681, XrefRangeEnd = 328687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same boxed-bool pattern as justPressed.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					[CallerCount(0)]
-					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328566, XrefRangeEnd = 328569, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-					public unsafe virtual void Reset()
-					{
-						IntPtr intPtr = IntPtr.Zero;
-						// The method is resolved against the object's runtime class before the
-						// call, so a native override in a derived class runs, not just this
-						// class's body.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Controller.Button.ButtonElementBase.ButtonAxisBase.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
-						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					}
+        public bool justChangedState
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 328695, RefRangeEnd = 328696, XrefRangeStart = 328691, XrefRangeEnd = 328695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same boxed-bool pattern. No managed logic combines justPressed and justReleased
+                // here; the native getter decides.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justChangedState_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					public unsafe bool IsRepeating
-					{
-						get
-						{
-							// The native bool is one byte; any nonzero value reads as true. The
-							// field offset is looked up on every access instead of being cached.
-							return *(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsRepeating)) != 0;
-						}
-						set
-						{
-							*(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsRepeating)) = (sbyte)(value ? 1 : 0);
-						}
-					}
+        public bool doublePressedAndHeld
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 328700, RefRangeEnd = 328701, XrefRangeStart = 328696, XrefRangeEnd = 328700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // The parameterless property uses a native default window. The overload that takes
+                // a float is resolved in the static constructor but not exposed here.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					public unsafe bool IsHeld
-					{
-						get
-						{
-							return *(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsHeld)) != 0;
-						}
-						set
-						{
-							*(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsHeld)) = (sbyte)(value ? 1 : 0);
-						}
-					}
+        public bool justDoublePressed
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 328706, RefRangeEnd = 328707, XrefRangeStart = 328701, XrefRangeEnd = 328706, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Parameterless form. Its time window is whatever the native getter applies.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+            }
+        }
 
-					public unsafe ButtonStateRecorder Recorder
-					{
-						get
-						{
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Recorder));
-							ButtonStateRecorder result;
-							// A zero pointer means the native field is unset and is returned as
-							// null instead of being wrapped.
-							if (intPtr == IntPtr.Zero)
-							{
-								result = null;
-							}
-							else
-							{
-								// A new wrapper is built on each read, so two reads of the same
-								// field give two distinct managed objects; compare by Pointer, not
-								// by reference.
-								result = new ButtonStateRecorder(intPtr);
-							}
-							return result;
-						}
-						set
-						{
-							IntPtr pointer = base.Pointer;
-							// Reference fields go through the GC write barrier instead of a raw
-							// pointer store, so the native collector sees the new reference; a
-							// null value stores a zero pointer.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Recorder)), IL2CPP.Il2CppObjectBaseToPtr(value));
-						}
-					}
+        public float timePressed
+        {
+            [CallerCount(7)]
+            [CachedScanResults(RefRangeStart = 328714, RefRangeEnd = 328721, XrefRangeStart = 328707, XrefRangeEnd = 328714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Duration values are returned as native floats with no conversion of units here.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_timePressed_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					public unsafe ButtonPressState Phase
-					{
-						get
-						{
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Phase));
-							ButtonPressState result;
-							if (intPtr == IntPtr.Zero)
-							{
-								result = null;
-							}
-							else
-							{
-								result = new ButtonPressState(intPtr);
-							}
-							return result;
-						}
-						set
-						{
-							IntPtr pointer = base.Pointer;
-							// Stored through the write barrier, like Recorder, so the collector
-							// tracks the reference; assigning null clears the native field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Phase)), IL2CPP.Il2CppObjectBaseToPtr(value));
-						}
-					}
+        public float timeUnpressed
+        {
+            [CallerCount(6)]
+            [CachedScanResults(RefRangeStart = 328728, RefRangeEnd = 328734, XrefRangeStart = 328721, XrefRangeEnd = 328728, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same float read as timePressed, for the released duration.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_timeUnpressed_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					/// <summary>
-					/// Wraps an existing native object without running the native constructor, so
-					/// the native state is used as it already is.
-					/// </summary>
-					public ButtonAxisBase(IntPtr a) : base(a)
-					{
-					}
+        public float lastTimePressed
+        {
+            [CallerCount(5)]
+            [CachedScanResults(RefRangeStart = 328741, RefRangeEnd = 328746, XrefRangeStart = 328734, XrefRangeEnd = 328741, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // A timestamp read with no conversion, so comparisons must use the same time base
+                // as the native side.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_lastTimePressed_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-					public new static Il2CppSystem.Type Il2CppType
-					{
-						get
-						{
-							return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr));
-						}
-					}
+        public float lastTimeUnpressed
+        {
+            [CallerCount(3)]
+            [CachedScanResults(RefRangeStart = 328753, RefRangeEnd = 328756, XrefRangeStart = 328746, XrefRangeEnd = 328753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same timestamp read as lastTimePressed, for the last release.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-					static ButtonAxisBase()
-					{
-						// The class pointer must be resolved before any field or method lookup
-						// below, since every lookup takes it as its owner. The nested type is
-						// found by its native name under ButtonElementBase, so ButtonElementBase's
-						// static constructor runs first.
-						Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, "jkiilkUFJPxwNoCbMefQlRVhDMt");
-						// Running the native class initializer here makes the native static state
-						// ready before any instance is created or any member is read.
-						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr);
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsRepeating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, "kyLXBYWqWPeNKCMVVlowckcRwrzi");
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_IsHeld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, "gYXBSzNFcpEpyfFqoaGqoGuQFtEF");
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Recorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, "sCDxZcEdrdwRNopxssRCDRghpgb");
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeFieldInfoPtr_Phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, "xANlLsOzhuKkyRFgUfRZdGHnisd");
-						// Methods are looked up by metadata token rather than by name, so these
-						// numbers only hold for the exact native assembly they were taken from.
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, 100665299);
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeMethodInfoPtr_SetValue_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, 100665300);
-						Controller.Button.ButtonElementBase.ButtonAxisBase.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisBase>.NativeClassPtr, 100665301);
-					}
-				}
+        public float lastTimeStateChanged
+        {
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 328763, RefRangeEnd = 328764, XrefRangeStart = 328756, XrefRangeEnd = 328763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            get
+            {
+                nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = default;
+                // Same timestamp read, for the most recent change in either direction.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Single_0, ptr, (void**)0, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
 
-				public partial class ButtonAxisValues : Controller.Button.ButtonElementBase.ButtonAxisBase
-				{
+        /// <summary>
+        /// Wraps an existing native object and does not allocate one. The pointer's lifetime is
+        /// owned by the runtime, not by this wrapper.
+        /// </summary>
+        public Button(IntPtr pointer) : base(pointer)
+        {
+        }
 
-					private static readonly IntPtr NativeFieldInfoPtr_AxisValue;
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328843, XrefRangeEnd = 328858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public void Refresh()
+        {
+            nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_Refresh_Internal_Void_0, ptr, (void**)0, ref exception);
+            // Skipping this check would silently swallow any exception thrown inside the native
+            // refresh.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
 
-					private static readonly IntPtr NativeFieldInfoPtr_RepeatDelay;
+        private static readonly IntPtr NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT;
 
-					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo;
 
-					private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Single_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Void_0;
-
-					/// <summary>
-					/// Allocates a new native object and runs its native constructor. The base
-					/// parameterless constructor is not called, because this chains to the IntPtr
-					/// constructor.
-					/// </summary>
-					[CallerCount(0)]
-					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328569, XrefRangeEnd = 328570, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-					public unsafe ButtonAxisValues() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr))
-					{
-						IntPtr intPtr = IntPtr.Zero;
-						IL2CPP.il2cpp_runtime_invoke(Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
-						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					}
-
-					[CallerCount(0)]
-					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328578, XrefRangeEnd = 328580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-					public unsafe override void Reset()
-					{
-						IntPtr intPtr = IntPtr.Zero;
-						// This dispatches virtually like the base Reset. The override exists so
-						// the managed call resolves through this class's method slot.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
-						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					}
-
-					public ButtonAxisValues(IntPtr a) : base(a)
-					{
-					}
-
-					[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-					public new static Il2CppSystem.Type Il2CppType
-					{
-						get
-						{
-							return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr));
-						}
-					}
-
-					private static readonly IntPtr NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY;
-
-					static ButtonAxisValues()
-					{
-						Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, "KOTwiHWnaMdaxVRIICmDfvWywSdJ");
-						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr);
-						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeFieldInfoPtr_AxisValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, "ZdtutpNpQxULCIQzffOhWIkwulY");
-						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeFieldInfoPtr_RepeatDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, "gPgQyOwDbXeKelYwiuCJNnItHLy");
-						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665302);
-						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_SetValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665303);
-						Controller.Button.ButtonElementBase.ButtonAxisValues.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase.ButtonAxisValues>.NativeClassPtr, 100665304);
-						NativeFieldInfoPtr_gPgQyOwDbXeKelYwiuCJNnItHLy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "gPgQyOwDbXeKelYwiuCJNnItHLy");
-						NativeFieldInfoPtr_ZdtutpNpQxULCIQzffOhWIkwulY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonAxisValues>.NativeClassPtr, "ZdtutpNpQxULCIQzffOhWIkwulY");
-					}
-				}
-
-				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_Advance_Public_Void_Single_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_Tick_Public_Void_0;
-
-				[CallerCount(0)]
-				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 328596, XrefRangeEnd = 328602, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				public unsafe void Tick()
-				{
-					IntPtr intPtr = IntPtr.Zero;
-					// This call is not virtual: the method pointer is used directly, so any native
-					// override of Tick in a subclass is bypassed.
-					IL2CPP.il2cpp_runtime_invoke(Controller.Button.ButtonElementBase.NativeMethodInfoPtr_Tick_Public_Void_0, base.Pointer, null, ref intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				}
-
-				public ButtonElementBase(IntPtr a) : base(a)
-				{
-				}
-
-				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-				public new static Il2CppSystem.Type Il2CppType
-				{
-					get
-					{
-						return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr));
-					}
-				}
-
-				static ButtonElementBase()
-				{
-					// ButtonElementBase is nested in Button, so Button's class pointer must
-					// already be resolved when this runs.
-					Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "PcUtQwZzlOrzulaJVflRIDDUtqw");
-					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr);
-					Controller.Button.ButtonElementBase.NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, 100665296);
-					Controller.Button.ButtonElementBase.NativeMethodInfoPtr_Advance_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, 100665297);
-					Controller.Button.ButtonElementBase.NativeMethodInfoPtr_Tick_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button.ButtonElementBase>.NativeClassPtr, 100665298);
-				}
-			}
-
-			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-			public new static Il2CppSystem.Type Il2CppType
-			{
-				get
-				{
-					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr));
-				}
-			}
-
-			public unsafe bool IsEnabled
-			{
-				get
-				{
-					// Same one-byte bool layout as IsRepeating: nonzero means enabled.
-					return *(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT)) != 0;
-				}
-				set
-				{
-					*(sbyte*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT)) = (sbyte)(value ? 1 : 0);
-				}
-			}
-
-			public unsafe HardwareButtonInfo HardwareInfo
-			{
-				get
-				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo));
-					HardwareButtonInfo result;
-					// An unset hardware description gives null, not an empty wrapper.
-					if (intPtr == IntPtr.Zero)
-					{
-						result = null;
-					}
-					else
-					{
-						result = new HardwareButtonInfo(intPtr);
-					}
-					return result;
-				}
-				set
-				{
-					IntPtr pointer = base.Pointer;
-					// Written through the GC write barrier because this is a reference field in a
-					// native object; a plain store could leave the collector unaware of the new
-					// object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo)), IL2CPP.Il2CppObjectBaseToPtr(value));
-				}
-			}
-		}
-	}
+        /// <summary>
+        /// Runs once, before first use of Button. Every lookup below depends on the class pointer,
+        /// so the nested-type resolution must come first. If "Button" is not found under
+        /// Controller's class, the later lookups have no valid class to search.
+        /// </summary>
+        static Button()
+        {
+            Il2CppClassPointerStore<Controller.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Button");
+            // Initializes the native class, so its static state exists before any method pointer
+            // is invoked.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr);
+            // Field lookups go by the runtime name exactly as written. The managed name on the
+            // left is only a local label, so the string must match the native field as it stands.
+            Controller.Button.NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "jSloyUrrjiJiYCxOZkoprekjLHT");
+            Controller.Button.NativeFieldInfoPtr_HardwareInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, "qWlzcJeBKzidTdOKNTnjcGLMtIo");
+            // Methods are resolved by metadata token rather than by name. Each token must belong
+            // to the loaded native assembly, and reordering these lines has no effect on which
+            // method a field receives.
+            Controller.Button.NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665273);
+            Controller.Button.NativeMethodInfoPtr_get_value_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665274);
+            Controller.Button.NativeMethodInfoPtr_get_pressure_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665275);
+            Controller.Button.NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665276);
+            Controller.Button.NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665277);
+            Controller.Button.NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665278);
+            Controller.Button.NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665279);
+            Controller.Button.NativeMethodInfoPtr_get_justChangedState_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665280);
+            Controller.Button.NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665281);
+            Controller.Button.NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665282);
+            Controller.Button.NativeMethodInfoPtr_get_timePressed_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665283);
+            Controller.Button.NativeMethodInfoPtr_get_timeUnpressed_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665284);
+            Controller.Button.NativeMethodInfoPtr_get_lastTimePressed_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665285);
+            Controller.Button.NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665286);
+            Controller.Button.NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665287);
+            Controller.Button.NativeMethodInfoPtr_get_state_Internal_get_ButtonStateFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665288);
+            Controller.Button.NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_HardwareButtonInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665289);
+            Controller.Button.NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_Boolean_HardwareButtonInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665290);
+            Controller.Button.NativeMethodInfoPtr_DoublePressedAndHeld_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665291);
+            Controller.Button.NativeMethodInfoPtr_JustDoublePressed_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665292);
+            Controller.Button.NativeMethodInfoPtr_UpdateValue_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665293);
+            Controller.Button.NativeMethodInfoPtr_ClearValue_Internal_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665294);
+            Controller.Button.NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr, 100665295);
+            NativeFieldInfoPtr_jSloyUrrjiJiYCxOZkoprekjLHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "jSloyUrrjiJiYCxOZkoprekjLHT");
+            NativeFieldInfoPtr_qWlzcJeBKzidTdOKNTnjcGLMtIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Button>.NativeClassPtr, "qWlzcJeBKzidTdOKNTnjcGLMtIo");
+        }
+    }
 }
