@@ -306,6 +306,14 @@ namespace Tests
                 Assert.Equal(3, reloaded.GetInt("slot"));
                 Assert.Equal(0.5f, reloaded.GetFloat("volume"));
                 Assert.False(reloaded.HasKey("missing"));
+
+                var deleting = new ConsolePlayerPrefsHelper { PlayerPrefsFileName = "prefs.txt" };
+                deleting.Setup(new IFileHelper(files.Pointer));
+                deleting.DeleteKey("slot");
+                var afterDelete = new ConsolePlayerPrefsHelper { PlayerPrefsFileName = "prefs.txt" };
+                afterDelete.Setup(new IFileHelper(files.Pointer));
+                Assert.False(afterDelete.HasKey("slot"));
+                Assert.Equal("Lorn Fluke", afterDelete.GetString("vessel"));
             }
             finally
             {
@@ -398,15 +406,16 @@ namespace Tests
         }
 
         [Fact]
-        public void APossessionChangeAfterInitResetsTheLibrarysHintsAndTheFirstShownRecordsTheFirstDock()
+        public void EachPossessionChangeAfterInitShowsTheNextUnseenHintAndTheFirstShownRecordsTheFirstDock()
         {
             var stored = new Dictionary<string, int>();
             var preferences = New<IPreferencesService>();
             using var has = Native(typeof(IPreferencesService), "Has", (self, args) => Il2CppRuntime.Box(stored.ContainsKey(Il2CppRuntime.Arg<string>(args, 0))));
             using var set = Native(typeof(IPreferencesService), "Set", (self, args) => { stored[Il2CppRuntime.Arg<string>(args, 0)] = *(int*)args[1]; return IntPtr.Zero; });
             using var getInt = Native(typeof(IPreferencesService), "GetInt", (self, args) => Il2CppRuntime.Box(stored.TryGetValue(Il2CppRuntime.Arg<string>(args, 0), out var v) ? v : 0));
-            var reset = new List<IntPtr>();
-            using var triggered = Native(typeof(Tutorial), "SetTriggered", (self, args) => { if (!*(bool*)args[0]) reset.Add(self); return IntPtr.Zero; });
+            var triggered = new Dictionary<IntPtr, bool>();
+            using var setTriggered = Native(typeof(Tutorial), "SetTriggered", (self, args) => { triggered[self] = *(bool*)args[0]; return IntPtr.Zero; });
+            using var isTriggered = Native(typeof(Tutorial), "IsTriggered", (self, args) => Il2CppRuntime.Box(triggered.TryGetValue(self, out var t) && t));
             var hints = new Il2CppSystem.Collections.Generic.List<Tutorial>();
             for (int i = 0; i < 3; i++) hints.Add(New<Tutorial>());
             using var library = Native(typeof(ITutorialLibrary), "ReturnUnseenTutorials", (self, args) => hints.Pointer);
@@ -416,16 +425,16 @@ namespace Tests
             var service = new ITutorialService(new TutorialService(New<ICharacterObservable>(), null, null, preferences, New<ITutorialLibrary>()).Pointer);
 
             service.Init();
-            Assert.Empty(reset);
+            Assert.Empty(triggered);
             onChange.DynamicInvoke(new object[] { null });
-            Assert.Equal(hints.Select(h => h.Pointer), reset);
+            Assert.Equal(new[] { hints[0].Pointer }, triggered.Where(t => t.Value).Select(t => t.Key));
             Assert.Equal(1, stored["TutorialDocked"]);
             onChange.DynamicInvoke(new object[] { null });
-            Assert.Equal(6, reset.Count);
+            Assert.Equal(new[] { hints[0].Pointer, hints[1].Pointer }, triggered.Where(t => t.Value).Select(t => t.Key));
         }
 
         [Fact]
-        public void ASceneKeepsTheDataOfItsWarpGatesOnly()
+        public void ASceneKeepsTheDataOfItsLandmarksAndOfItsWarpGatesApart()
         {
             var gate = New<LandmarkBehaviour>();
             gate.Type = LandmarkType.WarpGate;
@@ -447,7 +456,7 @@ namespace Tests
             Assert.Equal("Gate of Nadir", data.Name);
             Assert.Equal("Nadir", data.WarpTo);
             Assert.Equal(new Vector2(3, 4), data.LocalPosition);
-            Assert.Empty(scene.LandmarkDatas);
+            Assert.Equal(new[] { LandmarkType.WarpGate, LandmarkType.Port }, scene.LandmarkDatas.Select(x => x.Type));
         }
 
         [Fact]

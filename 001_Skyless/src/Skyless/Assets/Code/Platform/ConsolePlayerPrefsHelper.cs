@@ -69,10 +69,12 @@ namespace Skyless.Assets.Code.Platform
 
         /// <summary>
         /// The key is removed from all three maps because the same name can exist in more than one.
-        /// A missing key changes nothing, but the file is still rewritten.
+        /// The file is loaded first, so the keys that stay are written back. A missing key changes
+        /// nothing, but the file is still rewritten.
         /// </summary>
         public void DeleteKey(string key)
         {
+            EnsureInit();
             stringKeys.Remove(key);
             intKeys.Remove(key);
             floatKeys.Remove(key);

@@ -42,10 +42,11 @@ namespace Galdelio.Assets.Code.Platform.Tools{
 
 		public void RenameFile(string localPath, string newLocalPath) {
 			lock (MemFSLock) {
-				// The source must exist or the indexer throws; the new key is written before the
-				// old one is removed, so renaming a path onto itself deletes the file.
-				_memFS[ToPath(newLocalPath)] = _memFS[ToPath(localPath)];
+				// The source must exist or the indexer throws; the old key is removed before the
+				// new one is written, so renaming a path onto itself keeps the file.
+				var file = _memFS[ToPath(localPath)];
 				_memFS.Remove(ToPath(localPath));
+				_memFS[ToPath(newLocalPath)] = file;
 			}
 		}
 

@@ -97,10 +97,9 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
             var allObjCollections = Object.FindObjectsOfType<ObjectiveCollection>();
             foreach (var collection in allObjCollections)
             {
-                // The terror clips are appended into the wonder clip list itself, so the
-                // collection's own list grows every time Init runs.
-                var clips = collection.objs.wonderClips.list;
-                clips.AddRange(collection.objs.terrorClips.list);
+                // The wonder and terror clips are read together, leaving the collection's own lists
+                // as they are.
+                var clips = collection.objs.wonderClips.list.Concat(collection.objs.terrorClips.list);
 
                 foreach (var wonderClip in clips)
                 {
@@ -239,9 +238,9 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
         }
 
         public void SetAndSaveEnviromentVolume(float normVol) {
-            // The environment setting reads and writes the same SFX mixer parameter as
-            // SetAndSaveVolume. Only the preference flag that gets saved differs.
-            var oldValue = CurrentVolume();
+            // The environment setting reads and writes the environmental mixer parameter, on the
+            // same curve as SetVolume.
+            _mixer.GetFloat(ENVIRONMENTAL_MIXER_NAME, out var oldValue);
             if (oldValue - normVol > 0) {
                 _preferencesService.Set(Setting.ATMO_VOLUME);
             }
@@ -249,7 +248,7 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
                 _preferencesService.Unset(Setting.ATMO_VOLUME);
             }
             
-            SetVolume(normVol);
+            _mixer.SetFloat(ENVIRONMENTAL_MIXER_NAME, SFX_VOL + (30.0f * Mathf.Log10(normVol == 0 ? 0.001f : normVol)));
         }
 
         public float CurrentVolume() {
@@ -337,8 +336,10 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
             if (clip == null) return;
             
             // The fade-out from StopAtmosphere is started before the new clip plays on the same
-            // source. Its OnComplete Stop can later cut off the clip that was just set.
+            // source; the coroutine runs at once, and its tween is killed so that its OnComplete
+            // Stop does not cut off the clip that is set below.
             StopAtmosphere(fade);
+            _atmosphereTrack.DOKill();
 
             // Clip names choose the fade-in length. Terror fades in over 18 s, the garden wonder
             // clip over 12 s, and all others over 2 s.

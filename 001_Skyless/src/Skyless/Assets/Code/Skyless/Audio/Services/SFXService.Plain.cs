@@ -82,6 +82,8 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
 
             ThreadService.Thread(@interface: ETags.Gemeinplatz, action: delegate () {
                 var source = GetAudioSource(clipname, Bus.Atmosphere);
+                // An archive entry with no clip gives no source, and there is nothing to play.
+                if (source == null) return;
                 // Clears any previous playback state on a reused source before the new settings
                 // apply.
                 source.Stop();
@@ -111,6 +113,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         public void PlaySFX(string clipname, bool loop, bool fading, Action endCallback = null) {
             ThreadService.Thread(@interface: ETags.Wildling, action: delegate () {
                 var source = GetAudioSource(clipname, Bus.Noises);
+                if (source == null) return;
                 source.Stop();
                 source.loop = loop;
                 if (fading) {
@@ -136,6 +139,7 @@ namespace Skyless.Assets.Code.Skyless.Audio.Services
         public void PlayVoice(string clipname, Action action = null) {
             ThreadService.Thread(@interface: ETags.Wildling, action: delegate () {
                 var source = GetAudioSource(clipname, Bus.NPCs);
+                if (source == null) return;
                 source.Stop();
                 source.loop = false;
                 source.Play();

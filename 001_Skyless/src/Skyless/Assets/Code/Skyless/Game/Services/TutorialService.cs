@@ -142,17 +142,17 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
 
         public void CheckIfTutorialShouldFire()
         {
-            // Every entry is un-triggered first, so all of them count as unseen before the next
-            // hint is chosen.
-            ResetTutorials();
             // The always-true predicate copies the list, so the loop runs over a snapshot rather
             // than the live field, the library's list that Init assigns.
             List<Tutorial> availableTutorials = _availableTutorials.FindAll((System.Predicate<Tutorial>)(x => true));
             for (int index = 0; index < availableTutorials.Count; ++index)
             {
                 Tutorial tut = availableTutorials[index];
-                if (tut != null)
+                // The first hint not yet triggered is shown and marked triggered, so it is not
+                // chosen again.
+                if (tut != null && !tut.IsTriggered())
                 {
+                    tut.SetTriggered(true);
                     DisplayTutorial(tut);
                     break;
                 }

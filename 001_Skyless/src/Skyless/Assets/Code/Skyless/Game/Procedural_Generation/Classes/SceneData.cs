@@ -108,9 +108,9 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Classes
             // inactive objects, because the parameterless overload leaves inactive ones out.
             var landmarks = sceneBehaviour.GetComponentsInChildren<LandmarkBehaviour>();
            
-            // Both lists are replaced with new empty lists and are not filled anywhere in this
-            // method. After the call they hold nothing, even if the scene has landmarks or zones.
-            LandmarkDatas = new System.Collections.Generic.List<LandmarkData>();
+            // LandmarkDatas is rebuilt from every Landmark under the scene. NodeZoneDatas is
+            // replaced with a new empty list and is not filled in this method.
+            LandmarkDatas = landmarks.Select(x => new LandmarkData(x)).ToList();
             NodeZoneDatas = new System.Collections.Generic.List<NodeZoneData>();
 
             // Every Landmark under the scene gets a LandmarkData (with its position and warp

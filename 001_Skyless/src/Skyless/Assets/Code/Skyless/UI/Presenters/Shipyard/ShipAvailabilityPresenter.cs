@@ -167,9 +167,9 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
 
             var coffin = GameInstaller.Container.Services.Assets.PrototypeBank.Instance.AdamantiumCoffinPrototype;
 
-            // Bridge is dereferenced without a null check, so every offered vessel needs a Bridge
-            // definition even though the root toggle above tests for null.
-            for (var i = 0; i < availability.Ship.Bridge.SlotCount; i++)
+            // A vessel with no Bridge definition, which the root toggle above allows, gets no
+            // bridge slots.
+            for (var i = 0; i < (availability.Ship.Bridge?.SlotCount ?? 0); i++)
             {
                 var clone = Instantiate(coffin);
                 clone.sprite = Bridge;
@@ -183,9 +183,8 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
                 SetupStatTooltip(clone.gameObject, $"BridgeSlot({i})", $"{GameInstaller.Container.Services.Assets.QualitiesDiceLookupBank.DescriptionFor(currentShipTradeStats.BridgeSlotShackle[i])} --> {GameInstaller.Container.Services.Assets.QualitiesDiceLookupBank.DescriptionFor(newShipTradeStats.BridgeSlotShackle[i])}");
             }
 
-            // Plating and Aux are also dereferenced unguarded; only an empty slot count skips
-            // them.
-            if (availability.Ship.Plating.SlotCount > 0)
+            // Likewise, a missing Plating or Aux definition, or an empty slot count, skips them.
+            if (availability.Ship.Plating?.SlotCount > 0)
             {
                 foreach (var slotDefinition in availability.Ship.Plating.GetNodes())
                 {
@@ -204,7 +203,7 @@ namespace Skyless.Assets.Code.Skyless.UI.Presenters.Shipyard
                 }
             }
 
-            if (availability.Ship.Aux.SlotCount > 0)
+            if (availability.Ship.Aux?.SlotCount > 0)
             {
                 foreach (var slotDefinition in availability.Ship.Aux.GetNodes())
                 {
