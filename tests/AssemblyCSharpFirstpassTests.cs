@@ -168,6 +168,9 @@ namespace Tests
             Assert.Equal((Epic.OnlineServices.P2P.ConnectionClosedReason)4, closed.Reason);
             Assert.Equal(socket.Pointer, closed.SocketId.Pointer);
             Assert.Null(closed.RemoteUserId);
+
+            var close = new Epic.OnlineServices.P2P.CloseConnectionOptionsInternal { m_LocalUserId = me.Pointer, m_RemoteUserId = peer.Pointer, m_SocketId = socket.Pointer };
+            Assert.Equal(new[] { me.Pointer, peer.Pointer, socket.Pointer }, new[] { close.m_LocalUserId, close.m_RemoteUserId, close.m_SocketId });
         }
 
         [Fact]

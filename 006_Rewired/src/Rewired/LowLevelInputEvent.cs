@@ -15,26 +15,25 @@ namespace Rewired
     public struct LowLevelInputEvent
     {
         /// <summary>
-        /// Id begins at offset 4, so only the first four bytes belong to this pointer before the
-        /// next field starts.
+        /// Id begins at offset 8, so all eight bytes of this pointer come before the next field.
         /// </summary>
         [FieldOffset(0)]
         public IntPtr _buffer;
         /// <summary>
-        /// Id and the start offsets that follow are 4-byte ints placed back to back, from offset 4
-        /// through offset 24.
+        /// Id and the start offsets that follow are 4-byte ints placed back to back, from offset 8
+        /// through offset 28.
         /// </summary>
-        [FieldOffset(4)]
-        public int Id;
         [FieldOffset(8)]
-        public int Timestamp;
+        public int Id;
         [FieldOffset(12)]
-        public int AxesStart;
+        public int Timestamp;
         [FieldOffset(16)]
-        public int ButtonsStart;
+        public int AxesStart;
         [FieldOffset(20)]
-        public int HatsStart;
+        public int ButtonsStart;
         [FieldOffset(24)]
+        public int HatsStart;
+        [FieldOffset(28)]
         public int ElementsStart;
 
         /// <summary>

@@ -6,8 +6,8 @@ namespace Epic.OnlineServices.Achievements
 
 	/// <summary>
 	/// The layout mirrors the struct handed to the native service, so the offsets must not change.
-	/// m_ApiVersion takes bytes 0 to 3, and m_UserId starts at byte 4, covering bytes 4 to 11 in a
-	/// 64-bit process.
+	/// m_ApiVersion takes bytes 0 to 3, and m_UserId starts at the next pointer-aligned byte, 8,
+	/// covering bytes 8 to 15 in a 64-bit process.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct QueryPlayerAchievementsOptionsInternal
@@ -23,7 +23,7 @@ namespace Epic.OnlineServices.Achievements
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		[FieldOffset(0)]
 		public int m_ApiVersion;
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_UserId;
 
 		static QueryPlayerAchievementsOptionsInternal()

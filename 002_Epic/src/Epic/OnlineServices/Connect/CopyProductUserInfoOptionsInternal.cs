@@ -19,10 +19,10 @@ namespace Epic.OnlineServices.Connect
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The raw native pointer to the target user starts directly after the 4-byte version, at
-		/// byte 4, with no padding inserted.
+		/// The raw native pointer to the target user starts at byte 8, the first pointer-aligned byte
+		/// after the 4-byte version.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_TargetUserId;
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -21,9 +21,9 @@ namespace Epic.OnlineServices.Connect {
         public int m_ApiVersion;
 
         /// <summary>
-        /// Starts at byte 4, directly after the 4-byte m_ApiVersion.
+        /// Starts at byte 8, the first pointer-aligned byte after the 4-byte m_ApiVersion.
         /// </summary>
-        [System.Runtime.InteropServices.FieldOffset(4)]
+        [System.Runtime.InteropServices.FieldOffset(8)]
         public nint m_LocalUserId;
 
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unh" +

@@ -66,10 +66,10 @@ namespace Epic.OnlineServices.Ecom
 		/// Plain native pointers, not managed references, so they are passed through to the service
 		/// as they are.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_ItemId;
 	}
 }

@@ -21,12 +21,12 @@ namespace Epic.OnlineServices.Friends
 		private static readonly System.IntPtr s_DisposeMethod;
 
 		/// <summary>
-		/// Explicit offsets mirror the native struct: a 4-byte int at 0, so the pointer starts at 4
-		/// with no padding before it.
+		/// Explicit offsets mirror the native struct: a 4-byte int at 0, and the pointer at 8, the
+		/// first pointer-aligned byte after it.
 		/// </summary>
 		[System.Runtime.InteropServices.FieldOffset(0)]
 		public int m_ApiVersion;
-		[System.Runtime.InteropServices.FieldOffset(4)]
+		[System.Runtime.InteropServices.FieldOffset(8)]
 		public System.IntPtr m_LocalUserId;
 
 		static QueryFriendsOptionsInternal()

@@ -59,8 +59,8 @@ namespace Epic.OnlineServices.Lobby
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		/// <summary>
-		/// The offsets 0, 4 and 8 give a 4-byte stride for each pointer, so this layout only fits a
-		/// 32-bit process; on 64-bit, m_LobbyId would overlap the upper half of m_LocalUserId.
+		/// The offsets 0, 8 and 16 give each pointer a full 8-byte slot, so m_LobbyId does not
+		/// overlap m_LocalUserId in a 64-bit process.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
@@ -68,10 +68,10 @@ namespace Epic.OnlineServices.Lobby
 		/// <summary>
 		/// Raw native pointer, not a managed reference; nothing here keeps the target alive.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_LobbyId;
 	}
 }

@@ -51,8 +51,8 @@ namespace Epic.OnlineServices.Lobby
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		/// <summary>
-		/// The version field sits first at offset 0; the user pointer follows at 4, so the struct
-		/// is 8 bytes in a 32-bit process.
+		/// The version field sits first at offset 0; the user pointer follows at 8, so the struct
+		/// is 16 bytes in a 64-bit process.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
@@ -60,7 +60,7 @@ namespace Epic.OnlineServices.Lobby
 		/// <summary>
 		/// Holds a raw native pointer with no lifetime tracking of its own.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 	}
 }

@@ -39,16 +39,16 @@ namespace Epic.OnlineServices.Lobby
         public int m_ApiVersion;
 
         /// <summary>
-        /// Offset 4 directly follows the 4-byte int; on a 64-bit process this pointer spans bytes 4
-        /// to 11 and overlaps the next field at 8.
+        /// Offset 8 is the first pointer-aligned byte after the 4-byte int; on a 64-bit process this
+        /// pointer spans bytes 8 to 15.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
         /// <summary>
-        /// Offset 8 assumes the previous pointer is 4 bytes wide, as in a 32-bit process.
+        /// Offset 16 follows the previous pointer's 8 bytes, as in a 64-bit process.
         /// </summary>
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_LobbyId;
 
         static LeaveLobbyOptionsInternal()

@@ -24,15 +24,14 @@ namespace Epic.OnlineServices.Mods
 		[FieldOffset(0)]
 		public Int32 m_ApiVersion;
 		/// <summary>
-		/// Offset 4 follows a 4-byte version field with no padding, which matches only when
-		/// pointers are 4 bytes; with 8-byte pointers it would overlap.
-		/// </summary>
-		[FieldOffset(4)]
-		public IntPtr m_LocalUserId;
-		/// <summary>
-		/// Starts at 8, right after a 4-byte pointer at offset 4.
+		/// Offset 8 is the first pointer-aligned byte after the 4-byte version field.
 		/// </summary>
 		[FieldOffset(8)]
+		public IntPtr m_LocalUserId;
+		/// <summary>
+		/// Starts at 16, right after an 8-byte pointer at offset 8.
+		/// </summary>
+		[FieldOffset(16)]
 		public IntPtr m_Mod;
 		/// <summary>
 		/// Resolves the native struct class and its member handles once; nothing in this struct

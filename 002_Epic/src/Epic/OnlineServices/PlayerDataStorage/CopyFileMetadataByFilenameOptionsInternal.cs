@@ -6,7 +6,7 @@ using UnhollowerRuntimeLib;
 namespace Epic.OnlineServices.PlayerDataStorage
 {
 	/// <summary>
-	/// Explicit offsets 0, 4 and 8 mirror the native struct field for field. Moving one shifts what
+	/// Explicit offsets 0, 8 and 16 mirror the native struct field for field. Moving one shifts what
 	/// the native side reads.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
@@ -42,10 +42,10 @@ namespace Epic.OnlineServices.PlayerDataStorage
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_Filename;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

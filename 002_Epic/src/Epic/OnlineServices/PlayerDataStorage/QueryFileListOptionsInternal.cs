@@ -8,7 +8,7 @@ namespace Epic.OnlineServices.PlayerDataStorage
 {
     /// <summary>
     /// Mirrors the native layout byte for byte. The version occupies bytes 0–3 and the user handle
-    /// starts at byte 4, so both offsets must match what the native side reads.
+    /// starts at byte 8, so both offsets must match what the native side reads.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct QueryFileListOptionsInternal
@@ -19,7 +19,7 @@ namespace Epic.OnlineServices.PlayerDataStorage
         /// <summary>
         /// Raw native handle for the signed-in user, not a managed wrapper. Zero means no handle.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
         
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -27,10 +27,10 @@ public struct DumpSessionStateOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// Offset 4 places the pointer right after the 4-byte version field with no padding; on a
-	/// 64-bit process the pointer field is therefore not 8-byte aligned.
+	/// Offset 8 places the pointer at the first 8-byte aligned byte after the 4-byte version
+	/// field.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_SessionName;
 
 	static DumpSessionStateOptionsInternal()

@@ -7,7 +7,7 @@ namespace Epic.OnlineServices.Sessions
 {
 	/// <summary>
 	/// Explicit layout mirrors the native struct: a 4-byte version at offset 0 and a pointer at
-	/// offset 4.
+	/// offset 8.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct EndSessionOptionsInternal
@@ -44,10 +44,9 @@ namespace Epic.OnlineServices.Sessions
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// Pointer starts at offset 4 directly after the int, with no padding inserted between
-		/// them.
+		/// Pointer starts at offset 8, the first pointer-aligned byte after the int.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SessionName;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -7,7 +7,7 @@ namespace Epic.OnlineServices.Sessions
 {
 	/// <summary>
 	/// Explicit layout copying the native struct: a version int at offset 0 and a user id pointer
-	/// at offset 4.
+	/// at offset 8.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct GetInviteCountOptionsInternal
@@ -39,9 +39,9 @@ namespace Epic.OnlineServices.Sessions
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// Pointer placed at offset 4 directly after the 4-byte version.
+		/// Pointer placed at offset 8, the first pointer-aligned byte after the 4-byte version.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -36,11 +36,11 @@ namespace Epic.OnlineServices.Sessions
         [FieldOffset(0)]
         public int m_ApiVersion;
         /// <summary>
-        /// The pointer is placed directly after the 4-byte version number, with no padding. These
+        /// The pointer is placed at the first pointer-aligned byte after the 4-byte version. These
         /// offsets must match the native layout byte for byte, or the library reads the wrong
         /// memory.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public System.IntPtr m_LocalUserId;
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
         private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;

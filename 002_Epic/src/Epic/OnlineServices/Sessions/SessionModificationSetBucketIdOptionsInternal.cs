@@ -29,10 +29,10 @@ namespace Epic.OnlineServices.Sessions
         public int m_ApiVersion;
 
         /// <summary>
-        /// The pointer starts right after the four-byte version, with no gap; moving either offset
-        /// changes which bytes each field covers.
+        /// The pointer starts at byte 8, the first pointer-aligned byte after the four-byte version;
+        /// moving either offset changes which bytes each field covers.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_BucketId;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

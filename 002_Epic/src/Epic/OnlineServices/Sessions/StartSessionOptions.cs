@@ -95,7 +95,7 @@ namespace Epic.OnlineServices.Sessions
 	}
 	/// <summary>
 	/// Explicit layout fixes the native field positions: the version int at byte 0 and the name
-	/// pointer at byte 4.
+	/// pointer at byte 8.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct StartSessionOptionsInternal
@@ -103,7 +103,7 @@ namespace Epic.OnlineServices.Sessions
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SessionName;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

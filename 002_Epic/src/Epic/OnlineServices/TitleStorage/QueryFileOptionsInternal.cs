@@ -6,7 +6,7 @@ namespace Epic.OnlineServices.TitleStorage
 {
 	/// <summary>
 	/// Explicit layout mirrors the native struct so it can be passed by pointer: an int version at
-	/// offset 0, then two pointers at 4 and 8, which only fits a 32-bit pointer size.
+	/// offset 0, then two pointers at 8 and 16, each in a full 8-byte slot.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct QueryFileOptionsInternal
@@ -34,10 +34,10 @@ namespace Epic.OnlineServices.TitleStorage
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_Filename;
 
 		/// <summary>
