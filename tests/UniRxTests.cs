@@ -207,6 +207,14 @@ namespace Tests
 
             Assert.Equal(new[] { "4", "5", "6", "completed" }, recorder.Log);
             Assert.Equal(3, steps);
+
+            // A source that can be disposed is still there for the next subscription.
+            var shared = new ToObservableObservable<int>(new System.Collections.Concurrent.BlockingCollection<int> { 7 }, New<IScheduler>());
+            var first = new Recorder();
+            var second = new Recorder();
+            shared.Subscribe(first.Observer);
+            shared.Subscribe(second.Observer);
+            Assert.Equal(new[] { "7", "completed" }, second.Log);
         }
 
         /// <summary>Two sources in turn, repeated until the trigger fires; the trigger's callback is handed back.</summary>
@@ -243,6 +251,15 @@ namespace Tests
             ObserverOf(host, sources[1]).OnCompleted();
 
             Assert.Equal(new[] { "1", "2", "completed" }, recorder.Log);
+
+            // Sources that complete as they are subscribed run one after the other, not one inside the other.
+            var depths = new List<int>();
+            host.On(typeof(Subject<int>), "Subscribe", (self, args) => { depths.Add(new System.Diagnostics.StackTrace().FrameCount); new Il2CppSystem.IObserver<int>(args[0]).OnCompleted(); return IntPtr.Zero; });
+            var synchronous = new Recorder();
+            new RepeatUntilObservable<int>(Enumerable.Range(0, 3).Select(_ => Source(new Subject<int>())), Source(new Subject<Unit>()), null).Subscribe(synchronous.Observer);
+            Assert.Equal(new[] { "completed" }, synchronous.Log);
+            Assert.Equal(3, depths.Count);
+            Assert.Single(depths.Distinct());
         }
 
         [Fact]

@@ -205,7 +205,7 @@ namespace UniRx.Operators
         /// </summary>
         public class Aggregate : OperatorObserverBase<TResult, TSource>
         {
-            public unsafe AggregateObservable<TResult, TAccumulate, TSource> parent
+            public unsafe AggregateObservable<TResult, TSource, TAccumulate> parent
             {
                 get
                 {
@@ -213,14 +213,14 @@ namespace UniRx.Operators
                     // of the outer class, because its offset belongs to this class's layout.
                     IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(AggregateObservable<TResult, TSource, TAccumulate>.Aggregate.NativeFieldInfoPtr_parent));
                     IntPtr intPtr = *(IntPtr*)value;
-                    AggregateObservable<TResult, TAccumulate, TSource> result;
+                    AggregateObservable<TResult, TSource, TAccumulate> result;
                     if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new AggregateObservable<TResult, TAccumulate, TSource>(intPtr);
+                        result = new AggregateObservable<TResult, TSource, TAccumulate>(intPtr);
                     }
                     return result;
                 }
@@ -249,7 +249,7 @@ namespace UniRx.Operators
             /// parent, observer and cancel in that order.
             /// </summary>
             [CallerCount(0)]
-            public unsafe Aggregate(AggregateObservable<TResult, TAccumulate, TSource> parent, IObserver<TSource> observer, IDisposable cancel) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AggregateObservable<TResult, TSource, TAccumulate>.Aggregate>.NativeClassPtr))
+            public unsafe Aggregate(AggregateObservable<TResult, TSource, TAccumulate> parent, IObserver<TResult> observer, IDisposable cancel) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AggregateObservable<TResult, TSource, TAccumulate>.Aggregate>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[]

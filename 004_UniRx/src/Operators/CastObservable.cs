@@ -159,7 +159,7 @@ namespace UniRx.Operators
             }
 
             [CallerCount(0)]
-            public unsafe Cast(Il2CppSystem.IObserver<TSource> observer, Il2CppSystem.IDisposable cancel)
+            public unsafe Cast(Il2CppSystem.IObserver<TResult> observer, Il2CppSystem.IDisposable cancel)
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CastObservable<TResult, TSource>.Cast>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);

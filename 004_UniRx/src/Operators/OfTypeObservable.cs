@@ -138,7 +138,7 @@ namespace UniRx.Operators
             /// with the observer and cancel handle.
             /// </summary>
             [CallerCount(0)]
-            public unsafe OfType(Il2CppSystem.IObserver<TSource> observer, Il2CppSystem.IDisposable cancel) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OfTypeObservable<TResult, TSource>.OfType>.NativeClassPtr))
+            public unsafe OfType(Il2CppSystem.IObserver<TResult> observer, Il2CppSystem.IDisposable cancel) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OfTypeObservable<TResult, TSource>.OfType>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[2];

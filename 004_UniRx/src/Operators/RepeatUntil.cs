@@ -37,6 +37,7 @@ namespace UniRx.Operators
             readonly SingleAssignmentDisposable schedule = new SingleAssignmentDisposable(); // resource for cancel timing reschedule.
 
             Action nextSelf; // for trampoline code
+            bool isRunning, isPending; // a run asked for while one is on the stack waits for it
             bool isStopped = false;
             bool isDisposed = false;
             bool isFirstSubscribe = true;
@@ -131,7 +132,16 @@ namespace UniRx.Operators
                 nextSelf = self; // store to field to avoid lambda alloc
                 // Once stopped, no further source is started, even if a completion arrives late.
                 if (isStopped) return;
-                nextSelf(); // run if not cancel
+                // A source that completes while it is being subscribed asks for the next run from
+                // inside this one; the loop below runs it once the stack has unwound.
+                if (isRunning) { isPending = true; return; }
+                isRunning = true;
+                try
+                {
+                    do { isPending = false; nextSelf(); } // run if not cancel
+                    while (isPending && !isStopped);
+                }
+                finally { isRunning = false; }
             }
 
             static IEnumerator SubscribeAfterEndOfFrame(SingleAssignmentDisposable d, Il2CppSystem.IObservable<T> source, Il2CppSystem.IObserver<T> observer, GameObject lifeTimeChecker)
@@ -191,7 +201,7 @@ namespace UniRx.Operators
                 }
                 else
                 {
-                    subscription.Disposable = current.Subscribe(this.Cast<Il2CppSystem.IObserver<T>>()); // recursive run
+                    subscription.Disposable = current.Subscribe(this.Cast<Il2CppSystem.IObserver<T>>()); // trampolined by RecursiveRun
                 }
             }
         }

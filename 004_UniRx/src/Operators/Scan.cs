@@ -130,12 +130,11 @@ namespace UniRx.Operators
             private static readonly nint NativeMethodInfoPtr_OnCompleted_Public_Virtual_Void_0;
 
             /// <summary>
-            /// The observer parameter is typed on the source type while the native constructor is
-            /// keyed to an observer of the accumulate type; arguments pass as raw pointers, so no
-            /// managed type check happens here.
+            /// The observer receives the accumulated values, so it is typed on the accumulate type,
+            /// as the native constructor is.
             /// </summary>
             [CallerCount(0)]
-            public unsafe Scan(ScanObservable<TAccumulate, TSource> parent, Il2CppSystem.IObserver<TSource> observer, Il2CppSystem.IDisposable cancel)
+            public unsafe Scan(ScanObservable<TAccumulate, TSource> parent, Il2CppSystem.IObserver<TAccumulate> observer, Il2CppSystem.IDisposable cancel)
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScanObservable<TAccumulate, TSource>.Scan>.NativeClassPtr))
             {
                 nint exception = default;
@@ -221,14 +220,13 @@ namespace UniRx.Operators
                 }
             }
 
-            public unsafe TSource accumulation
+            public unsafe TAccumulate accumulation
             {
                 get
                 {
                     nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accumulation);
-                    // Read with the source type even though it is named accumulation; there is no
-                    // setter.
-                    return IL2CPP.PointerToValueGeneric<TSource>(fieldPtr, true, false);
+                    // Read with the accumulate type, as the native field holds; there is no setter.
+                    return IL2CPP.PointerToValueGeneric<TAccumulate>(fieldPtr, true, false);
                 }
             }
 

@@ -28,6 +28,7 @@ namespace UniRx.Operators
                 this.parent = parent;
             }
             public ToObservableObservable<T> parent;
+            global::System.Collections.Generic.IEnumerator<T> e;
 
             public sealed class RunClosure
             {
@@ -78,7 +79,7 @@ namespace UniRx.Operators
                 }
                 else
                 {
-                    closure.e = this.parent.source.GetEnumerator();
+                    closure.e = this.e = this.parent.source.GetEnumerator();
                     // Step is only reached through the scheduler, so the enumerator is read on the
                     // scheduler's thread and timing, not during Subscribe.
                     closure.flag.Disposable = this.parent.scheduler.Schedule((Il2CppSystem.Action<Il2CppSystem.Action>)new global::System.Action<Il2CppSystem.Action>(closure.Step));
@@ -92,9 +93,9 @@ namespace UniRx.Operators
             {
                 try
                 {
-                    // Only the source itself is disposed here, and only when it implements
-                    // IDisposable; the enumerator taken in Run is left as it is.
-                    global::System.IDisposable disposable = this.parent.source as global::System.IDisposable;
+                    // Only this subscription's enumerator, taken in Run, is disposed here; the
+                    // source stays usable for other subscriptions.
+                    global::System.IDisposable disposable = this.e as global::System.IDisposable;
                     bool flag = disposable != null;
                     if (flag)
                     {
@@ -112,7 +113,7 @@ namespace UniRx.Operators
             {
                 try
                 {
-                    global::System.IDisposable disposable = this.parent.source as global::System.IDisposable;
+                    global::System.IDisposable disposable = this.e as global::System.IDisposable;
                     bool flag = disposable != null;
                     if (flag)
                     {
