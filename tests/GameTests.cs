@@ -1007,7 +1007,7 @@ namespace Tests
         }
 
         /// <summary>A character update handler over a character whose heat, heat limit and overheat limit the host answers; the heat it is told to add lands in added.</summary>
-        private static CharacterUpdateHandler Heated(Func<HeatStatus> heat, int overheatLimit, List<int> added, List<IDisposable> natives)
+        private static CharacterUpdateHandler Heated(Func<HeatStatus> heat, int overheatLimit, List<int> added, List<IDisposable> natives, IConfiguration config = null)
         {
             var heatProperty = Property<HeatStatus>();
             var limit = Property<int>();
@@ -1025,7 +1025,7 @@ namespace Tests
                 return IntPtr.Zero;
             }));
             natives.Add(Native(typeof(ObservableExtensions), "Subscribe", (self, args) => New<Il2CppSystem.IDisposable>().Pointer));
-            var handler = new CharacterUpdateHandler(New<ICharacterObservable>(), null, null, null, null);
+            var handler = new CharacterUpdateHandler(New<ICharacterObservable>(), null, null, null, config);
             handler.Initialise(New<ICharacterService>(), null);
             return handler;
         }
@@ -1076,6 +1076,38 @@ namespace Tests
             }
         }
     
+
+        [Fact]
+        public void TerrorPastTheFirstTraceThresholdStopsAtARandomCeilingAndNeverFalls()
+        {
+            var natives = new List<IDisposable>();
+            var altered = new List<string>();
+            int terror = 38;
+            try
+            {
+                var handler = Heated(() => HeatStatus.Cold, 100, new List<int>(), natives, New<IConfiguration>());
+                var trace = New<Priderel.Core.QAssoc.CharacterQPossession>();
+                natives.Add(Native(typeof(IConfiguration), "get_FirstTraceThreshold", (self, args) => Il2CppRuntime.Box(1)));
+                natives.Add(Native(typeof(IConfiguration), "get_SecondTraceThreshold", (self, args) => Il2CppRuntime.Box(100)));
+                natives.Add(Native(typeof(IConfiguration), "get_TraceThresholds", (self, args) => new Il2CppStructArray<int>(new[] { 2, 4, 6 }).Pointer));
+                natives.Add(Native(typeof(Utility), "GetIntegerBetweenByProbability", (self, args) => Il2CppRuntime.Box(3)));
+                natives.Add(Native(typeof(Utility), "GetIntegerBetween", (self, args) => Il2CppRuntime.Box(35)));
+                natives.Add(Native(typeof(AssessmentManager), "get_TraceQPossession", (self, args) => trace.Pointer));
+                natives.Add(Native(typeof(AssessmentManager), "get_TerrorQPossession", (self, args) => New<Priderel.Core.QAssoc.CharacterQPossession>().Pointer));
+                natives.Add(Native(typeof(Priderel.Core.QAssoc.BaseClasses.BaseQAssocWithLevel), "get_Level", (self, args) => Il2CppRuntime.Box(self == trace.Pointer ? 5 : terror)));
+                natives.Add(Native(typeof(ICharacterService), "AlterTerror", (self, args) => { altered.Add("terror " + Il2CppRuntime.Arg<int>(args, 0)); return IntPtr.Zero; }));
+                natives.Add(Native(typeof(ICharacterService), "AlterObscurity", (self, args) => { altered.Add("obscurity " + Il2CppRuntime.Arg<int>(args, 0)); return IntPtr.Zero; }));
+
+                handler.TerrorIncrease(0f, 1, false);
+                terror = 20;
+                handler.TerrorIncrease(0f, 1, false);
+                Assert.Equal(new[] { "terror 0", "obscurity 0", "terror 4", "obscurity 4" }, altered);
+            }
+            finally
+            {
+                natives.ForEach(n => n.Dispose());
+            }
+        }
 
         [Fact]
         public void ASupplyDrainIsAShareOfTheSuppliesMaximumTruncatedTowardZero()

@@ -141,6 +141,28 @@ namespace Tests
             var region = centre.Region(new Rectf { x = 0, y = 0, width = 10, height = 10 });
             Assert.Equal(Winding.COUNTERCLOCKWISE, Delaunay.winding(region));
             Assert.Empty(Site.Create(new Vector2f(1, 1), 9, 1).Region(new Rectf { width = 10, height = 10 }));
+
+            // Asking for the neighbours first still leaves the region to be built.
+            var (asked, _) = Cell(clockwise: false);
+            asked.NeighborSites();
+            Assert.Equal(4, asked.Region(new Rectf { x = 0, y = 0, width = 10, height = 10 }).Select(p => (p.x, p.y)).Distinct().Count());
+        }
+
+        // ---- Galdelio's memory file system: folders are the keys' path prefixes ----
+
+        [Fact]
+        public void TheMemoryFileSystemTreatsAFolderAsTheKeysUnderItAndListsWhileFilesChange()
+        {
+            var fs = new Galdelio.Assets.Code.Platform.Tools.MemoryFileSystem();
+            foreach (var path in new[] { "save/a", "save/b", "saves/c", "save1" }) fs.SaveBinary(new byte[] { 1 }, path);
+
+            Assert.True(fs.FileOrDirectoryExists("save"));
+            foreach (var path in fs.ListFiles("save/")) fs.DeleteFile(path);
+            Assert.False(fs.FileOrDirectoryExists("save"));
+
+            fs.SaveBinary(new byte[] { 2 }, "save/d");
+            fs.DeleteDirectory("save");
+            Assert.Equal(new[] { "save1", "saves/c" }, fs.ListFiles().OrderBy(p => p));
         }
 
         // ---- the debug console, the FPS display and the console platform's save helper ----

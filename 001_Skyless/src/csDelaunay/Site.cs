@@ -302,7 +302,7 @@ namespace csDelaunay
 			{
 				return new List<Vector2f>();
 			}
-			if (_edgeOrientations == null)
+			if (_region == null)
 			{
 				ReorderEdges();
 				_region = ClipToBounds(clippingBounds);

@@ -290,13 +290,12 @@ namespace Priderel.Presentation.Formatters
             if (!associatedQuality.IsDecreasing)
             {
 
-                // For an increasing quality the starting point is ChangeFrom taken directly as a
-                // percentage, so 50 becomes 0.5, before the scaled change is added.
-                return changeMessage.ChangeFrom.Value * 0.01f + xpChange;
+                // For an increasing quality ChangeFrom is weighted by the level percentage, on the
+                // same scale as the end point, before the scaled change is added.
+                return ((float)nextLevelPerc * changeMessage.ChangeFrom.Value) * 0.01f + xpChange;
             }
             else {
-                // For a decreasing quality ChangeFrom is weighted by the level percentage instead
-                // of being read as a percentage.
+                // A decreasing quality weights ChangeFrom the same way.
                 return ((float)nextLevelPerc * changeMessage.ChangeFrom.Value) * 0.01f + xpChange;
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 
 using UnityEngine;
 
@@ -66,12 +67,15 @@ namespace Galdelio.Assets.Code.Platform.Tools{
 		}
 
 		public IEnumerable<string> ListFiles(string localPath = default) {
+			// The keys are copied under the lock and the lock is let go before the first yield, so
+			// a caller may save or delete files while it enumerates the result.
+			List<string> keys;
 			lock (MemFSLock) {
-				foreach (var entry in _memFS) {
-					var path = entry.Key;
-					if (path.StartsWith(ToPath(localPath ?? string.Empty)))
-						yield return path;
-				}
+				keys = new List<string>(_memFS.Keys);
+			}
+			foreach (var path in keys) {
+				if (path.StartsWith(ToPath(localPath ?? string.Empty)))
+					yield return path;
 			}
 		}
 
@@ -80,11 +84,11 @@ namespace Galdelio.Assets.Code.Platform.Tools{
 			List<string> l = new List<string>();
 
 			lock (MemFSLock) {
-				// Matching is a plain prefix test, so "save" also removes "saves/x" and "save1";
-				// keys are collected first because the dictionary cannot change while it is being
-				// enumerated.
+				// Only keys under the folder match, so "save" removes "save/x" but not "saves/x" or
+				// "save1"; keys are collected first because the dictionary cannot change while it
+				// is being enumerated.
 				foreach (var path in _memFS.Keys) {
-					if (path.StartsWith(ToPath(localPath)))
+					if (path.StartsWith(ToPath(localPath).TrimEnd('/') + "/"))
 						l.Add(path);
 				}
 				foreach (var p in l) {
@@ -119,7 +123,8 @@ namespace Galdelio.Assets.Code.Platform.Tools{
 		}
 
 		public bool FileOrDirectoryExists(string localPath) {
-			return FileExists(ToPath(localPath));
+			// A directory exists while some file is kept under it.
+			return FileExists(ToPath(localPath)) || ListFiles(ToPath(localPath).TrimEnd('/') + "/").Any();
 		}
 
 
@@ -144,10 +149,11 @@ namespace Galdelio.Assets.Code.Platform.Tools{
 
 
 		public byte[] SaveFS() {
-			// This runs without the lock, so a write made during serialization can break the
-			// enumeration.
-			var data = System.Text.Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(_memFS, new Newtonsoft.Json.JsonSerializerSettings() { Formatting = Newtonsoft.Json.Formatting.Indented }));
-			return data;
+			// Taken under the lock, so no write can change the dictionary while it is serialized.
+			lock (MemFSLock) {
+				var data = System.Text.Encoding.UTF8.GetBytes(Newtonsoft.Json.JsonConvert.SerializeObject(_memFS, new Newtonsoft.Json.JsonSerializerSettings() { Formatting = Newtonsoft.Json.Formatting.Indented }));
+				return data;
+			}
 		}
 
 		public void LoadFS(byte[] data) {

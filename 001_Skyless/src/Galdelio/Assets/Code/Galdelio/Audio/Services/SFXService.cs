@@ -225,10 +225,9 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
         public void SetAndSaveVolume(float normVol) {
             var oldValue = CurrentVolume();
 
-            // CurrentVolume returns the mixer value in decibels, while normVol is 0..1, so this
-            // compares values on different scales. The Set/Unset choice depends only on the sign
-            // of that difference.
-            if (oldValue - normVol > 0) {
+            // CurrentVolume returns the mixer value in decibels, so it is taken back through
+            // SetVolume's curve to 0..1 before it is compared with normVol.
+            if (Mathf.Pow(10f, (oldValue - SFX_VOL) / 30.0f) - normVol > 0) {
                 _preferencesService.Set(Setting.SFX_VOLUME);
             } else {
                 _preferencesService.Unset(Setting.SFX_VOLUME);
@@ -241,7 +240,7 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
             // The environment setting reads and writes the environmental mixer parameter, on the
             // same curve as SetVolume.
             _mixer.GetFloat(ENVIRONMENTAL_MIXER_NAME, out var oldValue);
-            if (oldValue - normVol > 0) {
+            if (Mathf.Pow(10f, (oldValue - SFX_VOL) / 30.0f) - normVol > 0) {
                 _preferencesService.Set(Setting.ATMO_VOLUME);
             }
             else {
@@ -284,6 +283,10 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
             SetAtmosphere(_SFXList?.GetSFXClip("terror_background"), 2f);
 
             if (terrorIsActive) {
+                // A fade-out still running is killed so that its Stop does not follow, and a
+                // stopped loop is played again before it fades in.
+                _terrorLoop.DOKill();
+                if (!_terrorLoop.isPlaying) _terrorLoop.Play();
                 _terrorLoop.DOFade(1f, 3f);
             }
             else {
@@ -306,6 +309,9 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
                 // branch.
                 if (_wonderLoop.volume != 1)
                 {
+                    // As for the terror loop: no pending Stop, and a stopped loop plays again.
+                    _wonderLoop.DOKill();
+                    if (!_wonderLoop.isPlaying) _wonderLoop.Play();
                     _wonderLoop.DOFade(1f, 3f);
                 }
             }

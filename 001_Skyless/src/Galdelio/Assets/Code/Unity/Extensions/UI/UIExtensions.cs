@@ -70,8 +70,10 @@ namespace Galdelio.Assets.Code.Unity.Extensions.UI {
 
 			// Puts the target's middle at the viewport's middle. Example: content 1000 tall,
 			// viewport 400, item 100 at local y -300 gives (1000 - 300 - 250) / 600 = 0.75.
-			// Content no taller than the viewport makes the denominator zero or negative.
-			scrollRect.TweenToNormalizedPosition((scrollRect.content.sizeDelta.y + offsetToTop.y - offsetToCenter) / (scrollRect.content.sizeDelta.y - viewportHeight));
+			// Content no taller than the viewport has nothing to scroll and stays at the top, and
+			// items near either end are kept within 0..1.
+			var scrollableHeight = scrollRect.content.sizeDelta.y - viewportHeight;
+			scrollRect.TweenToNormalizedPosition(scrollableHeight > 0 ? Mathf.Clamp01((scrollRect.content.sizeDelta.y + offsetToTop.y - offsetToCenter) / scrollableHeight) : 1f);
 		}
 
 		/// <summary>

@@ -277,10 +277,10 @@ namespace Skyless.Assets.Code.Skyless.Game.Services
                 float terrorValue = terrorBonus + randomNum;
                 randomNum = Utility.GetIntegerBetween(30, 40);
                 // The combined value is capped so that terror ends at a random ceiling between 30
-                // and 40 rather than going past it.
+                // and 40 rather than going past it; terror already past the ceiling gains nothing.
                 if (terrorValue + AssessmentManager.TerrorQPossession.Level >= randomNum)
                 {
-                    terrorValue = (randomNum - AssessmentManager.TerrorQPossession.Level);
+                    terrorValue = Mathf.Max(0, randomNum - AssessmentManager.TerrorQPossession.Level);
                 }
 
                 _characterService.AlterTerror((int)terrorValue);

@@ -212,12 +212,12 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
                 if (!isBetweenPrev)
                 {
                     // Moves y by the change in segment count per side between the adjacent rings.
-                    neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)(RegionGenerator.pointsPerSide))), segment.Ring),
+                    neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)(RegionGenerator.pointsPerSide))), segment.Ring - 1),
                         region));
                     if (segment.x > 0)
-                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) - 1), segment.Ring), region));
+                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) - 1), segment.Ring - 1), region));
                     if ((segment.x < RegionGenerator.pointsPerSide - 1))
-                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) + 1), segment.Ring), region));
+                        neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y + ((nextRingSegs - prevRingSegs) / (float)RegionGenerator.pointsPerSide) + 1), segment.Ring - 1), region));
                 }
             }
             
@@ -232,19 +232,19 @@ namespace Skyless.Assets.Code.Skyless.Game.Procedural_Generation.Helpers
                     neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y -
                                                                              ((nextRingSegs - thisRingSegs) /
                                                                               (float)RegionGenerator.pointsPerSide)),
-                        segment.Ring), region));
+                        segment.Ring + 1), region));
                     if (segment.x > 0)
                         neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y -
                                                                                  ((nextRingSegs - thisRingSegs) /
                                                                                   (float)RegionGenerator
                                                                                       .pointsPerSide) - 1),
-                            segment.Ring), region));
+                            segment.Ring + 1), region));
                     if ((segment.x < RegionGenerator.pointsPerSide - 1))
                         neighbours.Add(GetSegment(new Vector3(segment.x, (float)(segment.y -
-                                                                                 ((-(nextRingSegs - thisRingSegs)) /
+                                                                                 ((nextRingSegs - thisRingSegs) /
                                                                                   (float)RegionGenerator
                                                                                       .pointsPerSide) + 1),
-                            segment.Ring), region));
+                            segment.Ring + 1), region));
                 }
             }
             return neighbours;
