@@ -215,6 +215,12 @@ namespace Tests
             shared.Subscribe(first.Observer);
             shared.Subscribe(second.Observer);
             Assert.Equal(new[] { "7", "completed" }, second.Log);
+
+            // A source that throws while moving on ends in OnError.
+            var broken = new Recorder();
+            new ToObservableObservable<int>(new[] { 8, 0 }.Select(x => 8 / x), New<IScheduler>()).Subscribe(broken.Observer);
+            Assert.Equal("1", broken.Log[0]);
+            Assert.StartsWith("error", broken.Log[1]);
         }
 
         /// <summary>Two sources in turn, repeated until the trigger fires; the trigger's callback is handed back.</summary>

@@ -15,6 +15,8 @@ namespace Il2CppSystem
 
         public Exception(IntPtr pointer) : base(pointer) { }
 
+        public Exception(string message) : base(Il2CppRuntime.NewException(new System.Exception(message))) { }
+
         public string Message => Il2CppRuntime.ExceptionMessage(Pointer);
     }
 }

@@ -43,9 +43,21 @@ namespace UniRx.Operators
                     if (!isDisposed)
                     {
                         global::System.Collections.Generic.IEnumerator<T> currentEnumerator = this.e;
+                        // A source that throws while moving on ends the sequence with OnError, which
+                        // disposes the enumerator, instead of throwing into the scheduler.
+                        bool hasNext;
+                        try
+                        {
+                            hasNext = currentEnumerator.MoveNext();
+                        }
+                        catch (global::System.Exception ex)
+                        {
+                            this.owner.OnError(new Il2CppSystem.Exception(ex.Message));
+                            return;
+                        }
                         // An empty sequence goes straight to OnCompleted on the first step with no
                         // OnNext.
-                        if (currentEnumerator.MoveNext())
+                        if (hasNext)
                         {
                             T current = currentEnumerator.Current;
                             this.owner.OnNext(current);
