@@ -304,9 +304,8 @@ namespace Galdelio.Assets.Code.Galdelio.Audio.Services {
             {
                 Debug.Log($"Set loop audio was {_wonderLoop.ToString()}");
                 
-                // Comparing exact float volumes means a fade that was cut off part-way, leaving a
-                // value other than 0 or 1, is neither faded in again nor faded out by the else
-                // branch.
+                // Comparing exact float volumes means a loop left part-way by a cut-off fade, at a
+                // value other than 0 or 1, is faded in here but not faded out by the else branch.
                 if (_wonderLoop.volume != 1)
                 {
                     // As for the terror loop: no pending Stop, and a stopped loop plays again.
